@@ -1,0 +1,49 @@
+using System;
+
+namespace ValvaTo.Select.Core.RestApi.IocProvider
+{
+    /// <summary>
+    ///     This class provides a static easy to use access into the IOC framework.
+    /// </summary>
+    public static class RestApiIocResolver
+    {
+        /// <summary>
+        /// Holds registrations made through RegisterSingleton and RegisterTransient; this instance
+        /// is never replaced.
+        /// </summary>
+        private static readonly DefaultRestApiIocResolver _defaults = new DefaultRestApiIocResolver();
+
+        private static IRestApiIocResolver _resolver = new DefaultRestApiIocResolver();
+
+        public static T Resolve<T>()
+            where T : class
+        {
+            var result = _resolver.Resolve<T>();
+
+            // Falls back to the registered defaults when the active resolver returns null.
+            if (result == null)
+            {
+                result = _defaults.Resolve<T>();
+            }
+
+            return result;
+        }
+
+        public static void RegisterProvider(IRestApiIocResolver resolver)
+        {
+            // Passing null restores an empty default resolver; registrations in _defaults are
+            // kept.
+            _resolver = resolver ?? new DefaultRestApiIocResolver();
+        }
+
+        public static void RegisterSingleton<T>(object instance)
+        {
+            _defaults.BindSingleton<T>(instance);
+        }
+
+        public static void RegisterTransient<T>(Type type)
+        {
+            _defaults.BindInstance<T>(type);
+        }
+    }
+}

@@ -1,0 +1,59 @@
+using System.CodeDom.Compiler;
+using Microsoft.OData.Client;
+using ValvaTo.Select.Core.RestApi;
+using ValvaTo.Select.Core.RestApi.Client;
+using ValvaTo.Select.Core.RestApi.Domain;
+using ValvaTo.Select.Core.RestApi.ErrorHandling;
+using ValvaTo.Select.Core.RestApi.Http;
+using ValvaTo.Select.Core.RestApi.Serializers;
+using ValvaTo.Select.Core.RestApi.Serializers.Json.Parser;
+using ValvaTo.Select.Core.RestApi.Serializers.Json.Writer;
+using ValvaTo.Select.Core.RestApi.SelectExpand;
+
+namespace ValvaTo.Select.Api.Content.FixedIncome.Mortgage
+{
+#region Domain Class
+    /// <summary>
+	/// There are no comments for ValvaTo.Select.Api.Content.FixedIncome.Mortgage.MortgageAgency in the schema.
+    /// </summary>
+    [Key("Code")]
+    [EntitySet("MortgageAgencies")]
+    [TypeSerializer(typeof(MortgageAgencyJsonSerializer), "json")]
+    public class MortgageAgency : ChangeTrackedResource
+    {      
+        [GeneratedCode("Microsoft.OData.Client.Design.T4", "1.0.0")]
+        private string _Code;
+
+        [GeneratedCode("Microsoft.OData.Client.Design.T4", "1.0.0")]
+        public string Code
+        {
+            get
+            {
+                return _Code;
+            }
+            set
+            {
+                _Code = value;
+                OnPropertyChanged("Code");
+            }
+        }
+
+        [GeneratedCode("Microsoft.OData.Client.Design.T4", "1.0.0")]
+        private string _Name;
+
+        [GeneratedCode("Microsoft.OData.Client.Design.T4", "1.0.0")]
+        public string Name
+        {
+            get
+            {
+                return _Name;
+            }
+            set
+            {
+                _Name = value;
+                OnPropertyChanged("Name");
+            }
+        }
+    }
+#endregion
+}

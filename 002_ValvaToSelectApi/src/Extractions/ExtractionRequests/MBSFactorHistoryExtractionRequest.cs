@@ -1,0 +1,65 @@
+using System.CodeDom.Compiler;
+using System.Diagnostics.Contracts;
+using ValvaTo.Select.Core.RestApi;
+using ValvaTo.Select.Core.RestApi.Ajax.Dispatcher;
+using ValvaTo.Select.Core.RestApi.Domain;
+using ValvaTo.Select.Core.RestApi.SelectExpand;
+using ValvaTo.Select.Core.RestApi.Serializers;
+using ValvaTo.Select.Core.RestApi.Serializers.Json;
+using ValvaTo.Select.Core.RestApi.Serializers.Json.Parser;
+using ValvaTo.Select.Core.RestApi.Serializers.Json.Writer;
+using System.ComponentModel.DataAnnotations;
+using System.Xml.Serialization;
+using ValvaTo.Select.Api.Extractions;
+using ValvaTo.Select.Api.Extractions.ReportTemplates;
+using ValvaTo.Select.Core.Instrument.Lookup;
+using ValvaTo.Select.Core.RestApi.MetaData;
+using ValvaTo.Select.Core.RestApi.Serializers.Configuration;
+using ValvaTo.Select.Core.RestApi.Settings;
+using System.Xml.Schema;
+using Microsoft.OData.Client;
+namespace ValvaTo.Select.Api.Extractions.ExtractionRequests {
+	[TypeSerializer(typeof(MBSFactorHistoryExtractionRequestJsonSerializer), "json")]
+	public class MBSFactorHistoryExtractionRequest : ExtractionRequestBase {
+		
+		/// <summary>
+		/// Create a new ValvaTo.Select.Api.Extractions.ExtractionRequests.MBSFactorHistoryExtractionRequest.
+		/// </summary>
+		/// <param name="contentFieldNames">Initial value of the ContentFieldNames property.</param>
+		/// <param name="identifierList">Initial value of the IdentifierList property.</param>
+		[GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "1.0.0")]
+		public static MBSFactorHistoryExtractionRequest Create(DssCollection<string> contentFieldNames, InstrumentIdentifierListBase identifierList) {
+			return new MBSFactorHistoryExtractionRequest() {
+				ContentFieldNames = contentFieldNames, 
+				IdentifierList = identifierList};
+		}
+		
+		[GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "1.0.0")]
+		private DssCollection<string> _ContentFieldNames = new DssCollection<string>();
+		
+		[GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "1.0.0")]
+		public DssCollection<string> ContentFieldNames {
+			get {
+				return this._ContentFieldNames;
+			}
+			set {
+				this._ContentFieldNames = value;
+				this.OnPropertyChanged("ContentFieldNames");
+			}
+		}
+		
+		[GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "1.0.0")]
+		private InstrumentIdentifierListBase _IdentifierList;
+		
+		[GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "1.0.0")]
+		public InstrumentIdentifierListBase IdentifierList {
+			get {
+				return this._IdentifierList;
+			}
+			set {
+				this._IdentifierList = value;
+				this.OnPropertyChanged("IdentifierList");
+			}
+		}
+	}
+}

@@ -1,0 +1,10 @@
+namespace ValvaTo.Select.Api.Extractions.ReportTemplates
+{
+    /// <summary>
+    /// There is only one member, so both the default and every valid value is SharesAmountDate.
+    /// </summary>
+    public enum CorporateActionsSharesType
+    {
+        SharesAmountDate = 0
+    }
+}

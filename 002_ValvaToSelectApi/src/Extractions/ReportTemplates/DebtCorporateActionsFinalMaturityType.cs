@@ -1,0 +1,14 @@
+namespace ValvaTo.Select.Api.Extractions.ReportTemplates
+{
+    /// <summary>
+    /// The date used to select final maturity events. The numbers are fixed wire values.
+    /// </summary>
+    public enum DebtCorporateActionsFinalMaturityType
+    {
+        AnnouncementDate = 0,
+        AvailableDate = 1,
+        ExDate = 2,
+        PaymentDate = 3,
+        RecordDate = 4
+    }
+}

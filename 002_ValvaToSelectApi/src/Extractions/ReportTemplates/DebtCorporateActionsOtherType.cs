@@ -1,0 +1,15 @@
+namespace ValvaTo.Select.Api.Extractions.ReportTemplates
+{
+    /// <summary>
+    /// The date used to select other debt events. The numbers are fixed wire values.
+    /// </summary>
+    public enum DebtCorporateActionsOtherType
+    {
+        AnnouncementDate = 0,
+        AvailableDate = 1,
+        ExDate = 2,
+        MarketDeadlineDate = 3,
+        PaymentDate = 4,
+        RecordDate = 5
+    }
+}
