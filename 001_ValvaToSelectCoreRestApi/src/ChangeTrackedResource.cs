@@ -67,7 +67,7 @@ namespace ValvaTo.Select.Core.RestApi
             return _changedProperties.Keys.ToArray();
         }
 
-        bool IDssChangeTracking.HasPropertyChanged(string propertyName)
+        public bool HasPropertyChanged(string propertyName)
         {
             if (_changedProperties == null)
             {

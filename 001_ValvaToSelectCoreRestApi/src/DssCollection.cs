@@ -65,3 +65,21 @@ namespace ValvaTo.Select.Core.RestApi
         }
     }
 }
+
+namespace ValvaTo.Select.Core.RestApi
+{
+    /// <summary>
+    ///     Helpers for <see cref="DssCollection{T}"/>.
+    /// </summary>
+    public static class DssCollection
+    {
+        /// <summary>
+        ///     Copies the values of <paramref name="values"/> into a new <see cref="DssCollection{T}"/>;
+        ///     null stays null.
+        /// </summary>
+        public static DssCollection<T> Convert<T>(System.Collections.ObjectModel.ObservableCollection<T> values)
+        {
+            return values == null ? null : values as DssCollection<T> ?? new DssCollection<T>((IEnumerable<T>)values);
+        }
+    }
+}

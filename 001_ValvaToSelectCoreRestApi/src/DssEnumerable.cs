@@ -32,6 +32,7 @@ namespace ValvaTo.Select.Core.RestApi
             {
                 return;
             }
+            TotalCount = metadata.TotalCount;
             if (metadata.NextLink != null)
             {
                 // Always true inside this check; HasNextPage is true exactly when NextLink is set.

@@ -82,7 +82,7 @@ namespace ValvaTo.Select.Api
         {
             // Error translation happens inside the re-authentication callback, so each retry also
             // clears and resets the validation messages.
-            return context.ReAuthenticateIfNecessary(
+            return Helper.ReAuthenticateIfNecessary(context,
                 () => HandleDataServiceException(
                     context,
                     methodName,
@@ -324,7 +324,7 @@ namespace ValvaTo.Select.Api
             string errorId = null;
             if (oDataError != null)
             {
-                errorId = oDataError.ErrorCode;
+                errorId = oDataError.Code;
                 if (oDataError.Message != null)
                 {
                     errorMessage = oDataError.Message;
@@ -441,7 +441,7 @@ namespace ValvaTo.Select.Api
             }
         }
 
-        private static Microsoft.OData.Core.ODataError GetODataError(Exception exception, IDictionary<string, string> headers, string context, string url, string method) 
+        private static Microsoft.OData.ODataError GetODataError(Exception exception, IDictionary<string, string> headers, string context, string url, string method) 
         {
             if (exception == null)
             {
@@ -467,7 +467,7 @@ namespace ValvaTo.Select.Api
                 }
             }
 
-            var odataContentTypeException = exception as Microsoft.OData.Core.ODataContentTypeException;
+            var odataContentTypeException = exception as Microsoft.OData.ODataContentTypeException;
             if (odataContentTypeException != null)
             {
                 // A content-type failure is thrown as InvalidRequestException straight from inside
@@ -476,7 +476,7 @@ namespace ValvaTo.Select.Api
             }
 
             var odcbr = new RestApiHttpWebResponseMessage(headers, 500, () => responseStream);
-            using (var reader = new Microsoft.OData.Core.ODataMessageReader(odcbr))
+            using (var reader = new Microsoft.OData.ODataMessageReader(odcbr))
             {
                 try
                 {
@@ -494,28 +494,28 @@ namespace ValvaTo.Select.Api
             return null;
         }
 
-        private static Microsoft.OData.Core.ODataError CreateODataError(Microsoft.OData.Client.DataServiceClientException dsce)
+        private static Microsoft.OData.ODataError CreateODataError(Microsoft.OData.Client.DataServiceClientException dsce)
         {
             if (dsce == null)
             {
                 return null;
             }
-            var odataError = new Microsoft.OData.Core.ODataError
+            var odataError = new Microsoft.OData.ODataError
             {
-                ErrorCode = dsce.StatusCode.ToString(System.Globalization.CultureInfo.InvariantCulture),
+                Code = dsce.StatusCode.ToString(System.Globalization.CultureInfo.InvariantCulture),
                 Message = dsce.Message,
                 InnerError = CreateODataInnerError(dsce.InnerException as Microsoft.OData.Client.DataServiceClientException),
             };
             return odataError;
         }
 
-        private static Microsoft.OData.Core.ODataInnerError CreateODataInnerError(Microsoft.OData.Client.DataServiceClientException dsce)
+        private static Microsoft.OData.ODataInnerError CreateODataInnerError(Microsoft.OData.Client.DataServiceClientException dsce)
         {
             if (dsce == null)
             {
                 return null;
             }
-            var odataInnerError = new Microsoft.OData.Core.ODataInnerError
+            var odataInnerError = new Microsoft.OData.ODataInnerError
             {
                 Message = dsce.Message,
                 InnerError = CreateODataInnerError(dsce.InnerException as Microsoft.OData.Client.DataServiceClientException),
@@ -523,7 +523,7 @@ namespace ValvaTo.Select.Api
             return odataInnerError;
         }
 
-        private static string GetStackTrace(Microsoft.OData.Core.ODataError oDataError)
+        private static string GetStackTrace(Microsoft.OData.ODataError oDataError)
         {
             if (oDataError != null && oDataError.InnerError != null)
             {

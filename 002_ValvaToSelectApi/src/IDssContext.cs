@@ -1,12 +1,10 @@
 using ValvaTo.Select.Api.Core;
-using ValvaTo.Select.Api.Core.Json;
 using ValvaTo.Select.Api.Core.HttpOData;
 using System;
 using System.CodeDom.Compiler;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Net;
-using Microsoft.OData.Service.Client;
 using Microsoft.OData.Client;
 
 namespace ValvaTo.Select.Api
@@ -74,8 +72,8 @@ namespace ValvaTo.Select.Api
         /// <summary>
         /// Streaming has its own retry policy, separate from the policy for ordinary requests.
         /// </summary>
-        Core.RestApi.Resilliency.IRetryPolicy RetryPolicy { get; set; }
-        Core.RestApi.Resilliency.IRetryPolicy StreamingRetryPolicy { get; set; }
+        ValvaTo.Select.Core.RestApi.Resilliency.IRetryPolicy RetryPolicy { get; set; }
+        ValvaTo.Select.Core.RestApi.Resilliency.IRetryPolicy StreamingRetryPolicy { get; set; }
         DssDataServiceContextDiagnostics Diagnostics { get; }
 
     }

@@ -8,7 +8,6 @@ using System.Net.Http.Headers;
 using System.Runtime.Serialization.Json;
 using System.Text;
 using ValvaTo.Select.Core.RestApi;
-using ValvaTo.Select.Core.RestApi.HttpOData;
 using Newtonsoft.Json;
 
 namespace ValvaTo.Select.Api

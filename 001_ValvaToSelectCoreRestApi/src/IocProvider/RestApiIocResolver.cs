@@ -13,7 +13,12 @@ namespace ValvaTo.Select.Core.RestApi.IocProvider
         /// </summary>
         private static readonly DefaultRestApiIocResolver _defaults = new DefaultRestApiIocResolver();
 
-        private static IRestApiIocResolver _resolver = new DefaultRestApiIocResolver();
+        private static IRestApiIocResolver _resolver = _defaults;
+
+        static RestApiIocResolver()
+        {
+            _defaults.BindSingleton<Serializers.IQueryMetadataProvider>(new Serializers.ResultQueryMetadataProvider());
+        }
 
         public static T Resolve<T>()
             where T : class

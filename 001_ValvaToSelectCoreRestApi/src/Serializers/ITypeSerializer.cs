@@ -17,6 +17,6 @@ namespace ValvaTo.Select.Core.RestApi.Serializers
         /// </summary>
         void Serialize(ITypeSerializerContext serializerContext, object @object, IODataWriter writer, Type referenceType = null, ISelectExpandAdapter selection = null, bool isRoot = false);
         object Deserialize(ITypeSerializerContext serializerContext, object @object, TextReader reader, Type referenceType);
-        IODataBuilderProvider GetBuilderProvider(ITypeSerializerContext serializerContext, object existingObject);
+        IODataBuilderProvider GetBuilderProvider(ITypeSerializerContext serializerContext, object existingObject = null);
     }
 }

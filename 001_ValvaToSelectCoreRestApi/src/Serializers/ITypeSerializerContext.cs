@@ -27,5 +27,9 @@ namespace ValvaTo.Select.Core.RestApi.Serializers
         /// unchanged.
         /// </summary>
         bool IsPatch { get; }
+        /// <summary>
+        /// Gives the string written for an enum value; null writes the member name.
+        /// </summary>
+        System.Func<object, string> KeyProvider { get; }
     }
 }

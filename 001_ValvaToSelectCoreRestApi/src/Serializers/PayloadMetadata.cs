@@ -5,7 +5,7 @@ namespace ValvaTo.Select.Core.RestApi.Serializers {
 	public class PayloadMetadata {
 		public string Id { get; set; }
 		public string Context { get; set; }
-		public int TotalCount { get; set; }
+		public int? TotalCount { get; set; }
 		public string NextLink { get; set; }
 		public string DeltaLink { get; set; }
 		public string ReadLink { get; set; }

@@ -180,7 +180,7 @@ namespace ValvaTo.Select.Core.RestApi.Serializers {
 	    /// This constructor sets no URIs or metadata details; ContextUri stays null until it is
 	    /// assigned.
 	    /// </summary>
-	    public TypeSerializerContext(ITypeSerializerFactory typeSerializerFactory, Options options, IPrimitiveValueFormatter formatter, System.Collections.Generic.IReadOnlyDictionary<string, Type> entitySetTypes)
+	    public TypeSerializerContext(ITypeSerializerFactory typeSerializerFactory, Options options, IPrimitiveValueFormatter formatter, System.Collections.Generic.IReadOnlyDictionary<string, Type> entitySetTypes = null)
 		{
 			if (typeSerializerFactory == null) throw new ArgumentNullException("typeSerializerFactory");
 			if (formatter == null) throw new ArgumentNullException("formatter");
@@ -238,6 +238,8 @@ namespace ValvaTo.Select.Core.RestApi.Serializers {
 		public MetadataDetails MetadataDetails { get; set; }
 
 		public string Format { get; set; }
+
+		public Func<object, string> KeyProvider { get; set; }
 
 	    public System.Collections.Generic.IReadOnlyDictionary<string, Type> EntitySetTypes { get; private set; }
     }

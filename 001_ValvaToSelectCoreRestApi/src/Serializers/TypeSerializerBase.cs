@@ -27,7 +27,7 @@ namespace ValvaTo.Select.Core.RestApi.Serializers
         /// Supplies the builders the parser uses to fill existingObject or create a new one.
         /// </summary>
         public abstract IODataBuilderProvider GetBuilderProvider(
-            ITypeSerializerContext serializerContext, object existingObject);
+            ITypeSerializerContext serializerContext, object existingObject = null);
 
         public void Serialize(
             ITypeSerializerContext serializerContext, 

@@ -4,7 +4,6 @@ namespace ValvaTo.Select.Api.Authentication
     using ValvaTo.Select.Core.RestApi.SelectExpand;
     using ValvaTo.Select.Core.RestApi.Serializers;
     using ValvaTo.Select.Core.RestApi.Serializers.Json;
-    using ValvaTo.Select.Core.RestApi.Tokens;
     using Microsoft.OData.Client;
     using Microsoft.OData.Edm;
     using Microsoft.OData.Edm.Csdl;
@@ -17,7 +16,6 @@ namespace ValvaTo.Select.Api.Authentication
     using System.Xml;
     using ValvaTo.Select.Core.RestApi.Serializers.Json.Parser;
     using ValvaTo.Select.Core.RestApi.Serializers.Json.Writer;
-    using ValvaTo.Select.Core.RestApi.Serializers.Providers.Provider;
         
     /// <summary>
     /// There are no comments for ValvaTo.Select.Api.Authentication.AuthenticationContext in the schema.
@@ -163,7 +161,7 @@ namespace ValvaTo.Select.Api.Authentication
                 XmlReader reader = CreateXmlReader(AuthenticationContext.GeneratedEdmModel.Edmx);
                 try
                 {
-                    return EdmxReader.Parse(reader);
+                    return CsdlReader.Parse(reader);
                 }
                 finally
                 {

@@ -6,12 +6,9 @@ namespace ValvaTo.Select.Api.Authentication
     using System;
     using System.Threading.Tasks;
     using Microsoft.OData.Client;
-    using Microsoft.OData.Service.Client;
     using OData = Microsoft.OData.Client;
-    using ValvaTo.Select.Api.Core.Json;
     using ValvaTo.Select.Api.Core.HttpOData;
     using ValvaTo.Select.Core.RestApi.Resilliency;
-    using Linq.Expressions;
     using System.Threading;
 
     /// <summary>

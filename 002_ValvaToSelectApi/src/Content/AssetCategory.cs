@@ -13,7 +13,7 @@ namespace ValvaTo.Select.Api.Content
     /// <summary>
     /// Factset LDB Asset Categories
     /// </summary>
-    [EntitySet("AssetCategories")]
+    [Microsoft.OData.Client.EntitySet("AssetCategories")]
     [TypeSerializer(typeof(AssetCategoryJsonSerializer), "json")]
     [Key("Code")]
     public class AssetCategory : ChangeTrackedResource

@@ -34,7 +34,7 @@ namespace ValvaTo.Select.Api.Content
 				// Undefined is the default enum value, so it is left out unless
 				// SerializeDefaultEnums is set. In a patch, a change back to Undefined is
 				// therefore dropped unless that option is on.
-				if (value.IdentifierType == ValvaTo.Select.Api.Content.IdentifierType.Undefined)
+				if (value.IdentifierType == ValvaTo.Select.Api.Content.IdentifierType.NONE)
 				{
 					if (serializerContext.Options.SerializeDefaultEnums)
 					{

@@ -5,13 +5,13 @@ namespace ValvaTo.Select.Api.Content
     using System;
     using System.CodeDom.Compiler;
     using Microsoft.OData.Client;
-    using Core.RestApi;
-    using Core.RestApi.Domain;
-    using Core.RestApi.Serializers;
-    using Core.RestApi.Serializers.Json;
-    using Core.RestApi.Serializers.Json.Writer;
-    using Core.RestApi.Serializers.Json.Parser;
-    using Core.RestApi.SelectExpand;
+    using ValvaTo.Select.Core.RestApi;
+    using ValvaTo.Select.Core.RestApi.Domain;
+    using ValvaTo.Select.Core.RestApi.Serializers;
+    using ValvaTo.Select.Core.RestApi.Serializers.Json;
+    using ValvaTo.Select.Core.RestApi.Serializers.Json.Writer;
+    using ValvaTo.Select.Core.RestApi.Serializers.Json.Parser;
+    using ValvaTo.Select.Core.RestApi.SelectExpand;
 
     /// <summary>
     /// There are no comments for ValvaTo.Select.Api.Content.FileCode in the schema.
@@ -20,7 +20,7 @@ namespace ValvaTo.Select.Api.Content
     /// Code
     /// </KeyProperties>
     [TypeSerializer(typeof(FileCodeJsonSerializer), "json")]
-    [EntitySetAttribute("FileCodes")]
+    [Microsoft.OData.Client.EntitySetAttribute("FileCodes")]
     [KeyAttribute("Code")]
     public class FileCode : ChangeTrackedResource
     {

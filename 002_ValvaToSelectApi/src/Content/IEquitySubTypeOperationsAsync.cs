@@ -6,10 +6,8 @@ namespace ValvaTo.Select.Api.Content
     using System;
     using System.Threading.Tasks;
     using Microsoft.OData.Client;
-    using Microsoft.OData.Service.Client;
     using System.CodeDom.Compiler;
     using ValvaTo.Select.Core.RestApi;
-    using ValvaTo.Select.Core.RestApi.Client;
 
     /// <summary>
     /// OData Actions and Functions for CmoAbsSubGroupType

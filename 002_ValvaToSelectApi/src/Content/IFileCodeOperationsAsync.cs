@@ -4,15 +4,13 @@ namespace ValvaTo.Select.Api.Content
 {
     using System.Threading.Tasks;
     using Microsoft.OData.Client;
-    using Microsoft.OData.Service.Client;
     using System.CodeDom.Compiler;
     using ValvaTo.Select.Core.RestApi;
-    using ValvaTo.Select.Core.RestApi.Client;
     using System.Threading;
     using ValvaTo.Select.Core.RestApi.Resilliency;
     using System.Runtime.CompilerServices;
     using System.Net.Http;
-    using Core.RestApi.Extensions;
+    using ValvaTo.Select.Core.RestApi.Extensions;
     using Api.Core;
     using OData = Microsoft.OData.Client;
 

@@ -13,7 +13,7 @@ namespace ValvaTo.Select.Api.Content
     /// <summary>
     /// Factset LDB Industry Sectors
     /// </summary>
-    [EntitySet("IndustrySectors")]
+    [Microsoft.OData.Client.EntitySet("IndustrySectors")]
     [TypeSerializer(typeof(IndustrySectorJsonSerializer), "json")]
     [Key("Code")]
     public class IndustrySector : ChangeTrackedResource

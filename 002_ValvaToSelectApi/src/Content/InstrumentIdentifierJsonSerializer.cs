@@ -33,7 +33,7 @@ namespace ValvaTo.Select.Api.Content
 			{
 				// An Undefined IdentifierType is omitted unless SerializeDefaultEnums is set, so a
 				// missing value reads back as the default.
-				if (value.IdentifierType == ValvaTo.Select.Api.Content.IdentifierType.Undefined)
+				if (value.IdentifierType == ValvaTo.Select.Api.Content.IdentifierType.NONE)
 				{
 					if (serializerContext.Options.SerializeDefaultEnums)
 					{

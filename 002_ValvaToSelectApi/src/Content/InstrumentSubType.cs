@@ -13,7 +13,7 @@ namespace ValvaTo.Select.Api.Content
     /// <summary>
     /// Factset LDB Instrument Sub Types
     /// </summary>
-    [EntitySet("InstrumentSubTypes")]
+    [Microsoft.OData.Client.EntitySet("InstrumentSubTypes")]
     [TypeSerializer(typeof(InstrumentSubTypeJsonSerializer), "json")]
     [Key("Code")]
     public class InstrumentSubType : ChangeTrackedResource

@@ -13,7 +13,7 @@ namespace ValvaTo.Select.Api.Content
     /// <summary>
     /// Factset LDB Moodys Ratings
     /// </summary>
-    [EntitySet("MoodyRatings")]
+    [Microsoft.OData.Client.EntitySet("MoodyRatings")]
     [TypeSerializer(typeof(MoodyRatingJsonSerializer), "json")]
     [Key("Code")]
     public class MoodyRating : ChangeTrackedResource

@@ -13,7 +13,7 @@ namespace ValvaTo.Select.Api.Content
     /// <summary>
     /// Factset LDB Standard and Poors Ratings
     /// </summary>
-    [EntitySet("StandardAndPoorsRatings")]
+    [Microsoft.OData.Client.EntitySet("StandardAndPoorsRatings")]
     [TypeSerializer(typeof(StandardAndPoorsRatingJsonSerializer), "json")]
     [Key("Code")]
     public class StandardAndPoorsRating : ChangeTrackedResource

@@ -13,7 +13,7 @@ namespace ValvaTo.Select.Api.Content
     /// <summary>
     /// Factset LDB States
     /// </summary>
-    [EntitySet("States")]
+    [Microsoft.OData.Client.EntitySet("States")]
     [TypeSerializer(typeof(StateJsonSerializer), "json")]
     [Key("Code")]
     public class State : ChangeTrackedResource

@@ -13,7 +13,7 @@ namespace ValvaTo.Select.Api.Content
     /// <summary>
     /// Equity Tags
     /// </summary>
-    [EntitySet("TAGs")]
+    [Microsoft.OData.Client.EntitySet("TAGs")]
     [TypeSerializer(typeof(TAGJsonSerializer), "json")]
     [Key("Code")]
     public class TAG : ChangeTrackedResource

@@ -33,7 +33,7 @@ namespace ValvaTo.Select.Api.Content
 			{
 				// Undefined is the enum default and is omitted unless SerializeDefaultEnums is
 				// set, so a reader sees a missing IdentifierType as Undefined.
-				if (value.IdentifierType == ValvaTo.Select.Api.Content.IdentifierType.Undefined)
+				if (value.IdentifierType == ValvaTo.Select.Api.Content.IdentifierType.NONE)
 				{
 					if (serializerContext.Options.SerializeDefaultEnums)
 					{
@@ -93,7 +93,7 @@ namespace ValvaTo.Select.Api.Content
 				// The same rule applies as for IdentifierType, but here it is written with early
 				// returns. Any property added after this block would be skipped whenever
 				// InstrumentType is Undefined.
-				if (value.InstrumentType == ValvaTo.Select.Api.Content.InstrumentType.Undefined)
+				if (value.InstrumentType == default(ValvaTo.Select.Api.Content.InstrumentType))
 				{
 					if (!serializerContext.Options.SerializeDefaultEnums)
 					{

@@ -3,7 +3,7 @@ using System.Linq;
 using ValvaTo.Select.Api.Core.HttpOData;
 using ValvaTo.Select.Core.RestApi;
 using Microsoft.OData.Client;
-using Microsoft.OData.Core;
+using Microsoft.OData;
 
 namespace ValvaTo.Select.Api.Core
 {

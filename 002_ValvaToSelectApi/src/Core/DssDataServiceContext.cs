@@ -6,9 +6,7 @@ using System.Net;
 using System.Net.Http;
 using System.Text;
 using ValvaTo.Select.Api.Core.HttpOData;
-using ValvaTo.Select.Core.RestApi.Common;
 using Microsoft.OData.Client;
-using ValvaTo.Select.Core.RestApi.HttpOData;
 
 namespace ValvaTo.Select.Api.Core
 {

@@ -399,8 +399,8 @@ namespace ValvaTo.Select.Api.Core
                 throw new ArgumentNullException("entity");
             }
 
-            // The cast selects the base DataServiceContext lookup of the tracked descriptor.
-            Microsoft.OData.Client.EntityDescriptor descriptor = ((DataServiceContext)context).GetEntityDescriptor(entity);
+            // The lookup goes to the inner DataServiceContext that tracks the descriptors.
+            Microsoft.OData.Client.EntityDescriptor descriptor = context.InnerContext.GetEntityDescriptor(entity);
             // An untracked or detached entity is left alone unless the caller asks to attach it.
             // Attach is followed by a fresh lookup because the old descriptor is null or stale.
             if (descriptor == null || descriptor.State == EntityStates.Detached)
@@ -408,7 +408,7 @@ namespace ValvaTo.Select.Api.Core
                 if (attachIfNotAttached)
                 {
                     context.Attach(entity);
-                    descriptor = ((DataServiceContext)context).GetEntityDescriptor(entity);
+                    descriptor = context.InnerContext.GetEntityDescriptor(entity);
                 }
                 else
                 {
@@ -971,7 +971,7 @@ namespace ValvaTo.Select.Api.Core
             isAttached = false;
 
             // Not tracked or Detached means the entity is free to use, and isAttached stays false.
-            EntityDescriptor descriptor = ((DataServiceContext)context).GetEntityDescriptor(entity);
+            EntityDescriptor descriptor = context.InnerContext.GetEntityDescriptor(entity);
             if (descriptor == null)
             {
                 return;

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using System.Linq;
 using ValvaTo.Select.Api.Core.Serializers.Json;
 using ValvaTo.Select.Core.RestApi.Serializers;
-using Microsoft.OData.Core;
+using Microsoft.OData;
 
 namespace ValvaTo.Select.Api.Core
 {

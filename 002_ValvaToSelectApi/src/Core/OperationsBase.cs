@@ -5,7 +5,6 @@ using System.Runtime.ExceptionServices;
 using System.Threading;
 using System.Threading.Tasks;
 using ValvaTo.Select.Api.Core.HttpOData;
-using ValvaTo.Select.Api.Metadata;
 using ValvaTo.Select.Core.RestApi;
 using ValvaTo.Select.Core.RestApi.Domain;
 using ValvaTo.Select.Core.RestApi.Threading.Tasks;

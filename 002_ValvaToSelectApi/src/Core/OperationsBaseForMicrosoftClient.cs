@@ -6,7 +6,7 @@ using System.Threading;
 using System.Threading.Tasks;
 using System.Linq.Expressions;
 using Microsoft.OData.Client;
-using Microsoft.OData.Core;
+using Microsoft.OData;
 using ValvaTo.Select.Api.Core.HttpOData;
 using ValvaTo.Select.Api.Jobs;
 using ValvaTo.Select.Core.RestApi;

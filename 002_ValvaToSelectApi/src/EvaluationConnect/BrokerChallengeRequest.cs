@@ -1,8 +1,6 @@
 using System;
 using System.CodeDom.Compiler;
 using Microsoft.OData.Client;
-using ValvaTo.Select.Core.RestApi.ComplexTypeHelpers;
-using ValvaTo.Select.Core.RestApi.Client;
 using ValvaTo.Select.Core.RestApi.Serializers;
 using ValvaTo.Select.Api.Content;
 

@@ -8,12 +8,12 @@ namespace ValvaTo.Select.Api.EvaluationConnect
     /// <summary>
     /// Internal REST API Json Serializer implementation #BrokerInfo
     /// </summary>
-    internal class BrokerInfoJsonSerializer : Core.RestApi.Serializers.Json.OdataJsonTypeSerializerBase<BrokerInfo>
+    internal class BrokerInfoJsonSerializer : ValvaTo.Select.Core.RestApi.Serializers.Json.OdataJsonTypeSerializerBase<BrokerInfo>
     {
         /// <summary>
         /// Serialize properties
         /// </summary>
-        protected override void SerializeProperties(BrokerInfo value, Core.RestApi.Serializers.Json.Writer.IODataWriter writer, ITypeSerializerContext serializerContext, ISelectExpandAdapter selection)
+        protected override void SerializeProperties(BrokerInfo value, ValvaTo.Select.Core.RestApi.Serializers.Json.Writer.IODataWriter writer, ITypeSerializerContext serializerContext, ISelectExpandAdapter selection)
         {
             // On a patch only changed properties are sent, so a property left unset is left out
             // rather than cleared on the server. On a full write every property is sent.
@@ -59,7 +59,7 @@ namespace ValvaTo.Select.Api.EvaluationConnect
         /// <summary>
         /// Internal REST API Json ObjectBuilder implementation #BrokerInfo
         /// </summary>
-        public class BrokerInfoObjectBuilder : Core.RestApi.Serializers.Json.Parser.JsonObjectBuilderBase<BrokerInfo>
+        public class BrokerInfoObjectBuilder : ValvaTo.Select.Core.RestApi.Serializers.Json.Parser.JsonObjectBuilderBase<BrokerInfo>
         {
             public BrokerInfoObjectBuilder(ITypeSerializerContext serializerContext, object existingObject) : base(serializerContext, typeof(Api.EvaluationConnect.BrokerInfo), existingObject)
             {

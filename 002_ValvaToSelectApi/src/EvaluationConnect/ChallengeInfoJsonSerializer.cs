@@ -13,7 +13,7 @@ namespace ValvaTo.Select.Api.EvaluationConnect
     /// </summary>
     internal class ChallengeInfoJsonSerializer : OdataJsonTypeSerializerBase<ChallengeInfo>
     {
-        protected override void SerializeProperties(ChallengeInfo value, IODataWriter writer, ITypeSerializerContext serializerContext, Core.RestApi.SelectExpand.ISelectExpandAdapter selection)
+        protected override void SerializeProperties(ChallengeInfo value, IODataWriter writer, ITypeSerializerContext serializerContext, ValvaTo.Select.Core.RestApi.SelectExpand.ISelectExpandAdapter selection)
         {
             var changeTracker = serializerContext.IsPatch ? value : null;
             if (changeTracker == null || changeTracker.HasPropertyChanged("Type"))

@@ -10,7 +10,7 @@ namespace ValvaTo.Select.Api.EvaluationConnect
     /// </summary>
     internal class ChallengeRequestAttachmentJsonSerializer : OdataJsonTypeSerializerBase<ChallengeRequestAttachment>
     {
-        protected override void SerializeProperties(ChallengeRequestAttachment value, IODataWriter writer, ITypeSerializerContext serializerContext, Core.RestApi.SelectExpand.ISelectExpandAdapter selection)
+        protected override void SerializeProperties(ChallengeRequestAttachment value, IODataWriter writer, ITypeSerializerContext serializerContext, ValvaTo.Select.Core.RestApi.SelectExpand.ISelectExpandAdapter selection)
         {
             var changeTracker = serializerContext.IsPatch ? value : null;
             if (changeTracker == null || changeTracker.HasPropertyChanged("Name"))
@@ -30,7 +30,7 @@ namespace ValvaTo.Select.Api.EvaluationConnect
             return new ChallengeRequestAttachmentObjectBuilder(serializerContext, existingObject);
         }
 
-        public class ChallengeRequestAttachmentObjectBuilder : Core.RestApi.Serializers.Json.Parser.JsonObjectBuilderBase<ChallengeRequestAttachment>
+        public class ChallengeRequestAttachmentObjectBuilder : ValvaTo.Select.Core.RestApi.Serializers.Json.Parser.JsonObjectBuilderBase<ChallengeRequestAttachment>
         {
             public ChallengeRequestAttachmentObjectBuilder(ITypeSerializerContext serializerContext, object existingObject) : base(serializerContext, typeof(ChallengeRequestAttachment), existingObject)
             {

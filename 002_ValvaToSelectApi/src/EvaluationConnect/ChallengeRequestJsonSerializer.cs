@@ -14,7 +14,7 @@ namespace ValvaTo.Select.Api.EvaluationConnect
     /// </summary>
     internal class ChallengeRequestJsonSerializer : OdataJsonTypeSerializerBase<ChallengeRequest>
     {
-        protected override void SerializeProperties(ChallengeRequest value, IODataWriter writer, ITypeSerializerContext serializerContext, Core.RestApi.SelectExpand.ISelectExpandAdapter selection)
+        protected override void SerializeProperties(ChallengeRequest value, IODataWriter writer, ITypeSerializerContext serializerContext, ValvaTo.Select.Core.RestApi.SelectExpand.ISelectExpandAdapter selection)
         {
             // In a PATCH only properties the resource marks as changed are written; otherwise the
             // tracker is null and every property is written.

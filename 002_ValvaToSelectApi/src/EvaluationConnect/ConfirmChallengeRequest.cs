@@ -1,16 +1,12 @@
 using System;
 using Microsoft.OData.Client;
 using ValvaTo.Select.Core.RestApi;
-using ValvaTo.Select.Core.RestApi.QueryOptions;
 using ValvaTo.Select.Core.RestApi.SelectExpand;
-using ValvaTo.Select.Core.RestApi.QueryOptions.Expression;
-using ValvaTo.Select.Core.RestApi.Scanners;
 using ValvaTo.Select.Core.RestApi.Domain;
 using ValvaTo.Select.Core.RestApi.Serializers;
 using ValvaTo.Select.Core.RestApi.Serializers.Json;
 using ValvaTo.Select.Core.RestApi.Serializers.Json.Parser;
 using ValvaTo.Select.Core.RestApi.Serializers.Json.Writer;
-using ValvaTo.Select.Core.RestApi.Serializers.Configuration;
 
 
 namespace ValvaTo.Select.Api.EvaluationConnect

@@ -5,14 +5,14 @@ namespace ValvaTo.Select.Api.EvaluationConnect
     /// named JSON member, and the nested builder reads them back by the same names, so a renamed
     /// member must change in both places.
     /// </summary>
-    internal class ToleranceChallengeRequestJsonSerializer : Core.RestApi.Serializers.Json.OdataJsonTypeSerializerBase<ToleranceChallengeRequest>
+    internal class ToleranceChallengeRequestJsonSerializer : ValvaTo.Select.Core.RestApi.Serializers.Json.OdataJsonTypeSerializerBase<ToleranceChallengeRequest>
     {
-        protected override void SerializeProperties(ToleranceChallengeRequest value, Core.RestApi.Serializers.Json.Writer.IODataWriter writer, Core.RestApi.Serializers.ITypeSerializerContext serializerContext, Core.RestApi.SelectExpand.ISelectExpandAdapter selection)
+        protected override void SerializeProperties(ToleranceChallengeRequest value, ValvaTo.Select.Core.RestApi.Serializers.Json.Writer.IODataWriter writer, ValvaTo.Select.Core.RestApi.Serializers.ITypeSerializerContext serializerContext, ValvaTo.Select.Core.RestApi.SelectExpand.ISelectExpandAdapter selection)
         {
             // For a patch the value is cast to the change-tracking interface, and a type that does
             // not implement it throws here. Otherwise changeTracking stays null and every property
             // is written.
-            var changeTracking = serializerContext.IsPatch ? (Core.RestApi.Domain.IDssChangeTracking)value : null;
+            var changeTracking = serializerContext.IsPatch ? (ValvaTo.Select.Core.RestApi.Domain.IDssChangeTracking)value : null;
             // Each property follows the same rule: with no tracking it is always written, and in a
             // patch it is written only if its setter reported a change.
             if (changeTracking == null || changeTracking.HasPropertyChanged("Instrument"))
@@ -101,19 +101,19 @@ namespace ValvaTo.Select.Api.EvaluationConnect
         /// <summary>
         /// Reading is handled by the builder below, which receives any existing object to fill.
         /// </summary>
-        public override Core.RestApi.Serializers.IODataBuilderProvider GetBuilderProvider(Core.RestApi.Serializers.ITypeSerializerContext serializerContext, object existingObject)
+        public override ValvaTo.Select.Core.RestApi.Serializers.IODataBuilderProvider GetBuilderProvider(ValvaTo.Select.Core.RestApi.Serializers.ITypeSerializerContext serializerContext, object existingObject)
         {
             return new ToleranceChallengeRequestObjectBuilder(serializerContext, existingObject);
         }
 
-        public class ToleranceChallengeRequestObjectBuilder : Core.RestApi.Serializers.Json.Parser.JsonObjectBuilderBase<ToleranceChallengeRequest>
+        public class ToleranceChallengeRequestObjectBuilder : ValvaTo.Select.Core.RestApi.Serializers.Json.Parser.JsonObjectBuilderBase<ToleranceChallengeRequest>
         {
-            public ToleranceChallengeRequestObjectBuilder(Core.RestApi.Serializers.ITypeSerializerContext serializerContext, object existingObject)
+            public ToleranceChallengeRequestObjectBuilder(ValvaTo.Select.Core.RestApi.Serializers.ITypeSerializerContext serializerContext, object existingObject)
                 : base(serializerContext, typeof(Api.EvaluationConnect.ToleranceChallengeRequest), existingObject)
             {
             }
 
-            public override bool Add(string name, object value, ref Core.RestApi.Serializers.IODataObjectBuilder oDataObjectBuilder, bool throwOnException = true)
+            public override bool Add(string name, object value, ref ValvaTo.Select.Core.RestApi.Serializers.IODataObjectBuilder oDataObjectBuilder, bool throwOnException = true)
             {
                 // The request is created on the first member read, unless the base already holds
                 // an object. Later members then land on the same instance.
@@ -139,7 +139,7 @@ namespace ValvaTo.Select.Api.EvaluationConnect
                         oDataObjectBuilder = this;
                         return true;
                     case "Attachments":
-                        (Value as ToleranceChallengeRequest).Attachments = (Core.RestApi.DssCollection<Api.EvaluationConnect.ChallengeRequestAttachment>)SerializerContext.PrimitiveValueFormatter.ConvertToCollection<Api.EvaluationConnect.ChallengeRequestAttachment>((Value as ToleranceChallengeRequest).Attachments, value, null);
+                        (Value as ToleranceChallengeRequest).Attachments = (ValvaTo.Select.Core.RestApi.DssCollection<Api.EvaluationConnect.ChallengeRequestAttachment>)SerializerContext.PrimitiveValueFormatter.ConvertToCollection<Api.EvaluationConnect.ChallengeRequestAttachment>((Value as ToleranceChallengeRequest).Attachments, value, null);
                         oDataObjectBuilder = this;
                         return true;
                     case "ExcludeFromStatisticReport":
@@ -169,7 +169,7 @@ namespace ValvaTo.Select.Api.EvaluationConnect
             /// Instrument and attachment elements are JSON objects and need their own builders.
             /// Each builder gets no existing object, so it starts a fresh value.
             /// </summary>
-            public override Core.RestApi.Serializers.IODataBuilderProvider GetObjectValueBuilderProvider(string key)
+            public override ValvaTo.Select.Core.RestApi.Serializers.IODataBuilderProvider GetObjectValueBuilderProvider(string key)
             {
                 switch (key)
                 {

@@ -8,12 +8,12 @@ namespace ValvaTo.Select.Api.EvaluationConnect
     /// <summary>
     /// Internal REST API Json Serializer implementation #TradeChallengeDetails
     /// </summary>
-    internal class TradeChallengeDetailsJsonSerializer : Core.RestApi.Serializers.Json.OdataJsonTypeSerializerBase<TradeChallengeDetails>
+    internal class TradeChallengeDetailsJsonSerializer : ValvaTo.Select.Core.RestApi.Serializers.Json.OdataJsonTypeSerializerBase<TradeChallengeDetails>
     {
         /// <summary>
         /// Serialize properties
         /// </summary>
-        protected override void SerializeProperties(TradeChallengeDetails value, Core.RestApi.Serializers.Json.Writer.IODataWriter writer, ITypeSerializerContext serializerContext, ISelectExpandAdapter selection)
+        protected override void SerializeProperties(TradeChallengeDetails value, ValvaTo.Select.Core.RestApi.Serializers.Json.Writer.IODataWriter writer, ITypeSerializerContext serializerContext, ISelectExpandAdapter selection)
         {
             // On a patch only properties marked changed on the tracked object are written; on a
             // full write, or when the value does not track changes, every property is written.
@@ -80,7 +80,7 @@ namespace ValvaTo.Select.Api.EvaluationConnect
         /// <summary>
         /// Internal REST API Json ObjectBuilder implementation #TradeChallengeDetails
         /// </summary>
-        public class TradeChallengeDetailsObjectBuilder : Core.RestApi.Serializers.Json.Parser.JsonObjectBuilderBase<TradeChallengeDetails>
+        public class TradeChallengeDetailsObjectBuilder : ValvaTo.Select.Core.RestApi.Serializers.Json.Parser.JsonObjectBuilderBase<TradeChallengeDetails>
         {
             public TradeChallengeDetailsObjectBuilder(ITypeSerializerContext serializerContext, object existingObject) : base(serializerContext, typeof(Api.EvaluationConnect.TradeChallengeDetails), existingObject)
             {

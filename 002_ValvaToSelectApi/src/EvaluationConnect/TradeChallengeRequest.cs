@@ -1,10 +1,10 @@
 namespace ValvaTo.Select.Api.EvaluationConnect
 {
-    [Core.RestApi.Serializers.TypeSerializerAttribute(typeof(TradeChallengeRequestJsonSerializer), "json")]
+    [ValvaTo.Select.Core.RestApi.Serializers.TypeSerializerAttribute(typeof(TradeChallengeRequestJsonSerializer), "json")]
     public class TradeChallengeRequest : ChallengeRequest
     {
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "1.0.0")]
-        public static TradeChallengeRequest Create(Api.Content.InstrumentIdentifier instrument, System.DateTimeOffset challengedPriceDate, Api.EvaluationConnect.PricingRun challengedPriceRun, string openingComment, Core.RestApi.DssCollection<Api.EvaluationConnect.ChallengeRequestAttachment> attachments, bool excludeFromStatisticReport, decimal? challengedPriceValue, Api.EvaluationConnect.PriceType? challengedPriceType, Api.EvaluationConnect.BrokerInfo broker, Api.EvaluationConnect.PricePoint price, Api.EvaluationConnect.PriceType priceType, int? volume)
+        public static TradeChallengeRequest Create(Api.Content.InstrumentIdentifier instrument, System.DateTimeOffset challengedPriceDate, Api.EvaluationConnect.PricingRun challengedPriceRun, string openingComment, ValvaTo.Select.Core.RestApi.DssCollection<Api.EvaluationConnect.ChallengeRequestAttachment> attachments, bool excludeFromStatisticReport, decimal? challengedPriceValue, Api.EvaluationConnect.PriceType? challengedPriceType, Api.EvaluationConnect.BrokerInfo broker, Api.EvaluationConnect.PricePoint price, Api.EvaluationConnect.PriceType priceType, int? volume)
         {
             return new TradeChallengeRequest()
             {

@@ -4,7 +4,6 @@ namespace ValvaTo.Select.Api.EvaluationConnect
     using System.CodeDom.Compiler;
     using ValvaTo.Select.Core;
     using ValvaTo.Select.Core.RestApi;
-    using ValvaTo.Select.Core.RestApi.Client;
     using ValvaTo.Select.Core.RestApi.Domain;
     using ValvaTo.Select.Core.RestApi.SelectExpand;
     using ValvaTo.Select.Core.RestApi.Serializers;

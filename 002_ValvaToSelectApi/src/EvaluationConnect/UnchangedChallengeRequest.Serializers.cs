@@ -5,14 +5,14 @@ namespace ValvaTo.Select.Api.EvaluationConnect
     /// named JSON member, and the nested builder reads them back by the same names, so a renamed
     /// member must change in both places.
     /// </summary>
-    internal class UnchangedChallengeRequestJsonSerializer : Core.RestApi.Serializers.Json.OdataJsonTypeSerializerBase<UnchangedChallengeRequest>
+    internal class UnchangedChallengeRequestJsonSerializer : ValvaTo.Select.Core.RestApi.Serializers.Json.OdataJsonTypeSerializerBase<UnchangedChallengeRequest>
     {
-        protected override void SerializeProperties(UnchangedChallengeRequest value, Core.RestApi.Serializers.Json.Writer.IODataWriter writer, Core.RestApi.Serializers.ITypeSerializerContext serializerContext, Core.RestApi.SelectExpand.ISelectExpandAdapter selection)
+        protected override void SerializeProperties(UnchangedChallengeRequest value, ValvaTo.Select.Core.RestApi.Serializers.Json.Writer.IODataWriter writer, ValvaTo.Select.Core.RestApi.Serializers.ITypeSerializerContext serializerContext, ValvaTo.Select.Core.RestApi.SelectExpand.ISelectExpandAdapter selection)
         {
             // For a patch the value is cast to the change-tracking interface, and a type that does
             // not implement it throws here. Otherwise changeTracking stays null and every property
             // is written.
-            var changeTracking = serializerContext.IsPatch ? (Core.RestApi.Domain.IDssChangeTracking)value : null;
+            var changeTracking = serializerContext.IsPatch ? (ValvaTo.Select.Core.RestApi.Domain.IDssChangeTracking)value : null;
             // Each property follows the same rule: with no tracking it is always written, and in a
             // patch it is written only if its setter reported a change.
             if (changeTracking == null || changeTracking.HasPropertyChanged("Instrument"))
@@ -100,19 +100,19 @@ namespace ValvaTo.Select.Api.EvaluationConnect
             }
         }
 
-        public override Core.RestApi.Serializers.IODataBuilderProvider GetBuilderProvider(Core.RestApi.Serializers.ITypeSerializerContext serializerContext, object existingObject)
+        public override ValvaTo.Select.Core.RestApi.Serializers.IODataBuilderProvider GetBuilderProvider(ValvaTo.Select.Core.RestApi.Serializers.ITypeSerializerContext serializerContext, object existingObject)
         {
             return new UnchangedChallengeRequestObjectBuilder(serializerContext, existingObject);
         }
 
-        public class UnchangedChallengeRequestObjectBuilder : Core.RestApi.Serializers.Json.Parser.JsonObjectBuilderBase<UnchangedChallengeRequest>
+        public class UnchangedChallengeRequestObjectBuilder : ValvaTo.Select.Core.RestApi.Serializers.Json.Parser.JsonObjectBuilderBase<UnchangedChallengeRequest>
         {
-            public UnchangedChallengeRequestObjectBuilder(Core.RestApi.Serializers.ITypeSerializerContext serializerContext, object existingObject)
+            public UnchangedChallengeRequestObjectBuilder(ValvaTo.Select.Core.RestApi.Serializers.ITypeSerializerContext serializerContext, object existingObject)
                 : base(serializerContext, typeof(Api.EvaluationConnect.UnchangedChallengeRequest), existingObject)
             {
             }
 
-            public override bool Add(string name, object value, ref Core.RestApi.Serializers.IODataObjectBuilder oDataObjectBuilder, bool throwOnException = true)
+            public override bool Add(string name, object value, ref ValvaTo.Select.Core.RestApi.Serializers.IODataObjectBuilder oDataObjectBuilder, bool throwOnException = true)
             {
                 // The request is created on the first member read, unless the base already holds
                 // an object. Later members then land on the same instance.
@@ -138,7 +138,7 @@ namespace ValvaTo.Select.Api.EvaluationConnect
                         oDataObjectBuilder = this;
                         return true;
                     case "Attachments":
-                        (Value as UnchangedChallengeRequest).Attachments = (Core.RestApi.DssCollection<Api.EvaluationConnect.ChallengeRequestAttachment>)SerializerContext.PrimitiveValueFormatter.ConvertToCollection<Api.EvaluationConnect.ChallengeRequestAttachment>((Value as UnchangedChallengeRequest).Attachments, value, null);
+                        (Value as UnchangedChallengeRequest).Attachments = (ValvaTo.Select.Core.RestApi.DssCollection<Api.EvaluationConnect.ChallengeRequestAttachment>)SerializerContext.PrimitiveValueFormatter.ConvertToCollection<Api.EvaluationConnect.ChallengeRequestAttachment>((Value as UnchangedChallengeRequest).Attachments, value, null);
                         oDataObjectBuilder = this;
                         return true;
                     case "ExcludeFromStatisticReport":
@@ -168,7 +168,7 @@ namespace ValvaTo.Select.Api.EvaluationConnect
             /// Instrument and attachment elements are JSON objects and need their own builders.
             /// Each builder gets no existing object, so it starts a fresh value.
             /// </summary>
-            public override Core.RestApi.Serializers.IODataBuilderProvider GetObjectValueBuilderProvider(string key)
+            public override ValvaTo.Select.Core.RestApi.Serializers.IODataBuilderProvider GetObjectValueBuilderProvider(string key)
             {
                 switch (key)
                 {

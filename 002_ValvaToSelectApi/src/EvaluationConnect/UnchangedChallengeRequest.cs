@@ -1,10 +1,10 @@
 namespace ValvaTo.Select.Api.EvaluationConnect
 {
-    [Core.RestApi.Serializers.TypeSerializerAttribute(typeof(UnchangedChallengeRequestJsonSerializer), "json")]
+    [ValvaTo.Select.Core.RestApi.Serializers.TypeSerializerAttribute(typeof(UnchangedChallengeRequestJsonSerializer), "json")]
     public class UnchangedChallengeRequest : ChallengeRequest
     {
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "1.0.0")]
-        public static UnchangedChallengeRequest Create(Api.Content.InstrumentIdentifier instrument, System.DateTimeOffset challengedPriceDate, Api.EvaluationConnect.PricingRun challengedPriceRun, string openingComment, Core.RestApi.DssCollection<Api.EvaluationConnect.ChallengeRequestAttachment> attachments, bool excludeFromStatisticReport, decimal? challengedPriceValue, Api.EvaluationConnect.PriceType? challengedPriceType, decimal? clientPreferredPrice)
+        public static UnchangedChallengeRequest Create(Api.Content.InstrumentIdentifier instrument, System.DateTimeOffset challengedPriceDate, Api.EvaluationConnect.PricingRun challengedPriceRun, string openingComment, ValvaTo.Select.Core.RestApi.DssCollection<Api.EvaluationConnect.ChallengeRequestAttachment> attachments, bool excludeFromStatisticReport, decimal? challengedPriceValue, Api.EvaluationConnect.PriceType? challengedPriceType, decimal? clientPreferredPrice)
         {
             return new UnchangedChallengeRequest()
             {

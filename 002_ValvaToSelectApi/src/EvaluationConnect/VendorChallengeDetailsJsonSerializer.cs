@@ -9,12 +9,12 @@ namespace ValvaTo.Select.Api.EvaluationConnect
     /// <summary>
     /// Internal REST API Json Serializer implementation #VendorChallengeDetails
     /// </summary>
-    internal class VendorChallengeDetailsJsonSerializer : Core.RestApi.Serializers.Json.OdataJsonTypeSerializerBase<VendorChallengeDetails>
+    internal class VendorChallengeDetailsJsonSerializer : ValvaTo.Select.Core.RestApi.Serializers.Json.OdataJsonTypeSerializerBase<VendorChallengeDetails>
     {
         /// <summary>
         /// Serialize properties
         /// </summary>
-        protected override void SerializeProperties(VendorChallengeDetails value, Core.RestApi.Serializers.Json.Writer.IODataWriter writer, ITypeSerializerContext serializerContext, ISelectExpandAdapter selection)
+        protected override void SerializeProperties(VendorChallengeDetails value, ValvaTo.Select.Core.RestApi.Serializers.Json.Writer.IODataWriter writer, ITypeSerializerContext serializerContext, ISelectExpandAdapter selection)
         {
             // The patch check is done once; after it, each property is written only when it
             // changed, or always on a full write.
@@ -128,7 +128,7 @@ namespace ValvaTo.Select.Api.EvaluationConnect
         /// <summary>
         /// Internal REST API Json ObjectBuilder implementation #VendorChallengeDetails
         /// </summary>
-        public class VendorChallengeDetailsObjectBuilder : Core.RestApi.Serializers.Json.Parser.JsonObjectBuilderBase<VendorChallengeDetails>
+        public class VendorChallengeDetailsObjectBuilder : ValvaTo.Select.Core.RestApi.Serializers.Json.Parser.JsonObjectBuilderBase<VendorChallengeDetails>
         {
             public VendorChallengeDetailsObjectBuilder(ITypeSerializerContext serializerContext, object existingObject) : base(serializerContext, typeof(Api.EvaluationConnect.VendorChallengeDetails), existingObject)
             {

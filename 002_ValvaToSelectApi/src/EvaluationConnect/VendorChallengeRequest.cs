@@ -4,8 +4,6 @@ namespace ValvaTo.Select.Api.EvaluationConnect
 	using System.CodeDom.Compiler;
 	using ValvaTo.Select.Api;
 	using ValvaTo.Select.Api.Content;
-	using ValvaTo.Select.Api.Extensions;
-	using ValvaTo.Select.Api.Page;
 	using ValvaTo.Select.Core;
 	using ValvaTo.Select.Core.RestApi;
 	using ValvaTo.Select.Core.RestApi.Domain;

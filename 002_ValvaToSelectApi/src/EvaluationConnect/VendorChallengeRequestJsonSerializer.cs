@@ -1,6 +1,5 @@
 using System;
 using ValvaTo.Select.Api.Content;
-using ValvaTo.Select.Core.RestApi.ComplexTypeHelpers;
 using ValvaTo.Select.Core.RestApi.Domain;
 using ValvaTo.Select.Core.RestApi.Serializers;
 using ValvaTo.Select.Core.RestApi.Serializers.Json;

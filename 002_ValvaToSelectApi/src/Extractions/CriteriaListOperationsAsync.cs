@@ -6,10 +6,8 @@ using System.Threading.Tasks;
 using Microsoft.OData.Client;
 using ValvaTo.Select.Api.Content;
 using ValvaTo.Select.Api.Core;
-using ValvaTo.Select.Api.Core.Annotations;
 using ValvaTo.Select.Api.Extractions.SubjectLists;
 using ValvaTo.Select.Core.RestApi;
-using ValvaTo.Select.Core.RestApi.Base;
 
 namespace ValvaTo.Select.Api.Extractions
 {

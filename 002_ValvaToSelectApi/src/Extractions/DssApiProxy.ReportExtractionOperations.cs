@@ -4,7 +4,6 @@ namespace ValvaTo.Select.Api.Extractions
     using System.Diagnostics.CodeAnalysis;
     using ValvaTo.Select.Api.Core;
     using ValvaTo.Select.Api.Extractions.ReportExtractions;
-    using ValvaTo.Select.Api.Extractions.Shared;
     using ValvaTo.Select.Core.RestApi;
 
     /// <summary>

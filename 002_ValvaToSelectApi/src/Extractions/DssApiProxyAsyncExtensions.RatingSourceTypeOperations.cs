@@ -6,7 +6,6 @@ namespace ValvaTo.Select.Api.Extractions
     using System.Threading.Tasks;
     using ValvaTo.Select.Api.Core;
     using ValvaTo.Select.Api.Extractions.ReportTemplates;
-    using ValvaTo.Select.Api.Extractions.ReportTemplates.Criteria;
     using ValvaTo.Select.Core.RestApi;
 
     /// <summary>

@@ -1,6 +1,5 @@
 using ValvaTo.Select.Api.Core;
 using ValvaTo.Select.Api.Extractions.ReportExtractions;
-using ValvaTo.Select.Api.HttpClient;
 using ValvaTo.Select.Core.RestApi;
 using Microsoft.OData.Client;
 using System;

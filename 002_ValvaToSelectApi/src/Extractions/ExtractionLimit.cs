@@ -88,11 +88,11 @@ namespace ValvaTo.Select.Api.Extractions
         }
     }
 
-    internal class ExtractionLimitJsonSerializer : Core.RestApi.Serializers.Json.OdataJsonTypeSerializerBase<ExtractionLimit>
+    internal class ExtractionLimitJsonSerializer : ValvaTo.Select.Core.RestApi.Serializers.Json.OdataJsonTypeSerializerBase<ExtractionLimit>
     {
-        protected override void SerializeProperties(ExtractionLimit value, Core.RestApi.Serializers.Json.Writer.IODataWriter writer, ITypeSerializerContext serializerContext, Core.RestApi.SelectExpand.ISelectExpandAdapter selection)
+        protected override void SerializeProperties(ExtractionLimit value, ValvaTo.Select.Core.RestApi.Serializers.Json.Writer.IODataWriter writer, ITypeSerializerContext serializerContext, ValvaTo.Select.Core.RestApi.SelectExpand.ISelectExpandAdapter selection)
         {
-            var isPatch = serializerContext.IsPatch ? value as Core.RestApi.Domain.IDssChangeTracking : null;
+            var isPatch = serializerContext.IsPatch ? value as ValvaTo.Select.Core.RestApi.Domain.IDssChangeTracking : null;
             if (isPatch == null || isPatch.HasPropertyChanged("MaxInstruments"))
                 writer.NamedInt32("MaxInstruments", value.MaxInstruments);
             if (isPatch == null || isPatch.HasPropertyChanged("MaxEntities"))
@@ -107,7 +107,7 @@ namespace ValvaTo.Select.Api.Extractions
         {
             return new ExtractionLimitObjectBuilder(serializerContext, existingObject);
         }
-        public class ExtractionLimitObjectBuilder : Core.RestApi.Serializers.Json.Parser.JsonObjectBuilderBase<ExtractionLimit>
+        public class ExtractionLimitObjectBuilder : ValvaTo.Select.Core.RestApi.Serializers.Json.Parser.JsonObjectBuilderBase<ExtractionLimit>
         {
             public ExtractionLimitObjectBuilder(ITypeSerializerContext serializerContext, object existingObject)
                 : base(serializerContext, typeof(ExtractionLimit), existingObject)

@@ -1,7 +1,6 @@
 using System;
 using System.CodeDom.Compiler;
 using System.Linq;
-using ValvaTo.Select.Api.Extractions.InputTreeNodes;
 using ValvaTo.Select.Api.Extractions.ReportTemplates;
 using ValvaTo.Select.Api.Search;
 

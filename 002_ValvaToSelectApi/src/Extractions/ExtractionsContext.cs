@@ -16,7 +16,7 @@ namespace ValvaTo.Select.Api.Extractions {
             private static global::Microsoft.OData.Edm.IEdmModel LoadModelFromString() {
                 global::System.Xml.XmlReader reader = CreateXmlReader(Edmx);
                 try {
-                    return global::Microsoft.OData.Edm.Csdl.EdmxReader.Parse(reader);
+                    return global::Microsoft.OData.Edm.Csdl.CsdlReader.Parse(reader);
                 }
                 finally {
                     ((global::System.IDisposable)(reader)).Dispose();

@@ -7,7 +7,6 @@ using ValvaTo.Select.Api.Extractions;
 using ValvaTo.Select.Api.Extractions.ExtractionRequests;
 using ValvaTo.Select.Api.Extractions.ExtractionConditions;
 using ValvaTo.Select.Api.Extractions.SubjectLists;
-using ValvaTo.Select.Api.Extractions.EntityCalendars;
 using ValvaTo.Select.Api.Extractions.ReportExtractions;
 using ValvaTo.Select.Api.Extractions.ReportTemplates;
 using ValvaTo.Select.Api.Extractions.Schedules;

@@ -6,7 +6,6 @@ using System.Net.Http.Headers;
 using System.Xml.Serialization;
 using Newtonsoft.Json;
 using ValvaTo.Select.Core.RestApi;
-using ValvaTo.Select.Core.RestApi.Attributes;
 using ValvaTo.Select.Api.Extractions.ExtractionConditions;
 using ValvaTo.Select.Api.Extractions.ReportTemplates;
 

@@ -6,7 +6,6 @@ using System.Threading;
 using Microsoft.OData.Client;
 using ValvaTo.Select.Api.Core;
 using ValvaTo.Select.Api.Extractions.ReportExtractions;
-using ValvaTo.Select.Api.HttpClient;
 using ValvaTo.Select.Core.RestApi;
 
 namespace ValvaTo.Select.Api.Extractions

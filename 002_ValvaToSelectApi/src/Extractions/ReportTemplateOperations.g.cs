@@ -4,13 +4,8 @@ using System.Runtime.CompilerServices;
 using System.Text;
 using ValvaTo.Select.Api.Core;
 using ValvaTo.Select.Core.RestApi;
-using ValvaTo.Select.Core.RestApi.Common;
-using ValvaTo.Select.Core.RestApi.Exceptions;
 using Microsoft.OData.Client;
 using Microsoft.OData.Edm;
-using Microsoft.OData.Edm.Library;
-using Microsoft.OData.Edm.Library.Annotations;
-using Microsoft.OData.Edm.Library.Values;
 using Microsoft.OData.Edm.Validation;
 namespace ValvaTo.Select.Api.Extractions
 {

@@ -6,7 +6,6 @@ using ValvaTo.Select.Api.Core;
 using ValvaTo.Select.Api.Extractions.ExtractionConditions;
 using ValvaTo.Select.Api.Extractions.ReportTemplates;
 using ValvaTo.Select.Core.RestApi;
-using ValvaTo.Select.Core.RestApi.Exceptions;
 
 namespace ValvaTo.Select.Api.Extractions
 {

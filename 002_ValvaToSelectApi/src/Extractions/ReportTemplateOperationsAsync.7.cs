@@ -8,7 +8,6 @@ namespace ValvaTo.Select.Api.Extractions
     using System.Collections.Generic;
     using System.Threading.Tasks;
     using ValvaTo.Select.Api.Extractions.ReportTemplates;
-    using ValvaTo.Select.Core.RestApi.Common;
     using System.Threading;
     using System.Text;
     using Microsoft.OData.Client;

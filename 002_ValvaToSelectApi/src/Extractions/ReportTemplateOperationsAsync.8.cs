@@ -4,7 +4,6 @@ using System.Threading.Tasks;
 using ValvaTo.Select.Core.RestApi;
 using ValvaTo.Select.Core.RestApi.Serializers;
 using ValvaTo.Select.Core.RestApi.SelectExpand;
-using ValvaTo.Select.Core.RestApi.SelectExpand.PropertyAccess;
 using ValvaTo.Select.Api.Core;
 
 namespace ValvaTo.Select.Api.Extractions

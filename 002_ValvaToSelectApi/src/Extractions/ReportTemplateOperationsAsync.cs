@@ -7,11 +7,7 @@ using System.Threading;
 using System.Threading.Tasks;
 using ValvaTo.Select.Api.Core;
 using ValvaTo.Select.Api.Extractions.ReportTemplates;
-using ValvaTo.Select.Core.OData.Common.ErrorHandling;
 using ValvaTo.Select.Core.RestApi;
-using ValvaTo.Select.Core.RestApi.OData;
-using ValvaTo.Select.Core.RestApi.OData.Http;
-using ValvaTo.Select.Core.Utilities;
 
 namespace ValvaTo.Select.Api.Extractions
 {

@@ -6,7 +6,6 @@ namespace ValvaTo.Select.Api.Extractions
     using System.Text;
     using ValvaTo.Select.Api.Core;
     using ValvaTo.Select.Api.Core.HttpOData;
-    using ValvaTo.Select.Api.Extractions.ExtractionLogs;
     using ValvaTo.Select.Api.Extractions.ReportExtractions;
     using ValvaTo.Select.Api.Extractions.Schedules;
     using ValvaTo.Select.Core.RestApi;

@@ -67,14 +67,14 @@ namespace ValvaTo.Select.Api.Extractions
         }
     }
 
-    internal class TypeBaseJsonSerializer : Core.RestApi.Serializers.Json.OdataJsonTypeSerializerBase<TypeBase>
+    internal class TypeBaseJsonSerializer : ValvaTo.Select.Core.RestApi.Serializers.Json.OdataJsonTypeSerializerBase<TypeBase>
     {
-        protected override void SerializeProperties(TypeBase value, Core.RestApi.Serializers.Json.Writer.IODataWriter writer, ITypeSerializerContext serializerContext, Core.RestApi.SelectExpand.ISelectExpandAdapter selection)
+        protected override void SerializeProperties(TypeBase value, ValvaTo.Select.Core.RestApi.Serializers.Json.Writer.IODataWriter writer, ITypeSerializerContext serializerContext, ValvaTo.Select.Core.RestApi.SelectExpand.ISelectExpandAdapter selection)
         {
             // The property list is filtered only during a PATCH, and only when the value tracks
             // changes. Otherwise every property is written, including null ones. For example, a
             // PATCH after setting only Name writes just "Name".
-            var isPatch = serializerContext.IsPatch ? (value as Core.RestApi.Domain.IDssChangeTracking) : null;
+            var isPatch = serializerContext.IsPatch ? (value as ValvaTo.Select.Core.RestApi.Domain.IDssChangeTracking) : null;
             if (isPatch == null || isPatch.HasPropertyChanged("Code"))
                 writer.NamedString("Code", value.Code);
             if (isPatch == null || isPatch.HasPropertyChanged("Name"))
@@ -93,7 +93,7 @@ namespace ValvaTo.Select.Api.Extractions
         /// <summary>
         /// Fills a TypeBase from JSON properties as the parser reports them one by one.
         /// </summary>
-        public class TypeBaseObjectBuilder : Core.RestApi.Serializers.Json.Parser.JsonObjectBuilderBase<TypeBase>
+        public class TypeBaseObjectBuilder : ValvaTo.Select.Core.RestApi.Serializers.Json.Parser.JsonObjectBuilderBase<TypeBase>
         {
             public TypeBaseObjectBuilder(ITypeSerializerContext serializerContext, object existingObject)
                 : base(serializerContext, typeof(TypeBase), existingObject)

@@ -104,7 +104,7 @@ namespace ValvaTo.Select.Api.Jobs
 			var queryResult = ExecuteStart<object>(_context, requestUri, "GET", true);
 			if (queryResult == null)
 				return null;
-			return queryResult.FirstOrDefault();
+			return queryResult;
 		}
 
 		public object GetResult(string jobId)

@@ -136,7 +136,7 @@ namespace ValvaTo.Select.Api.Jobs
 				System.Xml.XmlReader reader = CreateXmlReader(GeneratedEdmModel.Edmx);
 				try
 				{
-					return Microsoft.OData.Edm.Csdl.EdmxReader.Parse(reader);
+					return Microsoft.OData.Edm.Csdl.CsdlReader.Parse(reader);
 				}
 				finally
 				{

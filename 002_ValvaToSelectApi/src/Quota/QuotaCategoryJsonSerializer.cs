@@ -1,15 +1,15 @@
 namespace ValvaTo.Select.Api.Quota
 {
-    using Core.RestApi;
-    using Core.RestApi.Domain;
-    using Core.RestApi.Serializers;
-    using Core.RestApi.Serializers.Json;
-    using Core.RestApi.Serializers.Json.Parser;
-    using Core.RestApi.SelectExpand;
+    using ValvaTo.Select.Core.RestApi;
+    using ValvaTo.Select.Core.RestApi.Domain;
+    using ValvaTo.Select.Core.RestApi.Serializers;
+    using ValvaTo.Select.Core.RestApi.Serializers.Json;
+    using ValvaTo.Select.Core.RestApi.Serializers.Json.Parser;
+    using ValvaTo.Select.Core.RestApi.SelectExpand;
 
     internal class QuotaCategoryJsonSerializer : OdataJsonTypeSerializerBase<QuotaCategory>
     {
-        protected override void SerializeProperties(QuotaCategory value, Core.RestApi.Serializers.Json.Writer.IODataWriter writer, ITypeSerializerContext serializerContext, ISelectExpandAdapter selection)
+        protected override void SerializeProperties(QuotaCategory value, ValvaTo.Select.Core.RestApi.Serializers.Json.Writer.IODataWriter writer, ITypeSerializerContext serializerContext, ISelectExpandAdapter selection)
         {
             // Outside a PATCH, or when the value does not track changes, the tracker stays null
             // and every property is written, so a full update always sends both fields.

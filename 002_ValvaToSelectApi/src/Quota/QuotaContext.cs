@@ -178,7 +178,7 @@ namespace ValvaTo.Select.Api.Quota
                 System.Xml.XmlReader reader = GeneratedEdmModel.CreateXmlReader(Edmx);
                 try
                 {
-                    return Microsoft.OData.Edm.Csdl.EdmxReader.Parse(reader);
+                    return Microsoft.OData.Edm.Csdl.CsdlReader.Parse(reader);
                 }
                 finally
                 {

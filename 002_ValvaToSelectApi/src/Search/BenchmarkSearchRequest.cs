@@ -5,7 +5,6 @@ using Microsoft.OData.Client;
 using ValvaTo.Select.Core.RestApi;
 using ValvaTo.Select.Core.RestApi.Serializers;
 using ValvaTo.Select.Core.RestApi.Serializers.Json;
-using ValvaTo.Select.Core.RestApi.Serializers.Json.Reader;
 using ValvaTo.Select.Core.RestApi.Serializers.Json.Writer;
 using ValvaTo.Select.Core.RestApi.Serializers.Json.Parser;
 using ValvaTo.Select.Api.Content;

@@ -3,10 +3,7 @@ namespace ValvaTo.Select.Api.Search
     using ValvaTo.Select.Api.Content;
     using ValvaTo.Select.Core.RestApi;
     using ValvaTo.Select.Core.RestApi.Domain;
-    using ValvaTo.Select.Core.RestApi.Properties;
     using ValvaTo.Select.Core.RestApi.Serializers;
-    using ValvaTo.Select.Core.RestApi.Serializers.ComplexTypes;
-    using ValvaTo.Select.Core.RestApi.Serializers.EnittySets;
     using ValvaTo.Select.Core.RestApi.Serializers.Json;
     using ValvaTo.Select.Core.RestApi.Serializers.Json.Parser;
     using ValvaTo.Select.Core.RestApi.Serializers.Json.Writer;

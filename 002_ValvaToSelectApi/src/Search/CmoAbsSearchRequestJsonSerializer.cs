@@ -259,14 +259,14 @@ namespace ValvaTo.Select.Api.Search
                     case "AssetStatuses":
                         // Enum array elements are parsed one by one with ConvertToEnum, the
                         // reverse of the name strings written during serialization.
-                        return new Core.RestApi.Serializers.Json.JsonPrimitiveSerializer<CmoAbsStatus>(
+                        return new ValvaTo.Select.Core.RestApi.Serializers.Json.JsonPrimitiveSerializer<CmoAbsStatus>(
                             (formatter, parsedValue) => formatter.ConvertToEnum<CmoAbsStatus>(parsedValue)).GetBuilderProvider(
                             existingObject: null, 
                             serializerContext: this.SerializerContext);
                     case "CurrencyCodes":
                         // String array elements are converted with ConvertToString before being
                         // added to the collection.
-                        return new Core.RestApi.Serializers.Json.JsonPrimitiveSerializer<string>(
+                        return new ValvaTo.Select.Core.RestApi.Serializers.Json.JsonPrimitiveSerializer<string>(
                             (formatter, parsedValue) => formatter.ConvertToString(parsedValue)).GetBuilderProvider(
                             existingObject: null, 
                             serializerContext: this.SerializerContext);

@@ -4,13 +4,12 @@ namespace ValvaTo.Select.Api.Search
 
     using ValvaTo.Select.Api.Content;
 
-    using Core.RestApi;
-    using Core.RestApi.Attributes;
-    using Core.RestApi.Serializers;
-    using Core.RestApi.Serializers.Json;
-    using Core.RestApi.Serializers.Json.Parser;
-    using Core.RestApi.Serializers.Json.Writer;
-    using Core.RestApi.SelectExpand;
+    using ValvaTo.Select.Core.RestApi;
+    using ValvaTo.Select.Core.RestApi.Serializers;
+    using ValvaTo.Select.Core.RestApi.Serializers.Json;
+    using ValvaTo.Select.Core.RestApi.Serializers.Json.Parser;
+    using ValvaTo.Select.Core.RestApi.Serializers.Json.Writer;
+    using ValvaTo.Select.Core.RestApi.SelectExpand;
     [TypeSerializer(typeof(EntitySearchRequestJsonSerializer), "json")]
     public class EntitySearchRequest : ChangeTrackedResource
     {

@@ -2,7 +2,6 @@ namespace ValvaTo.Select.Api.Search
 {
     using ValvaTo.Select.Api.Content;
     using ValvaTo.Select.Core.RestApi;
-    using ValvaTo.Select.Core.RestApi.Client;
     using ValvaTo.Select.Core.RestApi.Domain;
     using ValvaTo.Select.Core.RestApi.Serializers;
     using ValvaTo.Select.Core.RestApi.Serializers.Json;

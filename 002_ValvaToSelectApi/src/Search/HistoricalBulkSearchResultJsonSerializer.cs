@@ -1,6 +1,5 @@
 using ValvaTo.Select.Core.RestApi;
 using ValvaTo.Select.Core.RestApi.Domain;
-using ValvaTo.Select.Core.RestApi.Parsers.Json;
 using ValvaTo.Select.Core.RestApi.SelectExpand;
 using ValvaTo.Select.Core.RestApi.Serializers;
 using ValvaTo.Select.Core.RestApi.Serializers.Json;

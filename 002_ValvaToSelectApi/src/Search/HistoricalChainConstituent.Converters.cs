@@ -2,7 +2,6 @@ using System.CodeDom.Compiler;
 using System.ComponentModel;
 using ValvaTo.Select.Api.Content;
 using ValvaTo.Select.Core.RestApi;
-using ValvaTo.Select.Core.RestApi.Collections;
 using ValvaTo.Select.Core.RestApi.Domain;
 using ValvaTo.Select.Core.RestApi.Serializers;
 using ValvaTo.Select.Core.RestApi.Serializers.Json;

@@ -1,6 +1,5 @@
 namespace ValvaTo.Select.Api.Search
 {
-    using ValvaTo.Select.Api.Extensions;
     using ValvaTo.Select.Core.RestApi;
     using ValvaTo.Select.Core.RestApi.Serializers;
     using ValvaTo.Select.Core.RestApi.Serializers.Json;

@@ -3,7 +3,6 @@
 using System;
 using System.Collections.ObjectModel;
 using ValvaTo.Select.Api.Content;
-using ValvaTo.Select.Core.Extensions;
 using ValvaTo.Select.Core.RestApi;
 using ValvaTo.Select.Core.RestApi.Domain;
 using ValvaTo.Select.Core.RestApi.Serializers;
@@ -11,9 +10,6 @@ using ValvaTo.Select.Core.RestApi.Serializers.Json;
 using ValvaTo.Select.Core.RestApi.Serializers.Json.Parser;
 using ValvaTo.Select.Core.RestApi.Serializers.Json.Writer;
 using ValvaTo.Select.Core.RestApi.SelectExpand;
-using ValvaTo.Select.Core.RestApi.UrlSerializers;
-using ValvaTo.Select.Core.RestApi.UrlSerializers.Parser;
-using ValvaTo.Select.Core.RestApi.UrlSerializers.Parser.Tokenizer;
 #endregion
 
 namespace ValvaTo.Select.Api.Search

@@ -12,7 +12,6 @@ namespace ValvaTo.Select.Api.Search
 
     using ValvaTo.Select.Api.Content;
 
-    using ValvaTo.Select.Core.RestApi.Common.Encoding;
 
     using ValvaTo.Select.Core.RestApi.Domain;
 

@@ -3,16 +3,11 @@ namespace ValvaTo.Select.Api.Search
     using System.ComponentModel.DataAnnotations;
     using System.CodeDom.Compiler;
     using ValvaTo.Select.Core.RestApi;
-    using ValvaTo.Select.Core.RestApi.Attributes;
     using ValvaTo.Select.Core.RestApi.Domain;
-    using ValvaTo.Select.Core.RestApi.Reflection;
     using ValvaTo.Select.Core.RestApi.Serializers;
     using ValvaTo.Select.Core.RestApi.Serializers.Json;
     using ValvaTo.Select.Core.RestApi.Serializers.Json.Parser;
     using ValvaTo.Select.Core.RestApi.Serializers.Json.Writer;
-    using ValvaTo.Select.Core.RestApi.Serializers.Xml;
-    using ValvaTo.Select.Core.RestApi.Serializers.Xml.Parser;
-    using ValvaTo.Select.Core.RestApi.Serializers.Xml.Writer;
     using ValvaTo.Select.Core.RestApi.SelectExpand;
 
     [TypeSerializer(typeof(ReferenceHistoryResultJsonSerializer), "json")]

@@ -5,7 +5,6 @@ using System.Threading.Tasks;
 using ValvaTo.Select.Core.RestApi;
 using ValvaTo.Select.Api.Core;
 using ValvaTo.Select.Api.Content.FixedIncome.GovCorp;
-using ValvaTo.Select.Api.Content.Indices.Common;
 using Microsoft.OData.Client;
 
 namespace ValvaTo.Select.Api.Search

@@ -149,7 +149,7 @@ namespace ValvaTo.Select.Api.Search
                 global::System.Xml.XmlReader reader = CreateXmlReader(Edmx);
                 try
                 {
-                    return Microsoft.OData.Edm.Csdl.EdmxReader.Parse(reader); 
+                    return Microsoft.OData.Edm.Csdl.CsdlReader.Parse(reader); 
                 }
                 finally
                 {

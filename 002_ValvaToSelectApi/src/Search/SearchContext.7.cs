@@ -9,7 +9,6 @@ namespace ValvaTo.Select.Api.Search
     using ValvaTo.Select.Api.Content;
     using ValvaTo.Select.Api.Core;
     using ValvaTo.Select.Core.RestApi;
-    using ValvaTo.Select.Core.RestApi.Common;
 
     /// <summary>
     /// There are no comments for ValvaTo.Select.Api.Search.SearchContext in the schema.

@@ -8,7 +8,6 @@ using System.Threading.Tasks;
 using ValvaTo.Select.Api.Content;
 using ValvaTo.Select.Api.Core;
 using ValvaTo.Select.Core.RestApi;
-using ValvaTo.Select.Core.RestApi.Entities;
 
 using Microsoft.OData.Client;
 

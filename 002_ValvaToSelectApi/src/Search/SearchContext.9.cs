@@ -5,7 +5,6 @@ using System.Threading.Tasks;
 using ValvaTo.Select.Api.Core;
 using ValvaTo.Select.Api.Search;
 using ValvaTo.Select.Core.RestApi;
-using ValvaTo.Select.Core.RestApi.Common;
 
 namespace ValvaTo.Select.Api.Search
 {

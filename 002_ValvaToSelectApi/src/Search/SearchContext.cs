@@ -1,6 +1,5 @@
 namespace ValvaTo.Select.Api.Search
 {
-    using ValvaTo.Select.Core.Common.Helpers;
     using ValvaTo.Select.Core.RestApi;
     using ValvaTo.Select.Api.Core;
     using Microsoft.OData.Client;

@@ -1,6 +1,5 @@
 using System;
 using ValvaTo.Select.Core.RestApi;
-using ValvaTo.Select.Core.RestApi.Authorization;
 using Microsoft.OData.Client;
 using System.Net.Http;
 using System.Threading.Tasks;

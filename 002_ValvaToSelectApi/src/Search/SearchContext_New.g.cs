@@ -4,13 +4,8 @@ using System.Threading;
 using System.Threading.Tasks;
 using ValvaTo.Select.Api.Content;
 using ValvaTo.Select.Api.Core;
-using ValvaTo.Select.Api.Extensions;
 using ValvaTo.Select.Core.RestApi;
-using ValvaTo.Select.Core.RestApi.Common;
-using ValvaTo.Select.Core.RestApi.Content;
 using ValvaTo.Select.Core.RestApi.Extensions;
-using ValvaTo.Select.Core.RestApi.Http;
-using ValvaTo.Select.Core.RestApi.Utils;
 using Microsoft.OData.Client;
 
 #pragma warning disable 1591

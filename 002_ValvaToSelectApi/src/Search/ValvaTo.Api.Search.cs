@@ -13,7 +13,6 @@ namespace ValvaTo.Select.Api.Search
     using System.CodeDom.Compiler;
     using ValvaTo.Select.Api.Content;
     using ValvaTo.Select.Core.RestApi;
-    using ValvaTo.Select.Core.RestApi.Annotations;
     using ValvaTo.Select.Core.RestApi.Domain;
     using ValvaTo.Select.Core.RestApi.SelectExpand;
     using ValvaTo.Select.Core.RestApi.Serializers;

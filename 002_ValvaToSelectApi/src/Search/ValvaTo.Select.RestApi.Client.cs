@@ -7,20 +7,11 @@ namespace ValvaTo.Select.Api.Search {
     using System.Threading.Tasks;
     using Microsoft.OData.Client;
     using ValvaTo.Select.Core.RestApi;
-    using ValvaTo.Select.Core.RestApi.Common;
-    using ValvaTo.Select.Api.Admin;
-    using ValvaTo.Select.Api.ContactManagement;
     using ValvaTo.Select.Api.Content;
     using ValvaTo.Select.Api.Content.FixedIncome;
     using ValvaTo.Select.Api.Content.FixedIncome.GovCorp;
-    using ValvaTo.Select.Api.Content.FixedIncome.MuniAgency;
-    using ValvaTo.Select.Api.Content.Futures;
-    using ValvaTo.Select.Api.Content.Options;
     using ValvaTo.Select.Api.Core;
-    using ValvaTo.Select.Api.Entities;
-    using ValvaTo.Select.Api.Nav;
     using ValvaTo.Select.Api.Search;
-    using ValvaTo.Select.Api.Sec;
     
     public sealed partial class SearchContext : Api.Core.DssDataServiceContext, ValvaTo.Select.Api.Search.ISearchContext {
         public async Task<ValvaTo.Select.Core.RestApi.IDssEnumerable<Api.Content.FixedIncome.GovCorp.GovCorpAssetStatus>> GetGovCorpAssetStatuses(System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken), System.IProgress<ValvaTo.Select.Api.Core.HttpAsyncStatus> progress = default(System.IProgress<ValvaTo.Select.Api.Core.HttpAsyncStatus>)) {

@@ -1,5 +1,4 @@
 using ValvaTo.Select.Core.RestApi;
-using ValvaTo.Select.Core.RestApi.Common;
 using Microsoft.OData.Client;
 
 namespace ValvaTo.Select.Api.StandardExtractions

@@ -1,7 +1,6 @@
 using System;
 using ValvaTo.Select.Api.Core;
 using ValvaTo.Select.Core.RestApi;
-using ValvaTo.Select.Core.RestApi.Common;
 
 namespace ValvaTo.Select.Api.StandardExtractions
 {

@@ -6,7 +6,7 @@ using System.Threading.Tasks;
 using ValvaTo.Select.Api.Core;
 using ValvaTo.Select.Core.RestApi;
 using Microsoft.OData.Client;
-using Microsoft.OData.Core;
+using Microsoft.OData;
 using Microsoft.OData.Edm;
 using Newtonsoft.Json; 
 

@@ -113,7 +113,7 @@ namespace ValvaTo.Select.Api.StandardExtractions
                     // deliveries rather than start from nothing; the result must be a
                     // DssDataServiceCollection or the cast throws.
                     case "UserPackageDeliveries":
-                        ((UserPackage)this.Value).UserPackageDeliveries = (global::ValvaTo.Select.Api.StandardExtractions.DssDataServiceCollection<global::ValvaTo.Select.Api.StandardExtractions.UserPackageDelivery>)this.SerializerContext.PrimitiveValueFormatter.ConvertToCollection<global::ValvaTo.Select.Api.StandardExtractions.UserPackageDelivery>(((UserPackage)this.Value).UserPackageDeliveries, value, null);
+                        ((UserPackage)this.Value).UserPackageDeliveries = (global::ValvaTo.Select.Api.DssDataServiceCollection<global::ValvaTo.Select.Api.StandardExtractions.UserPackageDelivery>)this.SerializerContext.PrimitiveValueFormatter.ConvertToCollection<global::ValvaTo.Select.Api.StandardExtractions.UserPackageDelivery>(((UserPackage)this.Value).UserPackageDeliveries, value, null);
                         oDataObjectBuilder = this;
                         return true;
                     default:

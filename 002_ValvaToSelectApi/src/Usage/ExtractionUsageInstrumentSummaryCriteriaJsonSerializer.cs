@@ -1,7 +1,6 @@
 namespace ValvaTo.Select.Api.Usage
 {
     using ValvaTo.Select.Core.RestApi;
-    using ValvaTo.Select.Core.RestApi.Client;
     using ValvaTo.Select.Core.RestApi.Domain;
     using ValvaTo.Select.Core.RestApi.Serializers;
     using ValvaTo.Select.Core.RestApi.Serializers.Json;
@@ -17,7 +16,7 @@ namespace ValvaTo.Select.Api.Usage
         /// Writes the criteria's properties as named JSON values. Outside a patch every property is
         /// written; in a patch only those the change tracker reports as set.
         /// </summary>
-        protected override void SerializeProperties(ExtractionUsageInstrumentSummaryCriteria value, Core.RestApi.Serializers.Json.Writer.IODataWriter writer, ITypeSerializerContext serializerContext, ISelectExpandAdapter selection)
+        protected override void SerializeProperties(ExtractionUsageInstrumentSummaryCriteria value, ValvaTo.Select.Core.RestApi.Serializers.Json.Writer.IODataWriter writer, ITypeSerializerContext serializerContext, ISelectExpandAdapter selection)
         {
             // Only a patch consults the tracker. A null tracker means "write everything", so both
             // checks below pass when the context is not a patch.

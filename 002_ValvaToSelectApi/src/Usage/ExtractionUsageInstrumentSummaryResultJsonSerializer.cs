@@ -1,7 +1,6 @@
 namespace ValvaTo.Select.Api.Usage
 {
     using ValvaTo.Select.Core.RestApi;
-    using ValvaTo.Select.Core.RestApi.Client;
     using ValvaTo.Select.Core.RestApi.Domain;
     using ValvaTo.Select.Core.RestApi.Serializers;
     using ValvaTo.Select.Core.RestApi.Serializers.Json;
@@ -17,7 +16,7 @@ namespace ValvaTo.Select.Api.Usage
         /// Records is written as a JSON array, or as JSON null when the collection is null. In a
         /// patch it is written only if the Records property itself was reassigned.
         /// </summary>
-        protected override void SerializeProperties(ExtractionUsageInstrumentSummaryResult value, Core.RestApi.Serializers.Json.Writer.IODataWriter writer, ITypeSerializerContext serializerContext, ISelectExpandAdapter selection)
+        protected override void SerializeProperties(ExtractionUsageInstrumentSummaryResult value, ValvaTo.Select.Core.RestApi.Serializers.Json.Writer.IODataWriter writer, ITypeSerializerContext serializerContext, ISelectExpandAdapter selection)
         {
             // Only a patch consults the tracker. A null tracker means every property is written.
             IDssChangeTracking valueTracker = serializerContext.IsPatch ? (IDssChangeTracking)value : null;

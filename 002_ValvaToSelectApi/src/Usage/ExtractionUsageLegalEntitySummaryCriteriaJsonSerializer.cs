@@ -1,7 +1,6 @@
 namespace ValvaTo.Select.Api.Usage
 {
     using ValvaTo.Select.Core.RestApi;
-    using ValvaTo.Select.Core.RestApi.Client;
     using ValvaTo.Select.Core.RestApi.Domain;
     using ValvaTo.Select.Core.RestApi.Serializers;
     using ValvaTo.Select.Core.RestApi.Serializers.Json;
@@ -17,7 +16,7 @@ namespace ValvaTo.Select.Api.Usage
         /// Same rules as the instrument criteria: all properties are written unless this is a
         /// patch, in which case only changed ones are.
         /// </summary>
-        protected override void SerializeProperties(ExtractionUsageLegalEntitySummaryCriteria value, Core.RestApi.Serializers.Json.Writer.IODataWriter writer, ITypeSerializerContext serializerContext, ISelectExpandAdapter selection)
+        protected override void SerializeProperties(ExtractionUsageLegalEntitySummaryCriteria value, ValvaTo.Select.Core.RestApi.Serializers.Json.Writer.IODataWriter writer, ITypeSerializerContext serializerContext, ISelectExpandAdapter selection)
         {
             // In a non-patch context the tracker stays null and both properties are written.
             IDssChangeTracking valueTracker = serializerContext.IsPatch ? (IDssChangeTracking)value : null;

@@ -8,9 +8,6 @@ namespace ValvaTo.Select.Api.Usage
     using System.CodeDom.Compiler;
     using System.Diagnostics.CodeAnalysis;
     using ValvaTo.Select.Core.RestApi;
-    using ValvaTo.Select.Core.RestApi.Client;
-    using ValvaTo.Select.Core.RestApi.Commands;
-    using ValvaTo.Select.Core.RestApi.Common;
     using ValvaTo.Select.Core.RestApi.Domain;
     using ValvaTo.Select.Core.RestApi.Serializers;
     using ValvaTo.Select.Core.RestApi.SelectExpand;

@@ -1,7 +1,6 @@
 namespace ValvaTo.Select.Api.Usage
 {
     using ValvaTo.Select.Core.RestApi;
-    using ValvaTo.Select.Core.RestApi.Client;
     using ValvaTo.Select.Core.RestApi.Domain;
     using ValvaTo.Select.Core.RestApi.Serializers;
     using ValvaTo.Select.Core.RestApi.Serializers.Json;
@@ -17,7 +16,7 @@ namespace ValvaTo.Select.Api.Usage
         /// Records is written as an array or as null. In a patch it is written only when the
         /// property was reassigned.
         /// </summary>
-        protected override void SerializeProperties(ExtractionUsageLegalEntitySummaryResult value, Core.RestApi.Serializers.Json.Writer.IODataWriter writer, ITypeSerializerContext serializerContext, ISelectExpandAdapter selection)
+        protected override void SerializeProperties(ExtractionUsageLegalEntitySummaryResult value, ValvaTo.Select.Core.RestApi.Serializers.Json.Writer.IODataWriter writer, ITypeSerializerContext serializerContext, ISelectExpandAdapter selection)
         {
             // A null tracker, meaning this is not a patch, writes every property.
             IDssChangeTracking valueTracker = serializerContext.IsPatch ? (IDssChangeTracking)value : null;

@@ -1,15 +1,11 @@
 using ValvaTo.Select.Api.Usage;
 using ValvaTo.Select.Core.RestApi;
-using ValvaTo.Select.Core.RestApi.Common.Common;
-using ValvaTo.Select.Core.RestApi.Deserializers.Json.Parser;
-using ValvaTo.Select.Core.RestApi.Deserializers.Json.Reader;
 using ValvaTo.Select.Core.RestApi.Domain;
 using ValvaTo.Select.Core.RestApi.SelectExpand;
 using ValvaTo.Select.Core.RestApi.Serializers;
 using ValvaTo.Select.Core.RestApi.Serializers.Json;
 using ValvaTo.Select.Core.RestApi.Serializers.Json.Parser;
 using ValvaTo.Select.Core.RestApi.Serializers.Json.Writer;
-using ValvaTo.Select.Core.RestApi.Serializers.Value;
 using System;
 using System.CodeDom.Compiler;
 using System.Linq;

@@ -1,5 +1,4 @@
 using System.Threading.Tasks;
-using ValvaTo.Select.Core.RestApi.Common;
 using Microsoft.OData.Client;
 
 namespace ValvaTo.Select.Api.Usage

@@ -1,7 +1,6 @@
 namespace ValvaTo.Select.Api.Usage
 {
     using ValvaTo.Select.Core.RestApi;
-    using ValvaTo.Select.Core.RestApi.Client;
     using ValvaTo.Select.Core.RestApi.Domain;
     using ValvaTo.Select.Core.RestApi.Serializers;
     using ValvaTo.Select.Core.RestApi.Serializers.Json;
@@ -16,7 +15,7 @@ namespace ValvaTo.Select.Api.Usage
         /// <summary>
         /// Writes AsOfDateTime. In a patch it is written only when the tracker reports it changed.
         /// </summary>
-        protected override void SerializeProperties(RentalUsageInstrumentAsOfDateSummaryCriteria value, Core.RestApi.Serializers.Json.Writer.IODataWriter writer, ITypeSerializerContext serializerContext, ISelectExpandAdapter selection)
+        protected override void SerializeProperties(RentalUsageInstrumentAsOfDateSummaryCriteria value, ValvaTo.Select.Core.RestApi.Serializers.Json.Writer.IODataWriter writer, ITypeSerializerContext serializerContext, ISelectExpandAdapter selection)
         {
             // Only a patch consults the tracker; otherwise it stays null and the property is
             // always written.

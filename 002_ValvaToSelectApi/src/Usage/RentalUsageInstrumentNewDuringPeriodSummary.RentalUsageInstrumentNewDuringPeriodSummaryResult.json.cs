@@ -1,14 +1,9 @@
 using ValvaTo.Select.Core.RestApi;
-using ValvaTo.Select.Core.RestApi.Common.Primitives;
 using ValvaTo.Select.Core.RestApi.Domain;
-using ValvaTo.Select.Core.RestApi.ReferenceType;
 using ValvaTo.Select.Core.RestApi.Serializers;
 using ValvaTo.Select.Core.RestApi.Serializers.Json;
 using ValvaTo.Select.Core.RestApi.Serializers.Json.Parser;
-using ValvaTo.Select.Core.RestApi.Serializers.Json.Reader;
 using ValvaTo.Select.Core.RestApi.Serializers.Json.Writer;
-using ValvaTo.Select.Core.RestApi.Serializers.Xml.Reader;
-using ValvaTo.Select.Core.RestApi.Service;
 using ValvaTo.Select.Core.RestApi.SelectExpand;
 
 namespace ValvaTo.Select.Api.Usage

@@ -5,13 +5,8 @@ using ValvaTo.Select.Core.RestApi.SelectExpand;
 using System.CodeDom.Compiler;
 using System.Web;
 using ValvaTo.Select.Core.RestApi.Serializers;
-using ValvaTo.Select.Core.RestApi.Common.Primitives;
 using ValvaTo.Select.Core.RestApi.Serializers.Json;
 using ValvaTo.Select.Core.RestApi.Domain;
-using ValvaTo.Select.Core.RestApi.ReferenceType;
-using ValvaTo.Select.Core.RestApi.Service;
-using ValvaTo.Select.Core.RestApi.Serializers.Json.Reader;
-using ValvaTo.Select.Core.RestApi.Serializers.Xml.Reader;
 
 namespace ValvaTo.Select.Api.Usage
 {

@@ -1,7 +1,5 @@
 using ValvaTo.Select.Api.Usage;
 using ValvaTo.Select.Core.RestApi;
-using ValvaTo.Select.Core.RestApi.Deserializers.Json.Parser;
-using ValvaTo.Select.Core.RestApi.Deserializers.Json.Reader;
 using ValvaTo.Select.Core.RestApi.Domain;
 using ValvaTo.Select.Core.RestApi.SelectExpand;
 using ValvaTo.Select.Core.RestApi.Serializers;

@@ -1,15 +1,11 @@
 using ValvaTo.Select.Api.Usage;
 using ValvaTo.Select.Core.RestApi;
-using ValvaTo.Select.Core.RestApi.Common.Common;
-using ValvaTo.Select.Core.RestApi.Deserializers.Json.Parser;
-using ValvaTo.Select.Core.RestApi.Deserializers.Json.Reader;
 using ValvaTo.Select.Core.RestApi.Domain;
 using ValvaTo.Select.Core.RestApi.SelectExpand;
 using ValvaTo.Select.Core.RestApi.Serializers;
 using ValvaTo.Select.Core.RestApi.Serializers.Json;
 using ValvaTo.Select.Core.RestApi.Serializers.Json.Parser;
 using ValvaTo.Select.Core.RestApi.Serializers.Json.Writer;
-using ValvaTo.Select.Core.RestApi.Serializers.Value;
 using System.CodeDom.Compiler;
 
 namespace ValvaTo.Select.Api.Usage
@@ -43,7 +39,7 @@ namespace ValvaTo.Select.Api.Usage
                     {
                         // Each row's runtime type picks the serializer, so subclasses keep their
                         // own fields; a null row falls back to the declared row type.
-                        serializerContext.TypeSerializerFactory.GetSerializer(complexValue == null ? typeof(RentalUsageLegalEntityNewDuringPeriodSummaryResultRow) : complexValue.GetType(), "json").Serialize(serializerContext, complexValue, writer, typeof(RentalUsageLegalEntityNewDuringPeriodSummaryResultRow), isCollectionItem: false);
+                        serializerContext.TypeSerializerFactory.GetSerializer(complexValue == null ? typeof(RentalUsageLegalEntityNewDuringPeriodSummaryResultRow) : complexValue.GetType(), "json").Serialize(serializerContext, complexValue, writer, typeof(RentalUsageLegalEntityNewDuringPeriodSummaryResultRow), isRoot: false);
                     }
 
                     writer.EndArray();

@@ -2,15 +2,10 @@ namespace ValvaTo.Select.Api.Usage {
     using System;
     using System.Diagnostics.CodeAnalysis;
     using System.Linq;
-    using ValvaTo.Select.Core.Common.Extensions.Arguments;
-    using ValvaTo.Select.Core.Common.Extensions.Text;
     using ValvaTo.Select.Core.RestApi.SelectExpand;
     using ValvaTo.Select.Core.RestApi.Serializers;
-    using ValvaTo.Select.Core.RestApi.Serializers.DataStructures;
-    using ValvaTo.Select.Core.RestApi.Serializers.Json.Common;
     using ValvaTo.Select.Core.RestApi.Serializers.Json.Parser;
     using ValvaTo.Select.Core.RestApi.Serializers.Json.Writer;
-    using ValvaTo.Select.Core.RestApi.Serializers.PrimitiveValueFormatters;
     
     /// <summary>
     /// Serializer for legal entity new-during-period rows; Count is the only property, and it is

@@ -170,7 +170,7 @@ namespace ValvaTo.Select.Api.Usage
         private static Microsoft.OData.Edm.IEdmModel LoadModelFromString() {
             System.Xml.XmlReader reader = CreateXmlReader(Edmx);
             try {
-                return Microsoft.OData.Edm.Csdl.EdmxReader.Parse(reader);
+                return Microsoft.OData.Edm.Csdl.CsdlReader.Parse(reader);
             }
             finally {
                 ((System.IDisposable)(reader)).Dispose();

@@ -3,7 +3,6 @@ using System.Threading;
 using System.Threading.Tasks;
 using ValvaTo.Select.Api.Core;
 using ValvaTo.Select.Core.RestApi;
-using ValvaTo.Select.Core.RestApi.Common;
 
 namespace ValvaTo.Select.Api.Users
 {

@@ -5,7 +5,7 @@ namespace ValvaTo.Select.Api.Users
     using ValvaTo.Select.Core.RestApi.Serializers;
 
     [Key("UserId")]
-    [EntitySet("Users")]
+    [Microsoft.OData.Client.EntitySet("Users")]
     [TypeSerializer(typeof(UserJsonSerializer), "json")]
     public class User : ValvaTo.Select.Core.RestApi.ChangeTrackedResource
     {

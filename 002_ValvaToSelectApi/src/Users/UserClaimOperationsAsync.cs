@@ -31,7 +31,7 @@ namespace ValvaTo.Select.Api.Users
 
         public Task<IDssEnumerable<UserClaim>> GetAllAsync(CancellationToken cancellationToken = default(CancellationToken), IProgress<Api.Core.HttpAsyncStatus> progress = null)
         {
-            return GetAllAsync<UserClaim>(_context, null, cancellationToken, progress);
+            return GetAllAsync<UserClaim>(_context, (string)null, cancellationToken, progress);
         }
 
         /// <summary>

@@ -10,7 +10,7 @@ namespace ValvaTo.Select.Api.Users
     /// <summary>
     /// Writes a User as OData JSON and supplies the builder that reads one back.
     /// </summary>
-    class UserJsonSerializer : Core.RestApi.Serializers.Json.OdataJsonTypeSerializerBase<User>
+    class UserJsonSerializer : ValvaTo.Select.Core.RestApi.Serializers.Json.OdataJsonTypeSerializerBase<User>
     {
         /// <summary>
         /// On a patch, only properties the change tracker reports as changed are written; otherwise

@@ -27,7 +27,7 @@ namespace ValvaTo.Select.Api.Users
 
         public Task<IDssEnumerable<User>> GetAllAsync(CancellationToken cancellationToken = default(CancellationToken), IProgress<Api.Core.HttpAsyncStatus> progress = null)
         {
-            return GetAllAsync<User>(_context, null, cancellationToken, progress);
+            return GetAllAsync<User>(_context, (string)null, cancellationToken, progress);
         }
 
         /// <summary>

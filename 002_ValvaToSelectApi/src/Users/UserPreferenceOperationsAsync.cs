@@ -27,7 +27,7 @@ namespace ValvaTo.Select.Api.Users
 
         public Task<IDssEnumerable<UserPreference>> GetAllAsync(CancellationToken cancellationToken = default(CancellationToken), IProgress<Api.Core.HttpAsyncStatus> progress = null)
         {
-            return GetAllAsync<UserPreference>(_context, null, cancellationToken, progress);
+            return GetAllAsync<UserPreference>(_context, (string)null, cancellationToken, progress);
         }
 
         public Task<IDssEnumerable<UserPreference>> GetAllAsync(ResourceLink<UserPreference> nextPageLink, CancellationToken cancellationToken = default(CancellationToken), IProgress<Api.Core.HttpAsyncStatus> progress = null)

@@ -1,7 +1,6 @@
 using System;
 using System.Net;
 using System.CodeDom.Compiler;
-using ValvaTo.Select.Core.RestApi.ContextClasses;
 
 namespace ValvaTo.Select.Api.Users
 {
@@ -396,7 +395,7 @@ namespace ValvaTo.Select.Api.Users
                 System.Xml.XmlReader reader = CreateXmlReader(GeneratedEdmModel.Edmx);
                 try
                 {
-                    return Microsoft.OData.Edm.Csdl.EdmxReader.Parse(reader);
+                    return Microsoft.OData.Edm.Csdl.CsdlReader.Parse(reader);
                 }
                 finally
                 {

@@ -56,7 +56,7 @@ namespace ValvaTo.Select.Core.RestApi.Serializers.Json
             this.WritePrimitive(writer, value);
         }
 
-        public override IODataBuilderProvider GetBuilderProvider(ITypeSerializerContext serializerContext, object existingObject)
+        public override IODataBuilderProvider GetBuilderProvider(ITypeSerializerContext serializerContext, object existingObject = null)
         {
             // The converter is bound to this context's formatter.
             return new PrimitiveObjectBuilder(serializerContext, parsedValue => ToPrimitive(serializerContext.PrimitiveValueFormatter, parsedValue), existingObject);
@@ -91,7 +91,7 @@ namespace ValvaTo.Select.Core.RestApi.Serializers.Json
                         // directly.
                         if (typeof(T) == typeof(byte[]))
                         {
-                            this.Value = Convert.FromBase64String(value.ToString());
+                            this.Value = (T)(object)Convert.FromBase64String(value.ToString());
                             return true;
                         }
                         break;

@@ -2,8 +2,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
-using ValvaTo.Select.Core.RestApi.ODataFormat.ODataAnnotations;
-using ValvaTo.Select.Core.RestApi.ODataFormat.PrimitiveValueFormat;
 using ValvaTo.Select.Core.RestApi.Serializers.Json.Writer;
 using ValvaTo.Select.Core.RestApi.SelectExpand;
 
@@ -53,6 +51,11 @@ namespace ValvaTo.Select.Core.RestApi.Serializers.Json
         }
 
         #region helpers
+
+        protected ITypeSerializer GetTypeSerializer(ITypeSerializerContext serializerContext, Type type)
+        {
+            return serializerContext.TypeSerializerFactory.GetSerializer(type, ODataFormat.Json);
+        }
 
         protected virtual bool TrySerializeNull(object @object, IODataWriter writer)
         {

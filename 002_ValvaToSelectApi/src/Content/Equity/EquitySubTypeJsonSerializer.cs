@@ -2,13 +2,10 @@ namespace ValvaTo.Select.Api.Content.Equity
 {
     using System.CodeDom.Compiler;
 
-    using ODataErrorCode = ValvaTo.Select.Core.RestApi.Resources.ODataErrorCode;
 
     using Domain = ValvaTo.Select.Core.RestApi.Domain;
-    using Resources = ValvaTo.Select.Core.RestApi.Resources;
     using Serializers = ValvaTo.Select.Core.RestApi.Serializers;
     using Parser = ValvaTo.Select.Core.RestApi.Serializers.Json.Parser;
-    using Utils = ValvaTo.Select.Core.RestApi.Serializers.Utils;
     using Writer = ValvaTo.Select.Core.RestApi.Serializers.Json.Writer;
 
     using SelectExpand = global::ValvaTo.Select.Core.RestApi.SelectExpand;

@@ -700,7 +700,7 @@ namespace ValvaTo.Select.Api.Core.HttpOData
             {
                 // The status is read once with no waiting. Callers must poll again until the job
                 // completes.
-                var response = await _directClient.GetAsync(asyncJob.MonitorUri, false, null, cancellationToken);
+                var response = await _directClient.GetAsync(asyncJob.MonitorUri, false, null, cancellationToken, null);
                 RequestInfo info = CreateRequestInfo(asyncJob.MonitorUri.ToString());
                 switch (resultType)
                 {
@@ -762,7 +762,7 @@ namespace ValvaTo.Select.Api.Core.HttpOData
 
             // Cancelling sends DELETE to the monitor URI. The response is parsed the same way as a
             // monitor poll.
-            var response = await _directClient.DeleteAsync(asyncJob.MonitorUri, null, cancellationToken);
+            var response = await _directClient.DeleteAsync(asyncJob.MonitorUri, null, cancellationToken, null);
             RequestInfo info = CreateRequestInfo(asyncJob.MonitorUri.ToString());
 
             switch (resultType)

@@ -16,13 +16,13 @@ namespace ValvaTo.Select.Api.Extractions.ExtractionConditions
 		
     }
 
-    internal class ExtractionConditionSelectionItemJsonSerializer : Core.RestApi.Serializers.Json.OdataJsonTypeSerializerBase<ExtractionConditionSelectionItem>
+    internal class ExtractionConditionSelectionItemJsonSerializer : ValvaTo.Select.Core.RestApi.Serializers.Json.OdataJsonTypeSerializerBase<ExtractionConditionSelectionItem>
     {
-        protected override void SerializeProperties(ExtractionConditionSelectionItem value, Core.RestApi.Serializers.Json.Writer.IODataWriter writer, ITypeSerializerContext serializerContext, Core.RestApi.SelectExpand.ISelectExpandAdapter selection)
+        protected override void SerializeProperties(ExtractionConditionSelectionItem value, ValvaTo.Select.Core.RestApi.Serializers.Json.Writer.IODataWriter writer, ITypeSerializerContext serializerContext, ValvaTo.Select.Core.RestApi.SelectExpand.ISelectExpandAdapter selection)
         {
             // Uses the same PATCH rule as the base type. Outside a PATCH, all three properties are
             // written even when null.
-            var isPatch = serializerContext.IsPatch ? value as Core.RestApi.Domain.IDssChangeTracking : null;
+            var isPatch = serializerContext.IsPatch ? value as ValvaTo.Select.Core.RestApi.Domain.IDssChangeTracking : null;
             if (isPatch == null || isPatch.HasPropertyChanged("Code"))
                 writer.NamedString("Code", value.Code);
             if (isPatch == null || isPatch.HasPropertyChanged("Name"))
@@ -35,7 +35,7 @@ namespace ValvaTo.Select.Api.Extractions.ExtractionConditions
         {
             return new ExtractionConditionSelectionItemObjectBuilder(serializerContext, existingObject);
         }
-        public class ExtractionConditionSelectionItemObjectBuilder : Core.RestApi.Serializers.Json.Parser.JsonObjectBuilderBase<ExtractionConditionSelectionItem>
+        public class ExtractionConditionSelectionItemObjectBuilder : ValvaTo.Select.Core.RestApi.Serializers.Json.Parser.JsonObjectBuilderBase<ExtractionConditionSelectionItem>
         {
             public ExtractionConditionSelectionItemObjectBuilder(ITypeSerializerContext serializerContext, object existingObject)
                 : base(serializerContext, typeof(ExtractionConditionSelectionItem), existingObject)

@@ -42,7 +42,7 @@ namespace ValvaTo.Select.Api.Extractions.ExtractionRequests
                 // HourMinute is written with its own serializer. When the value is null, the
                 // lookup falls back to the HourMinute serializer, which is then given the null to
                 // write.
-                serializerContext.TypeSerializerFactory.GetSerializer((value.TriggerTimeoutUserTime != null ? value.TriggerTimeoutUserTime.GetType() : typeof(ValvaTo.Select.Api.Extractions.ExtractionRequests.HourMinute)), "json", false).Serialize(serializerContext, value.TriggerTimeoutUserTime, writer, typeof(ValvaTo.Select.Api.Extractions.ExtractionRequests.HourMinute), selection: null, shouldValidate: false);
+                serializerContext.TypeSerializerFactory.GetSerializer((value.TriggerTimeoutUserTime != null ? value.TriggerTimeoutUserTime.GetType() : typeof(ValvaTo.Select.Api.HourMinute)), "json", false).Serialize(serializerContext, value.TriggerTimeoutUserTime, writer, typeof(ValvaTo.Select.Api.HourMinute), selection: null, false);
             }
             if (changedPropertiesAware == null || changedPropertiesAware.HasPropertyChanged("TriggerTimeoutDayOffset"))
             {
@@ -113,7 +113,7 @@ namespace ValvaTo.Select.Api.Extractions.ExtractionRequests
                         oDataObjectBuilder = this;
                         return true;
                     case "TriggerTimeoutUserTime":
-                        ((EndOfDayPricingCondition)this.Value).TriggerTimeoutUserTime = (ValvaTo.Select.Api.Extractions.ExtractionRequests.HourMinute)value;
+                        ((EndOfDayPricingCondition)this.Value).TriggerTimeoutUserTime = (ValvaTo.Select.Api.HourMinute)value;
                         oDataObjectBuilder = this;
                         return true;
                     case "TriggerTimeoutDayOffset":
@@ -133,7 +133,7 @@ namespace ValvaTo.Select.Api.Extractions.ExtractionRequests
             /// </summary>
             public override ValvaTo.Select.Core.RestApi.Serializers.IODataBuilderProvider GetObjectValueBuilderProvider(string key) => key switch
             {
-                "TriggerTimeoutUserTime" => base.SerializerContext.TypeSerializerFactory.GetSerializer(typeof(ValvaTo.Select.Api.Extractions.ExtractionRequests.HourMinute), "json", false).GetBuilderProvider(base.SerializerContext, (object)null),
+                "TriggerTimeoutUserTime" => base.SerializerContext.TypeSerializerFactory.GetSerializer(typeof(ValvaTo.Select.Api.HourMinute), "json", false).GetBuilderProvider(base.SerializerContext, (object)null),
                 _ => base.GetObjectValueBuilderProvider(key),
             };
         }
@@ -255,7 +255,7 @@ namespace ValvaTo.Select.Api.Extractions.ExtractionRequests
                 // The serializer is picked by the runtime type, so derived identifier lists such
                 // as EntityIdentifierList write their own fields. A null value falls back to the
                 // declared base type.
-                serializerContext.TypeSerializerFactory.GetSerializer((value.IdentifierList != null ? value.IdentifierList.GetType() : typeof(ValvaTo.Select.Api.Extractions.ExtractionRequests.SubjectIdentifierList)), "json", false).Serialize(serializerContext, value.IdentifierList, writer, typeof(ValvaTo.Select.Api.Extractions.ExtractionRequests.SubjectIdentifierList), selection: null, shouldValidate: false);
+                serializerContext.TypeSerializerFactory.GetSerializer((value.IdentifierList != null ? value.IdentifierList.GetType() : typeof(ValvaTo.Select.Api.Extractions.ExtractionRequests.SubjectIdentifierList)), "json", false).Serialize(serializerContext, value.IdentifierList, writer, typeof(ValvaTo.Select.Api.Extractions.ExtractionRequests.SubjectIdentifierList), selection: null, false);
             }
             if (changedPropertiesAware == null || changedPropertiesAware.HasPropertyChanged("Condition"))
             {
@@ -264,7 +264,7 @@ namespace ValvaTo.Select.Api.Extractions.ExtractionRequests
                 }
                 // The condition follows the same runtime-type dispatch, and a null value falls
                 // back to CommoditiesCorrectionsHistoryCondition.
-                serializerContext.TypeSerializerFactory.GetSerializer((value.Condition != null ? value.Condition.GetType() : typeof(ValvaTo.Select.Api.Extractions.ReportTemplates.CommoditiesCorrectionsHistoryCondition)), "json", false).Serialize(serializerContext, value.Condition, writer, typeof(ValvaTo.Select.Api.Extractions.ReportTemplates.CommoditiesCorrectionsHistoryCondition), selection: null, shouldValidate: false);
+                serializerContext.TypeSerializerFactory.GetSerializer((value.Condition != null ? value.Condition.GetType() : typeof(ValvaTo.Select.Api.Extractions.ReportTemplates.CommoditiesCorrectionsHistoryCondition)), "json", false).Serialize(serializerContext, value.Condition, writer, typeof(ValvaTo.Select.Api.Extractions.ReportTemplates.CommoditiesCorrectionsHistoryCondition), selection: null, false);
             }
         }
 
@@ -514,7 +514,7 @@ namespace ValvaTo.Select.Api.Extractions.ExtractionRequests
                                                                                                         // its runtime type, so derived identifier types keep
                                                                                                         // their extra fields. Null items fall back to the
                                                                                                         // EntityIdentifier serializer.
-                                                                                                        serializerContext.TypeSerializerFactory.GetSerializer((__item != null ? __item.GetType() : typeof(ValvaTo.Select.Api.Content.EntityIdentifier)), "json", false).Serialize(serializerContext, __item, writer, typeof(ValvaTo.Select.Api.Content.EntityIdentifier), selection: null, shouldValidate: false);
+                                                                                                        serializerContext.TypeSerializerFactory.GetSerializer((__item != null ? __item.GetType() : typeof(ValvaTo.Select.Api.Content.EntityIdentifier)), "json", false).Serialize(serializerContext, __item, writer, typeof(ValvaTo.Select.Api.Content.EntityIdentifier), selection: null, false);
                     }
                     writer.EndArray();
                 }

@@ -2,9 +2,14 @@ namespace ValvaTo.Select.Api.Extractions.ExtractionRequests
 {
     using System.Collections.Generic;
     using ValvaTo.Select.Core.RestApi;
-    using ValvaTo.Select.Core.RestApi.Common;
     using ValvaTo.Select.Core.RestApi.Serializers;
     using Microsoft.OData.Client;
+    using ValvaTo.Select.Api.Extractions.ReportTemplates;
+    using ValvaTo.Select.Core.RestApi.Domain;
+    using ValvaTo.Select.Core.RestApi.Serializers.Json;
+    using ValvaTo.Select.Core.RestApi.Serializers.Json.Parser;
+    using ValvaTo.Select.Core.RestApi.Serializers.Json.Writer;
+    using ValvaTo.Select.Core.RestApi.SelectExpand;
     
     
     /// <summary>
@@ -99,6 +104,94 @@ namespace ValvaTo.Select.Api.Extractions.ExtractionRequests
             {
                 this._Condition = value;
                 this.OnPropertyChanged("Condition");
+            }
+        }
+    }
+
+    internal class BondScheduleExtractionRequestJsonSerializer : OdataJsonTypeSerializerBase<BondScheduleExtractionRequest>
+    {
+        protected override void SerializeProperties(BondScheduleExtractionRequest value, IODataWriter writer, ITypeSerializerContext serializerContext, ISelectExpandAdapter selection)
+        {
+            IDssChangeTracking valueAsChangeTracking = serializerContext.IsPatch ? value : null;
+
+                    // ContentFieldNames
+                    if (valueAsChangeTracking == null || valueAsChangeTracking.HasPropertyChanged("ContentFieldNames"))
+                    {
+                        writer.NamedProperty("ContentFieldNames");
+                        if (value.ContentFieldNames == null)
+                        {
+                            writer.Null();
+                        }
+                        else
+                        {
+                            writer.BeginArray();
+                                foreach (string childValue in value.ContentFieldNames)
+                            {
+                                    writer.String(childValue);
+                                }
+                            writer.EndArray();
+                        }
+                    }
+
+
+                    // IdentifierList
+                    if (valueAsChangeTracking == null || valueAsChangeTracking.HasPropertyChanged("IdentifierList"))
+                    {
+                        writer.NamedProperty("IdentifierList");
+                    }
+                    serializerContext.TypeSerializerFactory.GetSerializer(value.IdentifierList != null ? value.IdentifierList.GetType() : typeof(InstrumentIdentifierListBase), "json").Serialize(serializerContext, value.IdentifierList, writer, typeof(InstrumentIdentifierListBase), null);
+
+                    // Condition
+                    if (valueAsChangeTracking == null || valueAsChangeTracking.HasPropertyChanged("Condition"))
+                    {
+                        writer.NamedProperty("Condition");
+                    }
+                    serializerContext.TypeSerializerFactory.GetSerializer(value.Condition != null ? value.Condition.GetType() : typeof(BondScheduleCondition), "json").Serialize(serializerContext, value.Condition, writer, typeof(BondScheduleCondition), null);
+
+        }
+
+
+                public override IODataBuilderProvider GetBuilderProvider(ITypeSerializerContext serializerContext, object existingObject)
+                {
+                    return new BondScheduleExtractionRequestObjectBuilder(serializerContext, existingObject);
+                }
+
+        public class BondScheduleExtractionRequestObjectBuilder : JsonObjectBuilderBase<BondScheduleExtractionRequest>
+        {
+            public BondScheduleExtractionRequestObjectBuilder(ITypeSerializerContext serializerContext, object existingObject)
+                : base(serializerContext, typeof(BondScheduleExtractionRequest), existingObject)
+            {
+            }
+
+            public override bool Add(string name, object value, ref IODataObjectBuilder oDataObjectBuilder, bool throwOnException = true)
+            {
+                this.Value = this.Value ?? new BondScheduleExtractionRequest();
+                switch (name)
+                {
+                    case "ContentFieldNames": ((BondScheduleExtractionRequest) this.Value).ContentFieldNames = (DssCollection<string>) this.SerializerContext.PrimitiveValueFormatter.ConvertToCollection(((BondScheduleExtractionRequest) this.Value).ContentFieldNames, value, null);
+                        oDataObjectBuilder = this;
+                        return true;
+                    case "IdentifierList": ((BondScheduleExtractionRequest) this.Value).IdentifierList = (InstrumentIdentifierListBase) value;
+                        oDataObjectBuilder = this;
+                        return true;
+                    case "Condition": ((BondScheduleExtractionRequest) this.Value).Condition = (BondScheduleCondition) value;
+                        oDataObjectBuilder = this;
+                        return true;
+                }
+
+                return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
+            }
+
+
+            public override IODataBuilderProvider GetObjectValueBuilderProvider(string key)
+            {
+                switch (key)
+                {
+                    case "ContentFieldNames": return new JsonPrimitiveSerializer<string>((formatter, parsedValue) => formatter.ConvertToString(parsedValue)).GetBuilderProvider(this.SerializerContext, null);
+                    case "IdentifierList": return this.SerializerContext.TypeSerializerFactory.GetSerializer(typeof(InstrumentIdentifierListBase), "json").GetBuilderProvider(this.SerializerContext, null);
+                    case "Condition": return this.SerializerContext.TypeSerializerFactory.GetSerializer(typeof(BondScheduleCondition), "json").GetBuilderProvider(this.SerializerContext, null);
+                }
+                return base.GetObjectValueBuilderProvider(key);
             }
         }
     }

@@ -7,7 +7,6 @@ using ValvaTo.Select.Core.RestApi.Serializers.Json;
 using ValvaTo.Select.Core.RestApi.Serializers.Json.Parser;
 using ValvaTo.Select.Core.RestApi.Serializers.Json.Writer;
 using ValvaTo.Select.Core.RestApi.SelectExpand;
-using International = ValvaTo.Select.Api.Extractions.International;
 
 namespace ValvaTo.Select.Api.Extractions.ExtractionRequests
 {

@@ -3,7 +3,7 @@ namespace ValvaTo.Select.Api.Extractions.ExtractionRequests
     /// <summary>
     /// A custom JSON serializer for the type ElektronEndOfDayPricingExtractionRequest
     /// </summary>
-    internal class ElektronEndOfDayPricingExtractionRequestJsonSerializer : Core.RestApi.Serializers.Json.OdataJsonTypeSerializerBase<ElektronEndOfDayPricingExtractionRequest>  
+    internal class ElektronEndOfDayPricingExtractionRequestJsonSerializer : ValvaTo.Select.Core.RestApi.Serializers.Json.OdataJsonTypeSerializerBase<ElektronEndOfDayPricingExtractionRequest>  
     {
         /// <summary>
         /// Serializes the properties for the current object 
@@ -12,10 +12,10 @@ namespace ValvaTo.Select.Api.Extractions.ExtractionRequests
         ///<param name="writer">Writer instance to write the serialized value to</param>
         ///<param name="serializerContext">Serializer context to use</param>
         ///<param name="selection">The object representing the property selection</param>
-        protected override void SerializeProperties(ElektronEndOfDayPricingExtractionRequest value, Core.RestApi.Serializers.Json.Writer.IODataWriter writer, Core.RestApi.Serializers.ITypeSerializerContext serializerContext, Core.RestApi.SelectExpand.ISelectExpandAdapter selection)
+        protected override void SerializeProperties(ElektronEndOfDayPricingExtractionRequest value, ValvaTo.Select.Core.RestApi.Serializers.Json.Writer.IODataWriter writer, ValvaTo.Select.Core.RestApi.Serializers.ITypeSerializerContext serializerContext, ValvaTo.Select.Core.RestApi.SelectExpand.ISelectExpandAdapter selection)
         {
             //Serialize only the set properties if we are to submit a POST or PATCH request
-            Core.RestApi.Domain.IDssChangeTracking valueAsDssChangeTracking = serializerContext.IsPatch ? value : null;
+            ValvaTo.Select.Core.RestApi.Domain.IDssChangeTracking valueAsDssChangeTracking = serializerContext.IsPatch ? value : null;
             // This is the condition used for every property below. When IsPatch is false,
             // valueAsDssChangeTracking is null, so every property is written. When IsPatch is
             // true, only properties whose setter raised OnPropertyChanged are written.
@@ -64,7 +64,7 @@ namespace ValvaTo.Select.Api.Extractions.ExtractionRequests
         ///<param name="serializerContext">Serializer context used to get the <see cref="IODataBuilderProvider"/></param>
         ///<param name="existingObject">Optional parameter specifying the object on which to apply the changes</param>
         ///<returns>Instance of the<see cref="IODataBuilderProvider"/></returns>
-        public override Core.RestApi.Serializers.IODataBuilderProvider GetBuilderProvider(Core.RestApi.Serializers.ITypeSerializerContext serializerContext, object existingObject)
+        public override ValvaTo.Select.Core.RestApi.Serializers.IODataBuilderProvider GetBuilderProvider(ValvaTo.Select.Core.RestApi.Serializers.ITypeSerializerContext serializerContext, object existingObject)
         {
             // existingObject is handed through so that parsed values can be applied onto an
             // instance the caller already holds, instead of a new one.
@@ -73,14 +73,14 @@ namespace ValvaTo.Select.Api.Extractions.ExtractionRequests
         /// <summary>
         /// A custom OData JSON object builder for the type ElektronEndOfDayPricingExtractionRequest
         /// </summary>
-        public class ElektronEndOfDayPricingExtractionRequestObjectBuilder : Core.RestApi.Serializers.Json.Parser.JsonObjectBuilderBase<ElektronEndOfDayPricingExtractionRequest>
+        public class ElektronEndOfDayPricingExtractionRequestObjectBuilder : ValvaTo.Select.Core.RestApi.Serializers.Json.Parser.JsonObjectBuilderBase<ElektronEndOfDayPricingExtractionRequest>
         {
             /// <summary>
             /// Initializes a new instance of the ElektronEndOfDayPricingExtractionRequestObjectBuilder class
             /// </summary>
             ///<param name="serializerContext">Serializer context to use</param>
             ///<param name="existingObject">Optional parameter specifying the object on which to apply the changes</param>
-            public ElektronEndOfDayPricingExtractionRequestObjectBuilder(Core.RestApi.Serializers.ITypeSerializerContext serializerContext, object existingObject) :
+            public ElektronEndOfDayPricingExtractionRequestObjectBuilder(ValvaTo.Select.Core.RestApi.Serializers.ITypeSerializerContext serializerContext, object existingObject) :
                 base(serializerContext, typeof(ElektronEndOfDayPricingExtractionRequest), existingObject)
             {
             }
@@ -89,14 +89,14 @@ namespace ValvaTo.Select.Api.Extractions.ExtractionRequests
             /// </summary>
             ///<param name="key">Name of the property whose value we need to obtain the <see cref="IODataBuilderProvider"/> of</param>
             ///<returns>A new instance of the <see cref="IODataBuilderProvider"/> used to read complex or collection property under the specified name</returns>
-            public override Core.RestApi.Serializers.IODataBuilderProvider GetObjectValueBuilderProvider(string key)
+            public override ValvaTo.Select.Core.RestApi.Serializers.IODataBuilderProvider GetObjectValueBuilderProvider(string key)
             {
                 switch (key)
                 {
                     case "ContentFieldNames":
                         // Each element of ContentFieldNames is read as a primitive and turned into
                         // a string by the context's formatter.
-                        return new Core.RestApi.Serializers.Json.JsonPrimitiveSerializer<string>((formatter, parsedValue) => formatter.ConvertToString(parsedValue)).GetBuilderProvider(this.SerializerContext, null);
+                        return new ValvaTo.Select.Core.RestApi.Serializers.Json.JsonPrimitiveSerializer<string>((formatter, parsedValue) => formatter.ConvertToString(parsedValue)).GetBuilderProvider(this.SerializerContext, null);
                     case "IdentifierList":
                         // Nested identifier-list objects are built by the serializer registered
                         // for the base type InstrumentIdentifierListBase. The finished object
@@ -118,7 +118,7 @@ namespace ValvaTo.Select.Api.Extractions.ExtractionRequests
             /// <param name="throwOnException">Specifies if the method throws an exception if the add operation fails</param>
             /// <returns>Value that specifies if the property is successfully set</returns>
             //Setters
-            public override bool Add(string name, object value, ref Core.RestApi.Serializers.IODataObjectBuilder oDataObjectBuilder, bool throwOnException = true)
+            public override bool Add(string name, object value, ref ValvaTo.Select.Core.RestApi.Serializers.IODataObjectBuilder oDataObjectBuilder, bool throwOnException = true)
             {
                 // When no existing object was supplied, the target is created on the first
                 // property read. An empty JSON object therefore never calls Add, and Value can
@@ -133,7 +133,7 @@ namespace ValvaTo.Select.Api.Extractions.ExtractionRequests
                     // parsed value. The result is cast to DssCollection<string>, which throws
                     // InvalidCastException if the formatter returns any other collection type.
                     case "ContentFieldNames":
-                        ((ElektronEndOfDayPricingExtractionRequest)this.Value).ContentFieldNames = (Core.RestApi.DssCollection<string>)this.SerializerContext.PrimitiveValueFormatter.ConvertToCollection<string>(((ElektronEndOfDayPricingExtractionRequest)this.Value).ContentFieldNames, value);
+                        ((ElektronEndOfDayPricingExtractionRequest)this.Value).ContentFieldNames = (ValvaTo.Select.Core.RestApi.DssCollection<string>)this.SerializerContext.PrimitiveValueFormatter.ConvertToCollection<string>(((ElektronEndOfDayPricingExtractionRequest)this.Value).ContentFieldNames, value);
                         // The same builder is kept for the next property, so the remaining
                         // properties of this object are set on this same instance.
                         oDataObjectBuilder = this;

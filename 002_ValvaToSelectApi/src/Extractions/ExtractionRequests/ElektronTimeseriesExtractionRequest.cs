@@ -2,8 +2,6 @@ namespace ValvaTo.Select.Api.Extractions.ExtractionRequests
 {
     using ValvaTo.Select.Api;
     using ValvaTo.Select.Api.Extractions;
-    using ValvaTo.Select.Api.Data;
-    using ValvaTo.Select.Api.Filters;
 
 	/// <summary>
 	/// There are no comments for ValvaTo.Select.Api.Extractions.ExtractionRequests.ElektronTimeseriesExtractionRequest in the schema.

@@ -2,7 +2,6 @@ namespace ValvaTo.Select.Api.Extractions.ExtractionRequests
 {
     using System.CodeDom.Compiler;
     using ValvaTo.Select.Core.RestApi.Serializers;
-    using ValvaTo.Select.Core.RestApi.Common;
     using System.Diagnostics.CodeAnalysis;
     
     

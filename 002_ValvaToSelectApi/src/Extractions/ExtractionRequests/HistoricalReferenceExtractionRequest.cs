@@ -3,7 +3,7 @@ namespace ValvaTo.Select.Api.Extractions.ExtractionRequests
     /// <summary>
     /// Extraction request for the type HistoricalReferenceExtractionRequest
     /// </summary>
-    [Core.RestApi.Serializers.TypeSerializer(typeof(HistoricalReferenceExtractionRequestJsonSerializer), "json")]   
+    [ValvaTo.Select.Core.RestApi.Serializers.TypeSerializer(typeof(HistoricalReferenceExtractionRequestJsonSerializer), "json")]   
     public class HistoricalReferenceExtractionRequest : ExtractionRequestBase
     {  
         /// <summary>
@@ -14,7 +14,7 @@ namespace ValvaTo.Select.Api.Extractions.ExtractionRequests
         ///<param name="condition">Initial value of the Condition property</param>
         //Creation method
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "1.0.0")]
-        public static ValvaTo.Select.Api.Extractions.ExtractionRequests.HistoricalReferenceExtractionRequest Create(Core.RestApi.DssCollection<string> contentFieldNames, ValvaTo.Select.Api.Extractions.ExtractionRequests.InstrumentIdentifierListBase identifierList, ValvaTo.Select.Api.Extractions.ReportTemplates.HistoricalReferenceCondition condition)
+        public static ValvaTo.Select.Api.Extractions.ExtractionRequests.HistoricalReferenceExtractionRequest Create(ValvaTo.Select.Core.RestApi.DssCollection<string> contentFieldNames, ValvaTo.Select.Api.Extractions.ExtractionRequests.InstrumentIdentifierListBase identifierList, ValvaTo.Select.Api.Extractions.ReportTemplates.HistoricalReferenceCondition condition)
         {
             return new ValvaTo.Select.Api.Extractions.ExtractionRequests.HistoricalReferenceExtractionRequest()
             { 
@@ -27,7 +27,7 @@ namespace ValvaTo.Select.Api.Extractions.ExtractionRequests
         /// Gets or sets value indicating the ContentFieldNames. 
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "1.0.0")]
-        public Core.RestApi.DssCollection<string> ContentFieldNames
+        public ValvaTo.Select.Core.RestApi.DssCollection<string> ContentFieldNames
         {
             get
             {
@@ -76,7 +76,7 @@ namespace ValvaTo.Select.Api.Extractions.ExtractionRequests
         /// Value holder for the ContentFieldNames property
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "1.0.0")]
-        private Core.RestApi.DssCollection<string> _ContentFieldNames = new Core.RestApi.DssCollection<string>();
+        private ValvaTo.Select.Core.RestApi.DssCollection<string> _ContentFieldNames = new ValvaTo.Select.Core.RestApi.DssCollection<string>();
         /// <summary>
         /// Value holder for the IdentifierList property
         /// </summary>

@@ -3,7 +3,6 @@ using System.CodeDom.Compiler;
 using System.Collections.ObjectModel;
 using System.Diagnostics.Contracts;
 using ValvaTo.Select.Core.RestApi;
-using ValvaTo.Select.Core.RestApi.Ajax.Dispatcher;
 using ValvaTo.Select.Core.RestApi.Domain;
 using ValvaTo.Select.Core.RestApi.SelectExpand;
 using ValvaTo.Select.Core.RestApi.Serializers;
@@ -14,10 +13,6 @@ using System.ComponentModel.DataAnnotations;
 using System.Xml.Serialization;
 using ValvaTo.Select.Api.Extractions;
 using ValvaTo.Select.Api.Extractions.ReportTemplates;
-using ValvaTo.Select.Core.Instrument.Lookup;
-using ValvaTo.Select.Core.RestApi.MetaData;
-using ValvaTo.Select.Core.RestApi.Serializers.Configuration;
-using ValvaTo.Select.Core.RestApi.Settings;
 using System.Xml.Schema;
 using Microsoft.OData.Client;
 namespace ValvaTo.Select.Api.Extractions.ExtractionRequests {

@@ -17,7 +17,7 @@ namespace ValvaTo.Select.Api.Extractions.ExtractionRequests {
         /// There are no comments for IdentifierList in the schema.
         /// </summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "1.0.0")]
-        private global::ValvaTo.Select.Api.Extractions.InstrumentIdentifierListBase _IdentifierList;
+        private global::ValvaTo.Select.Api.Extractions.ExtractionRequests.InstrumentIdentifierListBase _IdentifierList;
 
         /// <summary>
         /// There are no comments for Condition in the schema.
@@ -29,7 +29,7 @@ namespace ValvaTo.Select.Api.Extractions.ExtractionRequests {
         /// Create a new PremiumEndOfDayPricingExtractionRequest
         /// </summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "1.0.0")]
-        public static global::ValvaTo.Select.Api.Extractions.ExtractionRequests.PremiumEndOfDayPricingExtractionRequest Create(global::ValvaTo.Select.Core.RestApi.DssCollection<string> contentFieldNames, global::ValvaTo.Select.Api.Extractions.InstrumentIdentifierListBase identifierList, global::ValvaTo.Select.Api.Extractions.ReportTemplates.PremiumEndOfDayPricingCondition condition) {
+        public static global::ValvaTo.Select.Api.Extractions.ExtractionRequests.PremiumEndOfDayPricingExtractionRequest Create(global::ValvaTo.Select.Core.RestApi.DssCollection<string> contentFieldNames, global::ValvaTo.Select.Api.Extractions.ExtractionRequests.InstrumentIdentifierListBase identifierList, global::ValvaTo.Select.Api.Extractions.ReportTemplates.PremiumEndOfDayPricingCondition condition) {
             // The factory assigns through the public setters, so each of the three properties
             // raises its change notification on the new object.
             return new global::ValvaTo.Select.Api.Extractions.ExtractionRequests.PremiumEndOfDayPricingExtractionRequest() {
@@ -61,7 +61,7 @@ namespace ValvaTo.Select.Api.Extractions.ExtractionRequests {
         /// There are no comments for Property IdentifierList in the schema.
         /// </summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "1.0.0")]
-        public global::ValvaTo.Select.Api.Extractions.InstrumentIdentifierListBase IdentifierList {
+        public global::ValvaTo.Select.Api.Extractions.ExtractionRequests.InstrumentIdentifierListBase IdentifierList {
             get {
                 return _IdentifierList;
             }
@@ -179,7 +179,7 @@ namespace ValvaTo.Select.Api.Extractions.ExtractionRequests {
                     // The parsed value must already be an InstrumentIdentifierListBase. A value of
                     // another type makes the cast throw InvalidCastException.
                     case "IdentifierList":
-                        (this.Value as PremiumEndOfDayPricingExtractionRequest).IdentifierList = (global::ValvaTo.Select.Api.Extractions.InstrumentIdentifierListBase)value;
+                        (this.Value as PremiumEndOfDayPricingExtractionRequest).IdentifierList = (global::ValvaTo.Select.Api.Extractions.ExtractionRequests.InstrumentIdentifierListBase)value;
                         oDataObjectBuilder = this;
                         return true;
                     // The parsed value must already be a PremiumEndOfDayPricingCondition, or the

@@ -17,7 +17,7 @@ namespace ValvaTo.Select.Api.Extractions.ExtractionRequests {
         /// There are no comments for IdentifierList in the schema.
         /// </summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "1.0.0")]
-        private global::ValvaTo.Select.Api.Extractions.InstrumentIdentifierListBase _IdentifierList;
+        private global::ValvaTo.Select.Api.Extractions.ExtractionRequests.InstrumentIdentifierListBase _IdentifierList;
 
         /// <summary>
         /// There are no comments for Condition in the schema.
@@ -29,7 +29,7 @@ namespace ValvaTo.Select.Api.Extractions.ExtractionRequests {
         /// Create a new PremiumPricingExtractionRequest
         /// </summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "1.0.0")]
-        public static global::ValvaTo.Select.Api.Extractions.ExtractionRequests.PremiumPricingExtractionRequest Create(global::ValvaTo.Select.Core.RestApi.DssCollection<string> contentFieldNames, global::ValvaTo.Select.Api.Extractions.InstrumentIdentifierListBase identifierList, global::ValvaTo.Select.Api.Extractions.ReportTemplates.PremiumPricingCondition condition) {
+        public static global::ValvaTo.Select.Api.Extractions.ExtractionRequests.PremiumPricingExtractionRequest Create(global::ValvaTo.Select.Core.RestApi.DssCollection<string> contentFieldNames, global::ValvaTo.Select.Api.Extractions.ExtractionRequests.InstrumentIdentifierListBase identifierList, global::ValvaTo.Select.Api.Extractions.ReportTemplates.PremiumPricingCondition condition) {
             // The factory uses the setters, so all three properties raise change notifications on
             // the new object.
             return new global::ValvaTo.Select.Api.Extractions.ExtractionRequests.PremiumPricingExtractionRequest() {
@@ -61,7 +61,7 @@ namespace ValvaTo.Select.Api.Extractions.ExtractionRequests {
         /// There are no comments for Property IdentifierList in the schema.
         /// </summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "1.0.0")]
-        public global::ValvaTo.Select.Api.Extractions.InstrumentIdentifierListBase IdentifierList {
+        public global::ValvaTo.Select.Api.Extractions.ExtractionRequests.InstrumentIdentifierListBase IdentifierList {
             get {
                 return _IdentifierList;
             }
@@ -169,7 +169,7 @@ namespace ValvaTo.Select.Api.Extractions.ExtractionRequests {
                     // The value must already be built as an InstrumentIdentifierListBase, or the
                     // cast throws.
                     case "IdentifierList":
-                        (this.Value as PremiumPricingExtractionRequest).IdentifierList = (global::ValvaTo.Select.Api.Extractions.InstrumentIdentifierListBase)value;
+                        (this.Value as PremiumPricingExtractionRequest).IdentifierList = (global::ValvaTo.Select.Api.Extractions.ExtractionRequests.InstrumentIdentifierListBase)value;
                         oDataObjectBuilder = this;
                         return true;
                     // The value must be a PremiumPricingCondition, or the cast throws.

@@ -3,7 +3,7 @@ namespace ValvaTo.Select.Api.Extractions.ExtractionRequests
     /// <summary>
     /// Extraction request for the type PriceHistoryExtractionRequest
     /// </summary>
-    [Core.RestApi.Serializers.TypeSerializer(typeof(PriceHistoryExtractionRequestJsonSerializer), "json")]   
+    [ValvaTo.Select.Core.RestApi.Serializers.TypeSerializer(typeof(PriceHistoryExtractionRequestJsonSerializer), "json")]   
     public class PriceHistoryExtractionRequest : ExtractionRequestBase
     {  
         /// <summary>
@@ -14,7 +14,7 @@ namespace ValvaTo.Select.Api.Extractions.ExtractionRequests
         ///<param name="condition">Initial value of the Condition property</param>
         //Creation method
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "1.0.0")]
-        public static ValvaTo.Select.Api.Extractions.ExtractionRequests.PriceHistoryExtractionRequest Create(Core.RestApi.DssCollection<string> contentFieldNames, ValvaTo.Select.Api.Extractions.ExtractionRequests.InstrumentIdentifierListBase identifierList, ValvaTo.Select.Api.Extractions.ReportTemplates.PriceHistoryCondition condition)
+        public static ValvaTo.Select.Api.Extractions.ExtractionRequests.PriceHistoryExtractionRequest Create(ValvaTo.Select.Core.RestApi.DssCollection<string> contentFieldNames, ValvaTo.Select.Api.Extractions.ExtractionRequests.InstrumentIdentifierListBase identifierList, ValvaTo.Select.Api.Extractions.ReportTemplates.PriceHistoryCondition condition)
         {
             return new ValvaTo.Select.Api.Extractions.ExtractionRequests.PriceHistoryExtractionRequest()
             { 
@@ -27,7 +27,7 @@ namespace ValvaTo.Select.Api.Extractions.ExtractionRequests
         /// Gets or sets value indicating the ContentFieldNames. 
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "1.0.0")]
-        public Core.RestApi.DssCollection<string> ContentFieldNames
+        public ValvaTo.Select.Core.RestApi.DssCollection<string> ContentFieldNames
         {
             get
             {
@@ -76,7 +76,7 @@ namespace ValvaTo.Select.Api.Extractions.ExtractionRequests
         /// Value holder for the ContentFieldNames property
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "1.0.0")]
-        private Core.RestApi.DssCollection<string> _ContentFieldNames = new Core.RestApi.DssCollection<string>();
+        private ValvaTo.Select.Core.RestApi.DssCollection<string> _ContentFieldNames = new ValvaTo.Select.Core.RestApi.DssCollection<string>();
         /// <summary>
         /// Value holder for the IdentifierList property
         /// </summary>
@@ -91,7 +91,7 @@ namespace ValvaTo.Select.Api.Extractions.ExtractionRequests
     /// <summary>
     /// A custom JSON serializer for the type PriceHistoryExtractionRequest
     /// </summary>
-    internal class PriceHistoryExtractionRequestJsonSerializer : Core.RestApi.Serializers.Json.OdataJsonTypeSerializerBase<PriceHistoryExtractionRequest>  
+    internal class PriceHistoryExtractionRequestJsonSerializer : ValvaTo.Select.Core.RestApi.Serializers.Json.OdataJsonTypeSerializerBase<PriceHistoryExtractionRequest>  
     {
         /// <summary>
         /// Serializes the properties for the current object 
@@ -100,10 +100,10 @@ namespace ValvaTo.Select.Api.Extractions.ExtractionRequests
         ///<param name="writer">Writer instance to write the serialized value to</param>
         ///<param name="serializerContext">Serializer context to use</param>
         ///<param name="selection">The object representing the property selection</param>
-        protected override void SerializeProperties(PriceHistoryExtractionRequest value, Core.RestApi.Serializers.Json.Writer.IODataWriter writer, Core.RestApi.Serializers.ITypeSerializerContext serializerContext, Core.RestApi.SelectExpand.ISelectExpandAdapter selection)
+        protected override void SerializeProperties(PriceHistoryExtractionRequest value, ValvaTo.Select.Core.RestApi.Serializers.Json.Writer.IODataWriter writer, ValvaTo.Select.Core.RestApi.Serializers.ITypeSerializerContext serializerContext, ValvaTo.Select.Core.RestApi.SelectExpand.ISelectExpandAdapter selection)
         {
             //Serialize only the set properties if we are to submit a POST or PATCH request
-            Core.RestApi.Domain.IDssChangeTracking valueAsDssChangeTracking = serializerContext.IsPatch ? value : null;
+            ValvaTo.Select.Core.RestApi.Domain.IDssChangeTracking valueAsDssChangeTracking = serializerContext.IsPatch ? value : null;
             if (valueAsDssChangeTracking == null || valueAsDssChangeTracking.HasPropertyChanged("ContentFieldNames"))
             {
                 writer.NamedProperty("ContentFieldNames");
@@ -139,21 +139,21 @@ namespace ValvaTo.Select.Api.Extractions.ExtractionRequests
         ///<param name="serializerContext">Serializer context used to get the <see cref="IODataBuilderProvider"/></param>
         ///<param name="existingObject">Optional parameter specifying the object on which to apply the changes</param>
         ///<returns>Instance of the<see cref="IODataBuilderProvider"/></returns>
-        public override Core.RestApi.Serializers.IODataBuilderProvider GetBuilderProvider(Core.RestApi.Serializers.ITypeSerializerContext serializerContext, object existingObject)
+        public override ValvaTo.Select.Core.RestApi.Serializers.IODataBuilderProvider GetBuilderProvider(ValvaTo.Select.Core.RestApi.Serializers.ITypeSerializerContext serializerContext, object existingObject)
         {
             return new PriceHistoryExtractionRequestObjectBuilder(serializerContext, existingObject);
         }
         /// <summary>
         /// A custom OData JSON object builder for the type PriceHistoryExtractionRequest
         /// </summary>
-        public class PriceHistoryExtractionRequestObjectBuilder : Core.RestApi.Serializers.Json.Parser.JsonObjectBuilderBase<PriceHistoryExtractionRequest>
+        public class PriceHistoryExtractionRequestObjectBuilder : ValvaTo.Select.Core.RestApi.Serializers.Json.Parser.JsonObjectBuilderBase<PriceHistoryExtractionRequest>
         {
             /// <summary>
             /// Initializes a new instance of the PriceHistoryExtractionRequestObjectBuilder class
             /// </summary>
             ///<param name="serializerContext">Serializer context to use</param>
             ///<param name="existingObject">Optional parameter specifying the object on which to apply the changes</param>
-            public PriceHistoryExtractionRequestObjectBuilder(Core.RestApi.Serializers.ITypeSerializerContext serializerContext, object existingObject) :
+            public PriceHistoryExtractionRequestObjectBuilder(ValvaTo.Select.Core.RestApi.Serializers.ITypeSerializerContext serializerContext, object existingObject) :
                 base(serializerContext, typeof(PriceHistoryExtractionRequest), existingObject)
             {
             }
@@ -162,12 +162,12 @@ namespace ValvaTo.Select.Api.Extractions.ExtractionRequests
             /// </summary>
             ///<param name="key">Name of the property whose value we need to obtain the <see cref="IODataBuilderProvider"/> of</param>
             ///<returns>A new instance of the <see cref="IODataBuilderProvider"/> used to read complex or collection property under the specified name</returns>
-            public override Core.RestApi.Serializers.IODataBuilderProvider GetObjectValueBuilderProvider(string key)
+            public override ValvaTo.Select.Core.RestApi.Serializers.IODataBuilderProvider GetObjectValueBuilderProvider(string key)
             {
                 switch (key)
                 {
                     case "ContentFieldNames":
-                        return new Core.RestApi.Serializers.Json.JsonPrimitiveSerializer<string>((formatter, parsedValue) => formatter.ConvertToString(parsedValue)).GetBuilderProvider(this.SerializerContext, null);
+                        return new ValvaTo.Select.Core.RestApi.Serializers.Json.JsonPrimitiveSerializer<string>((formatter, parsedValue) => formatter.ConvertToString(parsedValue)).GetBuilderProvider(this.SerializerContext, null);
                     case "IdentifierList":
                         return this.SerializerContext.TypeSerializerFactory.GetSerializer(typeof(ValvaTo.Select.Api.Extractions.ExtractionRequests.InstrumentIdentifierListBase)).GetBuilderProvider(this.SerializerContext, null); 
                     case "Condition":
@@ -186,7 +186,7 @@ namespace ValvaTo.Select.Api.Extractions.ExtractionRequests
             /// <param name="throwOnException">Specifies if the method throws an exception if the add operation fails</param>
             /// <returns>Value that specifies if the property is successfully set</returns>
             //Setters
-            public override bool Add(string name, object value, ref Core.RestApi.Serializers.IODataObjectBuilder oDataObjectBuilder, bool throwOnException = true)
+            public override bool Add(string name, object value, ref ValvaTo.Select.Core.RestApi.Serializers.IODataObjectBuilder oDataObjectBuilder, bool throwOnException = true)
             {
                 if(Value == null)  
                 {
@@ -195,7 +195,7 @@ namespace ValvaTo.Select.Api.Extractions.ExtractionRequests
                 switch (name)
                 {
                     case "ContentFieldNames":
-                        ((PriceHistoryExtractionRequest)this.Value).ContentFieldNames = (Core.RestApi.DssCollection<string>)this.SerializerContext.PrimitiveValueFormatter.ConvertToCollection<string>(((PriceHistoryExtractionRequest)this.Value).ContentFieldNames, value);
+                        ((PriceHistoryExtractionRequest)this.Value).ContentFieldNames = (ValvaTo.Select.Core.RestApi.DssCollection<string>)this.SerializerContext.PrimitiveValueFormatter.ConvertToCollection<string>(((PriceHistoryExtractionRequest)this.Value).ContentFieldNames, value);
                         oDataObjectBuilder = this;
                         return true;
                     case "IdentifierList":

@@ -17,7 +17,7 @@ namespace ValvaTo.Select.Api.Extractions.ExtractionRequests {
         /// There are no comments for IdentifierList in the schema.
         /// </summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "1.0.0")]
-        private global::ValvaTo.Select.Api.Extractions.SubjectIdentifierList _IdentifierList;
+        private global::ValvaTo.Select.Api.Extractions.ExtractionRequests.SubjectIdentifierList _IdentifierList;
 
         /// <summary>
         /// There are no comments for Condition in the schema.
@@ -29,7 +29,7 @@ namespace ValvaTo.Select.Api.Extractions.ExtractionRequests {
         /// Create a new RatingsExtractionRequest
         /// </summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "1.0.0")]
-        public static global::ValvaTo.Select.Api.Extractions.ExtractionRequests.RatingsExtractionRequest Create(global::ValvaTo.Select.Core.RestApi.DssCollection<string> contentFieldNames, global::ValvaTo.Select.Api.Extractions.SubjectIdentifierList identifierList, global::ValvaTo.Select.Api.Extractions.ReportTemplates.RatingsCondition condition) {
+        public static global::ValvaTo.Select.Api.Extractions.ExtractionRequests.RatingsExtractionRequest Create(global::ValvaTo.Select.Core.RestApi.DssCollection<string> contentFieldNames, global::ValvaTo.Select.Api.Extractions.ExtractionRequests.SubjectIdentifierList identifierList, global::ValvaTo.Select.Api.Extractions.ReportTemplates.RatingsCondition condition) {
             // The factory goes through the setters, so each property raises its change
             // notification.
             return new global::ValvaTo.Select.Api.Extractions.ExtractionRequests.RatingsExtractionRequest() {
@@ -60,7 +60,7 @@ namespace ValvaTo.Select.Api.Extractions.ExtractionRequests {
         /// There are no comments for Property IdentifierList in the schema.
         /// </summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "1.0.0")]
-        public global::ValvaTo.Select.Api.Extractions.SubjectIdentifierList IdentifierList {
+        public global::ValvaTo.Select.Api.Extractions.ExtractionRequests.SubjectIdentifierList IdentifierList {
             get {
                 return _IdentifierList;
             }
@@ -166,7 +166,7 @@ namespace ValvaTo.Select.Api.Extractions.ExtractionRequests {
                     // The value must already be a SubjectIdentifierList, or the cast throws
                     // InvalidCastException.
                     case "IdentifierList":
-                        (this.Value as RatingsExtractionRequest).IdentifierList = (global::ValvaTo.Select.Api.Extractions.SubjectIdentifierList)value;
+                        (this.Value as RatingsExtractionRequest).IdentifierList = (global::ValvaTo.Select.Api.Extractions.ExtractionRequests.SubjectIdentifierList)value;
                         oDataObjectBuilder = this;
                         return true;
                     // The value must be a RatingsCondition, or the cast throws.

@@ -16,7 +16,7 @@ namespace ValvaTo.Select.Api.Extractions.ExtractionRequests {
         /// There are no comments for IdentifierList in the schema.
         /// </summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "1.0.0")]
-        private global::ValvaTo.Select.Api.Extractions.InstrumentIdentifierListBase _IdentifierList;
+        private global::ValvaTo.Select.Api.Extractions.ExtractionRequests.InstrumentIdentifierListBase _IdentifierList;
 
         /// <summary>
         /// There are no comments for Condition in the schema.
@@ -28,7 +28,7 @@ namespace ValvaTo.Select.Api.Extractions.ExtractionRequests {
         /// Create a new SingleHistoricalPriceExtractionRequest
         /// </summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "1.0.0")]
-        public static global::ValvaTo.Select.Api.Extractions.ExtractionRequests.SingleHistoricalPriceExtractionRequest Create(global::ValvaTo.Select.Core.RestApi.DssCollection<string> contentFieldNames, global::ValvaTo.Select.Api.Extractions.InstrumentIdentifierListBase identifierList, global::ValvaTo.Select.Api.Extractions.ReportTemplates.SingleHistoricalPriceCondition condition) {
+        public static global::ValvaTo.Select.Api.Extractions.ExtractionRequests.SingleHistoricalPriceExtractionRequest Create(global::ValvaTo.Select.Core.RestApi.DssCollection<string> contentFieldNames, global::ValvaTo.Select.Api.Extractions.ExtractionRequests.InstrumentIdentifierListBase identifierList, global::ValvaTo.Select.Api.Extractions.ReportTemplates.SingleHistoricalPriceCondition condition) {
             // The initializer runs the setters, so all three properties raise change notifications
             // on the new object.
             return new global::ValvaTo.Select.Api.Extractions.ExtractionRequests.SingleHistoricalPriceExtractionRequest() {
@@ -60,7 +60,7 @@ namespace ValvaTo.Select.Api.Extractions.ExtractionRequests {
         /// There are no comments for Property IdentifierList in the schema.
         /// </summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "1.0.0")]
-        public global::ValvaTo.Select.Api.Extractions.InstrumentIdentifierListBase IdentifierList {
+        public global::ValvaTo.Select.Api.Extractions.ExtractionRequests.InstrumentIdentifierListBase IdentifierList {
             get {
                 return _IdentifierList;
             }

@@ -2,7 +2,6 @@ namespace ValvaTo.Select.Api.Extractions.ExtractionRequests
 {
     using System.Collections.Generic;
     using ValvaTo.Select.Core.RestApi;
-    using ValvaTo.Select.Core.RestApi.Common;
     using ValvaTo.Select.Core.RestApi.Serializers;
     using Microsoft.OData.Client;
     

@@ -130,7 +130,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportExtractions
             }
         }
     }
-    [EntitySetAttribute("ReportExtractions")]
+    [Microsoft.OData.Client.EntitySetAttribute("ReportExtractions")]
     [ValvaTo.Select.Core.RestApi.Serializers.TypeSerializerAttribute(typeof(ReportExtractionJsonSerializer), "json")]
     [Microsoft.OData.Client.KeyAttribute("ReportExtractionId")]
     [HasStreamAttribute()]
@@ -634,7 +634,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
     using ValvaTo.Select.Core.RestApi.Serializers.Json.Writer;
     using ValvaTo.Select.Core.RestApi.Domain;
     using ValvaTo.Select.Core.RestApi.SelectExpand;
-    [EntitySetAttribute("ExchangeTypes")]
+    [Microsoft.OData.Client.EntitySetAttribute("ExchangeTypes")]
     [ValvaTo.Select.Core.RestApi.Serializers.TypeSerializerAttribute(typeof(ExchangeTypeJsonSerializer), "json")]
     [Microsoft.OData.Client.KeyAttribute("Code")]
     public class ExchangeType : TypeBase

@@ -10,7 +10,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
     /// A lookup entity keyed by Code and exposed as BdfAssetTypes. JSON is handled by
     /// BdfAssetTypeJsonSerializer.
     /// </summary>
-    [EntitySetAttribute("BdfAssetTypes")]
+    [Microsoft.OData.Client.EntitySetAttribute("BdfAssetTypes")]
     [KeyAttribute("Code")]
     [TypeSerializerAttribute(typeof(BdfAssetTypeJsonSerializer), "json")]
     public class BdfAssetType : TypeBase

@@ -10,7 +10,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
     /// A lookup entity keyed by Code and exposed as the BdfRegions entity set. Its JSON form is
     /// handled by BdfRegionJsonSerializer.
     /// </summary>
-    [EntitySetAttribute("BdfRegions")]
+    [Microsoft.OData.Client.EntitySetAttribute("BdfRegions")]
     [KeyAttribute("Code")]
     [TypeSerializerAttribute(typeof(BdfRegionJsonSerializer), "json")]
     public class BdfRegion : TypeBase

@@ -10,7 +10,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
     /// A lookup entity keyed by Code and exposed as BondScheduleTypes. Its JSON form is handled by
     /// BondScheduleTypeJsonSerializer.
     /// </summary>
-    [EntitySetAttribute("BondScheduleTypes")]
+    [Microsoft.OData.Client.EntitySetAttribute("BondScheduleTypes")]
     [KeyAttribute("Code")]
     [TypeSerializerAttribute(typeof(BondScheduleTypeJsonSerializer), "json")]
     public class BondScheduleType : TypeBase

@@ -14,7 +14,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
 	internal class BondScheduleTypeJsonSerializer : OdataJsonTypeSerializerBase<BondScheduleType>
 	{
 		protected override void SerializeProperties(BondScheduleType value,
-			Json.Writer.IODataWriter writer,
+			ValvaTo.Select.Core.RestApi.Serializers.Json.Writer.IODataWriter writer,
 			ITypeSerializerContext serializerContext,
 			ISelectExpandAdapter selection)
 		{

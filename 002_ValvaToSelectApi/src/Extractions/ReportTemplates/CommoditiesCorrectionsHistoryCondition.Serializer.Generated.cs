@@ -4,7 +4,6 @@ using ValvaTo.Select.Core.RestApi.Serializers.Json;
 using ValvaTo.Select.Core.RestApi.Serializers.Json.Parser;
 using ValvaTo.Select.Core.RestApi.Serializers.Json.Writer;
 using ValvaTo.Select.Core.RestApi.SelectExpand;
-using ValvaTo.Select.Core.RestApi.Validation;
 namespace ValvaTo.Select.Api.Extractions.ReportTemplates
 {
     /// <summary>

@@ -1,16 +1,10 @@
 using System.CodeDom.Compiler;
 
-using ValvaTo.Select.Core.RestApi.ComponentModel;
-using ValvaTo.Select.Core.RestApi.Common;
 using ValvaTo.Select.Core.RestApi.Domain;
-using ValvaTo.Select.Core.RestApi.Infrastructure;
-using ValvaTo.Select.Core.RestApi.QueryBuilder;
-using ValvaTo.Select.Core.RestApi.QueryBuilder.Filters;
 using ValvaTo.Select.Core.RestApi.SelectExpand;
 using ValvaTo.Select.Core.RestApi.Serializers.Json.Parser;
 using ValvaTo.Select.Core.RestApi.Serializers.Json.Writer;
-using ValvaTo.Select.Core.RestApi.Serializers.Xml.Parser;
-using ValvaTo.Select.Core.RestApi.Serializers.Xml.Writer;
+using ValvaTo.Select.Core.RestApi.Serializers;
 
 namespace ValvaTo.Select.Api.Extractions.ReportTemplates
 {

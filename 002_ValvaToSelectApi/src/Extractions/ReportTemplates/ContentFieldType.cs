@@ -1,7 +1,6 @@
-using Microsoft.OData.Core;
+using Microsoft.OData;
 using Microsoft.OData.Client;
 using ValvaTo.Select.Core.RestApi;
-using ValvaTo.Select.Core.RestApi.Common.Models;
 using ValvaTo.Select.Core.RestApi.Serializers;
 using ValvaTo.Select.Core.RestApi.Serializers.Json;
 using ValvaTo.Select.Core.RestApi.Serializers.Json.Parser;
@@ -14,10 +13,10 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
 	/// superType in the schema.
 	/// </summary>
 
-	[TypeSerializer(typeof(ContentFieldTypeJsonSerializer), DataServiceProtocol.Json)]
+	[TypeSerializer(typeof(ContentFieldTypeJsonSerializer), ValvaTo.Select.Core.RestApi.Serializers.ODataFormat.Json)]
  
 	[KeyAttribute("Code")]
-	[EntitySetAttribute("ContentFieldTypes")]
+	[Microsoft.OData.Client.EntitySetAttribute("ContentFieldTypes")]
 	public class ContentFieldType : TypeBase
 	{
 		/// <summary>

@@ -14,7 +14,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
 	internal class ContentFieldTypeJsonSerializer : OdataJsonTypeSerializerBase<ContentFieldType>
 	{
 		protected override void SerializeProperties(ContentFieldType value,
-			Json.Writer.IODataWriter writer,
+			ValvaTo.Select.Core.RestApi.Serializers.Json.Writer.IODataWriter writer,
 			ITypeSerializerContext serializerContext,
 			ISelectExpandAdapter selection)
 		{

@@ -14,7 +14,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
 	internal class ContentSetTypeJsonSerializer : OdataJsonTypeSerializerBase<ContentSetType>
 	{
 		protected override void SerializeProperties(ContentSetType value,
-			Json.Writer.IODataWriter writer,
+			ValvaTo.Select.Core.RestApi.Serializers.Json.Writer.IODataWriter writer,
 			ITypeSerializerContext serializerContext,
 			ISelectExpandAdapter selection)
 		{

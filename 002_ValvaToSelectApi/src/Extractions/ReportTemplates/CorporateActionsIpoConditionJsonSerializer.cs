@@ -126,7 +126,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
                     // The existing list is passed in so the converter can add to it. The result
                     // must be a DssCollection<string> or the cast throws.
                     case ("ExchangeTypes"):
-                        ((CorporateActionsIpoCondition)(this.Value)).ExchangeTypes = ((Core.RestApi.DssCollection<string>)(this.SerializerContext.PrimitiveValueFormatter.ConvertToCollection<string>(((System.Collections.ObjectModel.ObservableCollection<string>)(((CorporateActionsIpoCondition)(this.Value)).ExchangeTypes)), value)));
+                        ((CorporateActionsIpoCondition)(this.Value)).ExchangeTypes = ((ValvaTo.Select.Core.RestApi.DssCollection<string>)(this.SerializerContext.PrimitiveValueFormatter.ConvertToCollection<string>(((System.Collections.ObjectModel.ObservableCollection<string>)(((CorporateActionsIpoCondition)(this.Value)).ExchangeTypes)), value)));
                         oDataObjectBuilder = this;
                         return true;
                 }

@@ -275,15 +275,15 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
                     // place. The result is cast back to DssCollection, so the converter must
                     // return that type.
                     case ("Headers"):
-                        ((CorporateActionsIpoReportTemplate)(this.Value)).Headers = ((Core.RestApi.DssCollection<ReportHeaderField>)(this.SerializerContext.PrimitiveValueFormatter.ConvertToCollection<ReportHeaderField>(((ObservableCollection<ReportHeaderField>)(((CorporateActionsIpoReportTemplate)(this.Value)).Headers)), value)));
+                        ((CorporateActionsIpoReportTemplate)(this.Value)).Headers = ((ValvaTo.Select.Core.RestApi.DssCollection<ReportHeaderField>)(this.SerializerContext.PrimitiveValueFormatter.ConvertToCollection<ReportHeaderField>(((ObservableCollection<ReportHeaderField>)(((CorporateActionsIpoReportTemplate)(this.Value)).Headers)), value)));
                         oDataObjectBuilder = this;
                         return true;
                     case ("Trailers"):
-                        ((CorporateActionsIpoReportTemplate)(this.Value)).Trailers = ((Core.RestApi.DssCollection<ReportHeaderField>)(this.SerializerContext.PrimitiveValueFormatter.ConvertToCollection<ReportHeaderField>(((ObservableCollection<ReportHeaderField>)(((CorporateActionsIpoReportTemplate)(this.Value)).Trailers)), value)));
+                        ((CorporateActionsIpoReportTemplate)(this.Value)).Trailers = ((ValvaTo.Select.Core.RestApi.DssCollection<ReportHeaderField>)(this.SerializerContext.PrimitiveValueFormatter.ConvertToCollection<ReportHeaderField>(((ObservableCollection<ReportHeaderField>)(((CorporateActionsIpoReportTemplate)(this.Value)).Trailers)), value)));
                         oDataObjectBuilder = this;
                         return true;
                     case ("ContentFields"):
-                        ((CorporateActionsIpoReportTemplate)(this.Value)).ContentFields = ((Core.RestApi.DssCollection<ContentField>)(this.SerializerContext.PrimitiveValueFormatter.ConvertToCollection<ContentField>(((ObservableCollection<ContentField>)(((CorporateActionsIpoReportTemplate)(this.Value)).ContentFields)), value)));
+                        ((CorporateActionsIpoReportTemplate)(this.Value)).ContentFields = ((ValvaTo.Select.Core.RestApi.DssCollection<ContentField>)(this.SerializerContext.PrimitiveValueFormatter.ConvertToCollection<ContentField>(((ObservableCollection<ContentField>)(((CorporateActionsIpoReportTemplate)(this.Value)).ContentFields)), value)));
                         oDataObjectBuilder = this;
                         return true;
                     // Type and Condition arrive already built by the nested builders from

@@ -6,7 +6,6 @@ using ValvaTo.Select.Core.RestApi.Serializers.Json;
 using ValvaTo.Select.Core.RestApi.Serializers.Json.Parser;
 using ValvaTo.Select.Core.RestApi.Serializers.Json.Writer;
 using ValvaTo.Select.Core.RestApi.SelectExpand;
-using ValvaTo.Select.Utilities;
 using Microsoft.OData.Client;
 using System;
 using System.CodeDom.Compiler;

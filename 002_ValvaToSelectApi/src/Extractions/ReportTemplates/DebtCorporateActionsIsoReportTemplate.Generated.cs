@@ -6,7 +6,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
     /// <summary>
     /// Represents the DebtCorporateActionsIsoReportTemplate model.
     /// </summary>
-    [EntitySet("DebtCorporateActionsIsoReportTemplates")]
+    [Microsoft.OData.Client.EntitySet("DebtCorporateActionsIsoReportTemplates")]
     [Key("ReportTemplateId")]
     [TypeSerializer(typeof(DebtCorporateActionsIsoReportTemplateJsonSerializer),"json")]
     public class DebtCorporateActionsIsoReportTemplate : ReportTemplate

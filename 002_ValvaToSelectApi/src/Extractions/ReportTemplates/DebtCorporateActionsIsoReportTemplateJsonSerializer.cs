@@ -11,7 +11,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
 	/// Serializer for DebtCorporateActionsIsoReportTemplate: writes its properties as JSON and
 	/// hands reading to the nested builder below.
 	/// </summary>
-	internal class DebtCorporateActionsIsoReportTemplateJsonSerializer: Core.RestApi.Serializers.Json.OdataJsonTypeSerializerBase<DebtCorporateActionsIsoReportTemplate>
+	internal class DebtCorporateActionsIsoReportTemplateJsonSerializer: ValvaTo.Select.Core.RestApi.Serializers.Json.OdataJsonTypeSerializerBase<DebtCorporateActionsIsoReportTemplate>
 	{
 		/// <summary>
 		/// Fills a template one named property at a time while JSON is parsed; nested values arrive
@@ -159,7 +159,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
 		{
 			// Null when this is not a patch or the value does not track changes, and a null here
 			// means "write all".
-			var changeTrackingEntity = serializerContext.IsPatch ? value as Core.RestApi.Domain.IDssChangeTracking : null;
+			var changeTrackingEntity = serializerContext.IsPatch ? value as ValvaTo.Select.Core.RestApi.Domain.IDssChangeTracking : null;
 
 			// Read-only properties (id, dates, field count) are written only when the options ask
 			// for them, even if they changed in a patch.

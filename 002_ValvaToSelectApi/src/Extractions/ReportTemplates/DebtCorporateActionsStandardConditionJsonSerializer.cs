@@ -7,7 +7,6 @@ using ValvaTo.Select.Core.RestApi;
 using ValvaTo.Select.Api.Extractions.Schedules;
 using ValvaTo.Select.Api.Extractions.ReportTemplates;
 using s=ValvaTo.Select.Core.RestApi.Serializers.Json;
-using f=ValvaTo.Select.Core.RestApi.Serializers.Xml.Writer;
 
 namespace ValvaTo.Select.Api.Extractions.ReportTemplates
 {

@@ -3,7 +3,6 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
     using System;
     using System.CodeDom.Compiler;
     using ValvaTo.Select.Core.RestApi;
-    using ValvaTo.Select.Core.RestApi.Common;
     using ValvaTo.Select.Core.RestApi.Domain;
     using ValvaTo.Select.Core.RestApi.Serializers;
     using ValvaTo.Select.Core.RestApi.Serializers.Json;

@@ -7,9 +7,7 @@ using dpx=ValvaTo.Select.Core.RestApi.Serializers.Json;
 using ds=ValvaTo.Select.Core.RestApi.Serializers.Json.Writer;
 using ValvaTo.Select.Api.Extractions.ReportTemplates;
 using dd=ValvaTo.Select.Core.RestApi.Domain;
-using dv=ValvaTo.Select.Core.RestApi.Validation;
 using s=ValvaTo.Select.Core.RestApi.Serializers.Json;
-using f=ValvaTo.Select.Core.RestApi.Serializers.Xml.Writer;
 using System.Xml.Serialization;
 
 #pragma warning disable CS1591 // Disable missing comments

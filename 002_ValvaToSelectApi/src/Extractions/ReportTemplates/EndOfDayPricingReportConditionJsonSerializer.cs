@@ -2,7 +2,6 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
 {
     using ValvaTo.Select.Api;
     using ValvaTo.Select.Api.Extractions;
-    using ValvaTo.Select.Api.Extractions.ReferenceData;
     using ValvaTo.Select.Api.Extractions.ReportTemplates;
     using ValvaTo.Select.Api.Extractions.Schedules;
     using ValvaTo.Select.Core.RestApi;

@@ -1,8 +1,6 @@
 namespace ValvaTo.Select.Api.Extractions.ReportTemplates
 {
     using ValvaTo.Select.Api.Extractions.ReportTemplates;
-    using ValvaTo.Select.Api.Extensions;
-    using ValvaTo.Select.Api.Reflection;
     using ValvaTo.Select.Api.Extractions;
     
     [Microsoft.OData.Client.KeyAttribute("ReportTemplateId")]

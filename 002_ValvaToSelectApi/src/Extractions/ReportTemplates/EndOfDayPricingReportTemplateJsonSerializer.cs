@@ -3,7 +3,6 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
     using System.Collections.Generic;
     using ValvaTo.Select.Api;
     using ValvaTo.Select.Api.Extractions;
-    using ValvaTo.Select.Api.Extractions.ReferenceData;
     using ValvaTo.Select.Api.Extractions.Schedules;
     using ValvaTo.Select.Core.RestApi;
     using ValvaTo.Select.Core.RestApi.Domain;

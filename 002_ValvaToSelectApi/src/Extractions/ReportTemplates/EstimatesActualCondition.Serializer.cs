@@ -3,14 +3,12 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
     using System;
     using System.Diagnostics.CodeAnalysis;
     using ValvaTo.Select.Core.RestApi;
-    using ValvaTo.Select.Core.RestApi.Common;
     using ValvaTo.Select.Core.RestApi.Domain;
     using ValvaTo.Select.Core.RestApi.Serializers;
     using ValvaTo.Select.Core.RestApi.Serializers.Json;
     using ValvaTo.Select.Core.RestApi.Serializers.Json.Parser;
     using ValvaTo.Select.Core.RestApi.Serializers.Json.Writer;
     using ValvaTo.Select.Core.RestApi.SelectExpand;
-    using ValvaTo.Select.Core.RestApi.UriBuilder;
     
     
     /// <summary>

@@ -25,7 +25,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
 		/// <param name="excludeRestatedActuals">Initial value of ExcludeRestatedActuals.</param>
 		/// <param name="estimateTypes">Initial value of EstimateTypes.</param>
 		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "1.0.0")]
-		public static EstimatesActualCondition Create(global::ValvaTo.Select.Api.Extractions.ReportTemplates.ReportDateRangeType reportDateRangeType, global::System.Nullable<int> daysAgo, global::ValvaTo.Select.Core.RestApi.Domain.HistoricalFiscalYearType fiscalYearFrom, global::ValvaTo.Select.Core.RestApi.Domain.HistoricalQuarterType quarterFrom, global::ValvaTo.Select.Core.RestApi.Domain.HistoricalSemiAnnualType semiAnnualFrom, global::ValvaTo.Select.Core.RestApi.Domain.HistoricalFiscalYearType fiscalYearTo, global::ValvaTo.Select.Core.RestApi.Domain.HistoricalQuarterType quarterTo, global::ValvaTo.Select.Core.RestApi.Domain.HistoricalSemiAnnualType semiAnnualTo, global::ValvaTo.Select.Api.Extractions.ReportTemplates.ReportCompanyType reportCompanyType, bool excludeRestatedActuals, global::ValvaTo.Select.Core.RestApi.DssCollection<EstimateType> estimateTypes)
+		public static EstimatesActualCondition Create(global::ValvaTo.Select.Api.Extractions.ReportTemplates.ReportDateRangeType reportDateRangeType, global::System.Nullable<int> daysAgo, global::ValvaTo.Select.Api.Extractions.ReportTemplates.HistoricalFiscalYearType fiscalYearFrom, global::ValvaTo.Select.Api.Extractions.ReportTemplates.HistoricalQuarterType quarterFrom, global::ValvaTo.Select.Api.Extractions.ReportTemplates.HistoricalSemiAnnualType semiAnnualFrom, global::ValvaTo.Select.Api.Extractions.ReportTemplates.HistoricalFiscalYearType fiscalYearTo, global::ValvaTo.Select.Api.Extractions.ReportTemplates.HistoricalQuarterType quarterTo, global::ValvaTo.Select.Api.Extractions.ReportTemplates.HistoricalSemiAnnualType semiAnnualTo, global::ValvaTo.Select.Api.Extractions.ReportTemplates.ReportCompanyType reportCompanyType, bool excludeRestatedActuals, global::ValvaTo.Select.Core.RestApi.DssCollection<EstimateType> estimateTypes)
 		{
 			// Create sets every property through its setter, so each one is recorded as changed
 			// and a patch built from a new condition will carry all fields.
@@ -92,7 +92,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
 		/// There are no comments for Property FiscalYearFrom in the schema.
 		/// </summary>
 		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "1.0.0")]
-		public global::ValvaTo.Select.Core.RestApi.Domain.HistoricalFiscalYearType FiscalYearFrom
+		public global::ValvaTo.Select.Api.Extractions.ReportTemplates.HistoricalFiscalYearType FiscalYearFrom
 		{
 			get
 			{
@@ -107,13 +107,13 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
 			}
 		}
 		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "1.0.0")]
-		private global::ValvaTo.Select.Core.RestApi.Domain.HistoricalFiscalYearType _FiscalYearFrom;
+		private global::ValvaTo.Select.Api.Extractions.ReportTemplates.HistoricalFiscalYearType _FiscalYearFrom;
 
 		/// <summary>
 		/// There are no comments for Property QuarterFrom in the schema.
 		/// </summary>
 		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "1.0.0")]
-		public global::ValvaTo.Select.Core.RestApi.Domain.HistoricalQuarterType QuarterFrom
+		public global::ValvaTo.Select.Api.Extractions.ReportTemplates.HistoricalQuarterType QuarterFrom
 		{
 			get
 			{
@@ -126,13 +126,13 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
 			}
 		}
 		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "1.0.0")]
-		private global::ValvaTo.Select.Core.RestApi.Domain.HistoricalQuarterType _QuarterFrom;
+		private global::ValvaTo.Select.Api.Extractions.ReportTemplates.HistoricalQuarterType _QuarterFrom;
 
 		/// <summary>
 		/// There are no comments for Property SemiAnnualFrom in the schema.
 		/// </summary>
 		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "1.0.0")]
-		public global::ValvaTo.Select.Core.RestApi.Domain.HistoricalSemiAnnualType SemiAnnualFrom
+		public global::ValvaTo.Select.Api.Extractions.ReportTemplates.HistoricalSemiAnnualType SemiAnnualFrom
 		{
 			get
 			{
@@ -145,13 +145,13 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
 			}
 		}
 		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "1.0.0")]
-		private global::ValvaTo.Select.Core.RestApi.Domain.HistoricalSemiAnnualType _SemiAnnualFrom;
+		private global::ValvaTo.Select.Api.Extractions.ReportTemplates.HistoricalSemiAnnualType _SemiAnnualFrom;
 
 		/// <summary>
 		/// There are no comments for Property FiscalYearTo in the schema.
 		/// </summary>
 		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "1.0.0")]
-		public global::ValvaTo.Select.Core.RestApi.Domain.HistoricalFiscalYearType FiscalYearTo
+		public global::ValvaTo.Select.Api.Extractions.ReportTemplates.HistoricalFiscalYearType FiscalYearTo
 		{
 			get
 			{
@@ -164,13 +164,13 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
 			}
 		}
 		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "1.0.0")]
-		private global::ValvaTo.Select.Core.RestApi.Domain.HistoricalFiscalYearType _FiscalYearTo;
+		private global::ValvaTo.Select.Api.Extractions.ReportTemplates.HistoricalFiscalYearType _FiscalYearTo;
 
 		/// <summary>
 		/// There are no comments for Property QuarterTo in the schema.
 		/// </summary>
 		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "1.0.0")]
-		public global::ValvaTo.Select.Core.RestApi.Domain.HistoricalQuarterType QuarterTo
+		public global::ValvaTo.Select.Api.Extractions.ReportTemplates.HistoricalQuarterType QuarterTo
 		{
 			get
 			{
@@ -183,13 +183,13 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
 			}
 		}
 		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "1.0.0")]
-		private global::ValvaTo.Select.Core.RestApi.Domain.HistoricalQuarterType _QuarterTo;
+		private global::ValvaTo.Select.Api.Extractions.ReportTemplates.HistoricalQuarterType _QuarterTo;
 
 		/// <summary>
 		/// There are no comments for Property SemiAnnualTo in the schema.
 		/// </summary>
 		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "1.0.0")]
-		public global::ValvaTo.Select.Core.RestApi.Domain.HistoricalSemiAnnualType SemiAnnualTo
+		public global::ValvaTo.Select.Api.Extractions.ReportTemplates.HistoricalSemiAnnualType SemiAnnualTo
 		{
 			get
 			{
@@ -202,7 +202,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
 			}
 		}
 		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "1.0.0")]
-		private global::ValvaTo.Select.Core.RestApi.Domain.HistoricalSemiAnnualType _SemiAnnualTo;
+		private global::ValvaTo.Select.Api.Extractions.ReportTemplates.HistoricalSemiAnnualType _SemiAnnualTo;
 
 		/// <summary>
 		/// There are no comments for Property ReportCompanyType in the schema.

@@ -5,7 +5,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
     using Microsoft.OData.Client;
     using System.CodeDom.Compiler;
 
-    [EntitySetAttribute("EstimatesActualReportTemplates")]
+    [Microsoft.OData.Client.EntitySetAttribute("EstimatesActualReportTemplates")]
     [KeyAttribute("ReportTemplateId")]
     [TypeSerializerAttribute(typeof(EstimatesActualReportTemplateJsonSerializer), "json")]
     public class EstimatesActualReportTemplate : ReportTemplate

@@ -5,10 +5,10 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
     using ValvaTo.Select.Core.RestApi.Domain;
     using ValvaTo.Select.Core.RestApi.Serializers;
     using ValvaTo.Select.Core.RestApi.Serializers.Json.Parser;
-    using ValvaTo.Select.Core.RestApi.Serializers.Json.Tokenizer;
     using ValvaTo.Select.Core.RestApi.Serializers.Json.Writer;
     using ValvaTo.Select.Core.RestApi.SelectExpand;
     using IO = System.IO;
+    using ValvaTo.Select.Core.RestApi.Serializers.Json;
 
     [TypeSerializer(typeof(EstimatesFootnotesCompanyConditionJsonSerializer), "json")]
     public class EstimatesFootnotesCompanyCondition : ChangeTrackedResource

@@ -40,7 +40,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
     using ValvaTo.Select.Core.RestApi.SelectExpand;
     using Microsoft.OData.Client;
     
-    [EntitySet("EstimatesFootnotesCompanyReportTemplates")]
+    [Microsoft.OData.Client.EntitySet("EstimatesFootnotesCompanyReportTemplates")]
     [TypeSerializer(typeof(EstimatesFootnotesCompanyReportTemplateJsonSerializer), "json")]
     [Key("ReportTemplateId")]
     public partial class EstimatesFootnotesCompanyReportTemplate : ReportTemplate

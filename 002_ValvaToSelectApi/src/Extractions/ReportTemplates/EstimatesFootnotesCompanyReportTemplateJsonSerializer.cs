@@ -1,16 +1,15 @@
 namespace ValvaTo.Select.Api.Extractions.ReportTemplates
 {
     using System;
-    using ValvaTo.Select.Api.Bases.Extractions;
     using ValvaTo.Select.Api.Extractions.Schedules;
     using ValvaTo.Select.Core.RestApi;
     using ValvaTo.Select.Core.RestApi.Domain;
     using ValvaTo.Select.Core.RestApi.Serializers;
     using ValvaTo.Select.Core.RestApi.Serializers.Json.Parser;
-    using ValvaTo.Select.Core.RestApi.Serializers.Json.Tokenizer;
     using ValvaTo.Select.Core.RestApi.Serializers.Json.Writer;
     using ValvaTo.Select.Core.RestApi.SelectExpand;
     using IO = System.IO;
+    using ValvaTo.Select.Core.RestApi.Serializers.Json;
 
     /// <summary>
     /// Writes an EstimatesFootnotesCompanyReportTemplate to OData JSON and supplies the builder

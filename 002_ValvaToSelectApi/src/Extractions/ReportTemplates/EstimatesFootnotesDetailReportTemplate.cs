@@ -1,12 +1,10 @@
 namespace ValvaTo.Select.Api.Extractions.ReportTemplates
 {
-    using ValvaTo.Select.Api.Bases.Extractions;
     using ValvaTo.Select.Api.Extractions.Schedules;
     using ValvaTo.Select.Core.RestApi;
     using ValvaTo.Select.Core.RestApi.Domain;
     using ValvaTo.Select.Core.RestApi.Serializers;
     using ValvaTo.Select.Core.RestApi.Serializers.Json.Parser;
-    using ValvaTo.Select.Core.RestApi.Serializers.Json.Tokenizer;
     using ValvaTo.Select.Core.RestApi.Serializers.Json.Writer;
     using ValvaTo.Select.Core.RestApi.SelectExpand;
 

@@ -1,4 +1,3 @@
-using ValvaTo.Select.Core.RestApi.Common;
 using Microsoft.OData.Client;
 
 namespace ValvaTo.Select.Api.Extractions.ReportTemplates

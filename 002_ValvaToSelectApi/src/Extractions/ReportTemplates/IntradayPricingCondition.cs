@@ -1,8 +1,6 @@
 namespace ValvaTo.Select.Api.Extractions.ReportTemplates
 {
     using ValvaTo.Select.Api.Extractions.ReportTemplates;
-    using ValvaTo.Select.Api.Extensions;
-    using ValvaTo.Select.Api.Reflection;
     using ValvaTo.Select.Api.Extractions;
     
     [global::ValvaTo.Select.Core.RestApi.Serializers.TypeSerializerAttribute(typeof (global::ValvaTo.Select.Api.Extractions.ReportTemplates.IntradayPricingConditionJsonSerializer), "json")]

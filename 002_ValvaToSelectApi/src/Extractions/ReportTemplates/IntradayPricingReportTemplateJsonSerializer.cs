@@ -2,8 +2,6 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
 {
     using ValvaTo.Select.Api.Extractions.ReportTemplates;
     using System;    
-    using ValvaTo.Select.Api.Extensions;
-    using ValvaTo.Select.Api.Reflection;
     using Newtonsoft.Json;
     using Newtonsoft.Json.Linq;
     

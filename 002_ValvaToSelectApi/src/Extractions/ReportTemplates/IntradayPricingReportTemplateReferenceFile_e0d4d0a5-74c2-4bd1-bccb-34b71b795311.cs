@@ -14,7 +14,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
     using System.Diagnostics.CodeAnalysis;
 
     [KeyAttribute("ReportTemplateId")]
-    [EntitySetAttribute("IntradayPricingReportTemplates")]
+    [Microsoft.OData.Client.EntitySetAttribute("IntradayPricingReportTemplates")]
     [TypeSerializerAttribute(typeof(IntradayPricingReportTemplateJsonSerializer), "json")]
     public class IntradayPricingReportTemplate : ReportTemplate
     {

@@ -12,7 +12,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
     /// </summary>
     [Key("ReportTemplateId")]
     [TypeSerializer(typeof(LegalEntityAuditReportTemplateJsonSerializer), "json")]
-    [EntitySetAttribute("LegalEntityAuditReportTemplates")]
+    [Microsoft.OData.Client.EntitySetAttribute("LegalEntityAuditReportTemplates")]
     public class LegalEntityAuditReportTemplate : ReportTemplate
     {
         /// <summary>

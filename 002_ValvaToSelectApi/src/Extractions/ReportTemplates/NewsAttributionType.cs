@@ -10,7 +10,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
     /// A lookup entity keyed by Code and exposed as NewsAttributionTypes. JSON is handled by
     /// NewsAttributionTypeJsonSerializer.
     /// </summary>
-    [EntitySetAttribute("NewsAttributionTypes")]
+    [Microsoft.OData.Client.EntitySetAttribute("NewsAttributionTypes")]
     [KeyAttribute("Code")]
     [TypeSerializerAttribute(typeof(NewsAttributionTypeJsonSerializer), "json")]
     public class NewsAttributionType : TypeBase

@@ -8,7 +8,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
     using ValvaTo.Select.Core.RestApi.Serializers;
     using ValvaTo.Select.Core.RestApi.Serializers.Json;
     using ValvaTo.Select.Core.RestApi.Serializers.Json.Parser;
-    using Microsoft.OData.Core;
+    using Microsoft.OData;
 
     /// <summary>
     /// JSON serializer for NewsAttributionType, covering Code, Name and Description.

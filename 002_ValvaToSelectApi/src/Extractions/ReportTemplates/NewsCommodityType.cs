@@ -10,7 +10,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
     /// A lookup entity keyed by Code and exposed as NewsCommodityTypes. JSON is handled by
     /// NewsCommodityTypeJsonSerializer.
     /// </summary>
-    [EntitySetAttribute("NewsCommodityTypes")]
+    [Microsoft.OData.Client.EntitySetAttribute("NewsCommodityTypes")]
     [KeyAttribute("Code")]
     [TypeSerializerAttribute(typeof(NewsCommodityTypeJsonSerializer), "json")]
     public class NewsCommodityType : TypeBase

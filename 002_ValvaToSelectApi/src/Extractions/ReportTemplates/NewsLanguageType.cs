@@ -10,7 +10,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
     /// A lookup entity keyed by Code and exposed as NewsLanguageTypes. JSON is handled by
     /// NewsLanguageTypeJsonSerializer.
     /// </summary>
-    [EntitySetAttribute("NewsLanguageTypes")]
+    [Microsoft.OData.Client.EntitySetAttribute("NewsLanguageTypes")]
     [KeyAttribute("Code")]
     [TypeSerializerAttribute(typeof(NewsLanguageTypeJsonSerializer), "json")]
     public class NewsLanguageType : TypeBase

@@ -10,7 +10,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
     /// A lookup entity keyed by Code and exposed as NewsTopicTypes. JSON is handled by
     /// NewsTopicTypeJsonSerializer.
     /// </summary>
-    [EntitySetAttribute("NewsTopicTypes")]
+    [Microsoft.OData.Client.EntitySetAttribute("NewsTopicTypes")]
     [KeyAttribute("Code")]
     [TypeSerializerAttribute(typeof(NewsTopicTypeJsonSerializer), "json")]
     public class NewsTopicType : TypeBase

@@ -6,7 +6,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
     using ValvaTo.Select.Core.RestApi.Serializers;
     using System.CodeDom.Compiler;
     [TypeSerializerAttribute(typeof(PremiumEndOfDayPricingReportTemplateJsonSerializer), "json")]
-    [EntitySetAttribute("PremiumEndOfDayPricingReportTemplates")]
+    [Microsoft.OData.Client.EntitySetAttribute("PremiumEndOfDayPricingReportTemplates")]
     [KeyAttribute("ReportTemplateId")]
     public class PremiumEndOfDayPricingReportTemplate : ReportTemplate
     {

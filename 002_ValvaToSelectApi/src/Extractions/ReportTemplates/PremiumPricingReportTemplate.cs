@@ -6,7 +6,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
 	using ValvaTo.Select.Core.RestApi;
 	using ValvaTo.Select.Core.RestApi.Domain;
 	
-	[EntitySet("PremiumPricingReportTemplates")]
+	[Microsoft.OData.Client.EntitySet("PremiumPricingReportTemplates")]
 	[Key("ReportTemplateId")]
 	[TypeSerializerAttribute(typeof(PremiumPricingReportTemplateJsonSerializer), "json")]
 	public class PremiumPricingReportTemplate : ReportTemplate

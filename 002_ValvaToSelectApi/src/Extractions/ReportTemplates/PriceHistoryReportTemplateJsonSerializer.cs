@@ -295,7 +295,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
 						oDataObjectBuilder = this;
 						return true;
 					case "Schedules":
-						(this.Value as PriceHistoryReportTemplate).Schedules = (ValvaTo.Select.Core.RestApi.DssDataServiceCollection<ValvaTo.Select.Api.Extractions.Schedules.Schedule>)(object)this.SerializerContext.PrimitiveValueFormatter.ConvertToCollection<ValvaTo.Select.Api.Extractions.Schedules.Schedule>((System.Collections.ObjectModel.ObservableCollection<ValvaTo.Select.Api.Extractions.Schedules.Schedule>)(object)(this.Value as PriceHistoryReportTemplate).Schedules, value);
+						(this.Value as PriceHistoryReportTemplate).Schedules = (ValvaTo.Select.Api.DssDataServiceCollection<ValvaTo.Select.Api.Extractions.Schedules.Schedule>)(object)this.SerializerContext.PrimitiveValueFormatter.ConvertToCollection<ValvaTo.Select.Api.Extractions.Schedules.Schedule>((System.Collections.ObjectModel.ObservableCollection<ValvaTo.Select.Api.Extractions.Schedules.Schedule>)(object)(this.Value as PriceHistoryReportTemplate).Schedules, value);
 						oDataObjectBuilder = this;
 						return true;
 					case "Condition":

@@ -10,7 +10,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
     /// A lookup entity keyed by Code and exposed as RatingSourceTypes. JSON is handled by
     /// RatingSourceTypeJsonSerializer.
     /// </summary>
-    [EntitySetAttribute("RatingSourceTypes")]
+    [Microsoft.OData.Client.EntitySetAttribute("RatingSourceTypes")]
     [KeyAttribute("Code")]
     [TypeSerializerAttribute(typeof(RatingSourceTypeJsonSerializer), "json")]
     public class RatingSourceType : TypeBase

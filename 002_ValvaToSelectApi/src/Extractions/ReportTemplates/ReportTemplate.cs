@@ -1,8 +1,7 @@
 using System;
-using Microsoft.OData.Core;
+using Microsoft.OData;
 using Microsoft.OData.Client;
 using ValvaTo.Select.Core.RestApi;
-using ValvaTo.Select.Core.RestApi.Common.Models;
 using ValvaTo.Select.Core.RestApi.Serializers;
 using ValvaTo.Select.Core.RestApi.Serializers.Json;
 using ValvaTo.Select.Core.RestApi.Serializers.Json.Parser;
@@ -15,10 +14,10 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
 	/// superType in the schema.
 	/// </summary>
 
-	[TypeSerializer(typeof(ReportTemplateJsonSerializer), DataServiceProtocol.Json)]
+	[TypeSerializer(typeof(ReportTemplateJsonSerializer), ValvaTo.Select.Core.RestApi.Serializers.ODataFormat.Json)]
  
 	[KeyAttribute("ReportTemplateId")]
-	[EntitySetAttribute("ReportTemplates")]
+	[Microsoft.OData.Client.EntitySetAttribute("ReportTemplates")]
 	public class ReportTemplate : ValvaTo.Select.Core.RestApi.ChangeTrackedResource
 	{
 		/// <summary>

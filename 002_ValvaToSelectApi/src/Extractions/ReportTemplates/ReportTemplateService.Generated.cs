@@ -11,27 +11,6 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
     using ValvaTo.Select.Api.Extractions;
     using ValvaTo.Select.Api.Extractions.Schedules;
     using Microsoft.OData.Client;
-    [TypeSerializer(typeof(BondScheduleReportTemplateJsonSerializer), "json")]
-    [EntitySet("BondScheduleReportTemplates")]
-    [Key("ReportTemplateId")]
-    public partial class BondScheduleReportTemplate : ValvaTo.Select.Api.Extractions.ReportTemplates.ReportTemplate
-    {
-        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "1.0.0")]
-        private BondScheduleCondition _Condition;
-        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "1.0.0")]
-        public BondScheduleCondition Condition
-        {
-            get
-            {
-                return this._Condition;
-            }
-            set
-            {
-                this._Condition = value;
-                this.OnPropertyChanged("Condition");
-            }
-        }
-    }
     internal class BondScheduleReportTemplateJsonSerializer : OdataJsonTypeSerializerBase<BondScheduleReportTemplate>
     {
         protected override void SerializeProperties(BondScheduleReportTemplate value, IODataWriter writer, ITypeSerializerContext serializerContext, ISelectExpandAdapter selection)
@@ -390,7 +369,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
             }
         }
     }
-    [EntitySet("CorporateActionsIpoReportTemplates")]
+    [Microsoft.OData.Client.EntitySet("CorporateActionsIpoReportTemplates")]
     [TypeSerializer(typeof(CorporateActionsIpoReportTemplateJsonSerializer), "json")]
     [Key("ReportTemplateId")]
     public class CorporateActionsIpoReportTemplate : ValvaTo.Select.Api.Extractions.ReportTemplates.ReportTemplate

@@ -16,7 +16,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
 	internal class ReportTemplateTypeJsonSerializer : OdataJsonTypeSerializerBase<ReportTemplateType>
 	{
 		protected override void SerializeProperties(ReportTemplateType value,
-			Json.Writer.IODataWriter writer,
+			ValvaTo.Select.Core.RestApi.Serializers.Json.Writer.IODataWriter writer,
 			ITypeSerializerContext serializerContext,
 			ISelectExpandAdapter selection)
 		{
@@ -44,7 +44,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
 				serializerContext.TypeSerializerFactory.GetSerializer(value.Limit != null
 					? value.Limit.GetType()
 					: typeof (ExtractionLimit),
-					Json.DataServiceProtocol.Json, false).Serialize(serializerContext,
+					ODataFormat.Json, false).Serialize(serializerContext,
 						value.Limit,
 						writer,
 						typeof (ExtractionLimit), null, false);
@@ -127,7 +127,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
 						// Limit uses the ExtractionLimit serializer's builder with no existing
 						// object, so a new one is built each time.
 						return SerializerContext.TypeSerializerFactory.GetSerializer(typeof (ExtractionLimit),
-							Json.DataServiceProtocol.Json, false).GetBuilderProvider(SerializerContext, null);
+							ODataFormat.Json, false).GetBuilderProvider(SerializerContext, null);
 					case "Permissions":
 						return new JsonPrimitiveSerializer<String>((p, pv) => p.ConvertToString(pv, null), null).GetBuilderProvider(SerializerContext, null);
 					default:

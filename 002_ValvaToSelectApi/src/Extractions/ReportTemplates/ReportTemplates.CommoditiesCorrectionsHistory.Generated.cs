@@ -10,7 +10,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
     /// </summary>
     [ValvaTo.Select.Core.RestApi.Serializers.TypeSerializerAttribute(typeof(CommoditiesCorrectionsHistoryReportTemplateJsonSerializer), "json")]
     [KeyAttribute("ReportTemplateId")]
-    [EntitySetAttribute("CommoditiesCorrectionsHistoryReportTemplates")]
+    [Microsoft.OData.Client.EntitySetAttribute("CommoditiesCorrectionsHistoryReportTemplates")]
     public class CommoditiesCorrectionsHistoryReportTemplate : ReportTemplate
     {
         /// <summary>

@@ -8,16 +8,17 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
     using System;
     using System.CodeDom.Compiler;
     using System.Runtime.CompilerServices;
+    using ValvaTo.Select.Core.RestApi.Serializers.Json.Parser;
 
     /// <summary>
     /// Maps import results to and from JSON; both message lists are written as string arrays.
     /// </summary>
     internal class ReportTemplatesImportResultJsonSerializer : OdataJsonTypeSerializerBase<ReportTemplatesImportResult>
     {
-        protected override void SerializeProperties(ReportTemplatesImportResult value, Core.RestApi.Serializers.Json.Writer.IODataWriter writer, ITypeSerializerContext serializerContext, ISelectExpandAdapter selection)
+        protected override void SerializeProperties(ReportTemplatesImportResult value, ValvaTo.Select.Core.RestApi.Serializers.Json.Writer.IODataWriter writer, ITypeSerializerContext serializerContext, ISelectExpandAdapter selection)
         {
             // On a patch only changed lists are written; otherwise both are always written.
-            Core.RestApi.Domain.IDssChangeTracking changeTracking = serializerContext.IsPatch ? ((Core.RestApi.Domain.IDssChangeTracking)(value)) : null;
+            ValvaTo.Select.Core.RestApi.Domain.IDssChangeTracking changeTracking = serializerContext.IsPatch ? ((ValvaTo.Select.Core.RestApi.Domain.IDssChangeTracking)(value)) : null;
             if (((changeTracking == null) || changeTracking.HasPropertyChanged("ErrorMessages")))
             {
                 writer.NamedProperty("ErrorMessages");
@@ -63,7 +64,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
 
         public class ReportTemplatesImportResultObjectBuilder : JsonObjectBuilderBase<ReportTemplatesImportResult>
         {
-            public ReportTemplatesImportResultObjectBuilder(Core.RestApi.Serializers.ITypeSerializerContext serializerContext, object existingObject) :
+            public ReportTemplatesImportResultObjectBuilder(ValvaTo.Select.Core.RestApi.Serializers.ITypeSerializerContext serializerContext, object existingObject) :
             base(serializerContext, typeof(ReportTemplatesImportResult), existingObject)
             {
             }
@@ -74,11 +75,11 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
                 switch (name)
                 {
                     case "ErrorMessages":
-                        ((ReportTemplatesImportResult)(this.Value)).ErrorMessages = ((Core.RestApi.DssCollection<string>)(this.SerializerContext.PrimitiveValueFormatter.ConvertToCollection<string>(((ReportTemplatesImportResult)(this.Value)).ErrorMessages, value)));
+                        ((ReportTemplatesImportResult)(this.Value)).ErrorMessages = ((ValvaTo.Select.Core.RestApi.DssCollection<string>)(this.SerializerContext.PrimitiveValueFormatter.ConvertToCollection<string>(((ReportTemplatesImportResult)(this.Value)).ErrorMessages, value)));
                         oDataObjectBuilder = this;
                         return true;
                     case "WarningMessages":
-                        ((ReportTemplatesImportResult)(this.Value)).WarningMessages = ((Core.RestApi.DssCollection<string>)(this.SerializerContext.PrimitiveValueFormatter.ConvertToCollection<string>(((ReportTemplatesImportResult)(this.Value)).WarningMessages, value)));
+                        ((ReportTemplatesImportResult)(this.Value)).WarningMessages = ((ValvaTo.Select.Core.RestApi.DssCollection<string>)(this.SerializerContext.PrimitiveValueFormatter.ConvertToCollection<string>(((ReportTemplatesImportResult)(this.Value)).WarningMessages, value)));
                         oDataObjectBuilder = this;
                         return true;
                 }

@@ -20,7 +20,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
             // On a patch only properties the change tracker reports as changed are written;
             // otherwise the cast yields null and every property is written. The cast assumes the
             // value implements IDssChangeTracking whenever IsPatch is set.
-            Core.RestApi.Domain.IDssChangeTracking changeTracking = serializerContext.IsPatch ? ((Core.RestApi.Domain.IDssChangeTracking)(value)) : null;
+            ValvaTo.Select.Core.RestApi.Domain.IDssChangeTracking changeTracking = serializerContext.IsPatch ? ((ValvaTo.Select.Core.RestApi.Domain.IDssChangeTracking)(value)) : null;
             if (((changeTracking == null) || changeTracking.HasPropertyChanged("FieldName")))
             {
                 writer.NamedString("FieldName", value.FieldName);
@@ -82,7 +82,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
 
         public class ContentFieldObjectBuilder : JsonObjectBuilderBase<ContentField>
         {
-            public ContentFieldObjectBuilder(Core.RestApi.Serializers.ITypeSerializerContext serializerContext, object existingObject) :
+            public ContentFieldObjectBuilder(ValvaTo.Select.Core.RestApi.Serializers.ITypeSerializerContext serializerContext, object existingObject) :
             base(serializerContext, typeof(ContentField), existingObject)
             {
             }

@@ -14,7 +14,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
     {
         protected override void SerializeProperties(ReportTemplateImportSettings value, IODataWriter writer, ITypeSerializerContext serializerContext, ISelectExpandAdapter selection)
         {
-            Core.RestApi.Domain.IDssChangeTracking changeTracking = serializerContext.IsPatch ? ((Core.RestApi.Domain.IDssChangeTracking)(value)) : null;
+            ValvaTo.Select.Core.RestApi.Domain.IDssChangeTracking changeTracking = serializerContext.IsPatch ? ((ValvaTo.Select.Core.RestApi.Domain.IDssChangeTracking)(value)) : null;
             if (((changeTracking == null) || changeTracking.HasPropertyChanged("Replace")))
             {
                 writer.NamedBoolean("Replace", value.Replace);
@@ -28,7 +28,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
 
         public class ReportTemplateImportSettingsObjectBuilder : JsonObjectBuilderBase<ReportTemplateImportSettings>
         {
-            public ReportTemplateImportSettingsObjectBuilder(Core.RestApi.Serializers.ITypeSerializerContext serializerContext, object existingObject) :
+            public ReportTemplateImportSettingsObjectBuilder(ValvaTo.Select.Core.RestApi.Serializers.ITypeSerializerContext serializerContext, object existingObject) :
             base(serializerContext, typeof(ReportTemplateImportSettings), existingObject)
             {
             }

@@ -7,11 +7,9 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
     using ValvaTo.Select.Core.RestApi.SelectExpand;
     using ValvaTo.Select.Core.RestApi.Domain;
     using ValvaTo.Select.Core.RestApi.Serializers;
-    using ValvaTo.Select.Core.RestApi.Common.Json;
     using ValvaTo.Select.Core.RestApi.Serializers.Json;
     using ValvaTo.Select.Core.RestApi.Serializers.Json.Parser;
     using ValvaTo.Select.Core.RestApi.Serializers.Json.Writer;
-    using ValvaTo.Select.Core.RestApi.ComponentModel;
 
     internal class CorporateActionsIsoConditionJsonSerializer : OdataJsonTypeSerializerBase<CorporateActionsIsoCondition>
     {
@@ -203,7 +201,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
 
     [Microsoft.OData.Client.EntitySetAttribute("CorporateActionsStandardReportTemplates")]
     [Microsoft.OData.Client.KeyAttribute("ReportTemplateId")]
-    [ValvaTo.Select.Core.RestApi.Serializers.TypeSerializerAttribute(typeof(CorporateActionsStandardReportTemplateJsonSerializer), SupportedFormats.Json)]
+    [ValvaTo.Select.Core.RestApi.Serializers.TypeSerializerAttribute(typeof(CorporateActionsStandardReportTemplateJsonSerializer), ODataFormat.Json)]
     /// <summary>
     /// Model used to create a Corporate Actions Standard
     /// </summary>
@@ -360,7 +358,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
                     writer.BeginArray();
                     foreach (var item in value.Headers)
                     {
-                        serializerContext.TypeSerializerFactory.GetSerializer(item != null ? item.GetType() : typeof(ReportHeaderField), SupportedFormats.Json)
+                        serializerContext.TypeSerializerFactory.GetSerializer(item != null ? item.GetType() : typeof(ReportHeaderField), ODataFormat.Json)
                             .Serialize(serializerContext, item, writer, typeof(ReportHeaderField));
                     }
                     writer.EndArray();
@@ -380,7 +378,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
                     writer.BeginArray();
                     foreach (var item in value.Trailers)
                     {
-                        serializerContext.TypeSerializerFactory.GetSerializer(item != null ? item.GetType() : typeof(ReportHeaderField), SupportedFormats.Json)
+                        serializerContext.TypeSerializerFactory.GetSerializer(item != null ? item.GetType() : typeof(ReportHeaderField), ODataFormat.Json)
                             .Serialize(serializerContext, item, writer, typeof(ReportHeaderField));
                     }
                     writer.EndArray();
@@ -400,7 +398,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
                     writer.BeginArray();
                     foreach (var item in value.ContentFields)
                     {
-                        serializerContext.TypeSerializerFactory.GetSerializer(item != null ? item.GetType() : typeof(ContentField), SupportedFormats.Json)
+                        serializerContext.TypeSerializerFactory.GetSerializer(item != null ? item.GetType() : typeof(ContentField), ODataFormat.Json)
                             .Serialize(serializerContext, item, writer, typeof(ContentField));
                     }
                     writer.EndArray();
@@ -415,7 +413,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
             {
                 writer.NamedProperty("Condition");
 
-                serializerContext.TypeSerializerFactory.GetSerializer(value.Condition != null ? value.Condition.GetType() : typeof(CorporateActionsStandardCondition), SupportedFormats.Json)
+                serializerContext.TypeSerializerFactory.GetSerializer(value.Condition != null ? value.Condition.GetType() : typeof(CorporateActionsStandardCondition), ODataFormat.Json)
                     .Serialize(serializerContext, value.Condition, writer, typeof(CorporateActionsStandardCondition));
             }
         }
@@ -521,22 +519,22 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
                 switch (key)
                 {
                     case "Headers":
-                        return this.SerializerContext.TypeSerializerFactory.GetSerializer(typeof(ReportHeaderField), SupportedFormats.Json)
+                        return this.SerializerContext.TypeSerializerFactory.GetSerializer(typeof(ReportHeaderField), ODataFormat.Json)
                             .GetBuilderProvider(this.SerializerContext, null);
                     case "Trailers":
-                        return this.SerializerContext.TypeSerializerFactory.GetSerializer(typeof(ReportHeaderField), SupportedFormats.Json)
+                        return this.SerializerContext.TypeSerializerFactory.GetSerializer(typeof(ReportHeaderField), ODataFormat.Json)
                             .GetBuilderProvider(this.SerializerContext, null);
                     case "ContentFields":
-                        return this.SerializerContext.TypeSerializerFactory.GetSerializer(typeof(ContentField), SupportedFormats.Json)
+                        return this.SerializerContext.TypeSerializerFactory.GetSerializer(typeof(ContentField), ODataFormat.Json)
                             .GetBuilderProvider(this.SerializerContext, null);
                     case "Type":
-                        return this.SerializerContext.TypeSerializerFactory.GetSerializer(typeof(ReportTemplateType), SupportedFormats.Json)
+                        return this.SerializerContext.TypeSerializerFactory.GetSerializer(typeof(ReportTemplateType), ODataFormat.Json)
                             .GetBuilderProvider(this.SerializerContext, null);
                     case "Schedules":
-                        return this.SerializerContext.TypeSerializerFactory.GetSerializer(typeof(ValvaTo.Select.Api.Extractions.Schedules.Schedule), SupportedFormats.Json)
+                        return this.SerializerContext.TypeSerializerFactory.GetSerializer(typeof(ValvaTo.Select.Api.Extractions.Schedules.Schedule), ODataFormat.Json)
                             .GetBuilderProvider(this.SerializerContext, null);
                     case "Condition":
-                        return this.SerializerContext.TypeSerializerFactory.GetSerializer(typeof(CorporateActionsStandardCondition), SupportedFormats.Json)
+                        return this.SerializerContext.TypeSerializerFactory.GetSerializer(typeof(CorporateActionsStandardCondition), ODataFormat.Json)
                             .GetBuilderProvider(this.SerializerContext, null);
                     default:
                         return base.GetObjectValueBuilderProvider(key);

@@ -1,7 +1,6 @@
 namespace ValvaTo.Select.Api.Extractions.ReportTemplates
 {
     using System;
-    using ValvaTo.Select.Api.Extractions.ColumnLayouts;
     using ValvaTo.Select.Core.RestApi;
     using ValvaTo.Select.Core.RestApi.Domain;
     using ValvaTo.Select.Core.RestApi.Serializers;
@@ -158,7 +157,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
                         // fields keep their own members. A null item has no runtime type, so the
                         // declared ReportHeaderField type is used to look one up. The declared
                         // type is passed either way as the expected type.
-                        serializerContext.TypeSerializerFactory.GetSerializer(item == null ? typeof(global::ValvaTo.Select.Api.Extractions.ColumnLayouts.ReportHeaderField) : item.GetType(), "json").Serialize(serializerContext, item, writer, typeof(global::ValvaTo.Select.Api.Extractions.ColumnLayouts.ReportHeaderField));
+                        serializerContext.TypeSerializerFactory.GetSerializer(item == null ? typeof(global::ValvaTo.Select.Api.Extractions.ReportTemplates.ReportHeaderField) : item.GetType(), "json").Serialize(serializerContext, item, writer, typeof(global::ValvaTo.Select.Api.Extractions.ReportTemplates.ReportHeaderField));
                     }
 
                     writer.EndArray();
@@ -181,7 +180,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
                     {
                         // Each item is serialized by its runtime type, falling back to
                         // ReportHeaderField for a null item, as for Headers.
-                        serializerContext.TypeSerializerFactory.GetSerializer(item == null ? typeof(global::ValvaTo.Select.Api.Extractions.ColumnLayouts.ReportHeaderField) : item.GetType(), "json").Serialize(serializerContext, item, writer, typeof(global::ValvaTo.Select.Api.Extractions.ColumnLayouts.ReportHeaderField));
+                        serializerContext.TypeSerializerFactory.GetSerializer(item == null ? typeof(global::ValvaTo.Select.Api.Extractions.ReportTemplates.ReportHeaderField) : item.GetType(), "json").Serialize(serializerContext, item, writer, typeof(global::ValvaTo.Select.Api.Extractions.ReportTemplates.ReportHeaderField));
                     }
 
                     writer.EndArray();
@@ -203,7 +202,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
                     {
                         // Each item is serialized by its runtime type, falling back to
                         // ContentField for a null item.
-                        serializerContext.TypeSerializerFactory.GetSerializer(item == null ? typeof(global::ValvaTo.Select.Api.Extractions.ColumnLayouts.ContentField) : item.GetType(), "json").Serialize(serializerContext, item, writer, typeof(global::ValvaTo.Select.Api.Extractions.ColumnLayouts.ContentField));
+                        serializerContext.TypeSerializerFactory.GetSerializer(item == null ? typeof(global::ValvaTo.Select.Api.Extractions.ReportTemplates.ContentField) : item.GetType(), "json").Serialize(serializerContext, item, writer, typeof(global::ValvaTo.Select.Api.Extractions.ReportTemplates.ContentField));
                     }
 
                     writer.EndArray();
@@ -320,19 +319,19 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
                     // well as the incoming value. The explicit cast throws InvalidCastException if
                     // the result is not a DssCollection of ReportHeaderField.
                     case "Headers":
-                        (((global::ValvaTo.Select.Api.Extractions.ReportTemplates.StarmineReportTemplate)this.Value).Headers) = (DssCollection<global::ValvaTo.Select.Api.Extractions.ColumnLayouts.ReportHeaderField>)SerializerContext.PrimitiveValueFormatter.ConvertToCollection<global::ValvaTo.Select.Api.Extractions.ColumnLayouts.ReportHeaderField>(((global::ValvaTo.Select.Api.Extractions.ReportTemplates.StarmineReportTemplate)this.Value).Headers, value);
+                        (((global::ValvaTo.Select.Api.Extractions.ReportTemplates.StarmineReportTemplate)this.Value).Headers) = (DssCollection<global::ValvaTo.Select.Api.Extractions.ReportTemplates.ReportHeaderField>)SerializerContext.PrimitiveValueFormatter.ConvertToCollection<global::ValvaTo.Select.Api.Extractions.ReportTemplates.ReportHeaderField>(((global::ValvaTo.Select.Api.Extractions.ReportTemplates.StarmineReportTemplate)this.Value).Headers, value);
 
                         oDataObjectBuilder = this;
                         return true;
                     // Handled like Headers, with the current Trailers collection passed in.
                     case "Trailers":
-                        (((global::ValvaTo.Select.Api.Extractions.ReportTemplates.StarmineReportTemplate)this.Value).Trailers) = (DssCollection<global::ValvaTo.Select.Api.Extractions.ColumnLayouts.ReportHeaderField>)SerializerContext.PrimitiveValueFormatter.ConvertToCollection<global::ValvaTo.Select.Api.Extractions.ColumnLayouts.ReportHeaderField>(((global::ValvaTo.Select.Api.Extractions.ReportTemplates.StarmineReportTemplate)this.Value).Trailers, value);
+                        (((global::ValvaTo.Select.Api.Extractions.ReportTemplates.StarmineReportTemplate)this.Value).Trailers) = (DssCollection<global::ValvaTo.Select.Api.Extractions.ReportTemplates.ReportHeaderField>)SerializerContext.PrimitiveValueFormatter.ConvertToCollection<global::ValvaTo.Select.Api.Extractions.ReportTemplates.ReportHeaderField>(((global::ValvaTo.Select.Api.Extractions.ReportTemplates.StarmineReportTemplate)this.Value).Trailers, value);
 
                         oDataObjectBuilder = this;
                         return true;
                     // Handled like Headers, but with ContentField as the item type.
                     case "ContentFields":
-                        (((global::ValvaTo.Select.Api.Extractions.ReportTemplates.StarmineReportTemplate)this.Value).ContentFields) = (DssCollection<global::ValvaTo.Select.Api.Extractions.ColumnLayouts.ContentField>)SerializerContext.PrimitiveValueFormatter.ConvertToCollection<global::ValvaTo.Select.Api.Extractions.ColumnLayouts.ContentField>(((global::ValvaTo.Select.Api.Extractions.ReportTemplates.StarmineReportTemplate)this.Value).ContentFields, value);
+                        (((global::ValvaTo.Select.Api.Extractions.ReportTemplates.StarmineReportTemplate)this.Value).ContentFields) = (DssCollection<global::ValvaTo.Select.Api.Extractions.ReportTemplates.ContentField>)SerializerContext.PrimitiveValueFormatter.ConvertToCollection<global::ValvaTo.Select.Api.Extractions.ReportTemplates.ContentField>(((global::ValvaTo.Select.Api.Extractions.ReportTemplates.StarmineReportTemplate)this.Value).ContentFields, value);
 
                         oDataObjectBuilder = this;
                         return true;
@@ -368,11 +367,11 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
                 {
                     case "Headers":
                         // Headers and Trailers share the ReportHeaderField serializer.
-                        return SerializerContext.TypeSerializerFactory.GetSerializer(typeof(ValvaTo.Select.Api.Extractions.ColumnLayouts.ReportHeaderField), "json").GetBuilderProvider(SerializerContext, null);
+                        return SerializerContext.TypeSerializerFactory.GetSerializer(typeof(ValvaTo.Select.Api.Extractions.ReportTemplates.ReportHeaderField), "json").GetBuilderProvider(SerializerContext, null);
                     case "Trailers":
-                        return SerializerContext.TypeSerializerFactory.GetSerializer(typeof(ValvaTo.Select.Api.Extractions.ColumnLayouts.ReportHeaderField), "json").GetBuilderProvider(SerializerContext, null);
+                        return SerializerContext.TypeSerializerFactory.GetSerializer(typeof(ValvaTo.Select.Api.Extractions.ReportTemplates.ReportHeaderField), "json").GetBuilderProvider(SerializerContext, null);
                     case "ContentFields":
-                        return SerializerContext.TypeSerializerFactory.GetSerializer(typeof(ValvaTo.Select.Api.Extractions.ColumnLayouts.ContentField), "json").GetBuilderProvider(SerializerContext, null);
+                        return SerializerContext.TypeSerializerFactory.GetSerializer(typeof(ValvaTo.Select.Api.Extractions.ReportTemplates.ContentField), "json").GetBuilderProvider(SerializerContext, null);
                     case "Type":
                         return SerializerContext.TypeSerializerFactory.GetSerializer(typeof(ValvaTo.Select.Api.Extractions.ReportTemplates.ReportTemplateType), "json").GetBuilderProvider(SerializerContext, null);
                     case "Schedules":

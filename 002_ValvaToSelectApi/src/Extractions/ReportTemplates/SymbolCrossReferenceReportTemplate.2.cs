@@ -3,11 +3,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
     #region Data Service <Client> Namepace Imports
     using ValvaTo.Select.Core.RestApi;
     using ValvaTo.Select.Api.Extractions.ReportTemplates;
-    using ValvaTo.Select.Api.Extractions.Companies;
     using ValvaTo.Select.Api.Extractions.Schedules;
-    using ValvaTo.Select.Api.Pages;
-    using ValvaTo.Select.Api.Reports;
-    using ValvaTo.Select.Api.RSA;
     #endregion
 
     /// <summary>

@@ -5,10 +5,10 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
     using ValvaTo.Select.Core.RestApi.Serializers;
     using Microsoft.OData.Client;
 
-    [EntitySet("SymbolCrossReferenceReportTemplates")]
+    [Microsoft.OData.Client.EntitySet("SymbolCrossReferenceReportTemplates")]
     [Key("ReportTemplateId")]
     [TypeSerializer(typeof(SymbolCrossReferenceReportTemplateJsonSerializer), "json")]
-    public class SymbolCrossReferenceReportTemplate : ReportTemplate
+    public partial class SymbolCrossReferenceReportTemplate : ReportTemplate
     {
         [GeneratedCode("Microsoft.OData.Client.Design.T4", "1.0.0")]
         public ValvaTo.Select.Api.Extractions.ReportTemplates.SymbolCrossReferenceCondition Condition

@@ -16,7 +16,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
     /// This template declares no members beyond ReportTemplate, so its JSON shape comes entirely
     /// from the base properties and its own registered serializer.
     /// </summary>
-    [EntitySet("TechnicalIndicatorsReportTemplates")]
+    [Microsoft.OData.Client.EntitySet("TechnicalIndicatorsReportTemplates")]
     [TypeSerializer(typeof(TechnicalIndicatorsReportTemplateJsonSerializer), "json")]
     [KeyAttribute("ReportTemplateId")]
     public class TechnicalIndicatorsReportTemplate : ReportTemplate

@@ -301,7 +301,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
                     return true;
                 case "Schedules":
                     
-                    ((TechnicalIndicatorsReportTemplate)this.Value).Schedules = (ValvaTo.Select.Core.RestApi.DssDataServiceCollection<global::ValvaTo.Select.Api.Extractions.Schedules.Schedule>)this.SerializerContext.PrimitiveValueFormatter.ConvertToCollection<global::ValvaTo.Select.Api.Extractions.Schedules.Schedule>((((TechnicalIndicatorsReportTemplate)this.Value).Schedules), value);
+                    ((TechnicalIndicatorsReportTemplate)this.Value).Schedules = (ValvaTo.Select.Api.DssDataServiceCollection<global::ValvaTo.Select.Api.Extractions.Schedules.Schedule>)this.SerializerContext.PrimitiveValueFormatter.ConvertToCollection<global::ValvaTo.Select.Api.Extractions.Schedules.Schedule>((((TechnicalIndicatorsReportTemplate)this.Value).Schedules), value);
                     oDataObjectBuilder = this;
                     return true;
             }

@@ -1,9 +1,10 @@
 namespace ValvaTo.Select.Api.Extractions.ReportTemplates {
     using System;
     using System.Diagnostics.CodeAnalysis;
+    using System.CodeDom.Compiler;
     using Microsoft.OData.Client;
-    using Core.RestApi;
-    using Core.RestApi.Serializers;
+    using ValvaTo.Select.Core.RestApi;
+    using ValvaTo.Select.Core.RestApi.Serializers;
     
     /// <summary>
     /// There are no comments for ValvaTo.Select.Api.Extractions.ReportTemplates.TermsAndConditionsCondition in the schema.

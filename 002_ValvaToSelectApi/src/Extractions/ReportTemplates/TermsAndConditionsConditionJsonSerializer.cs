@@ -1,11 +1,11 @@
 namespace ValvaTo.Select.Api.Extractions.ReportTemplates {
     using System.Diagnostics.CodeAnalysis;
-    using Core.RestApi.Domain;
-    using Core.RestApi.Serializers;
-    using Core.RestApi.Serializers.Json;
-    using Core.RestApi.Serializers.Json.Parser;
-    using Core.RestApi.Serializers.Json.Writer;
-    using Core.RestApi.SelectExpand;
+    using ValvaTo.Select.Core.RestApi.Domain;
+    using ValvaTo.Select.Core.RestApi.Serializers;
+    using ValvaTo.Select.Core.RestApi.Serializers.Json;
+    using ValvaTo.Select.Core.RestApi.Serializers.Json.Parser;
+    using ValvaTo.Select.Core.RestApi.Serializers.Json.Writer;
+    using ValvaTo.Select.Core.RestApi.SelectExpand;
     
     /// <summary>
     /// Writes a TermsAndConditionsCondition as JSON. On a patch, only properties the condition

@@ -2,8 +2,8 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates {
     using System;
     using System.Diagnostics.CodeAnalysis;
     using Microsoft.OData.Client;
-    using Core.RestApi;
-    using Core.RestApi.Serializers;
+    using ValvaTo.Select.Core.RestApi;
+    using ValvaTo.Select.Core.RestApi.Serializers;
     using Schedules;
     
     /// <summary>

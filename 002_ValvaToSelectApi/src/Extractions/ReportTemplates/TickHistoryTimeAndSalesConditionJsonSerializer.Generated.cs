@@ -272,7 +272,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
                     case "Schedules":
                         // Schedules are read here but never written by SerializeProperties, so
                         // they only ever come in from JSON.
-                        this.Value.Schedules = ((global::ValvaTo.Select.Core.RestApi.DssDataServiceCollection<global::ValvaTo.Select.Api.Extractions.Schedules.Schedule>)(object)this.SerializerContext.PrimitiveValueFormatter.ConvertToCollection(((global::System.Collections.ObjectModel.ObservableCollection<global::ValvaTo.Select.Api.Extractions.Schedules.Schedule>)(this.Value.Schedules)), value));
+                        this.Value.Schedules = ((global::ValvaTo.Select.Api.DssDataServiceCollection<global::ValvaTo.Select.Api.Extractions.Schedules.Schedule>)(object)this.SerializerContext.PrimitiveValueFormatter.ConvertToCollection(((global::System.Collections.ObjectModel.ObservableCollection<global::ValvaTo.Select.Api.Extractions.Schedules.Schedule>)(this.Value.Schedules)), value));
                         oDataObjectBuilder = this;
                         return true;
                     case "Condition":

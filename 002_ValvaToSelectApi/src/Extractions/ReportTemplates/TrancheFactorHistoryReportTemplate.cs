@@ -9,7 +9,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
     /// in the schema.
     /// </summary>
     [TypeSerializer(typeof(TrancheFactorHistoryReportTemplateJsonSerializer), "json")]
-    [EntitySet("TrancheFactorHistoryReportTemplates")]
+    [Microsoft.OData.Client.EntitySet("TrancheFactorHistoryReportTemplates")]
     [Key("ReportTemplateId")]
     public class TrancheFactorHistoryReportTemplate : ReportTemplate
     {

@@ -1,12 +1,8 @@
 namespace ValvaTo.Select.Api.Extractions.Schedules
 {
-    using System.Data.Services;
-    using System.Data.Services.Client;
-    using System.Data.Services.Common;
     using System.CodeDom.Compiler;
     using ValvaTo.Select.Core.RestApi;
     using ValvaTo.Select.Core.RestApi.Domain;
-    using ValvaTo.Select.Core.RestApi.Nullable;
     using ValvaTo.Select.Core.RestApi.Serializers;
 
     [ValvaTo.Select.Core.RestApi.Serializers.TypeSerializerAttribute(typeof(ValvaTo.Select.Api.Extractions.Schedules.DataAvailabilityTriggerJsonSerializer), "json")]

@@ -1,6 +1,5 @@
 namespace ValvaTo.Select.Api.Extractions.Schedules
 {
-    using ValvaTo.Select.Api.Extractions.Common;
     using ValvaTo.Select.Api.Extractions.SubjectLists;
     using ValvaTo.Select.Core.RestApi;
     using ValvaTo.Select.Core.RestApi.Domain;
@@ -143,7 +142,6 @@ namespace ValvaTo.Select.Api.Extractions.SubjectLists
 }
 namespace ValvaTo.Select.Api.Extractions.Schedules
 {
-    using ValvaTo.Select.Api.Extractions.Common;
     using ValvaTo.Select.Api.Extractions.SubjectLists;
     using ValvaTo.Select.Core.RestApi;
     using ValvaTo.Select.Core.RestApi.Domain;
@@ -178,7 +176,6 @@ namespace ValvaTo.Select.Api.Extractions.Schedules
 }
 namespace ValvaTo.Select.Api.Extractions.Schedules
 {
-    using ValvaTo.Select.Api.Extractions.Common;
     using ValvaTo.Select.Api.Extractions.SubjectLists;
     using ValvaTo.Select.Core.RestApi;
     using ValvaTo.Select.Core.RestApi.Domain;
@@ -251,7 +248,6 @@ namespace ValvaTo.Select.Api.Extractions.Schedules
 }
 namespace ValvaTo.Select.Api.Extractions.Schedules
 {
-    using ValvaTo.Select.Api.Extractions.Common;
     using ValvaTo.Select.Api.Extractions.SubjectLists;
     using ValvaTo.Select.Core.RestApi;
     using ValvaTo.Select.Core.RestApi.Domain;
@@ -322,7 +318,6 @@ namespace ValvaTo.Select.Api.Extractions.Schedules
 }
 namespace ValvaTo.Select.Api.Extractions.Schedules
 {
-    using ValvaTo.Select.Api.Extractions.Common;
     using ValvaTo.Select.Api.Extractions.SubjectLists;
     using ValvaTo.Select.Core.RestApi;
     using ValvaTo.Select.Core.RestApi.Domain;
@@ -395,7 +390,6 @@ namespace ValvaTo.Select.Api.Extractions.Schedules
 }
 namespace ValvaTo.Select.Api.Extractions.Schedules
 {
-    using ValvaTo.Select.Api.Extractions.Common;
     using ValvaTo.Select.Api.Extractions.SubjectLists;
     using ValvaTo.Select.Core.RestApi;
     using ValvaTo.Select.Core.RestApi.Domain;
@@ -446,7 +440,6 @@ namespace ValvaTo.Select.Api.Extractions.Schedules
 }
 namespace ValvaTo.Select.Api.Extractions.Schedules
 {
-    using ValvaTo.Select.Api.Extractions.Common;
     using ValvaTo.Select.Api.Extractions.SubjectLists;
     using ValvaTo.Select.Core.RestApi;
     using ValvaTo.Select.Core.RestApi.Domain;
@@ -511,7 +504,6 @@ namespace ValvaTo.Select.Api.Extractions.Schedules
 }
 namespace ValvaTo.Select.Api.Extractions.Schedules
 {
-    using ValvaTo.Select.Api.Extractions.Common;
     using ValvaTo.Select.Api.Extractions.SubjectLists;
     using ValvaTo.Select.Core.RestApi;
     using ValvaTo.Select.Core.RestApi.Domain;
@@ -562,7 +554,6 @@ namespace ValvaTo.Select.Api.Extractions.Schedules
 }
 namespace ValvaTo.Select.Api.Extractions.Schedules
 {
-    using ValvaTo.Select.Api.Extractions.Common;
     using ValvaTo.Select.Api.Extractions.SubjectLists;
     using ValvaTo.Select.Core.RestApi;
     using ValvaTo.Select.Core.RestApi.Domain;
@@ -627,7 +618,6 @@ namespace ValvaTo.Select.Api.Extractions.Schedules
 }
 namespace ValvaTo.Select.Api.Extractions.Schedules
 {
-    using ValvaTo.Select.Api.Extractions.Common;
     using ValvaTo.Select.Api.Extractions.SubjectLists;
     using ValvaTo.Select.Core.RestApi;
     using ValvaTo.Select.Core.RestApi.Domain;
@@ -646,7 +636,7 @@ namespace ValvaTo.Select.Api.Extractions.Schedules
     public partial class DataAvailabilityTriggerTimeout : ValvaTo.Select.Core.RestApi.ChangeTrackedResource
     {
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "1.0.0")]
-        private ValvaTo.Select.Api.Extractions.Common.HourMinute _TriggerTimeoutUserTime;
+        private ValvaTo.Select.Api.HourMinute _TriggerTimeoutUserTime;
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "1.0.0")]
         private int _TriggerTimeoutDayOffset;
         /// <summary>
@@ -655,7 +645,7 @@ namespace ValvaTo.Select.Api.Extractions.Schedules
         /// <param name="triggerTimeoutUserTime">Initial value of TriggerTimeoutUserTime.</param>
         /// <param name="triggerTimeoutDayOffset">Initial value of TriggerTimeoutDayOffset.</param>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "1.0.0")]
-        public static DataAvailabilityTriggerTimeout Create(ValvaTo.Select.Api.Extractions.Common.HourMinute triggerTimeoutUserTime, int triggerTimeoutDayOffset)
+        public static DataAvailabilityTriggerTimeout Create(ValvaTo.Select.Api.HourMinute triggerTimeoutUserTime, int triggerTimeoutDayOffset)
         {
             DataAvailabilityTriggerTimeout item = new DataAvailabilityTriggerTimeout();
             item.TriggerTimeoutUserTime = triggerTimeoutUserTime;
@@ -666,7 +656,7 @@ namespace ValvaTo.Select.Api.Extractions.Schedules
         /// There are no comments for Property TriggerTimeoutUserTime in the schema.
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "1.0.0")]
-        public ValvaTo.Select.Api.Extractions.Common.HourMinute TriggerTimeoutUserTime
+        public ValvaTo.Select.Api.HourMinute TriggerTimeoutUserTime
         {
             get
             {
@@ -698,7 +688,6 @@ namespace ValvaTo.Select.Api.Extractions.Schedules
 }
 namespace ValvaTo.Select.Api.Extractions.Schedules
 {
-    using ValvaTo.Select.Api.Extractions.Common;
     using ValvaTo.Select.Api.Extractions.SubjectLists;
     using ValvaTo.Select.Core.RestApi;
     using ValvaTo.Select.Core.RestApi.Domain;
@@ -778,7 +767,6 @@ namespace ValvaTo.Select.Api.Extractions.Schedules
 }
 namespace ValvaTo.Select.Api.Extractions.Schedules
 {
-    using ValvaTo.Select.Api.Extractions.Common;
     using ValvaTo.Select.Api.Extractions.SubjectLists;
     using ValvaTo.Select.Core.RestApi;
     using ValvaTo.Select.Core.RestApi.Domain;
@@ -811,7 +799,6 @@ namespace ValvaTo.Select.Api.Extractions.Schedules
 }
 namespace ValvaTo.Select.Api.Extractions.Schedules
 {
-    using ValvaTo.Select.Api.Extractions.Common;
     using ValvaTo.Select.Api.Extractions.SubjectLists;
     using ValvaTo.Select.Core.RestApi;
     using ValvaTo.Select.Core.RestApi.Domain;

@@ -1,15 +1,8 @@
 namespace ValvaTo.Select.Api.Extractions.Schedules
 {
-    using System.Data.Services;
-    using System.Data.Services.Client;
-    using System.Data.Services.Common;
     using System.CodeDom.Compiler;
     using ValvaTo.Select.Core.RestApi;
-    using ValvaTo.Select.Core.RestApi.Authentication;
-    using ValvaTo.Select.Core.RestApi.Client;
-    using ValvaTo.Select.Core.RestApi.Common;
     using ValvaTo.Select.Core.RestApi.Domain;
-    using ValvaTo.Select.Core.RestApi.Nullable;
     using ValvaTo.Select.Core.RestApi.SelectExpand;
     using ValvaTo.Select.Core.RestApi.Serializers;
     using ValvaTo.Select.Core.RestApi.Serializers.Json.Writer;
@@ -24,7 +17,7 @@ namespace ValvaTo.Select.Api.Extractions.Schedules
         /// <param name="limitReportToTodaysData">Initial value of LimitReportToTodaysData.</param>
         /// <param name="at">Initial value of At.</param>
         [GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "1.0.0")]
-        public static TimeTrigger Create(bool limitReportToTodaysData, ValvaTo.Select.Core.RestApi.DssCollection<ValvaTo.Select.Api.Extractions.Schedules.HourMinute> at)
+        public static TimeTrigger Create(bool limitReportToTodaysData, ValvaTo.Select.Core.RestApi.DssCollection<ValvaTo.Select.Api.HourMinute> at)
         {
             return new TimeTrigger
             {
@@ -37,7 +30,7 @@ namespace ValvaTo.Select.Api.Extractions.Schedules
         /// There are no comments for At in the schema.
         /// </summary>
         [GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "1.0.0")]
-        public ValvaTo.Select.Core.RestApi.DssCollection<ValvaTo.Select.Api.Extractions.Schedules.HourMinute> At
+        public ValvaTo.Select.Core.RestApi.DssCollection<ValvaTo.Select.Api.HourMinute> At
         {
             get
             {
@@ -51,6 +44,6 @@ namespace ValvaTo.Select.Api.Extractions.Schedules
         }
         
         [GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "1.0.0")]
-        private ValvaTo.Select.Core.RestApi.DssCollection<ValvaTo.Select.Api.Extractions.Schedules.HourMinute> _At = new ValvaTo.Select.Core.RestApi.DssCollection<ValvaTo.Select.Api.Extractions.Schedules.HourMinute>();
+        private ValvaTo.Select.Core.RestApi.DssCollection<ValvaTo.Select.Api.HourMinute> _At = new ValvaTo.Select.Core.RestApi.DssCollection<ValvaTo.Select.Api.HourMinute>();
     }
 }

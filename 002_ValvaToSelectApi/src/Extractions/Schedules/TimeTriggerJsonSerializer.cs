@@ -2,11 +2,7 @@ namespace ValvaTo.Select.Api.Extractions.Schedules
 {
     using System;
     using ValvaTo.Select.Core.RestApi;
-    using ValvaTo.Select.Core.RestApi.Authentication;
-    using ValvaTo.Select.Core.RestApi.Client;
-    using ValvaTo.Select.Core.RestApi.Common;
     using ValvaTo.Select.Core.RestApi.Domain;
-    using ValvaTo.Select.Core.RestApi.Nullable;
     using ValvaTo.Select.Core.RestApi.SelectExpand;
     using ValvaTo.Select.Core.RestApi.Serializers;
     using ValvaTo.Select.Core.RestApi.Serializers.Json.Writer;
@@ -38,12 +34,12 @@ namespace ValvaTo.Select.Api.Extractions.Schedules
                 else
                 {
                     writer.BeginArray();
-                    foreach(ValvaTo.Select.Api.Extractions.Schedules.HourMinute entry in value.At)
+                    foreach(ValvaTo.Select.Api.HourMinute entry in value.At)
                     {
                         // The serializer is chosen from the runtime type of each entry, so a
                         // derived HourMinute keeps its own fields. A null entry falls back to the
                         // declared type.
-                        serializerContext.TypeSerializerFactory.GetSerializer(entry == null ? typeof(ValvaTo.Select.Api.Extractions.Schedules.HourMinute) : entry.GetType(), "json", false).Serialize(serializerContext, entry, writer, typeof(ValvaTo.Select.Api.Extractions.Schedules.HourMinute), null, false);
+                        serializerContext.TypeSerializerFactory.GetSerializer(entry == null ? typeof(ValvaTo.Select.Api.HourMinute) : entry.GetType(), "json", false).Serialize(serializerContext, entry, writer, typeof(ValvaTo.Select.Api.HourMinute), null, false);
                     }
                     writer.EndArray();
                 }
@@ -72,7 +68,7 @@ namespace ValvaTo.Select.Api.Extractions.Schedules
                         oDataObjectBuilder = this;
                         return true;
                     case "At":
-                        ((TimeTrigger)this.Value).At = (ValvaTo.Select.Core.RestApi.DssCollection<ValvaTo.Select.Api.Extractions.Schedules.HourMinute>)SerializerContext.PrimitiveValueFormatter.ConvertToCollection<ValvaTo.Select.Api.Extractions.Schedules.HourMinute>(((TimeTrigger)this.Value).At, value, (String)null);
+                        ((TimeTrigger)this.Value).At = (ValvaTo.Select.Core.RestApi.DssCollection<ValvaTo.Select.Api.HourMinute>)SerializerContext.PrimitiveValueFormatter.ConvertToCollection<ValvaTo.Select.Api.HourMinute>(((TimeTrigger)this.Value).At, value, (String)null);
                         oDataObjectBuilder = this;
                         return true;
                 }
@@ -86,7 +82,7 @@ namespace ValvaTo.Select.Api.Extractions.Schedules
                     case "At":
                         // Array items are built by the serializer registered for HourMinute, so
                         // nested objects are parsed field by field.
-                        return this.SerializerContext.TypeSerializerFactory.GetSerializer(typeof(ValvaTo.Select.Api.Extractions.Schedules.HourMinute), "json", false).GetBuilderProvider(SerializerContext, null);
+                        return this.SerializerContext.TypeSerializerFactory.GetSerializer(typeof(ValvaTo.Select.Api.HourMinute), "json", false).GetBuilderProvider(SerializerContext, null);
                     default:
                         return base.GetObjectValueBuilderProvider(key);
                 }

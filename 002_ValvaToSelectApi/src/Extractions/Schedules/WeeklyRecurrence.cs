@@ -1,16 +1,9 @@
 namespace ValvaTo.Select.Api.Extractions.Schedules
 {
     using System;
-    using System.Data.Services;
-    using System.Data.Services.Client;
-    using System.Data.Services.Common;
     using System.CodeDom.Compiler;
     using ValvaTo.Select.Core.RestApi;
-    using ValvaTo.Select.Core.RestApi.Authentication;
-    using ValvaTo.Select.Core.RestApi.Client;
-    using ValvaTo.Select.Core.RestApi.Common;
     using ValvaTo.Select.Core.RestApi.Domain;
-    using ValvaTo.Select.Core.RestApi.Nullable;
     using ValvaTo.Select.Core.RestApi.SelectExpand;
     using ValvaTo.Select.Core.RestApi.Serializers;
     using ValvaTo.Select.Core.RestApi.Serializers.Json.Writer;

@@ -2,11 +2,7 @@ namespace ValvaTo.Select.Api.Extractions.Schedules
 {
     using System;
     using ValvaTo.Select.Core.RestApi;
-    using ValvaTo.Select.Core.RestApi.Authentication;
-    using ValvaTo.Select.Core.RestApi.Client;
-    using ValvaTo.Select.Core.RestApi.Common;
     using ValvaTo.Select.Core.RestApi.Domain;
-    using ValvaTo.Select.Core.RestApi.Nullable;
     using ValvaTo.Select.Core.RestApi.SelectExpand;
     using ValvaTo.Select.Core.RestApi.Serializers;
     using ValvaTo.Select.Core.RestApi.Serializers.Json.Writer;

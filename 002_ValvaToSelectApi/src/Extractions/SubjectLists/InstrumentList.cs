@@ -13,7 +13,7 @@ using System.Collections.Generic;
 namespace ValvaTo.Select.Api.Extractions.SubjectLists
 {
 	[Key("ListId")]
-	[EntitySet("InstrumentLists")]
+	[Microsoft.OData.Client.EntitySet("InstrumentLists")]
 	[TypeSerializer(typeof(InstrumentListJsonSerializer), "json")]
 	public class InstrumentList : SubjectList
 	{

@@ -3,12 +3,8 @@ namespace ValvaTo.Select.Api.Extractions.SubjectLists
     using System;
     using System.CodeDom.Compiler;
     using ValvaTo.Select.Core.RestApi;
-    using ValvaTo.Select.Core.RestApi.ClientExtensions;
-    using ValvaTo.Select.Core.RestApi.Common;
-    using ValvaTo.Select.Core.RestApi.Common.Linq;
     using ValvaTo.Select.Core.RestApi.Domain;
     using ValvaTo.Select.Core.RestApi.Serializers;
-    using ValvaTo.Select.Core.RestApi.Serializers.Helpers;
     using ValvaTo.Select.Core.RestApi.Serializers.Json;
     using ValvaTo.Select.Core.RestApi.Serializers.Json.Parser;
     using ValvaTo.Select.Core.RestApi.Serializers.Json.Writer;

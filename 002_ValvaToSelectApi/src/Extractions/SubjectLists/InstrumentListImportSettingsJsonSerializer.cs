@@ -1,9 +1,7 @@
 namespace ValvaTo.Select.Api.Extractions.SubjectLists
 {
-    using ValvaTo.Select.Core.RestApi.Common;
     using ValvaTo.Select.Core.RestApi.Domain;
     using ValvaTo.Select.Core.RestApi.Serializers;
-    using ValvaTo.Select.Core.RestApi.Serializers.Helpers;
     using ValvaTo.Select.Core.RestApi.Serializers.Json;
     using ValvaTo.Select.Core.RestApi.Serializers.Json.Parser;
     using ValvaTo.Select.Core.RestApi.Serializers.Json.Writer;

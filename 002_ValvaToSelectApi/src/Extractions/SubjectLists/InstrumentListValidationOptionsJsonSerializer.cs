@@ -6,7 +6,6 @@ namespace ValvaTo.Select.Api.Extractions.SubjectLists
     using ValvaTo.Select.Core.RestApi.Serializers;
     using ValvaTo.Select.Core.RestApi.Serializers.Json;
     using ValvaTo.Select.Core.RestApi.Serializers.Json.Parser;
-    using ValvaTo.Select.Core.RestApi.Serializers.Json.Reader;
     using ValvaTo.Select.Core.RestApi.Serializers.Json.Writer;
 
     /// <summary>

@@ -1,7 +1,6 @@
 using ValvaTo.Select.Core;
 using ValvaTo.Select.Core.RestApi;
 using ValvaTo.Select.Core.RestApi.Domain;
-using ValvaTo.Select.Core.RestApi.Common.Filtering;
 using ValvaTo.Select.Core.RestApi.Serializers;
 using ValvaTo.Select.Core.RestApi.Serializers.Json;
 using ValvaTo.Select.Core.RestApi.Serializers.Json.Parser;

@@ -17,7 +17,7 @@ using Newtonsoft.Json;
 
 namespace ValvaTo.Select.Api.Extractions.SubjectLists
 {
-    [EntitySet("InstrumentListItems")]
+    [Microsoft.OData.Client.EntitySet("InstrumentListItems")]
     [Key("InstrumentListItemKey")]
     [TypeSerializer(typeof(InstrumentListItemJsonSerializer), "json")]
     public class InstrumentListItem : ChangeTrackedResource

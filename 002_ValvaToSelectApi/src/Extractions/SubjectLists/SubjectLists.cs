@@ -46,7 +46,7 @@ namespace ValvaTo.Select.Api.Extractions.SubjectLists
                             // The serializer is picked by each item's runtime type, so a subclass
                             // of FilterValue is written with its own serializer. A null item falls
                             // back to the FilterValue serializer and is passed through as null.
-                            serializerContext.TypeSerializerFactory.GetSerializer(item?.GetType() ?? typeof(FilterValue), "json", isRootSerializer: false).Serialize(serializerContext, item, writer, expectedType: typeof(FilterValue), selection: null, isCollectionType: false);
+                            serializerContext.TypeSerializerFactory.GetSerializer(item?.GetType() ?? typeof(FilterValue), "json", false).Serialize(serializerContext, item, writer, typeof(FilterValue), selection: null, false);
                         }
                         writer.EndArray();
                     }
@@ -108,7 +108,7 @@ namespace ValvaTo.Select.Api.Extractions.SubjectLists
                             // Each element of the FilterValues array gets a fresh FilterValue
                             // builder with no existing object, so elements are always newly
                             // created.
-                            return this.SerializerContext.TypeSerializerFactory.GetSerializer(typeof(FilterValue), "json", isRootSerializer: false).GetBuilderProvider(this.SerializerContext, null);
+                            return this.SerializerContext.TypeSerializerFactory.GetSerializer(typeof(FilterValue), "json", false).GetBuilderProvider(this.SerializerContext, null);
                     }
                     return base.GetObjectValueBuilderProvider(key);
                 }
@@ -329,7 +329,7 @@ namespace ValvaTo.Select.Api.Extractions.SubjectLists
                         case "Items":
                             // Each element of the Items array is built by a fresh EntityListItem
                             // builder that starts with no existing object.
-                            return this.SerializerContext.TypeSerializerFactory.GetSerializer(typeof(EntityListItem), "json", isRootSerializer: false).GetBuilderProvider(this.SerializerContext, null);
+                            return this.SerializerContext.TypeSerializerFactory.GetSerializer(typeof(EntityListItem), "json", false).GetBuilderProvider(this.SerializerContext, null);
                     }
                     return base.GetObjectValueBuilderProvider(key);
                 }
@@ -427,7 +427,7 @@ namespace ValvaTo.Select.Api.Extractions.SubjectLists
                     writer.NamedProperty("ValidationResult");
                     // When ValidationResult is null, the serializer is chosen by the declared
                     // type, and null is handed to it to write.
-                    serializerContext.TypeSerializerFactory.GetSerializer(value.ValidationResult?.GetType() ?? typeof(EntitiesValidationResult), "json", isRootSerializer: false).Serialize(serializerContext, value.ValidationResult, writer, expectedType: typeof(EntitiesValidationResult), selection: null, isCollectionType: false);
+                    serializerContext.TypeSerializerFactory.GetSerializer(value.ValidationResult?.GetType() ?? typeof(EntitiesValidationResult), "json", false).Serialize(serializerContext, value.ValidationResult, writer, typeof(EntitiesValidationResult), selection: null, false);
                 }
                 if (changeTracking == null || changeTracking.HasPropertyChanged("AppendResult"))
                 {
@@ -435,7 +435,7 @@ namespace ValvaTo.Select.Api.Extractions.SubjectLists
                     // The same rule applies as for ValidationResult: the runtime type picks the
                     // serializer, and a null value falls back to the declared EntitiesAppendResult
                     // type.
-                    serializerContext.TypeSerializerFactory.GetSerializer(value.AppendResult?.GetType() ?? typeof(EntitiesAppendResult), "json", isRootSerializer: false).Serialize(serializerContext, value.AppendResult, writer, expectedType: typeof(EntitiesAppendResult), selection: null, isCollectionType: false);
+                    serializerContext.TypeSerializerFactory.GetSerializer(value.AppendResult?.GetType() ?? typeof(EntitiesAppendResult), "json", false).Serialize(serializerContext, value.AppendResult, writer, typeof(EntitiesAppendResult), selection: null, false);
                 }
             }
         
@@ -477,11 +477,11 @@ namespace ValvaTo.Select.Api.Extractions.SubjectLists
                             // A nested ValidationResult object is parsed by the
                             // EntitiesValidationResult builder, and Add then receives the finished
                             // object.
-                            return this.SerializerContext.TypeSerializerFactory.GetSerializer(typeof(EntitiesValidationResult), "json", isRootSerializer: false).GetBuilderProvider(this.SerializerContext, null);
+                            return this.SerializerContext.TypeSerializerFactory.GetSerializer(typeof(EntitiesValidationResult), "json", false).GetBuilderProvider(this.SerializerContext, null);
                         case "AppendResult":
                             // A nested AppendResult object is parsed by the EntitiesAppendResult
                             // builder before it reaches Add.
-                            return this.SerializerContext.TypeSerializerFactory.GetSerializer(typeof(EntitiesAppendResult), "json", isRootSerializer: false).GetBuilderProvider(this.SerializerContext, null);
+                            return this.SerializerContext.TypeSerializerFactory.GetSerializer(typeof(EntitiesAppendResult), "json", false).GetBuilderProvider(this.SerializerContext, null);
                     }
                     return base.GetObjectValueBuilderProvider(key);
                 }

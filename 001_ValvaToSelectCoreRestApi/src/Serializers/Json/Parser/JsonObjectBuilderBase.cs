@@ -21,9 +21,13 @@ namespace ValvaTo.Select.Core.RestApi.Serializers.Json.Parser
                 throw new ArgumentNullException("referencedType");
             }
             ReferencedType = referencedType;
-            if (existingObject != null)
+            if (existingObject is T)
             {
-                Value = existingObject;
+                Value = (T)existingObject;
+            }
+            else
+            {
+                Values = existingObject;
             }
         }
         public string Context { get; private set; }
@@ -78,7 +82,7 @@ namespace ValvaTo.Select.Core.RestApi.Serializers.Json.Parser
                     }
 
                 case "value":
-                    Value = value;
+                    Values = value;
                     return true;
 
                 case "@odata.nextlink":
@@ -123,7 +127,7 @@ namespace ValvaTo.Select.Core.RestApi.Serializers.Json.Parser
 
                 case "@odata.contentType":
                     Metadata = Metadata ?? new PayloadMetadata();
-                    Metadata.NextLink = SerializerContext.PrimitiveValueFormatter.ConvertToString(value, null);
+                    Metadata.ContentType = SerializerContext.PrimitiveValueFormatter.ConvertToString(value, null);
                     return true;
                 default:
                     //Example: "Satellite@odata.type". We don't care about this.
@@ -170,7 +174,7 @@ namespace ValvaTo.Select.Core.RestApi.Serializers.Json.Parser
         /// </summary>
         public virtual object End()
         {
-            if (Value == null)
+            if (Value == null && Values == null)
                 try
                 {
                     Value = Activator.CreateInstance<T>();
@@ -179,15 +183,16 @@ namespace ValvaTo.Select.Core.RestApi.Serializers.Json.Parser
                 {
                     throw new SerializerException("'@odata.type' is either missing or misplaced");
                 }
-            object result = Value;
-            var enumerable = Value as IEnumerable<T>;
+            object result = Values ?? Value;
+            var enumerable = result as IEnumerable<T>;
             if (enumerable != null)
             {
                 result = new DssEnumerable<T>(enumerable, Metadata);
             }
             // Cleared so a reused builder starts empty.
             Metadata = null;
-            Value = null;
+            Value = default(T);
+            Values = null;
             return result;
         }
 
@@ -213,7 +218,25 @@ namespace ValvaTo.Select.Core.RestApi.Serializers.Json.Parser
             return this;
         }
 
-        public object Value { get; protected set; }
+        public T Value { get; protected set; }
+
+        /// <summary>
+        /// The collection that a "value" member holds, when the payload is a collection of T.
+        /// </summary>
+        public object Values { get; protected set; }
+
+        public T GetValue()
+        {
+            return Value;
+        }
+
+        public void EnsureValue()
+        {
+            if (Value == null)
+            {
+                Value = Activator.CreateInstance<T>();
+            }
+        }
         public Type ReferencedType { get; private set; }
     }
 }

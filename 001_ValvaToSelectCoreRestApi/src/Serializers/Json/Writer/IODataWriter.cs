@@ -1,6 +1,7 @@
 namespace ValvaTo.Select.Core.RestApi.Serializers.Json.Writer
 {
     using System;
+    using System.Collections.Generic;
 
     /// <summary>
     /// Writes OData JSON as a stream of tokens, so calls must follow the order of the document
@@ -73,6 +74,20 @@ namespace ValvaTo.Select.Core.RestApi.Serializers.Json.Writer
         /// This method takes a byte array, which can be null, so it needs no nullable overload.
         /// </summary>
         void NamedBinary(string named, byte[] value);
+        /// <summary>
+        /// Writes a member with a string value, the same as NamedString; a null value is written as
+        /// JSON null.
+        /// </summary>
+        void NamedPrimitive(string name, string value);
+        /// <summary>
+        /// Writes a member whose value is JSON null.
+        /// </summary>
+        void NamedNull(string name);
+        /// <summary>
+        /// Writes a member holding an array. Each action writes exactly one element, in order; a
+        /// null sequence is written as JSON null.
+        /// </summary>
+        void NamedCollection(string name, IEnumerable<Action> items);
 
         void BeginObject();
         /// <summary>

@@ -1,10 +1,7 @@
 using System.CodeDom.Compiler;
 using Microsoft.OData.Client;
 using ValvaTo.Select.Core.RestApi;
-using ValvaTo.Select.Core.RestApi.Client;
 using ValvaTo.Select.Core.RestApi.Domain;
-using ValvaTo.Select.Core.RestApi.ErrorHandling;
-using ValvaTo.Select.Core.RestApi.Http;
 using ValvaTo.Select.Core.RestApi.Serializers;
 using ValvaTo.Select.Core.RestApi.Serializers.Json.Parser;
 using ValvaTo.Select.Core.RestApi.Serializers.Json.Writer;
@@ -17,7 +14,7 @@ namespace ValvaTo.Select.Api.Content.FixedIncome.GovCorp
 	/// There are no comments for ValvaTo.Select.Api.Content.FixedIncome.GovCorp.GovCorpContributor in the schema.
     /// </summary>
     [Key("Code")]
-    [EntitySet("GovCorpContributors")]
+    [Microsoft.OData.Client.EntitySet("GovCorpContributors")]
     [TypeSerializer(typeof(GovCorpContributorJsonSerializer), "json")]
     public class GovCorpContributor : ChangeTrackedResource
     {      

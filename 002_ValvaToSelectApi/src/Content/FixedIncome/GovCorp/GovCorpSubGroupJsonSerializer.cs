@@ -1,10 +1,7 @@
 using System.CodeDom.Compiler;
 using Microsoft.OData.Client;
 using ValvaTo.Select.Core.RestApi;
-using ValvaTo.Select.Core.RestApi.Client;
 using ValvaTo.Select.Core.RestApi.Domain;
-using ValvaTo.Select.Core.RestApi.ErrorHandling;
-using ValvaTo.Select.Core.RestApi.Http;
 using ValvaTo.Select.Core.RestApi.Serializers;
 using ValvaTo.Select.Core.RestApi.Serializers.Json;
 using ValvaTo.Select.Core.RestApi.Serializers.Json.Parser;

@@ -83,7 +83,7 @@ namespace ValvaTo.Select.Api.Core.HttpOData.Http
                 {
                     // A 202 without a Location header cannot be followed, so it is treated as an
                     // invalid response.
-                    throw new InvalidResponseException("no-location", "Async calls (202 status code) must include a 'Location' header for monitoring.");
+                    throw new InvalidResponseException("no-location", "Async calls (202 status code) must include a 'Location' header for monitoring.", null, null, null);
                 }
                 // Only the first Location value is used, and it must be an absolute URI or the Uri
                 // constructor throws.

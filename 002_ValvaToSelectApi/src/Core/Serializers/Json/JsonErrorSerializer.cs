@@ -10,6 +10,16 @@ namespace ValvaTo.Select.Api.Core.Serializers.Json
     /// </summary>
     public class JsonErrorSerializer : OdataJsonTypeSerializerBase<ODataError>
     {
+        /// <summary>
+        /// Writes the error's own members; the reply's "error" wrapper is the caller's.
+        /// </summary>
+        protected override void SerializeProperties(ODataError value, ValvaTo.Select.Core.RestApi.Serializers.Json.Writer.IODataWriter writer, ITypeSerializerContext serializerContext, ValvaTo.Select.Core.RestApi.SelectExpand.ISelectExpandAdapter selection)
+        {
+            writer.NamedString("code", value.ErrorCode);
+            writer.NamedString("message", value.Message);
+            writer.NamedString("target", value.Target);
+        }
+
         public override IODataBuilderProvider GetBuilderProvider(ITypeSerializerContext serializerContext, object existingObject)
         {
             return new RootObjectBuilder(serializerContext, existingObject);
@@ -31,7 +41,7 @@ namespace ValvaTo.Select.Api.Core.Serializers.Json
                 oDataObjectBuilder = this;
                 if (name == "error")
                 {
-                    this.Value = value;
+                    this.Value = (ODataError)value;
                     return true;
                 }
 
@@ -87,7 +97,7 @@ namespace ValvaTo.Select.Api.Core.Serializers.Json
                         odataError.Details = (ODataErrorDetails)value;
                         return true;
                     case "innererror":
-                        odataError.InnerError = (Microsoft.OData.Core.ODataInnerError)value;
+                        odataError.InnerError = (Microsoft.OData.ODataInnerError)value;
                         return true;
                     default:
                         return base.Add(name, value, ref oDataObjectBuilder);
@@ -154,7 +164,7 @@ namespace ValvaTo.Select.Api.Core.Serializers.Json
             }
         }
 
-        public class ODataInnerErrorBuilder : JsonObjectBuilderBase<Microsoft.OData.Core.ODataInnerError>
+        public class ODataInnerErrorBuilder : JsonObjectBuilderBase<Microsoft.OData.ODataInnerError>
         {
             /// <summary>
             /// The base is given typeof(ODataErrorDetails), not the inner error type this builder
@@ -175,8 +185,8 @@ namespace ValvaTo.Select.Api.Core.Serializers.Json
                     return base.Add(name, value, ref oDataObjectBuilder);
                 }
 
-                this.Value = this.Value ?? new Microsoft.OData.Core.ODataInnerError();
-                var odataInnerError = (Microsoft.OData.Core.ODataInnerError)this.Value;
+                this.Value = this.Value ?? new Microsoft.OData.ODataInnerError();
+                var odataInnerError = (Microsoft.OData.ODataInnerError)this.Value;
                 switch (name)
                 {
                     case "message":
@@ -191,7 +201,7 @@ namespace ValvaTo.Select.Api.Core.Serializers.Json
                     // Inner errors can nest to any depth; each level is built by its own builder
                     // from GetObjectValueBuilderProvider.
                     case "innererror":
-                        odataInnerError.InnerError = (Microsoft.OData.Core.ODataInnerError)value;
+                        odataInnerError.InnerError = (Microsoft.OData.ODataInnerError)value;
                         return true;
                 }
 
@@ -202,7 +212,7 @@ namespace ValvaTo.Select.Api.Core.Serializers.Json
             {
                 // As with the error builder, Value is null if "innererror" is the first key of
                 // this object.
-                var odataInnerError = (Microsoft.OData.Core.ODataInnerError)this.Value;
+                var odataInnerError = (Microsoft.OData.ODataInnerError)this.Value;
 
                 switch (key)
                 {

@@ -3,8 +3,6 @@ namespace ValvaTo.Select.Api.Core.Serializers.Json
     using System.Collections.Generic;
     using System.Collections.ObjectModel;
     using System.Linq;
-    using ValvaTo.Select.Core.RestApi.Common.Wellknown;
-    using ValvaTo.Select.Core.RestApi.Resources;
     using ValvaTo.Select.Core.RestApi.Serializers.Json;
 
     public class JsonPrimitiveValueFormatterClient : JsonPrimitiveValueFormatter
