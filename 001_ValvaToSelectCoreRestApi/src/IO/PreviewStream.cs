@@ -24,11 +24,10 @@ namespace ValvaTo.Select.Core.RestApi.IO
             {
                 var buffered = _preview.Read(buffer, offset, count);
                 // The preview served the whole request; otherwise it is dropped and the rest comes
-                // from the inner stream.
+                // from the inner stream, after the preview bytes already copied.
                 if (buffered >= count) return buffered;
                 _preview = null;
-                offset += buffered;
-                count -= buffered;
+                return buffered + base.Read(buffer, offset + buffered, count - buffered);
             }
             return base.Read(buffer, offset, count);
         }
