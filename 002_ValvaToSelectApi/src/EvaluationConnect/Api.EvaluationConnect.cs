@@ -28,7 +28,7 @@ namespace ValvaTo.Select.Api.EvaluationConnect
 
             if ((serializerContext.Options.SerializeReadOnlyProperties == true) && ((changeTrackingInfo == null) || changeTrackingInfo.HasPropertyChanged("Type")))
             {
-                if (ValvaTo.Select.Api.EvaluationConnect.ChallengeType.None != value.Type)
+                if (default(ValvaTo.Select.Api.EvaluationConnect.ChallengeType) != value.Type)
                 {
                     writer.NamedString("Type", value.Type.ToString());
                 }
@@ -40,7 +40,7 @@ namespace ValvaTo.Select.Api.EvaluationConnect
 
             if ((serializerContext.Options.SerializeReadOnlyProperties == true) && ((changeTrackingInfo == null) || changeTrackingInfo.HasPropertyChanged("Reason")))
             {
-                if (ValvaTo.Select.Api.EvaluationConnect.ChallengeReason.None != value.Reason)
+                if (default(ValvaTo.Select.Api.EvaluationConnect.ChallengeReason) != value.Reason)
                 {
                     writer.NamedString("Reason", value.Reason.ToString());
                 }
@@ -52,7 +52,7 @@ namespace ValvaTo.Select.Api.EvaluationConnect
 
             if ((serializerContext.Options.SerializeReadOnlyProperties == true) && ((changeTrackingInfo == null) || changeTrackingInfo.HasPropertyChanged("Status")))
             {
-                if (ValvaTo.Select.Api.EvaluationConnect.ChallengeStatus.None != value.Status)
+                if (default(ValvaTo.Select.Api.EvaluationConnect.ChallengeStatus) != value.Status)
                 {
                     writer.NamedString("Status", value.Status.ToString());
                 }
@@ -210,11 +210,11 @@ namespace ValvaTo.Select.Api.EvaluationConnect
                         oDataObjectBuilder = this;
                         return true;
                     case "Attachments":
-                        ((ValvaTo.Select.Api.EvaluationConnect.Challenge)base.Value).Attachments = (ValvaTo.Select.Core.RestApi.DssDataServiceCollection<ValvaTo.Select.Api.EvaluationConnect.ChallengeAttachment>)base.SerializerContext.PrimitiveValueFormatter.ConvertToCollection(((ValvaTo.Select.Api.EvaluationConnect.Challenge)base.Value).Attachments, value, null);
+                        ((ValvaTo.Select.Api.EvaluationConnect.Challenge)base.Value).Attachments = (ValvaTo.Select.Api.DssDataServiceCollection<ValvaTo.Select.Api.EvaluationConnect.ChallengeAttachment>)base.SerializerContext.PrimitiveValueFormatter.ConvertToCollection(((ValvaTo.Select.Api.EvaluationConnect.Challenge)base.Value).Attachments, value, null);
                         oDataObjectBuilder = this;
                         return true;
                     case "History":
-                        ((ValvaTo.Select.Api.EvaluationConnect.Challenge)base.Value).History = (ValvaTo.Select.Core.RestApi.DssDataServiceCollection<ValvaTo.Select.Api.EvaluationConnect.ChallengeHistoryItem>)base.SerializerContext.PrimitiveValueFormatter.ConvertToCollection(((ValvaTo.Select.Api.EvaluationConnect.Challenge)base.Value).History, value, null);
+                        ((ValvaTo.Select.Api.EvaluationConnect.Challenge)base.Value).History = (ValvaTo.Select.Api.DssDataServiceCollection<ValvaTo.Select.Api.EvaluationConnect.ChallengeHistoryItem>)base.SerializerContext.PrimitiveValueFormatter.ConvertToCollection(((ValvaTo.Select.Api.EvaluationConnect.Challenge)base.Value).History, value, null);
                         oDataObjectBuilder = this;
                         return true;
                     default:

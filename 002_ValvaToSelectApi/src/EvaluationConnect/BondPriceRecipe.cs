@@ -10,7 +10,7 @@ namespace ValvaTo.Select.Api.EvaluationConnect
     using System;
     using Newtonsoft.Json;
 
-    [EntitySet("BondPriceRecipes")]
+    [Microsoft.OData.Client.EntitySet("BondPriceRecipes")]
     [Key("BondPriceRecipeId")]
     [TypeSerializer(typeof(BondPriceRecipeJsonSerializer), "json")]
     public class BondPriceRecipe: ValvaTo.Select.Core.RestApi.ChangeTrackedResource

@@ -44,7 +44,7 @@ namespace ValvaTo.Select.Api.EvaluationConnect
                 // The default PricingRun value is skipped unless SerializeDefaultEnums is set, so
                 // it reaches a reader as an absent key.
                 if (serializerContext.Options.SerializeDefaultEnums || 
-                    value.ChallengedPriceRun != default(ValvaTo.Select.Api.Content.PricingRun))
+                    value.ChallengedPriceRun != default(ValvaTo.Select.Api.EvaluationConnect.PricingRun))
                 {
                     writer.NamedString("ChallengedPriceRun", value.ChallengedPriceRun.ToString());
                 }
@@ -117,7 +117,7 @@ namespace ValvaTo.Select.Api.EvaluationConnect
                 // PriceType is non-nullable here, unlike VendorChallengeRequest's later price
                 // types, so its default value follows the SerializeDefaultEnums rule.
                 if (serializerContext.Options.SerializeDefaultEnums || 
-                    value.PriceType != default(ValvaTo.Select.Api.Content.PriceType))
+                    value.PriceType != default(ValvaTo.Select.Api.EvaluationConnect.PriceType))
                 {
                     writer.NamedString("PriceType", value.PriceType.ToString());
                 }
@@ -167,7 +167,7 @@ namespace ValvaTo.Select.Api.EvaluationConnect
                         oDataObjectBuilder = this;
                         return true;
                     case "ChallengedPriceRun":
-                        ((BrokerChallengeRequest)Value).ChallengedPriceRun = SerializerContext.PrimitiveValueFormatter.ConvertToEnum<ValvaTo.Select.Api.Content.PricingRun>(value);
+                        ((BrokerChallengeRequest)Value).ChallengedPriceRun = SerializerContext.PrimitiveValueFormatter.ConvertToEnum<ValvaTo.Select.Api.EvaluationConnect.PricingRun>(value);
                         oDataObjectBuilder = this;
                         return true;
                     case "OpeningComment":
@@ -189,7 +189,7 @@ namespace ValvaTo.Select.Api.EvaluationConnect
                         oDataObjectBuilder = this;
                         return true;
                     case "ChallengedPriceType":
-                        ((BrokerChallengeRequest)Value).ChallengedPriceType = SerializerContext.PrimitiveValueFormatter.ConvertToEnum<ValvaTo.Select.Api.Content.PriceType?>(value);
+                        ((BrokerChallengeRequest)Value).ChallengedPriceType = SerializerContext.PrimitiveValueFormatter.ConvertToEnum<ValvaTo.Select.Api.EvaluationConnect.PriceType?>(value);
                         oDataObjectBuilder = this;
                         return true;
                     // Broker is built beforehand by the child builder from
@@ -203,7 +203,7 @@ namespace ValvaTo.Select.Api.EvaluationConnect
                         oDataObjectBuilder = this;
                         return true;
                     case "PriceType":
-                        ((BrokerChallengeRequest)Value).PriceType = SerializerContext.PrimitiveValueFormatter.ConvertToEnum<ValvaTo.Select.Api.Content.PriceType>(value);
+                        ((BrokerChallengeRequest)Value).PriceType = SerializerContext.PrimitiveValueFormatter.ConvertToEnum<ValvaTo.Select.Api.EvaluationConnect.PriceType>(value);
                         oDataObjectBuilder = this;
                         return true;
                 }

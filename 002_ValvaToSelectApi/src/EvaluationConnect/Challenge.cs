@@ -10,7 +10,7 @@ namespace ValvaTo.Select.Api.EvaluationConnect
     using System;
     using Newtonsoft.Json;
 
-    [EntitySet("Challenges")]
+    [Microsoft.OData.Client.EntitySet("Challenges")]
     [Key("ChallengeId")]
     [TypeSerializer(typeof(ChallengeJsonSerializer), "json")]
     public class Challenge: ValvaTo.Select.Core.RestApi.ChangeTrackedResource

@@ -11,7 +11,7 @@ namespace ValvaTo.Select.Api.EvaluationConnect
     using Newtonsoft.Json;
 
     [HasStream]
-    [EntitySet("ChallengeAttachments")]
+    [Microsoft.OData.Client.EntitySet("ChallengeAttachments")]
     [Key("AttachmentId")]
     [TypeSerializer(typeof(ChallengeAttachmentJsonSerializer), "json")]
     public class ChallengeAttachment: ValvaTo.Select.Core.RestApi.ChangeTrackedResource

@@ -38,13 +38,13 @@ namespace ValvaTo.Select.Api.EvaluationConnect
                     .Serialize(serializerContext, value.Price, writer, typeof(PricePoint));
             }
             
-            // PriceType is a non-nullable enum, so Exact is treated as the default value to leave
+            // PriceType is a non-nullable enum, so its default value (Bid) is the one to leave
             // out.
             if(changeTrackable == null || changeTrackable.HasPropertyChanged("PriceType"))
             {
-                // Exact is written only when the options ask for default enums, so a reader that
-                // finds no PriceType must take it as Exact.
-                if(value.PriceType == Api.EvaluationConnect.PriceType.Exact)
+                // The default is written only when the options ask for default enums, so a reader
+                // that finds no PriceType must take it as the default (Bid).
+                if(value.PriceType == default(Api.EvaluationConnect.PriceType))
                 {
                     if(serializerContext.Options.SerializeDefaultEnums)
                     {
@@ -53,7 +53,7 @@ namespace ValvaTo.Select.Api.EvaluationConnect
                 }
                 else
                 {
-                    // Any value other than Exact is always written, by its enum name rather than
+                    // Any value other than the default is always written, by its enum name rather than
                     // its number.
                     writer.NamedString("PriceType", value.PriceType.ToString());   
                 }

@@ -35,10 +35,10 @@ namespace ValvaTo.Select.Api.EvaluationConnect
 			}
 			if (change == null || change.HasPropertyChanged("ChallengedPriceRun"))
 			{
-				// Undefined is left out unless SerializeDefaultEnums is set, so a default run is
+				// The default run is left out unless SerializeDefaultEnums is set, so a default run is
 				// omitted rather than sent as an explicit value. Any other run is always written
 				// by name.
-				if (value.ChallengedPriceRun == PricingRun.Undefined)
+				if (value.ChallengedPriceRun == default(PricingRun))
 				{
 					if (serializerContext.Options.SerializeDefaultEnums)
 					{
@@ -107,7 +107,7 @@ namespace ValvaTo.Select.Api.EvaluationConnect
 			serializerContext.TypeSerializerFactory.GetSerializer((value.Price == null ? typeof(PricePoint) : value.Price.GetType()), "json", false).Serialize(serializerContext, value.Price, writer, typeof(PricePoint), null, false);
 			if (change == null || change.HasPropertyChanged("PriceType"))
 			{
-				if (value.PriceType == PriceType.Undefined)
+				if (value.PriceType == default(PriceType))
 				{
 					if (serializerContext.Options.SerializeDefaultEnums)
 					{

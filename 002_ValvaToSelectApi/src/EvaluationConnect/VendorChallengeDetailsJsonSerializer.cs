@@ -36,11 +36,11 @@ namespace ValvaTo.Select.Api.EvaluationConnect
                     .Serialize(serializerContext, value.Price, writer, typeof(PricePoint));
             }
             
-            // The first PriceType is non-nullable, so Exact counts as the default and is left out
+            // The first PriceType is non-nullable, so its default (Bid) is left out
             // unless default enums are requested.
             if(changeTrackable == null || changeTrackable.HasPropertyChanged("PriceType"))
             {
-                if(value.PriceType == Api.EvaluationConnect.PriceType.Exact)
+                if(value.PriceType == default(Api.EvaluationConnect.PriceType))
                 {
                     if(serializerContext.Options.SerializeDefaultEnums)
                     {

@@ -45,7 +45,7 @@ namespace ValvaTo.Select.Api.EvaluationConnect
                 // default enums, so a reader of the output sees a missing key rather than the
                 // default name.
                 if (serializerContext.Options.SerializeDefaultEnums || 
-                    value.ChallengedPriceRun != default(ValvaTo.Select.Api.Content.PricingRun))
+                    value.ChallengedPriceRun != default(ValvaTo.Select.Api.EvaluationConnect.PricingRun))
                 {
                     writer.NamedString("ChallengedPriceRun", value.ChallengedPriceRun.ToString());
                 }
@@ -110,13 +110,13 @@ namespace ValvaTo.Select.Api.EvaluationConnect
             if ((dssTracked == null || dssTracked.HasPropertyChanged("Price")))
             {
                 writer.NamedProperty("Price");
-                SerializeNestedValue(value.Price, typeof(ValvaTo.Select.Api.Content.PricePoint), writer, serializerContext);
+                SerializeNestedValue(value.Price, typeof(ValvaTo.Select.Api.EvaluationConnect.PricePoint), writer, serializerContext);
             }
 
             if ((dssTracked == null || dssTracked.HasPropertyChanged("PriceType")))
             {
                 if (serializerContext.Options.SerializeDefaultEnums || 
-                    value.PriceType != default(ValvaTo.Select.Api.Content.PriceType))
+                    value.PriceType != default(ValvaTo.Select.Api.EvaluationConnect.PriceType))
                 {
                     writer.NamedString("PriceType", value.PriceType.ToString());
                 }
@@ -130,7 +130,7 @@ namespace ValvaTo.Select.Api.EvaluationConnect
             if ((dssTracked == null || dssTracked.HasPropertyChanged("Price2")))
             {
                 writer.NamedProperty("Price2");
-                SerializeNestedValue(value.Price2, typeof(ValvaTo.Select.Api.Content.PricePoint), writer, serializerContext);
+                SerializeNestedValue(value.Price2, typeof(ValvaTo.Select.Api.EvaluationConnect.PricePoint), writer, serializerContext);
             }
 
             if ((dssTracked == null || dssTracked.HasPropertyChanged("PriceType2")))
@@ -153,7 +153,7 @@ namespace ValvaTo.Select.Api.EvaluationConnect
             if ((dssTracked == null || dssTracked.HasPropertyChanged("Price3")))
             {
                 writer.NamedProperty("Price3");
-                SerializeNestedValue(value.Price3, typeof(ValvaTo.Select.Api.Content.PricePoint), writer, serializerContext);
+                SerializeNestedValue(value.Price3, typeof(ValvaTo.Select.Api.EvaluationConnect.PricePoint), writer, serializerContext);
             }
 
             if ((dssTracked == null || dssTracked.HasPropertyChanged("PriceType3")))
@@ -219,7 +219,7 @@ namespace ValvaTo.Select.Api.EvaluationConnect
                         oDataObjectBuilder = this;
                         return true;
                     case "ChallengedPriceRun":
-                        ((VendorChallengeRequest)Value).ChallengedPriceRun = SerializerContext.PrimitiveValueFormatter.ConvertToEnum<ValvaTo.Select.Api.Content.PricingRun>(value);
+                        ((VendorChallengeRequest)Value).ChallengedPriceRun = SerializerContext.PrimitiveValueFormatter.ConvertToEnum<ValvaTo.Select.Api.EvaluationConnect.PricingRun>(value);
                         oDataObjectBuilder = this;
                         return true;
                     case "OpeningComment":
@@ -243,7 +243,7 @@ namespace ValvaTo.Select.Api.EvaluationConnect
                     // Converts to the nullable enum, so the field can stay empty instead of being
                     // forced to the enum's default.
                     case "ChallengedPriceType":
-                        ((VendorChallengeRequest)Value).ChallengedPriceType = SerializerContext.PrimitiveValueFormatter.ConvertToEnum<ValvaTo.Select.Api.Content.PriceType?>(value);
+                        ((VendorChallengeRequest)Value).ChallengedPriceType = SerializerContext.PrimitiveValueFormatter.ConvertToEnum<ValvaTo.Select.Api.EvaluationConnect.PriceType?>(value);
                         oDataObjectBuilder = this;
                         return true;
                     case "VendorName":
@@ -251,11 +251,11 @@ namespace ValvaTo.Select.Api.EvaluationConnect
                         oDataObjectBuilder = this;
                         return true;
                     case "Price":
-                        ((VendorChallengeRequest)Value).Price = (ValvaTo.Select.Api.Content.PricePoint)value;
+                        ((VendorChallengeRequest)Value).Price = (ValvaTo.Select.Api.EvaluationConnect.PricePoint)value;
                         oDataObjectBuilder = this;
                         return true;
                     case "PriceType":
-                        ((VendorChallengeRequest)Value).PriceType = SerializerContext.PrimitiveValueFormatter.ConvertToEnum<ValvaTo.Select.Api.Content.PriceType>(value);
+                        ((VendorChallengeRequest)Value).PriceType = SerializerContext.PrimitiveValueFormatter.ConvertToEnum<ValvaTo.Select.Api.EvaluationConnect.PriceType>(value);
                         oDataObjectBuilder = this;
                         return true;
                     case "VendorName2":
@@ -263,11 +263,11 @@ namespace ValvaTo.Select.Api.EvaluationConnect
                         oDataObjectBuilder = this;
                         return true;
                     case "Price2":
-                        ((VendorChallengeRequest)Value).Price2 = (ValvaTo.Select.Api.Content.PricePoint)value;
+                        ((VendorChallengeRequest)Value).Price2 = (ValvaTo.Select.Api.EvaluationConnect.PricePoint)value;
                         oDataObjectBuilder = this;
                         return true;
                     case "PriceType2":
-                        ((VendorChallengeRequest)Value).PriceType2 = SerializerContext.PrimitiveValueFormatter.ConvertToEnum<ValvaTo.Select.Api.Content.PriceType?>(value);
+                        ((VendorChallengeRequest)Value).PriceType2 = SerializerContext.PrimitiveValueFormatter.ConvertToEnum<ValvaTo.Select.Api.EvaluationConnect.PriceType?>(value);
                         oDataObjectBuilder = this;
                         return true;
                     case "VendorName3":
@@ -275,11 +275,11 @@ namespace ValvaTo.Select.Api.EvaluationConnect
                         oDataObjectBuilder = this;
                         return true;
                     case "Price3":
-                        ((VendorChallengeRequest)Value).Price3 = (ValvaTo.Select.Api.Content.PricePoint)value;
+                        ((VendorChallengeRequest)Value).Price3 = (ValvaTo.Select.Api.EvaluationConnect.PricePoint)value;
                         oDataObjectBuilder = this;
                         return true;
                     case "PriceType3":
-                        ((VendorChallengeRequest)Value).PriceType3 = SerializerContext.PrimitiveValueFormatter.ConvertToEnum<ValvaTo.Select.Api.Content.PriceType?>(value);
+                        ((VendorChallengeRequest)Value).PriceType3 = SerializerContext.PrimitiveValueFormatter.ConvertToEnum<ValvaTo.Select.Api.EvaluationConnect.PriceType?>(value);
                         oDataObjectBuilder = this;
                         return true;
                 }
@@ -301,11 +301,11 @@ namespace ValvaTo.Select.Api.EvaluationConnect
                     case "Attachments":
                         return SerializerContext.TypeSerializerFactory.GetSerializer(typeof(ChallengeRequestAttachment), "json").GetBuilderProvider(SerializerContext);
                     case "Price":
-                        return SerializerContext.TypeSerializerFactory.GetSerializer(typeof(ValvaTo.Select.Api.Content.PricePoint), "json").GetBuilderProvider(SerializerContext);
+                        return SerializerContext.TypeSerializerFactory.GetSerializer(typeof(ValvaTo.Select.Api.EvaluationConnect.PricePoint), "json").GetBuilderProvider(SerializerContext);
                     case "Price2":
-                        return SerializerContext.TypeSerializerFactory.GetSerializer(typeof(ValvaTo.Select.Api.Content.PricePoint), "json").GetBuilderProvider(SerializerContext);
+                        return SerializerContext.TypeSerializerFactory.GetSerializer(typeof(ValvaTo.Select.Api.EvaluationConnect.PricePoint), "json").GetBuilderProvider(SerializerContext);
                     case "Price3":
-                        return SerializerContext.TypeSerializerFactory.GetSerializer(typeof(ValvaTo.Select.Api.Content.PricePoint), "json").GetBuilderProvider(SerializerContext);
+                        return SerializerContext.TypeSerializerFactory.GetSerializer(typeof(ValvaTo.Select.Api.EvaluationConnect.PricePoint), "json").GetBuilderProvider(SerializerContext);
                 }
                 return base.GetObjectValueBuilderProvider(key);
             }

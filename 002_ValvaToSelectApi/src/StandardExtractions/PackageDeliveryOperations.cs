@@ -96,7 +96,7 @@ namespace ValvaTo.Select.Api.StandardExtractions
         /// <param name="packageDelivery">New PackageDelivery object.</param>
         public void Create(PackageDelivery packageDelivery)
         {
-            OperationsBaseForHttpODataClient.Post(_context, packageDelivery);
+            base.Post(_context, packageDelivery);
         }
         #endregion Create
     
@@ -108,7 +108,7 @@ namespace ValvaTo.Select.Api.StandardExtractions
         /// <param name="packageDelivery">PackageDelivery object to be updated.</param>
         public void Update(PackageDelivery packageDelivery)
         {
-            OperationsBaseForHttpODataClient.Put(_context, packageDelivery);
+            base.Put(_context, packageDelivery);
         }
         #endregion Update
     
@@ -133,7 +133,7 @@ namespace ValvaTo.Select.Api.StandardExtractions
         /// <param name="packageDelivery">PackageDelivery object to be deleted.</param>
         public void Delete(PackageDelivery packageDelivery)
         {
-            OperationsBaseForHttpODataClient.Delete(_context, packageDelivery);
+            base.Delete(_context, packageDelivery);
         }
         #endregion Delete
     
@@ -147,7 +147,7 @@ namespace ValvaTo.Select.Api.StandardExtractions
         /// <returns>DssStreamResponse with the given offset</returns>
         public DssStreamResponse GetReadStream(PackageDelivery packageDelivery, long? byteOffset = null)
         {
-            return OperationsBaseForHttpODataClient.GetStream(_context, packageDelivery, byteOffset);
+            return base.GetStream(_context, packageDelivery, byteOffset);
         }
 
 

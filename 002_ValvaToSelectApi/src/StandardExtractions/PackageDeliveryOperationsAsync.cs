@@ -107,7 +107,7 @@ namespace ValvaTo.Select.Api.StandardExtractions
         /// <param name="progress">Progress Interface</param>
         public Task CreateAsync(PackageDelivery packageDelivery, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken), IProgress<HttpAsyncStatus> progress = null)
         {
-            return OperationsBaseForHttpODataClient.PostAsync(_context, packageDelivery, cancellationToken, progress);
+            return base.PostAsync(_context, packageDelivery, cancellationToken, progress);
         }
         #endregion Create
     
@@ -121,7 +121,7 @@ namespace ValvaTo.Select.Api.StandardExtractions
         /// <param name="progress">Progress Interface</param>
         public Task UpdateAsync(PackageDelivery packageDelivery, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken), IProgress<HttpAsyncStatus> progress = null)
         {
-            return OperationsBaseForHttpODataClient.PutAsync(_context, packageDelivery, cancellationToken, progress);
+            return base.PutAsync(_context, packageDelivery, cancellationToken, progress);
         }
         #endregion Update
     
@@ -150,7 +150,7 @@ namespace ValvaTo.Select.Api.StandardExtractions
         /// <param name="progress">Progress Interface</param>
         public Task DeleteAsync(PackageDelivery packageDelivery, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken), IProgress<HttpAsyncStatus> progress = null)
         {
-            return OperationsBaseForHttpODataClient.DeleteAsync(_context, packageDelivery, cancellationToken, progress);
+            return base.DeleteAsync(_context, packageDelivery, cancellationToken, progress);
         }
         #endregion Delete
     
@@ -167,7 +167,7 @@ namespace ValvaTo.Select.Api.StandardExtractions
         /// <returns>Task of DssStreamResponse with the given offset</returns>
         public Task<DssStreamResponse> GetReadStreamAsync(PackageDelivery packageDelivery, long? byteOffset = null, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken), IProgress<HttpAsyncStatus> progress = null)
         {
-            return OperationsBaseForHttpODataClient.GetStreamAsync(_context, packageDelivery, byteOffset, cancellationToken, progress);
+            return base.GetStreamAsync(_context, packageDelivery, byteOffset, cancellationToken, progress);
         }
 
 

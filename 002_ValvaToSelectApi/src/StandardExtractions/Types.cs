@@ -532,7 +532,7 @@ namespace ValvaTo.Select.Api.StandardExtractions
                               var serializer = serializerContext.TypeSerializerFactory.GetSerializer(
                                     currentClaims != null ? currentClaims.GetType() : typeof (global::ValvaTo.Select.Api.StandardExtractions.PackageDeliveryClaim), "json");
                               serializer.Serialize(
-                                    serializerContext: serializerContext, value: currentClaims, writer: writer, typeFromParentProperty: typeof(global::ValvaTo.Select.Api.StandardExtractions.PackageDeliveryClaim), selection: null, keyOnly: false);
+                                    serializerContext: serializerContext, @object: currentClaims, writer: writer, referenceType: typeof(global::ValvaTo.Select.Api.StandardExtractions.PackageDeliveryClaim), selection: null, isRoot: false);
                         }
                         writer.EndArray();
                   }

@@ -85,7 +85,7 @@ namespace ValvaTo.Select.Api.StandardExtractions
         /// <returns>DssStreamResponse with the given offset</returns>
         public DssStreamResponse GetReadStream(UserPackageDelivery userPackageDelivery, long? byteOffset = null)
         {
-            return OperationsBaseForHttpODataClient.GetStream(_context, userPackageDelivery, byteOffset);
+            return base.GetStream(_context, userPackageDelivery, byteOffset);
         }
 
 

@@ -63,7 +63,7 @@ namespace ValvaTo.Select.Api.StandardExtractions
                 {
                     // A null link asks for the first page. Later pages are fetched with the
                     // overload that takes a link.
-                    return GetAllAsync<UserPackageDelivery>(_context, null, cancellationToken, progress);
+                    return GetAllAsync<UserPackageDelivery>(_context, (string)null, cancellationToken, progress);
                 }
         
                 /// <summary>

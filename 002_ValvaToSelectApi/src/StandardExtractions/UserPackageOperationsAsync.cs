@@ -59,7 +59,7 @@ namespace ValvaTo.Select.Api.StandardExtractions
                 public Task<IDssEnumerable<UserPackage>> GetAllAsync(CancellationToken cancellationToken = default(CancellationToken), IProgress<HttpAsyncStatus> progress = null)
                 {
                     // A null link requests the first page of the caller's packages.
-                    return GetAllAsync<UserPackage>(_context, null, cancellationToken, progress);
+                    return GetAllAsync<UserPackage>(_context, (string)null, cancellationToken, progress);
                 }
         
                 /// <summary>
