@@ -27,9 +27,9 @@ namespace ValvaTo.Select.Api.Search
             }
             if ((dssChangeTracking == null) || dssChangeTracking.HasPropertyChanged("IdentifierType"))
             {
-                // An IdentifierType of Undefined is omitted unless SerializeDefaultEnums is set.
+                // An IdentifierType of NONE is omitted unless SerializeDefaultEnums is set.
                 // Any other value is always written, by its enum name.
-                if (value.IdentifierType == global::ValvaTo.Select.Api.Content.IdentifierType.Undefined)
+                if (value.IdentifierType == global::ValvaTo.Select.Api.Content.IdentifierType.NONE)
                 {
                     if (serializerContext.Options.SerializeDefaultEnums)
                     {
@@ -45,11 +45,11 @@ namespace ValvaTo.Select.Api.Search
             {
                 writer.NamedString("Identifier", value.Identifier);
             }
-            // PreferredIdentifierType follows the same Undefined rule. An unset preference is
-            // therefore normally absent from the request rather than sent as "Undefined".
+            // PreferredIdentifierType follows the same NONE rule. An unset preference is
+            // therefore normally absent from the request rather than sent as "NONE".
             if ((dssChangeTracking == null) || dssChangeTracking.HasPropertyChanged("PreferredIdentifierType"))
             {
-                if (value.PreferredIdentifierType == global::ValvaTo.Select.Api.Content.IdentifierType.Undefined)
+                if (value.PreferredIdentifierType == global::ValvaTo.Select.Api.Content.IdentifierType.NONE)
                 {
                     if (serializerContext.Options.SerializeDefaultEnums)
                     {

@@ -30,9 +30,9 @@ namespace ValvaTo.Select.Api.Search
 
             if (changeTrackedValue == null || changeTrackedValue.HasPropertyChanged("InstrumentType"))
             {
-                // A None enum is omitted unless SerializeDefaultEnums is set, so in a patch a
-                // property changed back to None is silently dropped from the payload by default.
-                if (value.InstrumentType == InstrumentType.None)
+                // A default enum is omitted unless SerializeDefaultEnums is set, so in a patch a
+                // property changed back to the default is silently dropped from the payload by default.
+                if (value.InstrumentType == default(InstrumentType))
                 {
                     if (serializerContext.Options.SerializeDefaultEnums) writer.NamedString("InstrumentType", value.InstrumentType.ToString());
                 }
@@ -41,7 +41,7 @@ namespace ValvaTo.Select.Api.Search
 
             if (changeTrackedValue == null || changeTrackedValue.HasPropertyChanged("Status"))
             {
-                if (value.Status == ValidityStatus.None)
+                if (value.Status == default(ValidityStatus))
                 {
                     if (serializerContext.Options.SerializeDefaultEnums) writer.NamedString("Status", value.Status.ToString());
                 }
@@ -53,7 +53,7 @@ namespace ValvaTo.Select.Api.Search
 
             if (changeTrackedValue == null || changeTrackedValue.HasPropertyChanged("IdentifierType"))
             {
-                if (value.IdentifierType == IdentifierType.None)
+                if (value.IdentifierType == IdentifierType.NONE)
                 {
                     if (serializerContext.Options.SerializeDefaultEnums) writer.NamedString("IdentifierType", value.IdentifierType.ToString());
                 }

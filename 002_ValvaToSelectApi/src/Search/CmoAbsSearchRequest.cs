@@ -25,7 +25,7 @@ namespace ValvaTo.Select.Api.Search
         /// <param name="identifier">Initial value of Identifier.</param>
         /// <param name="preferredIdentifierType">Initial value of PreferredIdentifierType.</param>
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "1.0.0")]
-        public static global::ValvaTo.Select.Api.Search.CmoAbsSearchRequest Create(global::ValvaTo.Select.Api.Search.CmoAbsSecurityGroup securityGroup, string issue, string tranche, string series, global::ValvaTo.Select.Api.NumericComparison couponRate, global::ValvaTo.Select.Core.RestApi.DssCollection<global::ValvaTo.Select.Api.Content.FixedIncome.CmoAbs.CmoAbsStatus> assetStatuses, global::ValvaTo.Select.Core.RestApi.DssCollection<global::System.String> currencyCodes, global::ValvaTo.Select.Api.Content.IdentifierType identifierType, string identifier, global::ValvaTo.Select.Api.Content.IdentifierType preferredIdentifierType)
+        public static global::ValvaTo.Select.Api.Search.CmoAbsSearchRequest Create(global::ValvaTo.Select.Api.Search.CmoAbsSecurityGroup securityGroup, string issue, string tranche, string series, global::ValvaTo.Select.Api.Search.NumericComparison couponRate, global::ValvaTo.Select.Core.RestApi.DssCollection<global::ValvaTo.Select.Api.Content.FixedIncome.CmoAbs.CmoAbsStatus> assetStatuses, global::ValvaTo.Select.Core.RestApi.DssCollection<global::System.String> currencyCodes, global::ValvaTo.Select.Api.Content.IdentifierType identifierType, string identifier, global::ValvaTo.Select.Api.Content.IdentifierType preferredIdentifierType)
         {
             return new global::ValvaTo.Select.Api.Search.CmoAbsSearchRequest()
             {
@@ -122,7 +122,7 @@ namespace ValvaTo.Select.Api.Search
         /// There are no comments for Property CouponRate in the schema.
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "1.0.0")]
-        public global::ValvaTo.Select.Api.NumericComparison CouponRate
+        public global::ValvaTo.Select.Api.Search.NumericComparison CouponRate
         {
             get
             {
@@ -135,7 +135,7 @@ namespace ValvaTo.Select.Api.Search
             }
         }
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "1.0.0")]
-        private global::ValvaTo.Select.Api.NumericComparison _CouponRate;
+        private global::ValvaTo.Select.Api.Search.NumericComparison _CouponRate;
         
         /// <summary>
         /// There are no comments for Property AssetStatuses in the schema.

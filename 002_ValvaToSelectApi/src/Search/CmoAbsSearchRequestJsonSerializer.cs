@@ -32,9 +32,9 @@ namespace ValvaTo.Select.Api.Search
                 // type is used, since there is no instance to ask.
                 serializerContext.TypeSerializerFactory.GetSerializer((value.SecurityGroup != null) ? value.SecurityGroup.GetType() : typeof(CmoAbsSecurityGroup), "json").Serialize(
                     serializerContext: serializerContext, 
-                    value: value.SecurityGroup,
+                    @object: value.SecurityGroup,
                     writer: writer,
-                    declaredType: typeof(CmoAbsSecurityGroup), 
+                    referenceType: typeof(CmoAbsSecurityGroup), 
                     selection: selection);
             }
 
@@ -60,9 +60,9 @@ namespace ValvaTo.Select.Api.Search
                 // type when null.
                 serializerContext.TypeSerializerFactory.GetSerializer((value.CouponRate != null) ? value.CouponRate.GetType() : typeof(NumericComparison), "json").Serialize(
                     serializerContext: serializerContext, 
-                    value: value.CouponRate,
+                    @object: value.CouponRate,
                     writer: writer,
-                    declaredType: typeof(NumericComparison), 
+                    referenceType: typeof(NumericComparison), 
                     selection: selection);
             }
 
@@ -169,7 +169,7 @@ namespace ValvaTo.Select.Api.Search
             {
                 // The target object is created lazily on the first property, so a builder given no
                 // existing object still has something to fill.
-                this.Value = (object)this.Value ?? new CmoAbsSearchRequest();
+                this.Value = this.Value ?? new CmoAbsSearchRequest();
 
                 switch (name)
                 {

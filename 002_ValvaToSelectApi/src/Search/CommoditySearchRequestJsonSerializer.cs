@@ -96,10 +96,10 @@ namespace ValvaTo.Select.Api.Search
             }
             if (trackableValue == null || trackableValue.HasPropertyChanged("AssetCategoryCodesOperator"))
             {
-                // Equals is treated as the default operator: it is left out unless the options ask
+                // Include is treated as the default operator: it is left out unless the options ask
                 // for defaults, since a reader that misses the field ends up with the same value.
                 // Any other operator is always written.
-                if (value.AssetCategoryCodesOperator == SetMembershipOperator.Equals)
+                if (value.AssetCategoryCodesOperator == default(SetMembershipOperator))
                 {
                     if (serializerContext.Options.SerializeDefaultEnums)
                     {
@@ -132,7 +132,7 @@ namespace ValvaTo.Select.Api.Search
             {
                 // Same default rule as the other operators: Equals is written only when default
                 // enums are requested.
-                if (value.CurrencyCodesOperator == SetMembershipOperator.Equals)
+                if (value.CurrencyCodesOperator == default(SetMembershipOperator))
                 {
                     if (serializerContext.Options.SerializeDefaultEnums)
                     {
@@ -164,7 +164,7 @@ namespace ValvaTo.Select.Api.Search
             if (trackableValue == null || trackableValue.HasPropertyChanged("ExchangeCodesOperator"))
             {
                 // Same default rule: Equals is written only when default enums are requested.
-                if (value.ExchangeCodesOperator == SetMembershipOperator.Equals)
+                if (value.ExchangeCodesOperator == default(SetMembershipOperator))
                 {
                     if (serializerContext.Options.SerializeDefaultEnums)
                     {
@@ -196,7 +196,7 @@ namespace ValvaTo.Select.Api.Search
             if (trackableValue == null || trackableValue.HasPropertyChanged("FileCodesOperator"))
             {
                 // Same default rule: Equals is written only when default enums are requested.
-                if (value.FileCodesOperator == SetMembershipOperator.Equals)
+                if (value.FileCodesOperator == default(SetMembershipOperator))
                 {
                     if (serializerContext.Options.SerializeDefaultEnums)
                     {
@@ -228,7 +228,7 @@ namespace ValvaTo.Select.Api.Search
             if (trackableValue == null || trackableValue.HasPropertyChanged("FrequenciesOfUpdateOperator"))
             {
                 // Same default rule: Equals is written only when default enums are requested.
-                if (value.FrequenciesOfUpdateOperator == SetMembershipOperator.Equals)
+                if (value.FrequenciesOfUpdateOperator == default(SetMembershipOperator))
                 {
                     if (serializerContext.Options.SerializeDefaultEnums)
                     {
@@ -260,7 +260,7 @@ namespace ValvaTo.Select.Api.Search
             if (trackableValue == null || trackableValue.HasPropertyChanged("LotUnitsOperator"))
             {
                 // Same default rule: Equals is written only when default enums are requested.
-                if (value.LotUnitsOperator == SetMembershipOperator.Equals)
+                if (value.LotUnitsOperator == default(SetMembershipOperator))
                 {
                     if (serializerContext.Options.SerializeDefaultEnums)
                     {
@@ -292,7 +292,7 @@ namespace ValvaTo.Select.Api.Search
             if (trackableValue == null || trackableValue.HasPropertyChanged("RcsUnderlyingProductsOperator"))
             {
                 // Same default rule: Equals is written only when default enums are requested.
-                if (value.RcsUnderlyingProductsOperator == SetMembershipOperator.Equals)
+                if (value.RcsUnderlyingProductsOperator == default(SetMembershipOperator))
                 {
                     if (serializerContext.Options.SerializeDefaultEnums)
                     {
@@ -324,7 +324,7 @@ namespace ValvaTo.Select.Api.Search
             if (trackableValue == null || trackableValue.HasPropertyChanged("SourceNamesOperator"))
             {
                 // Same default rule: Equals is written only when default enums are requested.
-                if (value.SourceNamesOperator == SetMembershipOperator.Equals)
+                if (value.SourceNamesOperator == default(SetMembershipOperator))
                 {
                     if (serializerContext.Options.SerializeDefaultEnums)
                     {
@@ -356,7 +356,7 @@ namespace ValvaTo.Select.Api.Search
             if (trackableValue == null || trackableValue.HasPropertyChanged("SourceTypesOperator"))
             {
                 // Same default rule: Equals is written only when default enums are requested.
-                if (value.SourceTypesOperator == SetMembershipOperator.Equals)
+                if (value.SourceTypesOperator == default(SetMembershipOperator))
                 {
                     if (serializerContext.Options.SerializeDefaultEnums)
                     {
@@ -388,7 +388,7 @@ namespace ValvaTo.Select.Api.Search
             if (trackableValue == null || trackableValue.HasPropertyChanged("TrClassificationSchemesOperator"))
             {
                 // Same default rule: Equals is written only when default enums are requested.
-                if (value.TrClassificationSchemesOperator == SetMembershipOperator.Equals)
+                if (value.TrClassificationSchemesOperator == default(SetMembershipOperator))
                 {
                     if (serializerContext.Options.SerializeDefaultEnums)
                     {
@@ -420,7 +420,7 @@ namespace ValvaTo.Select.Api.Search
             if (trackableValue == null || trackableValue.HasPropertyChanged("CommoditiesUnderlyingAssetsOperator"))
             {
                 // Same default rule: Equals is written only when default enums are requested.
-                if (value.CommoditiesUnderlyingAssetsOperator == SetMembershipOperator.Equals)
+                if (value.CommoditiesUnderlyingAssetsOperator == default(SetMembershipOperator))
                 {
                     if (serializerContext.Options.SerializeDefaultEnums)
                     {
@@ -452,7 +452,7 @@ namespace ValvaTo.Select.Api.Search
             if (trackableValue == null || trackableValue.HasPropertyChanged("PdpCodesOperator"))
             {
                 // Same default rule: Equals is written only when default enums are requested.
-                if (value.PdpCodesOperator == SetMembershipOperator.Equals)
+                if (value.PdpCodesOperator == default(SetMembershipOperator))
                 {
                     if (serializerContext.Options.SerializeDefaultEnums)
                     {
@@ -484,7 +484,7 @@ namespace ValvaTo.Select.Api.Search
             if (trackableValue == null || trackableValue.HasPropertyChanged("TagsOperator"))
             {
                 // Same default rule: Equals is written only when default enums are requested.
-                if (value.TagsOperator == SetMembershipOperator.Equals)
+                if (value.TagsOperator == default(SetMembershipOperator))
                 {
                     if (serializerContext.Options.SerializeDefaultEnums)
                     {
@@ -498,10 +498,10 @@ namespace ValvaTo.Select.Api.Search
             }
             if (trackableValue == null || trackableValue.HasPropertyChanged("IdentifierType"))
             {
-                // IdentifierType.Default plays the part that Equals plays for the operators: it is
+                // IdentifierType.NONE plays the part that Include plays for the operators: it is
                 // written only when default enums are requested, and any other type is always
                 // written.
-                if (value.IdentifierType == IdentifierType.Default)
+                if (value.IdentifierType == IdentifierType.NONE)
                 {
                     if (serializerContext.Options.SerializeDefaultEnums)
                     {
@@ -519,9 +519,9 @@ namespace ValvaTo.Select.Api.Search
             }
             if (trackableValue == null || trackableValue.HasPropertyChanged("PreferredIdentifierType"))
             {
-                // Same rule as IdentifierType: Default is left out unless default enums are
+                // Same rule as IdentifierType: NONE is left out unless default enums are
                 // requested.
-                if (value.PreferredIdentifierType == IdentifierType.Default)
+                if (value.PreferredIdentifierType == IdentifierType.NONE)
                 {
                     if (serializerContext.Options.SerializeDefaultEnums)
                     {

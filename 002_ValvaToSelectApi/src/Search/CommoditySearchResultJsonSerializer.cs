@@ -40,11 +40,11 @@ namespace ValvaTo.Select.Api.Search
             }
             if (changeTrack == null || changeTrack.HasPropertyChanged(@"InstrumentType"))
             {
-                // An enum still at Undefined is left out of the output unless
+                // An enum still at its default value is left out of the output unless
                 // SerializeDefaultEnums is set. In a patch, this means a property deliberately
-                // changed back to Undefined passes the change check but still writes nothing under
+                // changed back to the default passes the change check but still writes nothing under
                 // the default options.
-                if (value.InstrumentType == global::ValvaTo.Select.Api.Content.InstrumentType.Undefined)
+                if (value.InstrumentType == default(global::ValvaTo.Select.Api.Content.InstrumentType))
                 {
                     if (serializerContext.Options.SerializeDefaultEnums)
                     {
@@ -58,7 +58,7 @@ namespace ValvaTo.Select.Api.Search
             }
             if (changeTrack == null || changeTrack.HasPropertyChanged(@"Status"))
             {
-                if (value.Status == global::ValvaTo.Select.Api.Content.ValidityStatus.Undefined)
+                if (value.Status == default(global::ValvaTo.Select.Api.Content.ValidityStatus))
                 {
                     if (serializerContext.Options.SerializeDefaultEnums)
                     {
@@ -80,7 +80,7 @@ namespace ValvaTo.Select.Api.Search
             }
             if (changeTrack == null || changeTrack.HasPropertyChanged(@"IdentifierType"))
             {
-                if (value.IdentifierType == global::ValvaTo.Select.Api.Content.IdentifierType.Undefined)
+                if (value.IdentifierType == global::ValvaTo.Select.Api.Content.IdentifierType.NONE)
                 {
                     if (serializerContext.Options.SerializeDefaultEnums)
                     {
@@ -122,10 +122,10 @@ namespace ValvaTo.Select.Api.Search
             }
             if (changeTrack == null || changeTrack.HasPropertyChanged(@"AssetStatus"))
             {
-                // AssetStatus follows the same Undefined rule as the inherited enums. Keep the
-                // three-way test (changed, Undefined, option) together when adding enum
-                // properties, or Undefined values will start being sent.
-                if (value.AssetStatus == global::ValvaTo.Select.Api.Content.Commodity.CommodityStatus.Undefined)
+                // AssetStatus follows the same default-value rule as the inherited enums. Keep the
+                // three-way test (changed, default, option) together when adding enum
+                // properties, or default values will start being sent.
+                if (value.AssetStatus == default(global::ValvaTo.Select.Api.Content.Commodity.CommodityStatus))
                 {
                     if (serializerContext.Options.SerializeDefaultEnums)
                     {

@@ -1,4 +1,5 @@
 using ValvaTo.Select.Api.Content;
+using Fund = ValvaTo.Select.Api.Content.Fund;
 using ValvaTo.Select.Core.RestApi.Domain;
 using ValvaTo.Select.Core.RestApi.SelectExpand;
 using ValvaTo.Select.Core.RestApi.Serializers;
@@ -10,7 +11,7 @@ namespace ValvaTo.Select.Api.Search
 {
 	/// <summary>
 	/// Writes and reads FundSearchResult as OData JSON. Strings are written as they are, while the
-	/// four enum properties get special handling for Undefined.
+	/// four enum properties get special handling for their default value.
 	/// </summary>
 	internal class FundSearchResultJsonSerializer : OdataJsonTypeSerializerBase<FundSearchResult>
 	{
@@ -39,10 +40,10 @@ namespace ValvaTo.Select.Api.Search
 		
 			if ((patchableObject == null) || (patchableObject.HasPropertyChanged("InstrumentType")))
 			{
-				// An Undefined enum is left out of the output unless SerializeDefaultEnums is set.
-				// Both branches write the same text, so the option only decides whether Undefined
+				// A default enum is left out of the output unless SerializeDefaultEnums is set.
+				// Both branches write the same text, so the option only decides whether the default
 				// appears at all.
-				if (value.InstrumentType != InstrumentType.Undefined)
+				if (value.InstrumentType != default(InstrumentType))
 					writer.NamedString("InstrumentType", value.InstrumentType.ToString());
 				else if (serializerContext.Options.SerializeDefaultEnums)
 					writer.NamedString("InstrumentType", value.InstrumentType.ToString());
@@ -53,7 +54,7 @@ namespace ValvaTo.Select.Api.Search
 		
 			if ((patchableObject == null) || (patchableObject.HasPropertyChanged("IdentifierType")))
 			{
-				if (value.IdentifierType != IdentifierType.Undefined)
+				if (value.IdentifierType != IdentifierType.NONE)
 					writer.NamedString("IdentifierType", value.IdentifierType.ToString());
 				else if (serializerContext.Options.SerializeDefaultEnums)
 					writer.NamedString("IdentifierType", value.IdentifierType.ToString());
@@ -98,8 +99,8 @@ namespace ValvaTo.Select.Api.Search
 		
 			if ((patchableObject == null) || (patchableObject.HasPropertyChanged("SubType")))
 			{
-				// SubType and AssetStatus follow the same Undefined rule as the other enums.
-				if (value.SubType != Fund.FundSubType.Undefined)
+				// SubType and AssetStatus follow the same default-value rule as the other enums.
+				if (value.SubType != default(Fund.FundSubType))
 					writer.NamedString("SubType", value.SubType.ToString());
 				else if (serializerContext.Options.SerializeDefaultEnums)
 					writer.NamedString("SubType", value.SubType.ToString());
@@ -107,7 +108,7 @@ namespace ValvaTo.Select.Api.Search
 		
 			if ((patchableObject == null) || (patchableObject.HasPropertyChanged("AssetStatus")))
 			{
-				if (value.AssetStatus != Fund.FundStatus.Undefined)
+				if (value.AssetStatus != default(Fund.FundStatus))
 					writer.NamedString("AssetStatus", value.AssetStatus.ToString());
 				else if (serializerContext.Options.SerializeDefaultEnums)
 					writer.NamedString("AssetStatus", value.AssetStatus.ToString());

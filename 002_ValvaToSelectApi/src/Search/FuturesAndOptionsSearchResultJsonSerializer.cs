@@ -36,10 +36,10 @@ namespace ValvaTo.Select.Api.Search
             }
             if ((dssChangeTracking == null) || dssChangeTracking.HasPropertyChanged("InstrumentType"))
             {
-                // The Undefined enum value is left out of the payload unless SerializeDefaultEnums
+                // The default enum value is left out of the payload unless SerializeDefaultEnums
                 // is set. The service then falls back to its own default instead of receiving an
-                // explicit "Undefined".
-                if (value.InstrumentType == global::ValvaTo.Select.Api.Content.InstrumentType.Undefined)
+                // explicit default value.
+                if (value.InstrumentType == default(global::ValvaTo.Select.Api.Content.InstrumentType))
                 {
                     if (serializerContext.Options.SerializeDefaultEnums)
                     {
@@ -51,11 +51,11 @@ namespace ValvaTo.Select.Api.Search
                     writer.NamedString("InstrumentType", value.InstrumentType.ToString());
                 }
             }
-            // Status has the same rule as InstrumentType: Undefined is written only when
+            // Status has the same rule as InstrumentType: the default is written only when
             // SerializeDefaultEnums is set.
             if ((dssChangeTracking == null) || dssChangeTracking.HasPropertyChanged("Status"))
             {
-                if (value.Status == global::ValvaTo.Select.Api.Content.ValidityStatus.Undefined)
+                if (value.Status == default(global::ValvaTo.Select.Api.Content.ValidityStatus))
                 {
                     if (serializerContext.Options.SerializeDefaultEnums)
                     {
@@ -75,11 +75,11 @@ namespace ValvaTo.Select.Api.Search
             {
                 writer.NamedString("Identifier", value.Identifier);
             }
-            // IdentifierType has the same rule: Undefined is written only when
+            // IdentifierType has the same rule: NONE is written only when
             // SerializeDefaultEnums is set.
             if ((dssChangeTracking == null) || dssChangeTracking.HasPropertyChanged("IdentifierType"))
             {
-                if (value.IdentifierType == global::ValvaTo.Select.Api.Content.IdentifierType.Undefined)
+                if (value.IdentifierType == global::ValvaTo.Select.Api.Content.IdentifierType.NONE)
                 {
                     if (serializerContext.Options.SerializeDefaultEnums)
                     {

@@ -210,10 +210,10 @@ namespace ValvaTo.Select.Api.Search
 
             if (objectTracker == null || objectTracker.HasPropertyChanged("IdentifierType"))
             {
-                // An IdentifierType equal to SEDOL is left out of the JSON unless the options ask
+                // An IdentifierType equal to NONE is left out of the JSON unless the options ask
                 // for default enums to be serialized. A reader that gets no IdentifierType keeps
-                // whatever the request object already held, not necessarily SEDOL.
-                if(value.IdentifierType != ValvaTo.Select.Api.Content.IdentifierType.SEDOL || serializerContext.Options.SerializeDefaultEnums)
+                // whatever the request object already held, not necessarily NONE.
+                if(value.IdentifierType != ValvaTo.Select.Api.Content.IdentifierType.NONE || serializerContext.Options.SerializeDefaultEnums)
                 {
                     // The enum is written by its member name via ToString. The reader's
                     // ConvertToEnum must accept that same name form, so renaming an enum member
@@ -229,9 +229,9 @@ namespace ValvaTo.Select.Api.Search
 
             if (objectTracker == null || objectTracker.HasPropertyChanged("PreferredIdentifierType"))
             {
-                // Same rule as IdentifierType: a SEDOL value is written only when
+                // Same rule as IdentifierType: a NONE value is written only when
                 // SerializeDefaultEnums is set.
-                if(value.PreferredIdentifierType != ValvaTo.Select.Api.Content.IdentifierType.SEDOL || serializerContext.Options.SerializeDefaultEnums)
+                if(value.PreferredIdentifierType != ValvaTo.Select.Api.Content.IdentifierType.NONE || serializerContext.Options.SerializeDefaultEnums)
                 {
                     writer.NamedString("PreferredIdentifierType", (value.PreferredIdentifierType).ToString());
                 }
@@ -287,7 +287,7 @@ namespace ValvaTo.Select.Api.Search
                         // The current list is passed in with the parsed value, so the formatter
                         // can reuse or fill the collection already on an existing object rather
                         // than always replacing it.
-                        this.Value.AssetStatuses = this.SerializerContext.PrimitiveValueFormatter.ConvertToCollection<string>(this.Value.AssetStatuses, value);
+                        this.Value.AssetStatuses = (DssCollection<string>)this.SerializerContext.PrimitiveValueFormatter.ConvertToCollection<string>(this.Value.AssetStatuses, value);
                         // Every handled name sets the builder to this. Later properties at the
                         // same level keep going to this request.
                         oDataObjectBuilder = this;
@@ -308,7 +308,7 @@ namespace ValvaTo.Select.Api.Search
                         oDataObjectBuilder = this;
                         return true;
                     case "CurrencyCodes":
-                        this.Value.CurrencyCodes = this.SerializerContext.PrimitiveValueFormatter.ConvertToCollection<string>(this.Value.CurrencyCodes, value);
+                        this.Value.CurrencyCodes = (DssCollection<string>)this.SerializerContext.PrimitiveValueFormatter.ConvertToCollection<string>(this.Value.CurrencyCodes, value);
                         oDataObjectBuilder = this;
                         return true;
                     case "IndustrySectorCode":
@@ -322,11 +322,11 @@ namespace ValvaTo.Select.Api.Search
                         oDataObjectBuilder = this;
                         return true;
                     case "MoodyRatingsCodes":
-                        this.Value.MoodyRatingsCodes = this.SerializerContext.PrimitiveValueFormatter.ConvertToCollection<string>(this.Value.MoodyRatingsCodes, value);
+                        this.Value.MoodyRatingsCodes = (DssCollection<string>)this.SerializerContext.PrimitiveValueFormatter.ConvertToCollection<string>(this.Value.MoodyRatingsCodes, value);
                         oDataObjectBuilder = this;
                         return true;
                     case "StandardPoorsRatingsCodes":
-                        this.Value.StandardPoorsRatingsCodes = this.SerializerContext.PrimitiveValueFormatter.ConvertToCollection<string>(this.Value.StandardPoorsRatingsCodes, value);
+                        this.Value.StandardPoorsRatingsCodes = (DssCollection<string>)this.SerializerContext.PrimitiveValueFormatter.ConvertToCollection<string>(this.Value.StandardPoorsRatingsCodes, value);
                         oDataObjectBuilder = this;
                         return true;
                     case "Callable":

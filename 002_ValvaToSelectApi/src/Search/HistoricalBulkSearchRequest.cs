@@ -124,7 +124,7 @@ namespace ValvaTo.Select.Api.Search
             }
             if (trackedValue == null || trackedValue.HasPropertyChanged("ResultsBy"))
             {
-                if (value.ResultsBy == Search.HistoricalResultsBy.Default)
+                if (value.ResultsBy == default(Search.HistoricalResultsBy))
                 {
                     if (serializerContext.Options.SerializeDefaultEnums)
                     {

@@ -95,7 +95,7 @@ namespace ValvaTo.Select.Api.Search
                 switch (name)
                 {
                     case "Results":
-                        ((Search.HistoricalBulkSearchResult)Value).Results = (SerializerContext.PrimitiveValueFormatter.ConvertToCollection(((Search.HistoricalBulkSearchResult)Value).Results, value));
+                        ((Search.HistoricalBulkSearchResult)Value).Results = (DssCollection<HistoricalSearchResult>)(SerializerContext.PrimitiveValueFormatter.ConvertToCollection(((Search.HistoricalBulkSearchResult)Value).Results, value));
                         // Returning this builder keeps the parser on this object for the next
                         // property.
                         oDataObjectBuilder = this;
@@ -119,7 +119,7 @@ namespace ValvaTo.Select.Api.Search
                         return true;
 
                     case "ValidationMessages":
-                        ((Search.HistoricalBulkSearchResult)Value).ValidationMessages = (SerializerContext.PrimitiveValueFormatter.ConvertToCollection(((Search.HistoricalBulkSearchResult)Value).ValidationMessages, value));
+                        ((Search.HistoricalBulkSearchResult)Value).ValidationMessages = (DssCollection<string>)(SerializerContext.PrimitiveValueFormatter.ConvertToCollection(((Search.HistoricalBulkSearchResult)Value).ValidationMessages, value));
                         oDataObjectBuilder = this;
                         return true;
 

@@ -240,9 +240,9 @@ namespace ValvaTo.Select.Api.Search
 			(serializerContext.TypeSerializerFactory.GetSerializer((value.Range == null) ? typeof(DateTimeRange) : value.Range.GetType(), "json", false)).Serialize(serializerContext, value.Range, writer, typeof(DateTimeRange), null, false);
 			if (tracking == null || tracking.HasPropertyChanged("ResultsBy"))
 			{
-				// The default All is left out unless the options ask for default enums, so a
-				// reader has to treat a missing ResultsBy as All.
-				if (value.ResultsBy != HistoricalResultsBy.All || serializerContext.Options.SerializeDefaultEnums)
+				// The default Ric is left out unless the options ask for default enums, so a
+				// reader has to treat a missing ResultsBy as Ric.
+				if (value.ResultsBy != default(HistoricalResultsBy) || serializerContext.Options.SerializeDefaultEnums)
 				{
 					writer.NamedString("ResultsBy", value.ResultsBy.ToString());
 				}

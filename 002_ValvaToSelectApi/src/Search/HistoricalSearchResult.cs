@@ -172,7 +172,7 @@ namespace ValvaTo.Select.Api.Search
             }
             if (trackedValue == null || trackedValue.HasPropertyChanged("InstrumentType"))
             {
-                if (value.InstrumentType == Api.Content.InstrumentType.Default)
+                if (value.InstrumentType == default(Api.Content.InstrumentType))
                 {
                     if (serializerContext.Options.SerializeDefaultEnums)
                     {
@@ -186,7 +186,7 @@ namespace ValvaTo.Select.Api.Search
             }
             if (trackedValue == null || trackedValue.HasPropertyChanged("Status"))
             {
-                if (value.Status == Api.Content.ValidityStatus.Default)
+                if (value.Status == default(Api.Content.ValidityStatus))
                 {
                     if (serializerContext.Options.SerializeDefaultEnums)
                     {
@@ -208,7 +208,7 @@ namespace ValvaTo.Select.Api.Search
             }
             if (trackedValue == null || trackedValue.HasPropertyChanged("IdentifierType"))
             {
-                if (value.IdentifierType == Api.Content.IdentifierType.Default)
+                if (value.IdentifierType == Api.Content.IdentifierType.NONE)
                 {
                     if (serializerContext.Options.SerializeDefaultEnums)
                     {

@@ -139,7 +139,7 @@ namespace ValvaTo.Select.Api.Search
                 // written by its own serializer. When the value is null, the declared type is
                 // used, so null still has a serializer.
                 serializerContext.TypeSerializerFactory
-                    .GetSerializer(value.MaturityDate?.GetType() ?? typeof(DateComparison), TransportFormat, serializerContext.IsPatch)
+                    .GetSerializer(value.MaturityDate?.GetType() ?? typeof(DateComparison), ODataFormat.Json, serializerContext.IsPatch)
                     .Serialize(serializerContext, value.MaturityDate, writer, typeof(DateComparison), null);
             }
 
@@ -149,7 +149,7 @@ namespace ValvaTo.Select.Api.Search
                 // Chosen the same way as MaturityDate: by runtime type, falling back to
                 // NumericComparison when the value is null.
                 serializerContext.TypeSerializerFactory
-                    .GetSerializer(value.Margin?.GetType() ?? typeof(NumericComparison), TransportFormat, serializerContext.IsPatch)
+                    .GetSerializer(value.Margin?.GetType() ?? typeof(NumericComparison), ODataFormat.Json, serializerContext.IsPatch)
                     .Serialize(serializerContext, value.Margin, writer, typeof(NumericComparison), null);
             }
 
@@ -159,7 +159,7 @@ namespace ValvaTo.Select.Api.Search
                 // Chosen the same way as Margin: by runtime type, falling back to
                 // NumericComparison when the value is null.
                 serializerContext.TypeSerializerFactory
-                    .GetSerializer(value.BidPrice?.GetType() ?? typeof(NumericComparison), TransportFormat, serializerContext.IsPatch)
+                    .GetSerializer(value.BidPrice?.GetType() ?? typeof(NumericComparison), ODataFormat.Json, serializerContext.IsPatch)
                     .Serialize(serializerContext, value.BidPrice, writer, typeof(NumericComparison), null);
             }
 
@@ -170,10 +170,10 @@ namespace ValvaTo.Select.Api.Search
 
             if ((changeTrackingEntity == null) || (changeTrackingEntity.HasPropertyChanged("IdentifierType")))
             {
-                // Auto is left out of the JSON unless the options ask for default enums. The
-                // property is then absent rather than "Auto". A reader that skips it keeps the new
+                // NONE is left out of the JSON unless the options ask for default enums. The
+                // property is then absent rather than "NONE". A reader that skips it keeps the new
                 // object's own default.
-                if ((value.IdentifierType == IdentifierType.Auto) && (!serializerContext.Options.SerializeDefaultEnums))
+                if ((value.IdentifierType == IdentifierType.NONE) && (!serializerContext.Options.SerializeDefaultEnums))
                 {
                 }
                 else
@@ -191,9 +191,9 @@ namespace ValvaTo.Select.Api.Search
 
             if ((changeTrackingEntity == null) || (changeTrackingEntity.HasPropertyChanged("PreferredIdentifierType")))
             {
-                // Same rule as IdentifierType: Auto is omitted unless SerializeDefaultEnums is
+                // Same rule as IdentifierType: NONE is omitted unless SerializeDefaultEnums is
                 // set.
-                if ((value.PreferredIdentifierType == IdentifierType.Auto) && (!serializerContext.Options.SerializeDefaultEnums))
+                if ((value.PreferredIdentifierType == IdentifierType.NONE) && (!serializerContext.Options.SerializeDefaultEnums))
                 {
                 }
                 else
@@ -335,15 +335,15 @@ namespace ValvaTo.Select.Api.Search
                     // whole object, even inside a patch.
                     case "MaturityDate":
                         return SerializerContext.TypeSerializerFactory
-                            .GetSerializer(typeof(Api.Content.DateComparison), TransportFormat, false)
+                            .GetSerializer(typeof(Api.Search.DateComparison), ODataFormat.Json, false)
                             .GetBuilderProvider(SerializerContext, null);
                     case "Margin":
                         return SerializerContext.TypeSerializerFactory
-                            .GetSerializer(typeof(Api.Content.NumericComparison), TransportFormat, false)
+                            .GetSerializer(typeof(Api.Search.NumericComparison), ODataFormat.Json, false)
                             .GetBuilderProvider(SerializerContext, null);
                     case "BidPrice":
                         return SerializerContext.TypeSerializerFactory
-                            .GetSerializer(typeof(Api.Content.NumericComparison), TransportFormat, false)
+                            .GetSerializer(typeof(Api.Search.NumericComparison), ODataFormat.Json, false)
                             .GetBuilderProvider(SerializerContext, null);
                 }
 

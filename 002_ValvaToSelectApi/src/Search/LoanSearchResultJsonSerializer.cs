@@ -39,10 +39,10 @@ namespace ValvaTo.Select.Api.Search
             if (((changeTracker == null) 
                         || changeTracker.HasPropertyChanged("InstrumentType")))
             {
-                // A None enum value is left out unless SerializeDefaultEnums is set. Other values
+                // A default enum value is left out unless SerializeDefaultEnums is set. Other values
                 // are sent as their enum member name from ToString, so renaming an enum member
                 // changes the wire value.
-                if ((value.InstrumentType == InstrumentType.None))
+                if ((value.InstrumentType == default(InstrumentType)))
                 {
                     if (serializerContext.Options.SerializeDefaultEnums)
                     {
@@ -57,9 +57,9 @@ namespace ValvaTo.Select.Api.Search
             if (((changeTracker == null) 
                         || changeTracker.HasPropertyChanged("Status")))
             {
-                // Status follows the same rule as InstrumentType: None is sent only when
+                // Status follows the same rule as InstrumentType: the default is sent only when
                 // SerializeDefaultEnums allows it.
-                if ((value.Status == ValidityStatus.None))
+                if ((value.Status == default(ValidityStatus)))
                 {
                     if (serializerContext.Options.SerializeDefaultEnums)
                     {
@@ -84,8 +84,8 @@ namespace ValvaTo.Select.Api.Search
             if (((changeTracker == null) 
                         || changeTracker.HasPropertyChanged("IdentifierType")))
             {
-                // IdentifierType follows the same None-suppression rule as the other enums.
-                if ((value.IdentifierType == IdentifierType.None))
+                // IdentifierType follows the same NONE-suppression rule as the other enums.
+                if ((value.IdentifierType == IdentifierType.NONE))
                 {
                     if (serializerContext.Options.SerializeDefaultEnums)
                     {

@@ -86,7 +86,7 @@ namespace ValvaTo.Select.Api.Search
             {
                 // The request is created on the first property when no existing object was
                 // supplied, so later properties fill the same instance.
-                this.Value = (object)this.Value ?? new MifidSubclassSearchRequest();
+                this.Value = this.Value ?? new MifidSubclassSearchRequest();
 
                 switch (name)
                 {

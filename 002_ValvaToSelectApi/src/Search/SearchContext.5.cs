@@ -3,7 +3,7 @@ namespace ValvaTo.Select.Api.Search
     public sealed partial class SearchContext : DssDataServiceContext, ISearchContext
     {
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "1.0.0")]
-        private abstract class GeneratedEdmModel
+        private abstract partial class GeneratedEdmModel
         {
             [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "1.0.0")]
             private const string Edmx = @"<edmx:Edmx Version=""4.0"" xmlns:edmx=""http://docs.oasis-open.org/odata/ns/edmx"">

@@ -16,98 +16,6 @@ namespace ValvaTo.Select.Api.Search
     public sealed partial class SearchContext : DssDataServiceContext, ISearchContext, IDssDataServiceContext
     {
         /// <summary>
-        /// There are no comments for Search.LoanSearch in the schema.
-        /// </summary>
-        /// <param name="searchRequest">The value for the searchRequest parameter.</param>
-        /// <returns>
-        /// An enumerable with the results of the invocation.
-        /// </returns>
-        public IDssEnumerable<LoanSearchResult> LoanSearch(LoanSearchRequest searchRequest)
-        {
-            // Falls back to Util.DefaultRetryStrategy, so callers who want different retry
-            // behaviour must use the overload that takes RetryOptions.
-            return this.LoanSearch(searchRequest, Util.DefaultRetryStrategy);
-        }
-
-        /// <summary>
-        /// There are no comments for Search.LoanSearch in the schema.
-        /// </summary>
-        /// <param name="searchRequest">The value for the searchRequest parameter.</param>
-        /// <param name="retryOptions">Options that would be applied when retrying after failed service request.</param>
-        /// <returns>
-        /// An enumerable with the results of the invocation.
-        /// </returns>
-        public IDssEnumerable<LoanSearchResult> LoanSearch(LoanSearchRequest searchRequest, RetryOptions retryOptions)
-        {
-            // Only retryOptions is validated on this path. A null value fails immediately instead
-            // of inside the retry loop.
-            if (retryOptions == null)
-            {
-                throw new ArgumentNullException("retryOptions");
-            }
-
-            // Blocking on Result rethrows any failure from the final attempt wrapped in an
-            // AggregateException. The lambda is what allows ExecuteWithRetry to start a new
-            // request per attempt instead of awaiting a finished task again. searchRequest is not
-            // checked here and is passed through as given, including null.
-            return Requester.ExecuteWithRetry(() => LoanSearchAsync(searchRequest, default(CancellationToken)), retryOptions).Result;
-        }
-        /// <summary>
-        /// There are no comments for Search.LoanSearch in the schema.
-        /// </summary>
-        /// <param name="searchRequest">The value for the searchRequest parameter.</param>
-        /// <param name="cancellationToken">Token which can be used for canceling the async job</param>
-        /// <param name="progress">Gives information about the http request progress</param>
-        /// <returns>
-        /// An async job with an enumerable of the results of the invocation as result.
-        /// </returns>
-        public async Task<IDssEnumerable<LoanSearchResult>> LoanSearchAsync(LoanSearchRequest searchRequest, CancellationToken cancellationToken, IProgress<HttpAsyncStatus> progress = null)
-        {
-            Microsoft.OData.Client.OperationParameter[] operationParameters = new Microsoft.OData.Client.OperationParameter[1];
-            // The name "SearchRequest" is the key under which the request object is sent in the
-            // POST body. Renaming it changes the payload the service receives.
-            operationParameters[0] = new Microsoft.OData.Client.BodyOperationParameter("SearchRequest", searchRequest);
-            Uri uri = new Uri("LoanSearch", UriKind.Relative);
-            // The result of ExecuteAsync is cast to the enumerable interface. A result of another
-            // type fails with InvalidCastException once the await completes.
-            return (IDssEnumerable<LoanSearchResult>)await this.ExecuteAsync<LoanSearchResult>(
-                uri,
-                "POST",
-                false,
-                operationParameters, null, cancellationToken, progress);
-        }
-
-        /// <summary>
-        /// There are no comments for Search.GetLoanSearchFacilityTypes in the schema.
-        /// </summary>
-        /// <returns>
-        /// An enumerable with the results of the invocation.
-        /// </returns>
-        public IDssEnumerable<SelectionItem> GetLoanSearchFacilityTypes()
-        {
-            // Uses the default retry strategy. Pass RetryOptions explicitly to change it.
-            return this.GetLoanSearchFacilityTypes(Util.DefaultRetryStrategy);
-        }
-
-        /// <summary>
-        /// There are no comments for Search.GetLoanSearchFacilityTypes in the schema.
-        /// </summary>
-        /// <param name="retryOptions">Options that would be applied when retrying after failed service request.</param>
-        /// <returns>
-        /// An enumerable with the results of the invocation.
-        /// </returns>
-        public IDssEnumerable<SelectionItem> GetLoanSearchFacilityTypes(RetryOptions retryOptions)
-        {
-            if (retryOptions == null)
-            {
-                throw new ArgumentNullException("retryOptions");
-            }
-
-            // The lookup list is fetched with GET and no parameters, so repeating it on retry
-            // sends an identical request. Errors come back wrapped by Result.
-            return Requester.ExecuteWithRetry(() => GetLoanSearchFacilityTypesAsync(default(CancellationToken)), retryOptions).Result;
-        }
-        /// <summary>
         /// There are no comments for Search.GetLoanSearchFacilityTypes in the schema.
         /// </summary>
         /// <param name="cancellationToken">Token which can be used for canceling the async job</param>
@@ -115,7 +23,7 @@ namespace ValvaTo.Select.Api.Search
         /// <returns>
         /// An async job with an enumerable of the results of the invocation as result.
         /// </returns>
-        public async Task<IDssEnumerable<SelectionItem>> GetLoanSearchFacilityTypesAsync(CancellationToken cancellationToken, IProgress<HttpAsyncStatus> progress = null)
+        public async Task<IDssEnumerable<SelectionItem>> GetLoanSearchFacilityTypesAsync(CancellationToken cancellationToken = default(CancellationToken), IProgress<HttpAsyncStatus> progress = null)
         {
             // No operation parameters are built for this lookup. It is a plain GET on a relative
             // name.
@@ -130,41 +38,12 @@ namespace ValvaTo.Select.Api.Search
         /// <summary>
         /// There are no comments for Search.GetLoanSearchBaseRates in the schema.
         /// </summary>
-        /// <returns>
-        /// An enumerable with the results of the invocation.
-        /// </returns>
-        public IDssEnumerable<SelectionItem> GetLoanSearchBaseRates()
-        {
-            return this.GetLoanSearchBaseRates(Util.DefaultRetryStrategy);
-        }
-
-        /// <summary>
-        /// There are no comments for Search.GetLoanSearchBaseRates in the schema.
-        /// </summary>
-        /// <param name="retryOptions">Options that would be applied when retrying after failed service request.</param>
-        /// <returns>
-        /// An enumerable with the results of the invocation.
-        /// </returns>
-        public IDssEnumerable<SelectionItem> GetLoanSearchBaseRates(RetryOptions retryOptions)
-        {
-            if (retryOptions == null)
-            {
-                throw new ArgumentNullException("retryOptions");
-            }
-
-            // A GET with no parameters, so each retry sends the same request. Failures surface
-            // through Result as AggregateException.
-            return Requester.ExecuteWithRetry(() => GetLoanSearchBaseRatesAsync(default(CancellationToken)), retryOptions).Result;
-        }
-        /// <summary>
-        /// There are no comments for Search.GetLoanSearchBaseRates in the schema.
-        /// </summary>
         /// <param name="cancellationToken">Token which can be used for canceling the async job</param>
         /// <param name="progress">Gives information about the http request progress</param>
         /// <returns>
         /// An async job with an enumerable of the results of the invocation as result.
         /// </returns>
-        public async Task<IDssEnumerable<SelectionItem>> GetLoanSearchBaseRatesAsync(CancellationToken cancellationToken, IProgress<HttpAsyncStatus> progress = null)
+        public async Task<IDssEnumerable<SelectionItem>> GetLoanSearchBaseRatesAsync(CancellationToken cancellationToken = default(CancellationToken), IProgress<HttpAsyncStatus> progress = null)
         {
             // A plain GET with no body parameters.
             Uri uri = new Uri("GetLoanSearchBaseRates", UriKind.Relative);
@@ -178,40 +57,12 @@ namespace ValvaTo.Select.Api.Search
         /// <summary>
         /// There are no comments for Search.GetLoanSearchCurrencies in the schema.
         /// </summary>
-        /// <returns>
-        /// An enumerable with the results of the invocation.
-        /// </returns>
-        public IDssEnumerable<SelectionItem> GetLoanSearchCurrencies()
-        {
-            return this.GetLoanSearchCurrencies(Util.DefaultRetryStrategy);
-        }
-
-        /// <summary>
-        /// There are no comments for Search.GetLoanSearchCurrencies in the schema.
-        /// </summary>
-        /// <param name="retryOptions">Options that would be applied when retrying after failed service request.</param>
-        /// <returns>
-        /// An enumerable with the results of the invocation.
-        /// </returns>
-        public IDssEnumerable<SelectionItem> GetLoanSearchCurrencies(RetryOptions retryOptions)
-        {
-            if (retryOptions == null)
-            {
-                throw new ArgumentNullException("retryOptions");
-            }
-
-            // Each attempt is a new identical GET. There is no cancellation on this blocking path.
-            return Requester.ExecuteWithRetry(() => GetLoanSearchCurrenciesAsync(default(CancellationToken)), retryOptions).Result;
-        }
-        /// <summary>
-        /// There are no comments for Search.GetLoanSearchCurrencies in the schema.
-        /// </summary>
         /// <param name="cancellationToken">Token which can be used for canceling the async job</param>
         /// <param name="progress">Gives information about the http request progress</param>
         /// <returns>
         /// An async job with an enumerable of the results of the invocation as result.
         /// </returns>
-        public async Task<IDssEnumerable<SelectionItem>> GetLoanSearchCurrenciesAsync(CancellationToken cancellationToken, IProgress<HttpAsyncStatus> progress = null)
+        public async Task<IDssEnumerable<SelectionItem>> GetLoanSearchCurrenciesAsync(CancellationToken cancellationToken = default(CancellationToken), IProgress<HttpAsyncStatus> progress = null)
         {
             // A plain GET with no body parameters.
             Uri uri = new Uri("GetLoanSearchCurrencies", UriKind.Relative);
@@ -225,41 +76,12 @@ namespace ValvaTo.Select.Api.Search
         /// <summary>
         /// There are no comments for Search.GetLoanSearchIndustries in the schema.
         /// </summary>
-        /// <returns>
-        /// An enumerable with the results of the invocation.
-        /// </returns>
-        public IDssEnumerable<SelectionItem> GetLoanSearchIndustries()
-        {
-            return this.GetLoanSearchIndustries(Util.DefaultRetryStrategy);
-        }
-
-        /// <summary>
-        /// There are no comments for Search.GetLoanSearchIndustries in the schema.
-        /// </summary>
-        /// <param name="retryOptions">Options that would be applied when retrying after failed service request.</param>
-        /// <returns>
-        /// An enumerable with the results of the invocation.
-        /// </returns>
-        public IDssEnumerable<SelectionItem> GetLoanSearchIndustries(RetryOptions retryOptions)
-        {
-            if (retryOptions == null)
-            {
-                throw new ArgumentNullException("retryOptions");
-            }
-
-            // Each attempt is a new identical GET. Errors from the last attempt arrive wrapped in
-            // AggregateException.
-            return Requester.ExecuteWithRetry(() => GetLoanSearchIndustriesAsync(default(CancellationToken)), retryOptions).Result;
-        }
-        /// <summary>
-        /// There are no comments for Search.GetLoanSearchIndustries in the schema.
-        /// </summary>
         /// <param name="cancellationToken">Token which can be used for canceling the async job</param>
         /// <param name="progress">Gives information about the http request progress</param>
         /// <returns>
         /// An async job with an enumerable of the results of the invocation as result.
         /// </returns>
-        public async Task<IDssEnumerable<SelectionItem>> GetLoanSearchIndustriesAsync(CancellationToken cancellationToken, IProgress<HttpAsyncStatus> progress = null)
+        public async Task<IDssEnumerable<SelectionItem>> GetLoanSearchIndustriesAsync(CancellationToken cancellationToken = default(CancellationToken), IProgress<HttpAsyncStatus> progress = null)
         {
             // A plain GET with no body parameters.
             Uri uri = new Uri("GetLoanSearchIndustries", UriKind.Relative);
@@ -273,40 +95,12 @@ namespace ValvaTo.Select.Api.Search
         /// <summary>
         /// There are no comments for Search.GetLoanSearchDomiciles in the schema.
         /// </summary>
-        /// <returns>
-        /// An enumerable with the results of the invocation.
-        /// </returns>
-        public IDssEnumerable<SelectionItem> GetLoanSearchDomiciles()
-        {
-            return this.GetLoanSearchDomiciles(Util.DefaultRetryStrategy);
-        }
-
-        /// <summary>
-        /// There are no comments for Search.GetLoanSearchDomiciles in the schema.
-        /// </summary>
-        /// <param name="retryOptions">Options that would be applied when retrying after failed service request.</param>
-        /// <returns>
-        /// An enumerable with the results of the invocation.
-        /// </returns>
-        public IDssEnumerable<SelectionItem> GetLoanSearchDomiciles(RetryOptions retryOptions)
-        {
-            if (retryOptions == null)
-            {
-                throw new ArgumentNullException("retryOptions");
-            }
-
-            // Each attempt is a new identical GET. The blocking call cannot be cancelled.
-            return Requester.ExecuteWithRetry(() => GetLoanSearchDomicilesAsync(default(CancellationToken)), retryOptions).Result;
-        }
-        /// <summary>
-        /// There are no comments for Search.GetLoanSearchDomiciles in the schema.
-        /// </summary>
         /// <param name="cancellationToken">Token which can be used for canceling the async job</param>
         /// <param name="progress">Gives information about the http request progress</param>
         /// <returns>
         /// An async job with an enumerable of the results of the invocation as result.
         /// </returns>
-        public async Task<IDssEnumerable<SelectionItem>> GetLoanSearchDomicilesAsync(CancellationToken cancellationToken, IProgress<HttpAsyncStatus> progress = null)
+        public async Task<IDssEnumerable<SelectionItem>> GetLoanSearchDomicilesAsync(CancellationToken cancellationToken = default(CancellationToken), IProgress<HttpAsyncStatus> progress = null)
         {
             // A plain GET with no body parameters.
             Uri uri = new Uri("GetLoanSearchDomiciles", UriKind.Relative);
@@ -321,44 +115,12 @@ namespace ValvaTo.Select.Api.Search
         /// There are no comments for Search.GovCorpSearch in the schema.
         /// </summary>
         /// <param name="searchRequest">The value for the searchRequest parameter.</param>
-        /// <returns>
-        /// An enumerable with the results of the invocation.
-        /// </returns>
-        public IDssEnumerable<ValidatedInstrument> GovCorpSearch(GovCorpSearchRequest searchRequest)
-        {
-            // Uses the default retry strategy. Pass RetryOptions explicitly to change it.
-            return this.GovCorpSearch(searchRequest, Util.DefaultRetryStrategy);
-        }
-
-        /// <summary>
-        /// There are no comments for Search.GovCorpSearch in the schema.
-        /// </summary>
-        /// <param name="searchRequest">The value for the searchRequest parameter.</param>
-        /// <param name="retryOptions">Options that would be applied when retrying after failed service request.</param>
-        /// <returns>
-        /// An enumerable with the results of the invocation.
-        /// </returns>
-        public IDssEnumerable<ValidatedInstrument> GovCorpSearch(GovCorpSearchRequest searchRequest, RetryOptions retryOptions)
-        {
-            if (retryOptions == null)
-            {
-                throw new ArgumentNullException("retryOptions");
-            }
-
-            // Each retry re-sends the same searchRequest instance. The blocking wait on Result
-            // surfaces errors as AggregateException.
-            return Requester.ExecuteWithRetry(() => GovCorpSearchAsync(searchRequest, default(CancellationToken)), retryOptions).Result;
-        }
-        /// <summary>
-        /// There are no comments for Search.GovCorpSearch in the schema.
-        /// </summary>
-        /// <param name="searchRequest">The value for the searchRequest parameter.</param>
         /// <param name="cancellationToken">Token which can be used for canceling the async job</param>
         /// <param name="progress">Gives information about the http request progress</param>
         /// <returns>
         /// An async job with an enumerable of the results of the invocation as result.
         /// </returns>
-        public async Task<IDssEnumerable<ValidatedInstrument>> GovCorpSearchAsync(GovCorpSearchRequest searchRequest, CancellationToken cancellationToken, IProgress<HttpAsyncStatus> progress = null)
+        public async Task<IDssEnumerable<ValidatedInstrument>> GovCorpSearchAsync(GovCorpSearchRequest searchRequest, CancellationToken cancellationToken = default(CancellationToken), IProgress<HttpAsyncStatus> progress = null)
         {
             Microsoft.OData.Client.OperationParameter[] operationParameters = new Microsoft.OData.Client.OperationParameter[1];
             // The body key "SearchRequest" must stay as written, as in LoanSearch. It is the name
@@ -366,7 +128,7 @@ namespace ValvaTo.Select.Api.Search
             operationParameters[0] = new Microsoft.OData.Client.BodyOperationParameter("SearchRequest", searchRequest);
             Uri uri = new Uri("GovCorpSearch", UriKind.Relative);
             // POST with the request as the only body parameter. Further pages go through
-            // GovCorpSearchNext with the link from a result, not through this method.
+            // GovCorpSearchNextAsync with the link from a result, not through this method.
             return (IDssEnumerable<ValidatedInstrument>)await this.ExecuteAsync<ValidatedInstrument>(
                 uri,
                 "POST",
@@ -374,48 +136,6 @@ namespace ValvaTo.Select.Api.Search
                 operationParameters, null, cancellationToken, progress);
         }
 
-        /// <summary>
-        /// There are no comments for Search.GovCorpSearch in the schema.
-        /// </summary>
-        /// <param name="nextOrDeltaLink">Next page or delta link to the results.</param>
-        /// <returns>
-        /// An enumerable with the results of the invocation.
-        /// </returns>
-        public IDssEnumerable<ValidatedInstrument> GovCorpSearchNext(ResourceLink<ValidatedInstrument> nextOrDeltaLink)
-        {
-            // Uses the default retry strategy. A null link is rejected by the overload this
-            // forwards to.
-            return this.GovCorpSearchNext(nextOrDeltaLink, Util.DefaultRetryStrategy);
-        }
-
-        /// <summary>
-        /// There are no comments for Search.GovCorpSearch in the schema.
-        /// </summary>
-        /// <param name="nextOrDeltaLink">Next page or delta link to the results.</param>
-        /// <param name="retryOptions">Options that would be applied when retrying after failed service request.</param>
-        /// <returns>
-        /// An enumerable with the results of the invocation.
-        /// </returns>
-        public IDssEnumerable<ValidatedInstrument> GovCorpSearchNext(ResourceLink<ValidatedInstrument> nextOrDeltaLink, RetryOptions retryOptions)
-        {
-            // Checking here raises a plain ArgumentNullException before any retry starts. If only
-            // the async method checked, the failure would arrive through the task's Result wrapped
-            // in an AggregateException.
-            if (nextOrDeltaLink == null)
-            {
-                throw new ArgumentNullException("nextOrDeltaLink");
-            }
-
-            if (retryOptions == null)
-            {
-                throw new ArgumentNullException("retryOptions");
-            }
-
-            // The lambda builds a new task on every attempt, so each retry issues a fresh request
-            // for the same link. default(CancellationToken) means a blocking call cannot be
-            // cancelled once started.
-            return Requester.ExecuteWithRetry(() => GovCorpSearchNextAsync(nextOrDeltaLink, default(CancellationToken)), retryOptions).Result;
-        }
         /// <summary>
         /// There are no comments for Search.GovCorpSearch in the schema.
         /// </summary>
@@ -449,37 +169,20 @@ namespace ValvaTo.Select.Api.Search
         }
 
         /// <summary>
-        /// There are no comments for Search.EntitySearch in the schema.
+        /// There are no comments for Search.GovCorpSearch in the schema.
         /// </summary>
-        /// <param name="searchRequest">The value for the searchRequest parameter.</param>
+        /// <param name="nextOrDeltaLink">Next page or delta link to the results.</param>
+        /// <param name="cancellationToken">Token which can be used for canceling the async job</param>
+        /// <param name="progress">Gives information about the http request progress</param>
         /// <returns>
-        /// An enumerable with the results of the invocation.
+        /// An async job with an enumerable of the results of the invocation as result.
         /// </returns>
-        public IDssEnumerable<ValidatedEntity> EntitySearch(EntitySearchRequest searchRequest)
+        public Task<IDssEnumerable<ValidatedInstrument>> GovCorpSearchAsync(ResourceLink<ValidatedInstrument> nextOrDeltaLink = null, CancellationToken cancellationToken = default(CancellationToken), IProgress<HttpAsyncStatus> progress = null)
         {
-            // Uses the default retry strategy. Pass RetryOptions explicitly to change it.
-            return this.EntitySearch(searchRequest, Util.DefaultRetryStrategy);
+            // The ISearchContext name of GovCorpSearchNextAsync; the link is followed there.
+            return this.GovCorpSearchNextAsync(nextOrDeltaLink, cancellationToken, progress);
         }
 
-        /// <summary>
-        /// There are no comments for Search.EntitySearch in the schema.
-        /// </summary>
-        /// <param name="searchRequest">The value for the searchRequest parameter.</param>
-        /// <param name="retryOptions">Options that would be applied when retrying after failed service request.</param>
-        /// <returns>
-        /// An enumerable with the results of the invocation.
-        /// </returns>
-        public IDssEnumerable<ValidatedEntity> EntitySearch(EntitySearchRequest searchRequest, RetryOptions retryOptions)
-        {
-            if (retryOptions == null)
-            {
-                throw new ArgumentNullException("retryOptions");
-            }
-
-            // Each retry re-sends the same searchRequest instance. Blocking on Result gives no way
-            // to cancel and wraps errors in AggregateException.
-            return Requester.ExecuteWithRetry(() => EntitySearchAsync(searchRequest, default(CancellationToken)), retryOptions).Result;
-        }
         /// <summary>
         /// There are no comments for Search.EntitySearch in the schema.
         /// </summary>
@@ -489,14 +192,14 @@ namespace ValvaTo.Select.Api.Search
         /// <returns>
         /// An async job with an enumerable of the results of the invocation as result.
         /// </returns>
-        public async Task<IDssEnumerable<ValidatedEntity>> EntitySearchAsync(EntitySearchRequest searchRequest, CancellationToken cancellationToken, IProgress<HttpAsyncStatus> progress = null)
+        public async Task<IDssEnumerable<ValidatedEntity>> EntitySearchAsync(EntitySearchRequest searchRequest, CancellationToken cancellationToken = default(CancellationToken), IProgress<HttpAsyncStatus> progress = null)
         {
             Microsoft.OData.Client.OperationParameter[] operationParameters = new Microsoft.OData.Client.OperationParameter[1];
             // The body key "SearchRequest" is shared with the other searches. Changing it alters
             // the payload sent.
             operationParameters[0] = new Microsoft.OData.Client.BodyOperationParameter("SearchRequest", searchRequest);
             Uri uri = new Uri("EntitySearch", UriKind.Relative);
-            // Further pages are fetched through EntitySearchNext with a link rather than by
+            // Further pages are fetched through EntitySearchNextAsync with a link rather than by
             // repeating this call.
             return (IDssEnumerable<ValidatedEntity>)await this.ExecuteAsync<ValidatedEntity>(
                 uri,
@@ -505,46 +208,6 @@ namespace ValvaTo.Select.Api.Search
                 operationParameters, null, cancellationToken, progress);
         }
 
-        /// <summary>
-        /// There are no comments for Search.EntitySearch in the schema.
-        /// </summary>
-        /// <param name="nextOrDeltaLink">Next page or delta link to the results.</param>
-        /// <returns>
-        /// An enumerable with the results of the invocation.
-        /// </returns>
-        public IDssEnumerable<ValidatedEntity> EntitySearchNext(ResourceLink<ValidatedEntity> nextOrDeltaLink)
-        {
-            // Uses the default retry strategy. A null link is rejected by the overload this
-            // forwards to.
-            return this.EntitySearchNext(nextOrDeltaLink, Util.DefaultRetryStrategy);
-        }
-
-        /// <summary>
-        /// There are no comments for Search.EntitySearch in the schema.
-        /// </summary>
-        /// <param name="nextOrDeltaLink">Next page or delta link to the results.</param>
-        /// <param name="retryOptions">Options that would be applied when retrying after failed service request.</param>
-        /// <returns>
-        /// An enumerable with the results of the invocation.
-        /// </returns>
-        public IDssEnumerable<ValidatedEntity> EntitySearchNext(ResourceLink<ValidatedEntity> nextOrDeltaLink, RetryOptions retryOptions)
-        {
-            // Validated before retrying so the caller gets ArgumentNullException directly instead
-            // of one wrapped by Result.
-            if (nextOrDeltaLink == null)
-            {
-                throw new ArgumentNullException("nextOrDeltaLink");
-            }
-
-            if (retryOptions == null)
-            {
-                throw new ArgumentNullException("retryOptions");
-            }
-
-            // A new task per attempt, so a retry repeats the whole request. There is no
-            // cancellation on the blocking path.
-            return Requester.ExecuteWithRetry(() => EntitySearchNextAsync(nextOrDeltaLink, default(CancellationToken)), retryOptions).Result;
-        }
         /// <summary>
         /// There are no comments for Search.EntitySearch in the schema.
         /// </summary>
@@ -571,6 +234,21 @@ namespace ValvaTo.Select.Api.Search
                 "POST",
                 false,
                 null, null, cancellationToken, progress);
+        }
+
+        /// <summary>
+        /// There are no comments for Search.EntitySearch in the schema.
+        /// </summary>
+        /// <param name="nextOrDeltaLink">Next page or delta link to the results.</param>
+        /// <param name="cancellationToken">Token which can be used for canceling the async job</param>
+        /// <param name="progress">Gives information about the http request progress</param>
+        /// <returns>
+        /// An async job with an enumerable of the results of the invocation as result.
+        /// </returns>
+        public Task<IDssEnumerable<ValidatedEntity>> EntitySearchAsync(ResourceLink<ValidatedEntity> nextOrDeltaLink = null, CancellationToken cancellationToken = default(CancellationToken), IProgress<HttpAsyncStatus> progress = null)
+        {
+            // The ISearchContext name of EntitySearchNextAsync; the link is followed there.
+            return this.EntitySearchNextAsync(nextOrDeltaLink, cancellationToken, progress);
         }
     }
 }

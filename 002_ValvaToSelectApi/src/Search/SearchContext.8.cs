@@ -56,7 +56,7 @@ namespace ValvaTo.Select.Api.Search
         /// <param name="cancellationToken">Cancellation token for the asynchronous call.</param>
         /// <param name="progress">The progress initial response and subsequent status updates.</param>
         public async Task<IDssEnumerable<ValidatedInstrument>> CmoAbsSearchAsync(
-            ResourceLink<ValidatedInstrument> nextOrDeltaLink,
+            ResourceLink<ValidatedInstrument> nextOrDeltaLink = null,
             CancellationToken cancellationToken = default(CancellationToken),
             IProgress<HttpAsyncStatus> progress = null)
         {
@@ -104,7 +104,7 @@ namespace ValvaTo.Select.Api.Search
         /// <param name="cancellationToken">Cancellation token for the asynchronous call.</param>
         /// <param name="progress">The progress initial response and subsequent status updates.</param>
         public async Task<IDssEnumerable<MifidSubclassSearchResult>> MifidSubclassSearchAsync(
-            ResourceLink<MifidSubclassSearchResult> nextOrDeltaLink,
+            ResourceLink<MifidSubclassSearchResult> nextOrDeltaLink = null,
             CancellationToken cancellationToken = default(CancellationToken),
             IProgress<HttpAsyncStatus> progress = null)
         {
@@ -150,7 +150,7 @@ namespace ValvaTo.Select.Api.Search
         /// <param name="cancellationToken">Cancellation token for the asynchronous call.</param>
         /// <param name="progress">The progress initial response and subsequent status updates.</param>
         public async Task<IDssEnumerable<OtcsSearchResult>> OtcsSearchAsync(
-            ResourceLink<OtcsSearchResult> nextOrDeltaLink,
+            ResourceLink<OtcsSearchResult> nextOrDeltaLink = null,
             CancellationToken cancellationToken = default(CancellationToken),
             IProgress<HttpAsyncStatus> progress = null)
         {

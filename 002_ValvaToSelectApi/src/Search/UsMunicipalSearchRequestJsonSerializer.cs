@@ -148,7 +148,7 @@ namespace ValvaTo.Select.Api.Search
                 // The default IdentifierType value is left out entirely unless the options ask for
                 // default enums, so the server sees no property rather than an explicit default;
                 // in a patch this means a change back to the default is not sent.
-                if (value.IdentifierType == global::ValvaTo.Select.Api.Content.IdentifierType.Default && !serializerContext.Options.SerializeDefaultEnums)
+                if (value.IdentifierType == global::ValvaTo.Select.Api.Content.IdentifierType.NONE && !serializerContext.Options.SerializeDefaultEnums)
                 {
                     // Do not serialize values equal to '0' for enums.
                 }
@@ -167,7 +167,7 @@ namespace ValvaTo.Select.Api.Search
             {
                 // Same rule as IdentifierType: a changed PreferredIdentifierType equal to the
                 // default is omitted unless SerializeDefaultEnums is set.
-                if (value.PreferredIdentifierType == global::ValvaTo.Select.Api.Content.IdentifierType.Default && !serializerContext.Options.SerializeDefaultEnums)
+                if (value.PreferredIdentifierType == global::ValvaTo.Select.Api.Content.IdentifierType.NONE && !serializerContext.Options.SerializeDefaultEnums)
                 {
                     // Do not serialize values equal to '0' for enums.
                 }
@@ -221,7 +221,7 @@ namespace ValvaTo.Select.Api.Search
             /// to work with for the instance being built.</param>
             /// <param name="throwOnException">True to indiciate if an exception should be thrown if the property was not added.</param>
             /// <returns>True if the property was added / accepted or false if it was an extended property.</returns>
-            public override bool Add(string name, object value, out IODataObjectBuilder oDataObjectBuilder, bool throwOnException = true)
+            public override bool Add(string name, object value, ref IODataObjectBuilder oDataObjectBuilder, bool throwOnException = true)
             {
                 // The request instance is created lazily on the first property read, so a JSON
                 // object with no properties still leaves Value null.
@@ -304,7 +304,7 @@ namespace ValvaTo.Select.Api.Search
 
                 // Names not listed above go to the base class, which decides whether they are kept
                 // as extended properties or rejected.
-                return base.Add(name, value, out oDataObjectBuilder);
+                return base.Add(name, value, ref oDataObjectBuilder);
             }
 
             /// <summary>

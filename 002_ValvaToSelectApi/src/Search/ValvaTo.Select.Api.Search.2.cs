@@ -35,7 +35,7 @@ namespace ValvaTo.Select.Api.Search
 			}
 			if (changeTracker == null || changeTracker.HasPropertyChanged("InstrumentType"))
 			{
-				if (value.InstrumentType == InstrumentType.None)
+				if (value.InstrumentType == default(InstrumentType))
 				{
 					if (serializerContext.Options.SerializeDefaultEnums)
 					{
@@ -49,7 +49,7 @@ namespace ValvaTo.Select.Api.Search
 			}
 			if (changeTracker == null || changeTracker.HasPropertyChanged("Status"))
 			{
-				if (value.Status == ValidityStatus.NotDefined)
+				if (value.Status == default(ValidityStatus))
 				{
 					if (serializerContext.Options.SerializeDefaultEnums)
 					{
@@ -71,7 +71,7 @@ namespace ValvaTo.Select.Api.Search
 			}
 			if (changeTracker == null || changeTracker.HasPropertyChanged("IdentifierType"))
 			{
-				if (value.IdentifierType == IdentifierType.None)
+				if (value.IdentifierType == IdentifierType.NONE)
 				{
 					if (serializerContext.Options.SerializeDefaultEnums)
 					{
@@ -275,7 +275,7 @@ namespace ValvaTo.Select.Api.Search
 			/// <returns>Object with added property.</returns>
 			public override bool Add(string name, object value, ref IODataObjectBuilder oDataObjectBuilder, bool throwOnException = true)
 			{
-				object target = Value;
+				MifidSubclassSearchResult target = Value;
 				if (target == null)
 				{
 					target = new MifidSubclassSearchResult();

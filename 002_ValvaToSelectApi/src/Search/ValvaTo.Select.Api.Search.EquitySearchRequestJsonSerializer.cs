@@ -219,10 +219,10 @@ namespace ValvaTo.Select.Api.Search
             }
             if (changedValueSet is null || changedValueSet.HasPropertyChanged("IdentifierType"))
             {
-                // IdentifierType is not nullable, so the member unselected acts as "not set". It
+                // IdentifierType is not nullable, so the member NONE acts as "not set". It
                 // is left out unless SerializeDefaultEnums is set, which keeps an unset type from
                 // being sent as a filter.
-                if (value.IdentifierType == global::ValvaTo.Select.Api.Content.IdentifierType.unselected)
+                if (value.IdentifierType == global::ValvaTo.Select.Api.Content.IdentifierType.NONE)
                 {
                     if (serializerContext.Options.SerializeDefaultEnums)
                     {
@@ -240,8 +240,8 @@ namespace ValvaTo.Select.Api.Search
             }
             if (changedValueSet is null || changedValueSet.HasPropertyChanged("PreferredIdentifierType"))
             {
-                // Uses the same unselected-means-unset rule as IdentifierType.
-                if (value.PreferredIdentifierType == global::ValvaTo.Select.Api.Content.IdentifierType.unselected)
+                // Uses the same NONE-means-unset rule as IdentifierType.
+                if (value.PreferredIdentifierType == global::ValvaTo.Select.Api.Content.IdentifierType.NONE)
                 {
                     if (serializerContext.Options.SerializeDefaultEnums)
                     {

@@ -107,12 +107,12 @@ namespace ValvaTo.Select.Api.Search
             }
             if (VisitedChanges == null || VisitedChanges.HasPropertyChanged("IdentifierType"))
             {
-                // BA_INSTRUMENT_ID is treated as the default value of IdentifierType: it is
+                // NONE is treated as the default value of IdentifierType: it is
                 // written only when SerializeDefaultEnums is set, while any other value is always
                 // written. A reader that gets no IdentifierType keeps whatever the object already
                 // held, so the omission relies on the receiver reading a missing property as this
                 // value.
-                if (value.IdentifierType == ValvaTo.Select.Api.Content.IdentifierType.BA_INSTRUMENT_ID)
+                if (value.IdentifierType == ValvaTo.Select.Api.Content.IdentifierType.NONE)
                 {
                     if (serializerContext.Options.SerializeDefaultEnums)
                     {
@@ -130,10 +130,10 @@ namespace ValvaTo.Select.Api.Search
             }
             if (VisitedChanges == null || VisitedChanges.HasPropertyChanged("PreferredIdentifierType"))
             {
-                // The same default-omission rule as IdentifierType applies here: BA_INSTRUMENT_ID
+                // The same default-omission rule as IdentifierType applies here: NONE
                 // is skipped unless SerializeDefaultEnums is on, and every other value is written
                 // by its enum name.
-                if (value.PreferredIdentifierType == ValvaTo.Select.Api.Content.IdentifierType.BA_INSTRUMENT_ID)
+                if (value.PreferredIdentifierType == ValvaTo.Select.Api.Content.IdentifierType.NONE)
                 {
                     if (serializerContext.Options.SerializeDefaultEnums)
                     {
