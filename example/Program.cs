@@ -10,13 +10,13 @@ namespace ValvaTo.Select.Example
     /// stand-in at http://127.0.0.1:5080/RestApi/v1/) and prints what came back.
     /// Arguments: [serviceRoot] [userName] [password].
     /// </summary>
-    public static class Program
+    public static partial class Program
     {
         public static int Main(string[] args)
         {
             var serviceRoot = new Uri(args.Length > 0 ? args[0] : "http://127.0.0.1:5080/RestApi/v1/");
             var userName = args.Length > 1 ? args[1] : "9000001";
-            var password = args.Length > 2 ? args[2] : "demo-password";
+            var password = args.Length > 2 ? args[2] : "stand-in-pass-1";
 
             SignIn(serviceRoot, userName, password);
             return 0;
@@ -33,6 +33,10 @@ namespace ValvaTo.Select.Example
             catch (RequestException e)
             {
                 Console.WriteLine("  " + e.GetType().Name + " (" + e.StatusCode + "): " + e.Message);
+            }
+            catch (UnauthorizedException e)
+            {
+                Console.WriteLine("  " + e.GetType().Name + ": " + e.Message);
             }
         }
 
