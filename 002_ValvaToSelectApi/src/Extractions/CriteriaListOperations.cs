@@ -303,7 +303,7 @@ namespace ValvaTo.Select.Api.Extractions
         {
             // Only the id is known, so a temporary entity stands in for the list to reach the
             // bound rename operation.
-            UsingTemporaryEntity(_context, listId, tempEntity => 
+            UsingTemporaryEntity<CriteriaList>(_context, listId, tempEntity => 
                                                             { 
                                                                 Rename(tempEntity, newListName); 
                                                             });
@@ -346,7 +346,7 @@ namespace ValvaTo.Select.Api.Extractions
         {
             // The copy is returned through the temporary entity helper, so the caller gets the
             // server's new list, not the temporary one.
-            return UsingTemporaryEntity(_context, listId, tempEntity => Copy(tempEntity, nameOfCopy));
+            return UsingTemporaryEntity<CriteriaList, CriteriaList>(_context, listId, tempEntity => Copy(tempEntity, nameOfCopy));
         }
 
         /// <summary>
@@ -382,7 +382,7 @@ namespace ValvaTo.Select.Api.Extractions
         public IDssEnumerable<AddToInstrumentListResult> AddToInstrumentList(String listId, IEnumerable<String> instrumentListNames)
         {
             // Goes through a temporary entity built from the id, as Rename and Copy do.
-            return UsingTemporaryEntity(_context, listId, tempEntity => AddToInstrumentList(tempEntity, instrumentListNames));
+            return UsingTemporaryEntity<CriteriaList, IDssEnumerable<AddToInstrumentListResult>>(_context, listId, tempEntity => AddToInstrumentList(tempEntity, instrumentListNames));
         }
     }
 }

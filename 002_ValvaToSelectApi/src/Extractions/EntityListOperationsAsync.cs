@@ -68,7 +68,7 @@ namespace ValvaTo.Select.Api.Extractions
         {
             // The null argument asks for the first page. The overload below passes a next-page
             // link in its place.
-            return GetAllAsync<EntityList>(_context, null, cancellationToken, progress);
+            return GetAllAsync<EntityList>(_context, (string)null, cancellationToken, progress);
         }
 
         /// <summary>
@@ -520,7 +520,7 @@ namespace ValvaTo.Select.Api.Extractions
             // UsingTemporaryEntityAsync and runs the EntityList overload on the entity it
             // receives, so the URL and parameters for the copy are defined in one place. Any
             // change to the action name or parameters belongs in the EntityList overload only.
-            return await this.UsingTemporaryEntityAsync(_context, listId, (tempEntity) => this.CopyAsync(tempEntity, nameOfCopy, cancellationToken, progress));
+            return await this.UsingTemporaryEntityAsync<EntityList, EntityList>(_context, listId, (tempEntity) => this.CopyAsync(tempEntity, nameOfCopy, cancellationToken, progress));
         }
 
         /// <summary>
@@ -565,7 +565,7 @@ namespace ValvaTo.Select.Api.Extractions
         {
             // The id overload forwards to the EntityList overload through
             // UsingTemporaryEntityAsync, so the URL is built in only one place.
-            await this.UsingTemporaryEntityAsync(_context, listId, (tempEntity) => this.DeleteAllItemsAsync(tempEntity, cancellationToken, progress));
+            await this.UsingTemporaryEntityAsync<EntityList>(_context, listId, (tempEntity) => this.DeleteAllItemsAsync(tempEntity, cancellationToken, progress));
         }
 
         /// <summary>
@@ -652,7 +652,7 @@ namespace ValvaTo.Select.Api.Extractions
             // This forwards to the EntityList overload. The cancellation token and progress
             // reporter captured in the lambda are the caller's own, so they still apply to the
             // inner request.
-            return await this.UsingTemporaryEntityAsync(
+            return await this.UsingTemporaryEntityAsync<EntityList, EntitiesAppendIdentifiersResult>(
                 _context, 
                 listId, 
                 (tempEntity) => 
@@ -727,7 +727,7 @@ namespace ValvaTo.Select.Api.Extractions
         public async Task<EntitiesAppendIdentifiersResult> AppendIdentifiersWithOptionsAsync(string listId, IEnumerable<EntityIdentifier> identifiers, EntityValidationOptions options, CancellationToken cancellationToken = new CancellationToken(), IProgress<HttpAsyncStatus> progress = null)
         {
             // This forwards to the EntityList overload with the same identifiers and options.
-            return await this.UsingTemporaryEntityAsync(
+            return await this.UsingTemporaryEntityAsync<EntityList, EntitiesAppendIdentifiersResult>(
                 _context, 
                 listId, 
                 (tempEntity) => 
@@ -809,7 +809,7 @@ namespace ValvaTo.Select.Api.Extractions
         public async Task<EntitiesAppendResult> AppendValidatedAsync(string listId, IEnumerable<ValidatedEntity> validatedEntities, bool keepDuplicates, CancellationToken cancellationToken = new CancellationToken(), IProgress<HttpAsyncStatus> progress = null)
         {
             // This forwards to the EntityList overload.
-            return await this.UsingTemporaryEntityAsync(_context, listId, (tempEntity) => this.AppendValidatedAsync(tempEntity, validatedEntities, keepDuplicates, cancellationToken, progress));
+            return await this.UsingTemporaryEntityAsync<EntityList, EntitiesAppendResult>(_context, listId, (tempEntity) => this.AppendValidatedAsync(tempEntity, validatedEntities, keepDuplicates, cancellationToken, progress));
         }
 
         /// <summary>
@@ -887,7 +887,7 @@ namespace ValvaTo.Select.Api.Extractions
         public async Task<EntitiesAppendIdentifiersResult> ReplaceAllWithIdentifiersAsync(string listId, IEnumerable<EntityIdentifier> identifiers, bool keepDuplicates, bool includeParentAndUltimateParent, CancellationToken cancellationToken = new CancellationToken(), IProgress<HttpAsyncStatus> progress = null)
         {
             // This forwards to the EntityList overload.
-            return await this.UsingTemporaryEntityAsync(_context, listId, (tempEntity) => this.ReplaceAllWithIdentifiersAsync(tempEntity, identifiers, keepDuplicates, includeParentAndUltimateParent, cancellationToken, progress));
+            return await this.UsingTemporaryEntityAsync<EntityList, EntitiesAppendIdentifiersResult>(_context, listId, (tempEntity) => this.ReplaceAllWithIdentifiersAsync(tempEntity, identifiers, keepDuplicates, includeParentAndUltimateParent, cancellationToken, progress));
         }
 
 
@@ -958,7 +958,7 @@ namespace ValvaTo.Select.Api.Extractions
         public async Task<EntitiesAppendIdentifiersResult> ReplaceAllWithIdentifiersWithOptionsAsync(string listId, IEnumerable<EntityIdentifier> identifiers, EntityValidationOptions options, CancellationToken cancellationToken = new CancellationToken(), IProgress<HttpAsyncStatus> progress = null)
         {
             // This forwards to the EntityList overload.
-            return await this.UsingTemporaryEntityAsync(_context, listId, (tempEntity) => this.ReplaceAllWithIdentifiersWithOptionsAsync(tempEntity, identifiers, options, cancellationToken, progress));
+            return await this.UsingTemporaryEntityAsync<EntityList, EntitiesAppendIdentifiersResult>(_context, listId, (tempEntity) => this.ReplaceAllWithIdentifiersWithOptionsAsync(tempEntity, identifiers, options, cancellationToken, progress));
         }
 
         /// <summary>
@@ -1035,7 +1035,7 @@ namespace ValvaTo.Select.Api.Extractions
         public async Task<EntitiesAppendResult> ReplaceAllWithValidatedAsync(string listId, IEnumerable<ValidatedEntity> validatedEntities, bool keepDuplicates, CancellationToken cancellationToken = new CancellationToken(), IProgress<HttpAsyncStatus> progress = null)
         {
             // This forwards to the EntityList overload.
-            return await this.UsingTemporaryEntityAsync(_context, listId, (tempEntity) => this.ReplaceAllWithValidatedAsync(tempEntity, validatedEntities, keepDuplicates, cancellationToken, progress));
+            return await this.UsingTemporaryEntityAsync<EntityList, EntitiesAppendResult>(_context, listId, (tempEntity) => this.ReplaceAllWithValidatedAsync(tempEntity, validatedEntities, keepDuplicates, cancellationToken, progress));
         }
 
         /// <summary>
@@ -1099,7 +1099,7 @@ namespace ValvaTo.Select.Api.Extractions
         public async Task<EntitiesAppendIdentifiersResult> RevalidateAsync(string listId, bool keepDuplicates, CancellationToken cancellationToken = new CancellationToken(), IProgress<HttpAsyncStatus> progress = null)
         {
             // This forwards to the EntityList overload.
-            return await this.UsingTemporaryEntityAsync(_context, listId, (tempEntity) => this.RevalidateAsync(tempEntity, keepDuplicates, cancellationToken, progress));
+            return await this.UsingTemporaryEntityAsync<EntityList, EntitiesAppendIdentifiersResult>(_context, listId, (tempEntity) => this.RevalidateAsync(tempEntity, keepDuplicates, cancellationToken, progress));
         }
 
         /// <summary>
@@ -1160,7 +1160,7 @@ namespace ValvaTo.Select.Api.Extractions
         public async Task<EntitiesAppendIdentifiersResult> RevalidateWithOptionsAsync(string listId, EntityValidationOptions options, CancellationToken cancellationToken = new CancellationToken(), IProgress<HttpAsyncStatus> progress = null)
         {
             // This forwards to the EntityList overload.
-            return await this.UsingTemporaryEntityAsync(_context, listId, (tempEntity) => this.RevalidateWithOptionsAsync(tempEntity, options, cancellationToken, progress));
+            return await this.UsingTemporaryEntityAsync<EntityList, EntitiesAppendIdentifiersResult>(_context, listId, (tempEntity) => this.RevalidateWithOptionsAsync(tempEntity, options, cancellationToken, progress));
         }
 
         /// <summary>
@@ -1214,7 +1214,7 @@ namespace ValvaTo.Select.Api.Extractions
         public async Task DeleteItemsByIdAsync(string listId, IEnumerable<string> entityListItemKeys, CancellationToken cancellationToken = new CancellationToken(), IProgress<HttpAsyncStatus> progress = null)
         {
             // This forwards to the EntityList overload.
-            await this.UsingTemporaryEntityAsync(_context, listId, (tempEntity) => this.DeleteItemsByIdAsync(tempEntity, entityListItemKeys, cancellationToken, progress));
+            await this.UsingTemporaryEntityAsync<EntityList>(_context, listId, (tempEntity) => this.DeleteItemsByIdAsync(tempEntity, entityListItemKeys, cancellationToken, progress));
         }
 
         /// <summary>
@@ -1275,7 +1275,7 @@ namespace ValvaTo.Select.Api.Extractions
         {
             // This forwards to the EntityList overload, so the null-result exception above applies
             // here too.
-            return await this.UsingTemporaryEntityAsync(_context, listId, (tempEntity) => this.GetMaxEntitiesAllowedAsync(tempEntity, cancellationToken, progress));
+            return await this.UsingTemporaryEntityAsync<EntityList, int>(_context, listId, (tempEntity) => this.GetMaxEntitiesAllowedAsync(tempEntity, cancellationToken, progress));
         }
 
         /// <summary>
@@ -1330,7 +1330,7 @@ namespace ValvaTo.Select.Api.Extractions
         public async Task<IDssEnumerable<EntityListItem>> GetAllEntitiesAsync(string listId, CancellationToken cancellationToken = new CancellationToken(), IProgress<HttpAsyncStatus> progress = null)
         {
             // This forwards to the EntityList overload and returns its sequence unchanged.
-            return await this.UsingTemporaryEntityAsync(_context, listId, (tempEntity) => this.GetAllEntitiesAsync(tempEntity, cancellationToken, progress));
+            return await this.UsingTemporaryEntityAsync<EntityList, IDssEnumerable<EntityListItem>>(_context, listId, (tempEntity) => this.GetAllEntitiesAsync(tempEntity, cancellationToken, progress));
         }
 
         /// <summary>
@@ -1393,7 +1393,7 @@ namespace ValvaTo.Select.Api.Extractions
         public async Task<byte[]> ExportAsync(string listId, EntityListExportFormat format, CancellationToken cancellationToken = new CancellationToken(), IProgress<HttpAsyncStatus> progress = null)
         {
             // This forwards to the EntityList overload.
-            return await this.UsingTemporaryEntityAsync(_context, listId, (tempEntity) => this.ExportAsync(tempEntity, format, cancellationToken, progress));
+            return await this.UsingTemporaryEntityAsync<EntityList, byte[]>(_context, listId, (tempEntity) => this.ExportAsync(tempEntity, format, cancellationToken, progress));
         }
 
         /// <summary>

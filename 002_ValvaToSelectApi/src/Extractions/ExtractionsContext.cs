@@ -181,5 +181,82 @@ namespace ValvaTo.Select.Api.Extractions {
             global::ValvaTo.Select.Core.RestApi.IDssEnumerable<global::ValvaTo.Select.Api.Content.ValidatedInstrument> dsResult = (global::ValvaTo.Select.Core.RestApi.IDssEnumerable<global::ValvaTo.Select.Api.Content.ValidatedInstrument>)taskResult;
             return dsResult;
         }
+        
+        /// <summary>
+        /// Gets valid content field types for the report template type.
+        /// </summary>
+        /// <param name="reportTemplateType">Report template type.</param>
+        /// <param name="cancellationToken">A token to cancel the request.</param>
+        /// <param name="progress">
+        /// Provide information about the status of long running requests, 
+        /// if this parameter is left as default long running requests will not be reported.
+        /// </param>
+        public async global::System.Threading.Tasks.Task<global::ValvaTo.Select.Core.RestApi.IDssEnumerable<global::ValvaTo.Select.Api.Extractions.ReportTemplates.ContentFieldType>> GetValidContentFieldTypesAsync(global::ValvaTo.Select.Api.Extractions.ReportTemplates.ReportTemplateTypes reportTemplateType, global::System.Threading.CancellationToken cancellationToken, global::System.IProgress<global::ValvaTo.Select.Api.Core.HttpAsyncStatus> progress)
+        {
+            global::Microsoft.OData.Client.OperationParameter[] operationParameters = new global::Microsoft.OData.Client.OperationParameter[] {
+                    new global::Microsoft.OData.Client.UriOperationParameter("ReportTemplateType", reportTemplateType)};
+            global::System.Uri requestUri = new global::System.Uri("GetValidContentFieldTypes", global::System.UriKind.Relative);
+
+            var taskResult = await base.ExecuteAsync<global::ValvaTo.Select.Api.Extractions.ReportTemplates.ContentFieldType>(requestUri, "GET", false, operationParameters, null, cancellationToken, progress);
+            global::ValvaTo.Select.Core.RestApi.IDssEnumerable<global::ValvaTo.Select.Api.Extractions.ReportTemplates.ContentFieldType> dsResult = (global::ValvaTo.Select.Core.RestApi.IDssEnumerable<global::ValvaTo.Select.Api.Extractions.ReportTemplates.ContentFieldType>)taskResult;
+            return dsResult;
+        }
+        
+        /// <summary>
+        /// Gets valid content field types for the specified ReportTemplateCode.
+        /// </summary>
+        /// <param name="reportTemplateCode">Report template code.</param>
+        /// <param name="cancellationToken">A token to cancel the request.</param>
+        /// <param name="progress">
+        /// Provide information about the status of long running requests, 
+        /// if this parameter is left as default long running requests will not be reported.
+        /// </param>
+        public async global::System.Threading.Tasks.Task<global::ValvaTo.Select.Core.RestApi.IDssEnumerable<global::ValvaTo.Select.Api.Extractions.ReportTemplates.ContentFieldType>> GetValidContentFieldTypesForTemplateCodeAsync(string reportTemplateCode, global::System.Threading.CancellationToken cancellationToken, global::System.IProgress<global::ValvaTo.Select.Api.Core.HttpAsyncStatus> progress)
+        {
+            global::Microsoft.OData.Client.OperationParameter[] operationParameters = new global::Microsoft.OData.Client.OperationParameter[] {
+                    new global::Microsoft.OData.Client.UriOperationParameter("ReportTemplateCode", reportTemplateCode)};
+            global::System.Uri requestUri = new global::System.Uri("GetValidContentFieldTypesForTemplateCode", global::System.UriKind.Relative);
+
+            var taskResult = await base.ExecuteAsync<global::ValvaTo.Select.Api.Extractions.ReportTemplates.ContentFieldType>(requestUri, "GET", false, operationParameters, null, cancellationToken, progress);
+            global::ValvaTo.Select.Core.RestApi.IDssEnumerable<global::ValvaTo.Select.Api.Extractions.ReportTemplates.ContentFieldType> dsResult = (global::ValvaTo.Select.Core.RestApi.IDssEnumerable<global::ValvaTo.Select.Api.Extractions.ReportTemplates.ContentFieldType>)taskResult;
+            return dsResult;
+        }
+        
+        /// <summary>
+        /// Gets valid content field types for the specified report template class or extraction request class name.
+        /// </summary>
+        /// <param name="reportTemplateOrExtractRequestClassName">Report template or extraction request class name.</param>
+        /// <param name="cancellationToken">A token to cancel the request.</param>
+        /// <param name="progress">
+        /// Provide information about the status of long running requests, 
+        /// if this parameter is left as default long running requests will not be reported.
+        /// </param>
+        public async global::System.Threading.Tasks.Task<global::ValvaTo.Select.Core.RestApi.IDssEnumerable<global::ValvaTo.Select.Api.Extractions.ReportTemplates.ContentFieldType>> GetValidContentFieldTypesForClassAsync(string reportTemplateOrExtractRequestClassName, global::System.Threading.CancellationToken cancellationToken, global::System.IProgress<global::ValvaTo.Select.Api.Core.HttpAsyncStatus> progress)
+        {
+            global::Microsoft.OData.Client.OperationParameter[] operationParameters = new global::Microsoft.OData.Client.OperationParameter[] {
+                    new global::Microsoft.OData.Client.UriOperationParameter("ReportTemplateOrExtractRequestClassName", reportTemplateOrExtractRequestClassName)};
+            global::System.Uri requestUri = new global::System.Uri("GetValidContentFieldTypesForClass", global::System.UriKind.Relative);
+
+            var taskResult = await base.ExecuteAsync<global::ValvaTo.Select.Api.Extractions.ReportTemplates.ContentFieldType>(requestUri, "GET", false, operationParameters, null, cancellationToken, progress);
+            global::ValvaTo.Select.Core.RestApi.IDssEnumerable<global::ValvaTo.Select.Api.Extractions.ReportTemplates.ContentFieldType> dsResult = (global::ValvaTo.Select.Core.RestApi.IDssEnumerable<global::ValvaTo.Select.Api.Extractions.ReportTemplates.ContentFieldType>)taskResult;
+            return dsResult;
+        }
+        
+        /// <summary>
+        /// Gets historical FID definitions.
+        /// </summary>
+        /// <param name="cancellationToken">A token to cancel the request.</param>
+        /// <param name="progress">
+        /// Provide information about the status of long running requests, 
+        /// if this parameter is left as default long running requests will not be reported.
+        /// </param>
+        public async global::System.Threading.Tasks.Task<global::ValvaTo.Select.Core.RestApi.IDssEnumerable<global::ValvaTo.Select.Api.Search.HistoricalLookupEntry>> GetHistoricalFidDefinitionsAsync(global::System.Threading.CancellationToken cancellationToken, global::System.IProgress<global::ValvaTo.Select.Api.Core.HttpAsyncStatus> progress)
+        {
+            global::System.Uri requestUri = new global::System.Uri("GetHistoricalFidDefinitions", global::System.UriKind.Relative);
+
+            var taskResult = await base.ExecuteAsync<global::ValvaTo.Select.Api.Search.HistoricalLookupEntry>(requestUri, "GET", false, null, null, cancellationToken, progress);
+            global::ValvaTo.Select.Core.RestApi.IDssEnumerable<global::ValvaTo.Select.Api.Search.HistoricalLookupEntry> dsResult = (global::ValvaTo.Select.Core.RestApi.IDssEnumerable<global::ValvaTo.Select.Api.Search.HistoricalLookupEntry>)taskResult;
+            return dsResult;
+        }
     }
 }

@@ -235,14 +235,14 @@ namespace ValvaTo.Select.Api.Extractions {
         /// request has been sent, not the finished ExtractionResult.
         /// </summary>
         Task<Api.Core.IAsyncJob<ExtractionResult>> ExtractWithNotesStartAsync(ExtractionRequestBase extractionRequest, CancellationToken cancellationToken = default, IProgress<Core.HttpAsyncStatus> progress = null);        
-        Task<ExtractionResult> ExtractWithNotesResultAsync(String extractionId, CancellationToken cancellationToken = default, IProgress<Core.HttpAsyncStatus> progress = null);
-        Task<Api.Core.IAsyncJob<ExtractionResult>> ExtractWithNotesResultStartAsync(String extractionId, CancellationToken cancellationToken = default, IProgress<Core.HttpAsyncStatus> progress = null);
-        Task<RawExtractionResult> ExtractRawAsync(ExtractionRequestBase extractionRequest, CancellationToken cancellationToken = default, IProgress<Core.HttpAsyncStatus> progress = null);
-        Task<Api.Core.IAsyncJob<RawExtractionResult>> ExtractRawStartAsync(ExtractionRequestBase extractionRequest, CancellationToken cancellationToken = default, IProgress<Core.HttpAsyncStatus> progress = null);
-        Task<RawExtractionResult> ExtractRawResultAsync(String extractionId, CancellationToken cancellationToken = default, IProgress<Core.HttpAsyncStatus> progress = null);
-        Task<Api.Core.IAsyncJob<RawExtractionResult>> ExtractRawResultStartAsync(String extractionId, CancellationToken cancellationToken = default, IProgress<Core.HttpAsyncStatus> progress = null);
-        Task<IDssEnumerable<String>> GetValidExtractionFieldNamesAsync(ReportTemplateTypes reportTemplateType, CancellationToken cancellationToken = default, IProgress<Core.HttpAsyncStatus> progress = null);
-        Task<IDssEnumerable<String>> GetValidExtractionFieldNamesForTemplateCodeAsync(String reportTemplateCode, CancellationToken cancellationToken = default, IProgress<Core.HttpAsyncStatus> progress = null);
+        Task<ExtractionResult> ExtractWithNotesResult(String extractionId, CancellationToken cancellationToken = default, IProgress<Core.HttpAsyncStatus> progress = null);
+        Task<Api.Core.IAsyncJob<ExtractionResult>> ExtractWithNotesResultStart(String extractionId, CancellationToken cancellationToken = default, IProgress<Core.HttpAsyncStatus> progress = null);
+        Task<RawExtractionResult> ExtractRaw(ExtractionRequestBase extractionRequest, CancellationToken cancellationToken = default, IProgress<Core.HttpAsyncStatus> progress = null);
+        Task<Api.Core.IAsyncJob<RawExtractionResult>> ExtractRawStart(ExtractionRequestBase extractionRequest, CancellationToken cancellationToken = default, IProgress<Core.HttpAsyncStatus> progress = null);
+        Task<RawExtractionResult> ExtractRawResult(String extractionId, CancellationToken cancellationToken = default, IProgress<Core.HttpAsyncStatus> progress = null);
+        Task<Api.Core.IAsyncJob<RawExtractionResult>> ExtractRawResultStart(String extractionId, CancellationToken cancellationToken = default, IProgress<Core.HttpAsyncStatus> progress = null);
+        Task<IDssEnumerable<String>> GetValidExtractionFieldNames(ReportTemplateTypes reportTemplateType, CancellationToken cancellationToken = default, IProgress<Core.HttpAsyncStatus> progress = null);
+        Task<IDssEnumerable<String>> GetValidExtractionFieldNamesForTemplateCode(String reportTemplateCode, CancellationToken cancellationToken = default, IProgress<Core.HttpAsyncStatus> progress = null);
         Task<IDssEnumerable<ContentFieldType>> GetValidContentFieldTypesAsync(ReportTemplateTypes reportTemplateType, CancellationToken cancellationToken = default, IProgress<Core.HttpAsyncStatus> progress = null);
         Task<IDssEnumerable<ContentFieldType>> GetValidContentFieldTypesForTemplateCodeAsync(String reportTemplateCode, CancellationToken cancellationToken = default, IProgress<Core.HttpAsyncStatus> progress = null);
         Task<IDssEnumerable<ContentFieldType>> GetValidContentFieldTypesForClassAsync(String reportTemplateOrExtractRequestClassName, CancellationToken cancellationToken = default, IProgress<Core.HttpAsyncStatus> progress = null);

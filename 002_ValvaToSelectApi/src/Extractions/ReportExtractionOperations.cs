@@ -81,12 +81,12 @@ namespace ValvaTo.Select.Api.Extractions
             // base address; it must match the server-side name exactly.
             var uri = new Uri("ReportExtractionGetOtherFiles", UriKind.Relative);
 
-            // The cast relies on Execute returning an IDssEnumerable when isSingleResult is false;
+            // The cast relies on Execute returning an IDssEnumerable when isSingle is false;
             // if that ever changes it fails at run time, not compile time.
             var result =
                 (IDssEnumerable<OtherFile>)
                 Execute<OtherFile>(
-                _context, uri, "GET", isSingleResult: false);
+                _context, uri, "GET", isSingle: false);
             return result;
         }
 
@@ -104,7 +104,7 @@ namespace ValvaTo.Select.Api.Extractions
             };
             var uri = new Uri("ReportExtractionGetLastExtractionForScheduleId", UriKind.Relative);
 
-            var result = Execute<ReportExtraction>(_context, uri, "GET", isSingleResult: true, parameters: parameters);
+            var result = Execute<ReportExtraction>(_context, uri, "GET", isSingle: true, parameters: parameters);
             // Guards FirstOrDefault, which would throw on a null sequence.
             if (result == null) { return default(ReportExtraction); }
 
@@ -123,7 +123,7 @@ namespace ValvaTo.Select.Api.Extractions
             };
             var uri = new Uri("ReportExtractionGetNextExtractionForScheduleId", UriKind.Relative);
 
-            var result = Execute<ReportExtraction>(_context, uri, "GET", isSingleResult: true, parameters: parameters);
+            var result = Execute<ReportExtraction>(_context, uri, "GET", isSingle: true, parameters: parameters);
             if (result == null) { return default(ReportExtraction); }
 
             return result.FirstOrDefault();
@@ -136,7 +136,7 @@ namespace ValvaTo.Select.Api.Extractions
             var result =
                 (IDssEnumerable<ReportExtraction>)
                 Execute<ReportExtraction>(
-                _context, uri, "GET", isSingleResult: false);
+                _context, uri, "GET", isSingle: false);
             return result;
         }
 
@@ -147,7 +147,7 @@ namespace ValvaTo.Select.Api.Extractions
             var result =
                 (IDssEnumerable<ReportExtraction>)
                 Execute<ReportExtraction>(
-                _context, uri, "GET", isSingleResult: false);
+                _context, uri, "GET", isSingle: false);
             return result;
         }
 
@@ -165,7 +165,7 @@ namespace ValvaTo.Select.Api.Extractions
             var result =
                 (IDssEnumerable<ReportExtraction>)
                 Execute<ReportExtraction>(
-                _context, uri, "GET", isSingleResult: false, parameters: parameters);
+                _context, uri, "GET", isSingle: false, parameters: parameters);
             return result;
         }
 
@@ -180,7 +180,7 @@ namespace ValvaTo.Select.Api.Extractions
             var result =
                 (IDssEnumerable<ReportExtraction>)
                 Execute<ReportExtraction>(
-                _context, uri, "GET", isSingleResult: false, parameters: parameters);
+                _context, uri, "GET", isSingle: false, parameters: parameters);
             return result;
         }
 
@@ -195,7 +195,7 @@ namespace ValvaTo.Select.Api.Extractions
             var result =
                 (IDssEnumerable<ReportExtraction>)
                 Execute<ReportExtraction>(
-                _context, uri, "GET", isSingleResult: false, parameters: parameters);
+                _context, uri, "GET", isSingle: false, parameters: parameters);
             return result;
         }
 
@@ -214,7 +214,7 @@ namespace ValvaTo.Select.Api.Extractions
             var result =
                 (IDssEnumerable<ReportExtraction>)
                 Execute<ReportExtraction>(
-                _context, uri, "GET", isSingleResult: false, parameters: parameters);
+                _context, uri, "GET", isSingle: false, parameters: parameters);
             return result;
         }
 
@@ -229,7 +229,7 @@ namespace ValvaTo.Select.Api.Extractions
             var result =
                 (IDssEnumerable<ReportExtraction>)
                 Execute<ReportExtraction>(
-                _context, uri, "GET", isSingleResult: false, parameters: parameters);
+                _context, uri, "GET", isSingle: false, parameters: parameters);
             return result;
         }
 

@@ -448,32 +448,5 @@ namespace ValvaTo.Select.Api.Extractions
         {
             return DeleteAsync(this._context, timeSeriesReportTemplate, cancellationToken, progress);
         }
-
-        /// <summary>
-        /// Lists the lookback periods the service offers for extraction conditions. No template id
-        /// is needed.
-        /// </summary>
-        public async Task<IDssEnumerable<ExtractionConditionSelectionItem>> GetLookBackPeriodsAsync(System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken),
-                                                                                                    IProgress<HttpAsyncStatus> progress = null)
-        {
-            // An empty parameter array is passed rather than null. The lookback periods take no
-            // input, and this keeps the call shape the same as the other operations.
-            OperationParameter[] @__params =
-                new OperationParameter[0];
-
-            // This is the relative action name for the lookback period list. The spelling Lookback
-            // differs from the method name GetLookBackPeriodsAsync; the string, not the method
-            // name, is what the service sees.
-            var requestUri = new System.Uri("ReportTemplateGetLookbackPeriods", System.UriKind.Relative);
-            var result =
-                await
-                    ExecuteAsync<ExtractionConditionSelectionItem>(_context, requestUri, "GET", false, @__params, null,
-                                                                   cancellationToken, progress);
-            // The same cast rule applies here. A null result is returned as null. A non-null
-            // result that does not implement IDssEnumerable of ExtractionConditionSelectionItem
-            // throws InvalidCastException. Changing the type argument of ExecuteAsync without
-            // updating this cast breaks the method at run time, not at compile time.
-            return (IDssEnumerable<ExtractionConditionSelectionItem>) result;
-        }
     }
 }

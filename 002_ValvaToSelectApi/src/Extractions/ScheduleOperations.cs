@@ -266,7 +266,7 @@ namespace ValvaTo.Select.Api.Extractions
             var requestUri = new Uri(actionUri.ToString(), UriKind.Relative);
 
             // The result is a sequence of jobs and only the first is returned.
-            var result = ExecuteStart<ReportExtraction>(_context, requestUri, SendRequestAction.Post, true);
+            var result = ExecuteStart<ReportExtraction>(_context, requestUri, SendRequestAction.Post, true, new OperationParameter[0]);
 
             return result == null ? null : result.FirstOrDefault();
         }

@@ -8,6 +8,7 @@ using ValvaTo.Select.Api.Core;
 using ValvaTo.Select.Api.Extractions.ReportExtractions;
 using ValvaTo.Select.Api.Extractions.Schedules;
 using ValvaTo.Select.Core.RestApi;
+using Microsoft.OData.Client;
 
 namespace ValvaTo.Select.Api.Extractions
 {
@@ -127,7 +128,7 @@ namespace ValvaTo.Select.Api.Extractions
             // The file content and the import settings are both sent in the request body. Neither
             // is checked for null here.
             var operationParameters = new OperationParameter[] { new BodyOperationParameter("FileBytes", fileBytes), new BodyOperationParameter("Settings", settings) };
-            var collection = await ExecuteAsync<ScheduleImportResult>(_context, new Uri("ScheduleImport", UriKind.Relative), "POST", isAction: true, operationParameters: operationParameters, cancellationToken: cancellationToken, progress: progress);
+            var collection = await ExecuteAsync<ScheduleImportResult>(_context, new Uri("ScheduleImport", UriKind.Relative), "POST", isSingle: true, parameters: operationParameters, cancellationToken: cancellationToken, progress: progress);
             // The import outcome is expected as a single item. A null or empty response gives
             // null.
             return collection == null ? null : collection.FirstOrDefault();
@@ -138,7 +139,7 @@ namespace ValvaTo.Select.Api.Extractions
             // The name is sent as a URI parameter on a GET. Matching by name is done by the
             // service.
             var operationParameters = new OperationParameter[] { new UriOperationParameter("ScheduleName", scheduleName) };
-            var collection = await ExecuteAsync<Schedule>(_context, new Uri("ScheduleGetByName", UriKind.Relative), "GET", isAction: true, operationParameters: operationParameters, cancellationToken: cancellationToken, progress: progress);
+            var collection = await ExecuteAsync<Schedule>(_context, new Uri("ScheduleGetByName", UriKind.Relative), "GET", isSingle: true, parameters: operationParameters, cancellationToken: cancellationToken, progress: progress);
             // When no schedule matches, the empty collection gives null instead of an exception.
             return collection == null ? null : collection.FirstOrDefault();
         }
@@ -146,10 +147,10 @@ namespace ValvaTo.Select.Api.Extractions
         public async Task<IDssEnumerable<InstrumentTriggerDetail>> GetInstrumentTriggerDetailsAsync(string id, CancellationToken cancellationToken = default(CancellationToken), IProgress<HttpAsyncStatus> progress = null)
         {
             var operationParameters = new OperationParameter[] { new UriOperationParameter("Id", id) };
-            // isAction is false here, unlike the other GET operations. The collection is cast to
+            // isSingle is false here, unlike the other GET operations. The collection is cast to
             // IDssEnumerable, so the return type of ExecuteAsync must support that interface, or
             // the cast throws InvalidCastException.
-            return (IDssEnumerable<InstrumentTriggerDetail>)await ExecuteAsync<InstrumentTriggerDetail>(_context, new Uri("ScheduleGetInstrumentTriggerDetails", UriKind.Relative), "GET", isAction: false, operationParameters: operationParameters, cancellationToken: cancellationToken, progress: progress);
+            return (IDssEnumerable<InstrumentTriggerDetail>)await ExecuteAsync<InstrumentTriggerDetail>(_context, new Uri("ScheduleGetInstrumentTriggerDetails", UriKind.Relative), "GET", isSingle: false, parameters: operationParameters, cancellationToken: cancellationToken, progress: progress);
         }
 
         /// <summary> Synchronously extract a schedule.</summary>
@@ -179,9 +180,9 @@ namespace ValvaTo.Select.Api.Extractions
             edmApiUriBuilder.Append(schedule.ScheduleId);
             edmApiUriBuilder.Append("')/ValvaTo.Select.Api.Extractions.ScheduleExtractNow");          
             var edmApiUri = new Uri(edmApiUriBuilder.ToString(), UriKind.Relative);
-            // isAction is true and the verb is POST, matching how the service exposes ExtractNow.
+            // isSingle is true and the verb is POST, matching how the service exposes ExtractNow.
             // The caller waits until the extraction result is returned.
-            var collection = await ExecuteAsync<ReportExtraction>(_context, edmApiUri, "POST", isAction: true, cancellationToken: cancellationToken, progress: progress);
+            var collection = await ExecuteAsync<ReportExtraction>(_context, edmApiUri, "POST", isSingle: true, cancellationToken: cancellationToken, progress: progress);
             // The response is read as a collection, but one extraction is expected. A null
             // collection gives null, and an empty one gives null through FirstOrDefault.
             return collection == null ? null : collection.FirstOrDefault();
@@ -213,7 +214,7 @@ namespace ValvaTo.Select.Api.Extractions
             var edmApiUri = new Uri(edmApiUriBuilder.ToString(), UriKind.Relative);
             // ExecuteStartAsync returns jobs that represent the work still in progress. Take the
             // result from the job, or call ExtractNowResult later.
-            var jobs = await ExecuteStartAsync<ReportExtraction>(_context, edmApiUri, "POST", isAction: true, cancellationToken: cancellationToken, progress: progress);
+            var jobs = await ExecuteStartAsync<ReportExtraction>(_context, edmApiUri, "POST", isSingle: true, parameters: new OperationParameter[0], cancellationToken: cancellationToken, progress: progress);
             // A null or empty job collection yields null, so callers must check for null before
             // polling.
             return jobs == null ? null : jobs.FirstOrDefault();
@@ -297,7 +298,7 @@ namespace ValvaTo.Select.Api.Extractions
             edmApiUriBuilder.Append(schedule.ScheduleId);
             edmApiUriBuilder.Append("')/ValvaTo.Select.Api.Extractions.ScheduleRequestCancellationOfInProcessExtractions");          
             var edmApiUri = new Uri(edmApiUriBuilder.ToString(), UriKind.Relative);
-            // No isAction flag or result type is given, and nothing is read from the response.
+            // No isSingle flag or result type is given, and nothing is read from the response.
             // Completion of this task means only that the request was sent and accepted, not that
             // the extractions have stopped.
             await ExecuteAsync(_context, edmApiUri, "POST", cancellationToken: cancellationToken, progress: progress);
@@ -352,8 +353,8 @@ namespace ValvaTo.Select.Api.Extractions
             edmApiUriBuilder.Append("')/ValvaTo.Select.Api.Extractions.ScheduleExport");          
             var edmApiUri = new Uri(edmApiUriBuilder.ToString(), UriKind.Relative);
             // The export content comes back as a single byte array wrapped in a collection.
-            // isAction is true even though the verb is GET.
-            var collection = await ExecuteAsync<byte[]>(_context, edmApiUri, "GET", isAction: true, operationParameters: operationParameters, cancellationToken: cancellationToken, progress: progress);
+            // isSingle is true even though the verb is GET.
+            var collection = await ExecuteAsync<byte[]>(_context, edmApiUri, "GET", isSingle: true, parameters: operationParameters, cancellationToken: cancellationToken, progress: progress);
             // A null or empty response gives null instead of an empty array.
             return collection == null ? null : collection.FirstOrDefault();
         }
@@ -407,9 +408,9 @@ namespace ValvaTo.Select.Api.Extractions
             // here.
             edmApiUriBuilder.Append("')/ValvaTo.Select.Api.Extractions.ScheduleExtractNowResult");          
             var edmApiUri = new Uri(edmApiUriBuilder.ToString(), UriKind.Relative);
-            // The verb is GET, with isAction set to true, and the call waits for the extraction
+            // The verb is GET, with isSingle set to true, and the call waits for the extraction
             // details.
-            var collection = await ExecuteAsync<ReportExtraction>(_context, edmApiUri, "GET", isAction: true, operationParameters: operationParameters, cancellationToken: cancellationToken, progress: progress);
+            var collection = await ExecuteAsync<ReportExtraction>(_context, edmApiUri, "GET", isSingle: true, parameters: operationParameters, cancellationToken: cancellationToken, progress: progress);
             return collection == null ? null : collection.FirstOrDefault();
         } 
 
@@ -439,7 +440,7 @@ namespace ValvaTo.Select.Api.Extractions
             edmApiUriBuilder.Append(schedule.ScheduleId);
             edmApiUriBuilder.Append("')/ValvaTo.Select.Api.Extractions.ScheduleExtractNowResult");          
             var edmApiUri = new Uri(edmApiUriBuilder.ToString(), UriKind.Relative);
-            var jobs = await ExecuteStartAsync<ReportExtraction>(_context, edmApiUri, "GET", isAction: true, operationParameters: operationParameters, cancellationToken: cancellationToken, progress: progress);
+            var jobs = await ExecuteStartAsync<ReportExtraction>(_context, edmApiUri, "GET", isSingle: true, parameters: operationParameters, cancellationToken: cancellationToken, progress: progress);
             // A null or empty job collection gives null.
             return jobs == null ? null : jobs.FirstOrDefault();
         } 

@@ -91,7 +91,7 @@ namespace ValvaTo.Select.Api.Extractions.ExtractionRequests
                 // Value may already hold the object passed in as existingObject. It is created
                 // here only on the first property when it is still null, so parsed fields are
                 // applied to that same instance.
-                this.Value ??= (object)new EndOfDayPricingCondition();
+                this.Value ??= new EndOfDayPricingCondition();
                 switch (name)
                 {
                     case "ScalableCurrency":
@@ -298,7 +298,7 @@ namespace ValvaTo.Select.Api.Extractions.ExtractionRequests
             {
                 // The request object is created lazily, as in the builder above. This lets a
                 // supplied existing object receive the parsed values.
-                this.Value ??= (object)new CommoditiesCorrectionsHistoryExtractionRequest();
+                this.Value ??= new CommoditiesCorrectionsHistoryExtractionRequest();
                 switch (name)
                 {
                     case "ContentFieldNames":
@@ -547,7 +547,7 @@ namespace ValvaTo.Select.Api.Extractions.ExtractionRequests
             {
                 // The list is created lazily, so a supplied existing object keeps receiving parsed
                 // values.
-                this.Value ??= (object)new EntityIdentifierList();
+                this.Value ??= new EntityIdentifierList();
                 switch (name)
                 {
                     case "EntityIdentifiers":

@@ -126,7 +126,7 @@ namespace ValvaTo.Select.Api.Extractions.ExtractionRequests
                 {
                     currentValue = new ElektronTimeseriesExtractionRequest();
                 }
-                this.Value = currentValue;
+                this.Value = (ElektronTimeseriesExtractionRequest)currentValue;
                 string propertyName = name;
                 switch (propertyName)
                 {

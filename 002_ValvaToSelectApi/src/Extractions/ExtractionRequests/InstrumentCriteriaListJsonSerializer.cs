@@ -42,9 +42,9 @@ namespace ValvaTo.Select.Api.Extractions.ExtractionRequests
 	        }
             if (valuechangeTracker == null || valuechangeTracker.HasPropertyChanged("Type"))
 	        {
-				// Standard is skipped unless the options ask for default enums, so a reader must
-				// treat a missing Type as Standard.
-				if((value.Type == global::ValvaTo.Select.Api.Extractions.SubjectLists.CriteriaListType.Standard))
+				// Commodities, the default, is skipped unless the options ask for default enums, so a
+				// reader must treat a missing Type as Commodities.
+				if((value.Type == global::ValvaTo.Select.Api.Extractions.SubjectLists.CriteriaListType.Commodities))
 				{
 					if(serializerContext.Options.SerializeDefaultEnums)
 					{

@@ -54,10 +54,10 @@ namespace ValvaTo.Select.Api.Extractions.ExtractionRequests
 			
 			if ((trackedValue == null) || (trackedValue.HasPropertyChanged("TriggerTimeoutDayOffset")))
 			{
-				// Today is treated as the default and left out unless the options ask for default
-				// enums. Even in a patch that changed this value to Today, the key is dropped, so
-				// the receiver must assume Today when it is absent.
-				if ((value.TriggerTimeoutDayOffset != TriggerTimeoutDay.Today) || serializerContext.Options.SerializeDefaultEnums)
+				// CurrentDay is treated as the default and left out unless the options ask for default
+				// enums. Even in a patch that changed this value to CurrentDay, the key is dropped, so
+				// the receiver must assume CurrentDay when it is absent.
+				if ((value.TriggerTimeoutDayOffset != TriggerTimeoutDay.CurrentDay) || serializerContext.Options.SerializeDefaultEnums)
 				{
 					// The enum is written by its member name through ToString(), so renaming a
 					// TriggerTimeoutDay member changes the wire format.

@@ -126,7 +126,7 @@ namespace ValvaTo.Select.Api.Extractions.ExtractionRequests
                 {
                     currentValue = new TickHistoryRawExtractionRequest();
                 }
-                this.Value = currentValue;
+                this.Value = (TickHistoryRawExtractionRequest)currentValue;
                 string propertyName = name;
                 switch (propertyName)
                 {

@@ -126,7 +126,7 @@ namespace ValvaTo.Select.Api.Extractions.ExtractionRequests
                 {
                     currentValue = new TickHistoryTimeAndSalesExtractionRequest();
                 }
-                this.Value = currentValue;
+                this.Value = (TickHistoryTimeAndSalesExtractionRequest)currentValue;
                 string propertyName = name;
                 switch (propertyName)
                 {

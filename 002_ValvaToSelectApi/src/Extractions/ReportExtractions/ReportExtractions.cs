@@ -260,7 +260,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportExtractions
 	}
 	if (changeTracking == null || changeTracking.HasPropertyChanged("FileType"))
 	{
-		if (value.FileType != ValvaTo.Select.Api.Extractions.ReportExtractions.ExtractedFileType.Snapshot || serializerContext.Options.SerializeDefaultEnums)
+		if (value.FileType != ValvaTo.Select.Api.Extractions.ReportExtractions.ExtractedFileType.Note || serializerContext.Options.SerializeDefaultEnums)
 		{
 			writer.NamedString("FileType", (value.FileType).ToString());
 		}

@@ -224,15 +224,15 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
                     // Collections are converted with the current list passed in, which lets the
                     // formatter build on any existing items.
                     case "Headers":
-                        ((CommoditiesCorrectionsHistoryReportTemplate)(Value)).Headers = SerializerContext.PrimitiveValueFormatter.ConvertToCollection<ReportHeaderField>(((CommoditiesCorrectionsHistoryReportTemplate)(Value)).Headers, value);
+                        ((CommoditiesCorrectionsHistoryReportTemplate)(Value)).Headers = (ValvaTo.Select.Core.RestApi.DssCollection<ReportHeaderField>)SerializerContext.PrimitiveValueFormatter.ConvertToCollection<ReportHeaderField>(((CommoditiesCorrectionsHistoryReportTemplate)(Value)).Headers, value);
                         oDataObjectBuilder = this;
                         return true;
                     case "Trailers":
-                        ((CommoditiesCorrectionsHistoryReportTemplate)(Value)).Trailers = SerializerContext.PrimitiveValueFormatter.ConvertToCollection<ReportHeaderField>(((CommoditiesCorrectionsHistoryReportTemplate)(Value)).Trailers, value);
+                        ((CommoditiesCorrectionsHistoryReportTemplate)(Value)).Trailers = (ValvaTo.Select.Core.RestApi.DssCollection<ReportHeaderField>)SerializerContext.PrimitiveValueFormatter.ConvertToCollection<ReportHeaderField>(((CommoditiesCorrectionsHistoryReportTemplate)(Value)).Trailers, value);
                         oDataObjectBuilder = this;
                         return true;
                     case "ContentFields":
-                        ((CommoditiesCorrectionsHistoryReportTemplate)(Value)).ContentFields = SerializerContext.PrimitiveValueFormatter.ConvertToCollection<ContentField>(((CommoditiesCorrectionsHistoryReportTemplate)(Value)).ContentFields, value);
+                        ((CommoditiesCorrectionsHistoryReportTemplate)(Value)).ContentFields = (ValvaTo.Select.Core.RestApi.DssCollection<ContentField>)SerializerContext.PrimitiveValueFormatter.ConvertToCollection<ContentField>(((CommoditiesCorrectionsHistoryReportTemplate)(Value)).ContentFields, value);
                         oDataObjectBuilder = this;
                         return true;
                     // Type, Schedules and Condition are read here but never written by
@@ -242,7 +242,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
                         oDataObjectBuilder = this;
                         return true;
                     case "Schedules":
-                        ((CommoditiesCorrectionsHistoryReportTemplate)(Value)).Schedules = SerializerContext.PrimitiveValueFormatter.ConvertToCollection<ValvaTo.Select.Api.Extractions.Schedules.Schedule>(((CommoditiesCorrectionsHistoryReportTemplate)(Value)).Schedules, value);
+                        ((CommoditiesCorrectionsHistoryReportTemplate)(Value)).Schedules = (DssDataServiceCollection<ValvaTo.Select.Api.Extractions.Schedules.Schedule>)SerializerContext.PrimitiveValueFormatter.ConvertToCollection<ValvaTo.Select.Api.Extractions.Schedules.Schedule>(((CommoditiesCorrectionsHistoryReportTemplate)(Value)).Schedules, value);
                         oDataObjectBuilder = this;
                         return true;
                     case "Condition":

@@ -27,9 +27,9 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
 
             if (resource == null || resource.HasPropertyChanged("DecimalSeparator"))
             {
-                // Each enum is skipped while NotSet unless SerializeDefaultEnums is on. With that
+                // Each enum is skipped while at its zero member unless SerializeDefaultEnums is on. With that
                 // option off, an enum never set on a fresh object is absent from a full write.
-                if (value.DecimalSeparator != ContentFieldDecimalSeparator.NotSet || serializerContext.Options.SerializeDefaultEnums)
+                if (value.DecimalSeparator != ContentFieldDecimalSeparator.Comma || serializerContext.Options.SerializeDefaultEnums)
                 {
                     writer.NamedString("DecimalSeparator", value.DecimalSeparator.ToString());
                 }
@@ -50,7 +50,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
 
             if (resource == null || resource.HasPropertyChanged("NegativeSignPosition"))
             {
-                if (value.NegativeSignPosition != ContentFieldNegativeSignPosition.NotSet || serializerContext.Options.SerializeDefaultEnums)
+                if (value.NegativeSignPosition != ContentFieldNegativeSignPosition.Before || serializerContext.Options.SerializeDefaultEnums)
                 {
                     // Enums are written as member names, for example "NotSet" only when defaults
                     // are serialized.
@@ -60,7 +60,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
 
             if (resource == null || resource.HasPropertyChanged("ThousandSeparator"))
             {
-                if (value.ThousandSeparator != ContentFieldThousandsSeparator.NotSet || serializerContext.Options.SerializeDefaultEnums)
+                if (value.ThousandSeparator != ContentFieldThousandsSeparator.Comma || serializerContext.Options.SerializeDefaultEnums)
                 {
                     writer.NamedString("ThousandSeparator", value.ThousandSeparator.ToString());
                 }

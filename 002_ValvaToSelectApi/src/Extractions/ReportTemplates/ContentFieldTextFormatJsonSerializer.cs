@@ -20,10 +20,10 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
             ValvaTo.Select.Core.RestApi.Domain.IDssChangeTracking resource = serializerContext.IsPatch ? value : null;
             if (resource == null || resource.HasPropertyChanged("Capitalization"))
             {
-                // NotSet is left out unless SerializeDefaultEnums is on. As a result, a patch that
-                // sets the value back to NotSet sends nothing by default, even though the property
+                // None is left out unless SerializeDefaultEnums is on. As a result, a patch that
+                // sets the value back to None sends nothing by default, even though the property
                 // is marked changed.
-                if (value.Capitalization != ContentFieldCapitalizationType.NotSet || serializerContext.Options.SerializeDefaultEnums)
+                if (value.Capitalization != ContentFieldCapitalizationType.None || serializerContext.Options.SerializeDefaultEnums)
                 {
                     // The enum is sent by its member name, so renaming a member changes the wire
                     // value.

@@ -39,9 +39,9 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
 			{
 				if (changeTrackedValue == null || changeTrackedValue.HasPropertyChanged("FormatType"))
 				{
-					// The None value is left out unless default enums are requested, so a reader
-					// that gets no FormatType keeps None.
-					if (value.FormatType == ValvaTo.Select.Api.Extractions.ReportTemplates.ContentFieldFormatType.None)
+					// The Text value is left out unless default enums are requested, so a reader
+					// that gets no FormatType keeps Text.
+					if (value.FormatType == ValvaTo.Select.Api.Extractions.ReportTemplates.ContentFieldFormatType.Text)
 					{
 						if (serializerContext.Options.SerializeDefaultEnums)
 						{

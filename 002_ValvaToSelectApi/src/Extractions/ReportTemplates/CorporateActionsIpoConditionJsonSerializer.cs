@@ -18,9 +18,9 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
             ValvaTo.Select.Core.RestApi.Domain.IDssChangeTracking resource = serializerContext.IsPatch ? value : default(ValvaTo.Select.Core.RestApi.Domain.IDssChangeTracking);
             if (resource == null || (bool)resource.HasPropertyChanged("ReportDateRangeType"))
             {
-                // UserDefined is the default date range type and is written only when
+                // NoRange is the default date range type and is written only when
                 // SerializeDefaultEnums is set.
-                if ((value.ReportDateRangeType == ReportDateRangeType.UserDefined))
+                if ((value.ReportDateRangeType == ReportDateRangeType.NoRange))
                 {
                     if (serializerContext.Options.SerializeDefaultEnums)
                     {

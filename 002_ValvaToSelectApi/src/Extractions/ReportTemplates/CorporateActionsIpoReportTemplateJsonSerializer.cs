@@ -72,9 +72,9 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
             }
             if (resource == null || (bool)resource.HasPropertyChanged("OutputFormat"))
             {
-                // Csv is the default output format and is written only when SerializeDefaultEnums
+                // CommaSeparatedValues is the default output format and is written only when SerializeDefaultEnums
                 // is set.
-                if ((value.OutputFormat == ReportOutputFormat.Csv))
+                if ((value.OutputFormat == ReportOutputFormat.CommaSeparatedValues))
                 {
                     if (serializerContext.Options.SerializeDefaultEnums)
                     {
@@ -95,9 +95,9 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
             }
             if (resource == null || (bool)resource.HasPropertyChanged("Delimiter"))
             {
-                // Comma is the default delimiter and is omitted on the same rule as the other
+                // None is the default delimiter and is omitted on the same rule as the other
                 // default enums.
-                if ((value.Delimiter == ReportDelimiter.Comma))
+                if ((value.Delimiter == ReportDelimiter.None))
                 {
                     if (serializerContext.Options.SerializeDefaultEnums)
                     {

@@ -95,7 +95,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
 
             if ((changeTracking == null || changeTracking.HasPropertyChanged("OutputFormat")))
             {
-                if (value.OutputFormat == ReportOutputFormat.CSV)
+                if (value.OutputFormat == ReportOutputFormat.CommaSeparatedValues)
                 {
                     if (serializerContext.Options.SerializeDefaultEnums)
                         writer.NamedString("OutputFormat", value.OutputFormat.ToString());
@@ -116,7 +116,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
 
             if ((changeTracking == null || changeTracking.HasPropertyChanged("Delimiter")))
             {
-                if (value.Delimiter == ReportDelimiter.Comma)
+                if (value.Delimiter == ReportDelimiter.None)
                 {
                     if (serializerContext.Options.SerializeDefaultEnums)
                         writer.NamedString("Delimiter", value.Delimiter.ToString());
@@ -131,7 +131,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
 
             if ((changeTracking == null || changeTracking.HasPropertyChanged("DeliveryType")))
             {
-                if (value.DeliveryType == ReportDeliveryType.GenerateFile)
+                if (value.DeliveryType == ReportDeliveryType.None)
                 {
                     if (serializerContext.Options.SerializeDefaultEnums)
                         writer.NamedString("DeliveryType", value.DeliveryType.ToString());

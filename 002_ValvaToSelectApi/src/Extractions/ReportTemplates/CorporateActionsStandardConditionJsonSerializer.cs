@@ -25,11 +25,11 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
             var changeTracking = serializerContext.IsPatch ? value as IDssChangeTracking : null;
             if (changeTracking == null || changeTracking.HasPropertyChanged("ReportDateRangeType"))
             {
-                // ReportDateRangeType is not nullable, so None stands in for "unset". It is left
+                // ReportDateRangeType is not nullable, so NoRange stands in for "unset". It is left
                 // out unless the options ask for default enums to be serialized. A changed
-                // property that was set back to None is therefore not sent on a patch unless that
+                // property that was set back to NoRange is therefore not sent on a patch unless that
                 // option is on.
-                if (value.ReportDateRangeType != ReportDateRangeType.None || serializerContext.Options.SerializeDefaultEnums)
+                if (value.ReportDateRangeType != ReportDateRangeType.NoRange || serializerContext.Options.SerializeDefaultEnums)
                 {
                     writer.NamedString("ReportDateRangeType", value.ReportDateRangeType.ToString());
                 }

@@ -35,10 +35,10 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
             if (changeTrackable == null ||
                 changeTrackable.HasPropertyChanged("ReportDateRangeType"))
             {
-                // CurrentDate is treated as the default here. It is omitted unless
+                // NoRange is treated as the default here. It is omitted unless
                 // SerializeDefaultEnums is set, so a full write of an untouched condition leaves
                 // this key out.
-                if (value.ReportDateRangeType == ReportDateRangeType.CurrentDate)
+                if (value.ReportDateRangeType == ReportDateRangeType.NoRange)
                 {
                     if (serializerContext.Options.SerializeDefaultEnums)
                     {
@@ -161,10 +161,10 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
             if (changeTrackable == null ||
                 changeTrackable.HasPropertyChanged("DebtCorporateActionsStandardYearType"))
             {
-                // Halfyearly is treated as the default for this enum. Like ReportDateRangeType, it
+                // Current is treated as the default for this enum. Like ReportDateRangeType, it
                 // is written only when SerializeDefaultEnums is set, and any other value is always
                 // written.
-                if (value.DebtCorporateActionsStandardYearType == DebtCorporateActionsStandardYearType.Halfyearly)
+                if (value.DebtCorporateActionsStandardYearType == DebtCorporateActionsStandardYearType.Current)
                 {
                     if (serializerContext.Options.SerializeDefaultEnums)
                     {

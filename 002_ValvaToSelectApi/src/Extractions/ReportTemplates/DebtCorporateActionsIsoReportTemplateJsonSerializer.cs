@@ -1,4 +1,5 @@
 using ValvaTo.Select.Api.Extractions.Schedules;
+using ValvaTo.Select.Core.RestApi;
 using ValvaTo.Select.Core.RestApi.Serializers;
 using ValvaTo.Select.Core.RestApi.Serializers.Json.Parser;
 using ValvaTo.Select.Core.RestApi.Serializers.Json.Writer;
@@ -178,10 +179,10 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
 
 			if (changeTrackingEntity == null || changeTrackingEntity.HasPropertyChanged("CompressionType"))
 			{
-				// An Undefined enum is left out unless SerializeDefaultEnums is set; any other
+				// An enum at its zero member is left out unless SerializeDefaultEnums is set; any other
 				// value is always written as its name, e.g. a set value appears as its enum member
 				// name rather than a number.
-				if (value.CompressionType == ReportCompressionType.Undefined)
+				if (value.CompressionType == ReportCompressionType.None)
 				{
 					if (serializerContext.Options.SerializeDefaultEnums)
 					{
@@ -217,7 +218,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
 
 			if (changeTrackingEntity == null || changeTrackingEntity.HasPropertyChanged("OutputFormat"))
 			{
-				if (value.OutputFormat == ReportOutputFormat.Undefined)
+				if (value.OutputFormat == ReportOutputFormat.CommaSeparatedValues)
 				{
 					if (serializerContext.Options.SerializeDefaultEnums)
 					{
@@ -240,7 +241,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
 
 			if (changeTrackingEntity == null || changeTrackingEntity.HasPropertyChanged("Delimiter"))
 			{
-				if (value.Delimiter == ReportDelimiter.Undefined)
+				if (value.Delimiter == ReportDelimiter.None)
 				{
 					if (serializerContext.Options.SerializeDefaultEnums)
 					{
@@ -255,7 +256,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
 
 			if (changeTrackingEntity == null || changeTrackingEntity.HasPropertyChanged("DeliveryType"))
 			{
-				if (value.DeliveryType == ReportDeliveryType.Undefined)
+				if (value.DeliveryType == ReportDeliveryType.None)
 				{
 					if (serializerContext.Options.SerializeDefaultEnums)
 					{

@@ -91,9 +91,9 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
             }
             if (streamInstance == null || streamInstance.HasPropertyChanged("OutputFormat"))
             {
-                // Unspecified is the default that gets dropped here, so an explicit Unspecified in
+                // CommaSeparatedValues is the default that gets dropped here, so an explicit CommaSeparatedValues in
                 // a patch is not sent unless SerializeDefaultEnums is on.
-                if ((value.OutputFormat == ReportOutputFormat.Unspecified))
+                if ((value.OutputFormat == ReportOutputFormat.CommaSeparatedValues))
                 {
                     if (serializerContext.Options.SerializeDefaultEnums)
                     {
@@ -114,9 +114,9 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
             }
             if (streamInstance == null || streamInstance.HasPropertyChanged("Delimiter"))
             {
-                // Comma is treated as the default delimiter; a patch that changes the delimiter
-                // back to Comma writes nothing unless SerializeDefaultEnums is set.
-                if ((value.Delimiter == ReportDelimiter.Comma))
+                // None is treated as the default delimiter; a patch that changes the delimiter
+                // back to None writes nothing unless SerializeDefaultEnums is set.
+                if ((value.Delimiter == ReportDelimiter.None))
                 {
                     if (serializerContext.Options.SerializeDefaultEnums)
                     {

@@ -88,9 +88,9 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
 		// Write out primitive property 'OutputFormat' of type 'ValvaTo.Select.Api.Extractions.ReportTemplates.ReportOutputFormat'
 		if (trackedResource == null || trackedResource.HasPropertyChanged("OutputFormat"))
 		{
-			// Text is the omitted default for OutputFormat, so a template left at Text produces no
+			// CommaSeparatedValues is the omitted default for OutputFormat, so a template left at CommaSeparatedValues produces no
 			// OutputFormat member unless default enums are requested.
-			if (serializerContext.Options.SerializeDefaultEnums || value.OutputFormat != ReportOutputFormat.Text)
+			if (serializerContext.Options.SerializeDefaultEnums || value.OutputFormat != ReportOutputFormat.CommaSeparatedValues)
 			{
 			writer.NamedString("OutputFormat", value.OutputFormat.ToString());
 			}
@@ -121,9 +121,9 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
 		// Write out primitive property 'DeliveryType' of type 'ValvaTo.Select.Api.Extractions.ReportTemplates.ReportDeliveryType'
 		if (trackedResource == null || trackedResource.HasPropertyChanged("DeliveryType"))
 		{
-			// Download is the omitted default for DeliveryType, so only other delivery types
+			// None is the omitted default for DeliveryType, so only other delivery types
 			// appear in the JSON by default.
-			if (serializerContext.Options.SerializeDefaultEnums || value.DeliveryType != ReportDeliveryType.Download)
+			if (serializerContext.Options.SerializeDefaultEnums || value.DeliveryType != ReportDeliveryType.None)
 			{
 			writer.NamedString("DeliveryType", value.DeliveryType.ToString());
 			}

@@ -199,7 +199,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
             var hasChangedTracking = serializerContext.IsPatch ? value as IDssChangeTracking : null;
             if (hasChangedTracking  == null || hasChangedTracking.HasPropertyChanged("ReportDateRangeType"))
             {
-                if (value.ReportDateRangeType == ReportDateRangeType.Empty)
+                if (value.ReportDateRangeType == ReportDateRangeType.NoRange)
                 {
                     if (serializerContext.Options.SerializeDefaultEnums)
                     {
@@ -219,7 +219,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
             
             if (hasChangedTracking  == null || hasChangedTracking.HasPropertyChanged("FiscalYearFrom"))
             {
-                if (value.FiscalYearFrom == RelativeFiscalYearType.Empty)
+                if (value.FiscalYearFrom == RelativeFiscalYearType.None)
                 {
                     if (serializerContext.Options.SerializeDefaultEnums)
                     {
@@ -234,7 +234,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
             
             if (hasChangedTracking  == null || hasChangedTracking.HasPropertyChanged("QuarterFrom"))
             {
-                if (value.QuarterFrom == RelativeQuarterType.Empty)
+                if (value.QuarterFrom == RelativeQuarterType.None)
                 {
                     if (serializerContext.Options.SerializeDefaultEnums)
                     {
@@ -249,7 +249,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
             
             if (hasChangedTracking  == null || hasChangedTracking.HasPropertyChanged("SemiAnnualFrom"))
             {
-                if (value.SemiAnnualFrom == RelativeSemiAnnualType.Empty)
+                if (value.SemiAnnualFrom == RelativeSemiAnnualType.None)
                 {
                     if (serializerContext.Options.SerializeDefaultEnums)
                     {
@@ -264,7 +264,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
             
             if (hasChangedTracking  == null || hasChangedTracking.HasPropertyChanged("FiscalYearTo"))
             {
-                if (value.FiscalYearTo == RelativeFiscalYearType.Empty)
+                if (value.FiscalYearTo == RelativeFiscalYearType.None)
                 {
                     if (serializerContext.Options.SerializeDefaultEnums)
                     {
@@ -279,7 +279,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
             
             if (hasChangedTracking  == null || hasChangedTracking.HasPropertyChanged("QuarterTo"))
             {
-                if (value.QuarterTo == RelativeQuarterType.Empty)
+                if (value.QuarterTo == RelativeQuarterType.None)
                 {
                     if (serializerContext.Options.SerializeDefaultEnums)
                     {
@@ -294,7 +294,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
             
             if (hasChangedTracking  == null || hasChangedTracking.HasPropertyChanged("SemiAnnualTo"))
             {
-                if (value.SemiAnnualTo == RelativeSemiAnnualType.Empty)
+                if (value.SemiAnnualTo == RelativeSemiAnnualType.None)
                 {
                     if (serializerContext.Options.SerializeDefaultEnums)
                     {
@@ -309,7 +309,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
             
             if (hasChangedTracking  == null || hasChangedTracking.HasPropertyChanged("ReportCompanyType"))
             {
-                if (value.ReportCompanyType == ReportCompanyType.Empty)
+                if (value.ReportCompanyType == ReportCompanyType.Consolidated)
                 {
                     if (serializerContext.Options.SerializeDefaultEnums)
                     {

@@ -297,9 +297,9 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
                         // is converted with ConvertToEnum, and no write converter is given.
                         return
                             new JsonPrimitiveSerializer<EstimateType>(
-                                converterFromJsonPrimitive: (formatter, parsedValue) =>
+                                toPrimitive: (formatter, parsedValue) =>
                                     { return formatter.ConvertToEnum<EstimateType>(parsedValue); }, 
-                                    converterToJsonPrimitive: default(System.Action<IODataWriter, EstimateType>))
+                                    writePrimitive: default(System.Action<IODataWriter, EstimateType>))
                                     .GetBuilderProvider(base.SerializerContext, null);
                     default:
                         return base.GetObjectValueBuilderProvider(key);

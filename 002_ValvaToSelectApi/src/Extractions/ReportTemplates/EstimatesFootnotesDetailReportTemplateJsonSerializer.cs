@@ -58,10 +58,10 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
             }
             if (((tracking == null) || tracking.HasPropertyChanged("OutputFormat")))
             {
-                // Ascii is the default output format and is omitted unless default enums are
-                // requested. The same rule holds for Tab as the delimiter and Download as the
+                // CommaSeparatedValues is the default output format and is omitted unless default enums are
+                // requested. The same rule holds for Tab as the delimiter and None as the
                 // delivery type below.
-                if ((value.OutputFormat == ValvaTo.Select.Api.Extractions.ReportTemplates.ReportOutputFormat.Ascii))
+                if ((value.OutputFormat == ValvaTo.Select.Api.Extractions.ReportTemplates.ReportOutputFormat.CommaSeparatedValues))
                 {
                     if (serializerContext.Options.SerializeDefaultEnums)
                     {
@@ -96,7 +96,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
             }
             if (((tracking == null) || tracking.HasPropertyChanged("DeliveryType")))
             {
-                if ((value.DeliveryType == ValvaTo.Select.Api.Extractions.ReportTemplates.ReportDeliveryType.Download))
+                if ((value.DeliveryType == ValvaTo.Select.Api.Extractions.ReportTemplates.ReportDeliveryType.None))
                 {
                     if (serializerContext.Options.SerializeDefaultEnums)
                     {

@@ -267,15 +267,15 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates {
                         oDataObjectBuilder = this;
                         return true;
                     case "Headers":
-                        ((SingleHistoricalPriceReportTemplate)(System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(base.Value))).Headers = base.SerializerContext.PrimitiveValueFormatter.ConvertToCollection<ReportHeaderField>(((SingleHistoricalPriceReportTemplate)(System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(base.Value))).Headers, value);
+                        ((SingleHistoricalPriceReportTemplate)(System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(base.Value))).Headers = (ValvaTo.Select.Core.RestApi.DssCollection<ReportHeaderField>)base.SerializerContext.PrimitiveValueFormatter.ConvertToCollection<ReportHeaderField>(((SingleHistoricalPriceReportTemplate)(System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(base.Value))).Headers, value);
                         oDataObjectBuilder = this;
                         return true;
                     case "Trailers":
-                        ((SingleHistoricalPriceReportTemplate)(System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(base.Value))).Trailers = base.SerializerContext.PrimitiveValueFormatter.ConvertToCollection<ReportHeaderField>(((SingleHistoricalPriceReportTemplate)(System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(base.Value))).Trailers, value);
+                        ((SingleHistoricalPriceReportTemplate)(System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(base.Value))).Trailers = (ValvaTo.Select.Core.RestApi.DssCollection<ReportHeaderField>)base.SerializerContext.PrimitiveValueFormatter.ConvertToCollection<ReportHeaderField>(((SingleHistoricalPriceReportTemplate)(System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(base.Value))).Trailers, value);
                         oDataObjectBuilder = this;
                         return true;
                     case "ContentFields":
-                        ((SingleHistoricalPriceReportTemplate)(System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(base.Value))).ContentFields = base.SerializerContext.PrimitiveValueFormatter.ConvertToCollection<ContentField>(((SingleHistoricalPriceReportTemplate)(System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(base.Value))).ContentFields, value);
+                        ((SingleHistoricalPriceReportTemplate)(System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(base.Value))).ContentFields = (ValvaTo.Select.Core.RestApi.DssCollection<ContentField>)base.SerializerContext.PrimitiveValueFormatter.ConvertToCollection<ContentField>(((SingleHistoricalPriceReportTemplate)(System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(base.Value))).ContentFields, value);
                         oDataObjectBuilder = this;
                         return true;
                     case "Type":
@@ -283,7 +283,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates {
                         oDataObjectBuilder = this;
                         return true;
                     case "Schedules":
-                        ((SingleHistoricalPriceReportTemplate)(System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(base.Value))).Schedules = base.SerializerContext.PrimitiveValueFormatter.ConvertToCollection<ValvaTo.Select.Api.Extractions.Schedules.Schedule>(((SingleHistoricalPriceReportTemplate)(System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(base.Value))).Schedules, value);
+                        ((SingleHistoricalPriceReportTemplate)(System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(base.Value))).Schedules = (DssDataServiceCollection<ValvaTo.Select.Api.Extractions.Schedules.Schedule>)base.SerializerContext.PrimitiveValueFormatter.ConvertToCollection<ValvaTo.Select.Api.Extractions.Schedules.Schedule>(((SingleHistoricalPriceReportTemplate)(System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(base.Value))).Schedules, value);
                         oDataObjectBuilder = this;
                         return true;
                     case "Condition":

@@ -44,7 +44,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
                 writer.NamedString("Name", value.Name);
             }
             if ((((changeTrackedObject == null) || changeTrackedObject.HasPropertyChanged("OutputFormat")))) {
-                if (((value.OutputFormat == ReportOutputFormat.Csv) && !serializerContext.Options.SerializeDefaultEnums)) {
+                if (((value.OutputFormat == ReportOutputFormat.CommaSeparatedValues) && !serializerContext.Options.SerializeDefaultEnums)) {
                 }
                 else {
                     writer.NamedString("OutputFormat", value.OutputFormat.ToString());
@@ -54,14 +54,14 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
                 writer.NamedInt32("ReportFieldCount", value.ReportFieldCount);
             }
             if ((((changeTrackedObject == null) || changeTrackedObject.HasPropertyChanged("Delimiter")))) {
-                if (((value.Delimiter == ReportDelimiter.Comma) && !serializerContext.Options.SerializeDefaultEnums)) {
+                if (((value.Delimiter == ReportDelimiter.None) && !serializerContext.Options.SerializeDefaultEnums)) {
                 }
                 else {
                     writer.NamedString("Delimiter", value.Delimiter.ToString());
                 }
             }
             if ((((changeTrackedObject == null) || changeTrackedObject.HasPropertyChanged("DeliveryType")))) {
-                if (((value.DeliveryType == ReportDeliveryType.Local) && !serializerContext.Options.SerializeDefaultEnums)) {
+                if (((value.DeliveryType == ReportDeliveryType.None) && !serializerContext.Options.SerializeDefaultEnums)) {
                 }
                 else {
                     writer.NamedString("DeliveryType", value.DeliveryType.ToString());
@@ -174,11 +174,11 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
                         oDataObjectBuilder = this;
                         return true;
                     case "CreateDate":
-                        ((FundAllocationReportTemplate)(this.Value)).CreateDate = ((System.Nullable<System.DateTimeOffset>)(this.SerializerContext.PrimitiveValueFormatter.ConvertToDateTimeOffset(value, null)));
+                        ((FundAllocationReportTemplate)(this.Value)).CreateDate = ((System.DateTimeOffset)(this.SerializerContext.PrimitiveValueFormatter.ConvertToDateTimeOffset(value, null)));
                         oDataObjectBuilder = this;
                         return true;
                     case "LastChangedDate":
-                        ((FundAllocationReportTemplate)(this.Value)).LastChangedDate = ((System.Nullable<System.DateTimeOffset>)(this.SerializerContext.PrimitiveValueFormatter.ConvertToDateTimeOffset(value, null)));
+                        ((FundAllocationReportTemplate)(this.Value)).LastChangedDate = ((System.DateTimeOffset)(this.SerializerContext.PrimitiveValueFormatter.ConvertToDateTimeOffset(value, null)));
                         oDataObjectBuilder = this;
                         return true;
                     case "Name":

@@ -39,9 +39,9 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
 
             if (changeTrackedItem == null || changeTrackedItem.HasPropertyChanged("ReportDateRangeType"))
             {
-                // Unknown is the default range type. It is omitted unless SerializeDefaultEnums is
+                // NoRange is the default range type. It is omitted unless SerializeDefaultEnums is
                 // set.
-                if (value.ReportDateRangeType == ReportDateRangeType.Unknown)
+                if (value.ReportDateRangeType == ReportDateRangeType.NoRange)
                 {
                     if (serializerContext.Options.SerializeDefaultEnums)
                     {

@@ -72,7 +72,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
 
             if (changeTrackedItem == null || changeTrackedItem.HasPropertyChanged("OutputFormat"))
             {
-                if (value.OutputFormat == ReportOutputFormat.Txt)
+                if (value.OutputFormat == ReportOutputFormat.CommaSeparatedValues)
                 {
                     if (serializerContext.Options.SerializeDefaultEnums)
                     {
@@ -92,7 +92,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
 
             if (changeTrackedItem == null || changeTrackedItem.HasPropertyChanged("Delimiter"))
             {
-                if (value.Delimiter == ReportDelimiter.Comma)
+                if (value.Delimiter == ReportDelimiter.None)
                 {
                     if (serializerContext.Options.SerializeDefaultEnums)
                     {
@@ -107,7 +107,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
 
             if (changeTrackedItem == null || changeTrackedItem.HasPropertyChanged("DeliveryType"))
             {
-                if (value.DeliveryType == ReportDeliveryType.OnDemand)
+                if (value.DeliveryType == ReportDeliveryType.None)
                 {
                     if (serializerContext.Options.SerializeDefaultEnums)
                     {

@@ -50,7 +50,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
             }
             if (dssChangeTracking == null || dssChangeTracking.HasPropertyChanged("CompressionType"))
             {
-                if (value.CompressionType != ReportCompressionType.UNKNOWN || serializerContext.Options.SerializeDefaultEnums)
+                if (value.CompressionType != ReportCompressionType.None || serializerContext.Options.SerializeDefaultEnums)
                 {
                     writer.NamedString("CompressionType", value.CompressionType.ToString());
                 }
@@ -69,7 +69,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
             }
             if (dssChangeTracking == null || dssChangeTracking.HasPropertyChanged("OutputFormat"))
             {
-                if (value.OutputFormat != ReportOutputFormat.UNKNOWN || serializerContext.Options.SerializeDefaultEnums)
+                if (value.OutputFormat != ReportOutputFormat.CommaSeparatedValues || serializerContext.Options.SerializeDefaultEnums)
                 {
                     writer.NamedString("OutputFormat", value.OutputFormat.ToString());
                 }
@@ -80,14 +80,14 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
             }
             if (dssChangeTracking == null || dssChangeTracking.HasPropertyChanged("Delimiter"))
             {
-                if (value.Delimiter != ReportDelimiter.UNKNOWN || serializerContext.Options.SerializeDefaultEnums)
+                if (value.Delimiter != ReportDelimiter.None || serializerContext.Options.SerializeDefaultEnums)
                 {
                     writer.NamedString("Delimiter", value.Delimiter.ToString());
                 }
             }
             if (dssChangeTracking == null || dssChangeTracking.HasPropertyChanged("DeliveryType"))
             {
-                if (value.DeliveryType != ReportDeliveryType.UNKNOWN || serializerContext.Options.SerializeDefaultEnums)
+                if (value.DeliveryType != ReportDeliveryType.None || serializerContext.Options.SerializeDefaultEnums)
                 {
                     writer.NamedString("DeliveryType", value.DeliveryType.ToString());
                 }

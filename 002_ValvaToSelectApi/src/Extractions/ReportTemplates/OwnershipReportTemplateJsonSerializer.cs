@@ -161,13 +161,13 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
                         serializerContext.TypeSerializerFactory.GetSerializer(
                             (null != item) ? item.GetType() : typeof(ReportHeaderField),
                             "json",
-                            isConventional: false)
+                            ignoreResourceNotFoundException: false)
                             .Serialize(serializerContext,
                                 item,
                                 writer,
                                 /* expectedType */ typeof(ReportHeaderField),
                                 /* selection */ null,
-                                keepAlive: false);
+                                isRoot: false);
                     }
                     writer.EndArray();
                 }
@@ -190,13 +190,13 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
                         serializerContext.TypeSerializerFactory.GetSerializer(
                             (null != item) ? item.GetType() : typeof(ReportHeaderField),
                             "json",
-                            isConventional: false)
+                            ignoreResourceNotFoundException: false)
                             .Serialize(serializerContext,
                                 item,
                                 writer,
                                 /* expectedType */ typeof(ReportHeaderField),
                                 /* selection */ null,
-                                keepAlive: false);
+                                isRoot: false);
                     }
                     writer.EndArray();
                 }
@@ -218,13 +218,13 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
                         serializerContext.TypeSerializerFactory.GetSerializer(
                             (null != item) ? item.GetType() : typeof(ContentField),
                             "json",
-                            isConventional: false)
+                            ignoreResourceNotFoundException: false)
                             .Serialize(serializerContext,
                                 item,
                                 writer,
                                 /* expectedType */ typeof(ContentField),
                                 /* selection */ null,
-                                keepAlive: false);
+                                isRoot: false);
                     }
                     writer.EndArray();
                 }
@@ -397,15 +397,15 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
                 switch (key)
                 {
                     case "Headers":
-                        return this.SerializerContext.TypeSerializerFactory.GetSerializer(typeof(ReportHeaderField), "json", isConventional: false).GetBuilderProvider(this.SerializerContext, existingObject: null);
+                        return this.SerializerContext.TypeSerializerFactory.GetSerializer(typeof(ReportHeaderField), "json", ignoreResourceNotFoundException: false).GetBuilderProvider(this.SerializerContext, existingObject: null);
                     case "Trailers":
-                        return this.SerializerContext.TypeSerializerFactory.GetSerializer(typeof(ReportHeaderField), "json", isConventional: false).GetBuilderProvider(this.SerializerContext, existingObject: null);
+                        return this.SerializerContext.TypeSerializerFactory.GetSerializer(typeof(ReportHeaderField), "json", ignoreResourceNotFoundException: false).GetBuilderProvider(this.SerializerContext, existingObject: null);
                     case "ContentFields":
-                        return this.SerializerContext.TypeSerializerFactory.GetSerializer(typeof(ContentField), "json", isConventional: false).GetBuilderProvider(this.SerializerContext, existingObject: null);
+                        return this.SerializerContext.TypeSerializerFactory.GetSerializer(typeof(ContentField), "json", ignoreResourceNotFoundException: false).GetBuilderProvider(this.SerializerContext, existingObject: null);
                     case "Type":
-                        return this.SerializerContext.TypeSerializerFactory.GetSerializer(typeof(ReportTemplateType), "json", isConventional: false).GetBuilderProvider(this.SerializerContext, existingObject: null);
+                        return this.SerializerContext.TypeSerializerFactory.GetSerializer(typeof(ReportTemplateType), "json", ignoreResourceNotFoundException: false).GetBuilderProvider(this.SerializerContext, existingObject: null);
                     case "Schedules":
-                        return this.SerializerContext.TypeSerializerFactory.GetSerializer(typeof(Schedule), "json", isConventional: false).GetBuilderProvider(this.SerializerContext, existingObject: null);
+                        return this.SerializerContext.TypeSerializerFactory.GetSerializer(typeof(Schedule), "json", ignoreResourceNotFoundException: false).GetBuilderProvider(this.SerializerContext, existingObject: null);
                 }
 
                 // Any other key is handled by the base builder.

@@ -25,9 +25,9 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
             var dssObject = serializerContext.IsPatch ? value as IDssChangeTracking : null;
 			if ((dssObject == null || dssObject.HasPropertyChanged("ReportDateRangeType")))
 			{
-				// A ReportDateRangeType of None is omitted unless SerializeDefaultEnums is set,
+				// A ReportDateRangeType of NoRange is omitted unless SerializeDefaultEnums is set,
 				// even when it changed in a PATCH.
-				if (value.ReportDateRangeType == ReportDateRangeType.None)
+				if (value.ReportDateRangeType == ReportDateRangeType.NoRange)
 				{
 					if(serializerContext.Options.SerializeDefaultEnums)
 					{

@@ -65,7 +65,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
 			}
 			if ((dssObject == null || dssObject.HasPropertyChanged("OutputFormat")))
 			{
-				if (value.OutputFormat == ReportOutputFormat.None)
+				if (value.OutputFormat == ReportOutputFormat.CommaSeparatedValues)
 				{
 					if(serializerContext.Options.SerializeDefaultEnums)
 					{

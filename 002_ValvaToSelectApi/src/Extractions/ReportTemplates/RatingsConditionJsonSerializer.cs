@@ -27,8 +27,8 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
             // changed.
             serializerContext.TypeSerializerFactory.GetSerializer(value.RatingLevel != null ? value.RatingLevel.GetType(): typeof(RatingLevel), "json", false).Serialize(serializerContext, value.RatingLevel, writer, typeof(RatingLevel), null, false);
             if (changeTracked == null || changeTracked.HasPropertyChanged("ReportDateRangeType")) {
-                // A None date-range type is left out unless default enums are requested.
-                if(value.ReportDateRangeType == ReportDateRangeType.None) {
+                // A NoRange date-range type is left out unless default enums are requested.
+                if(value.ReportDateRangeType == ReportDateRangeType.NoRange) {
                     if (serializerContext.Options.SerializeDefaultEnums) {
                         writer.NamedString("ReportDateRangeType", value.ReportDateRangeType.ToString());
                     }
@@ -87,7 +87,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
             {
                 // Building into existingObject, when one was given, updates that instance rather
                 // than making a new one.
-                object obj2 = base.Value ?? new RatingsCondition();
+                var obj2 = base.Value ?? new RatingsCondition();
                 base.Value = obj2;
                 string key = name;
                 if ((key != null))

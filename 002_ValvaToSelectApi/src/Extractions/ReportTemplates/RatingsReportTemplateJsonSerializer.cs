@@ -58,7 +58,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
                 writer.NamedString("Name", value.Name);
             }
             if (changeTracked == null || changeTracked.HasPropertyChanged("OutputFormat")) {
-                if(value.OutputFormat == ReportOutputFormat.None) {
+                if(value.OutputFormat == ReportOutputFormat.CommaSeparatedValues) {
                     if (serializerContext.Options.SerializeDefaultEnums) {
                         writer.NamedString("OutputFormat", value.OutputFormat.ToString());
                     }
@@ -179,7 +179,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
             {
                 // The target object is created on the first property, so a reply with no
                 // properties never creates one.
-                object obj2 = base.Value ?? new RatingsReportTemplate();
+                var obj2 = base.Value ?? new RatingsReportTemplate();
                 base.Value = obj2;
                 string key = name;
                 if ((key != null))

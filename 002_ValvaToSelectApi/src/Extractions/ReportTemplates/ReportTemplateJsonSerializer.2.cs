@@ -75,7 +75,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
 			}
 			if ((changeTracked == null) || changeTracked.HasPropertyChanged("OutputFormat"))
 			{
-				if ((value.OutputFormat == global::ValvaTo.Select.Api.Extractions.ReportTemplates.ReportOutputFormat.None))
+				if ((value.OutputFormat == global::ValvaTo.Select.Api.Extractions.ReportTemplates.ReportOutputFormat.CommaSeparatedValues))
 				{
 					if (serializerContext.Options.SerializeDefaultEnums)
 					{

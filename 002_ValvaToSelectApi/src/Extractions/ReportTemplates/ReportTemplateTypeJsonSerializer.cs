@@ -105,10 +105,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
 					case "Permissions":
 						((ReportTemplateType)Value).Permissions = (ValvaTo.Select.Core.RestApi.DssCollection<string>)this.SerializerContext.PrimitiveValueFormatter.ConvertToCollection((ObservableCollection<string>)((ReportTemplateType)Value).Permissions, 
 							value,
-							typeof (string),
-							name,
-							x => this.SerializerContext.PrimitiveValueFormatter.ConvertToString(x, null),
-							null);
+							name);
 						oDataObjectBuilder = this; return true;
 					default:
 						return base.Add(name, value, ref oDataObjectBuilder);

@@ -52,9 +52,9 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
             }
             if (((changeTracking == null) || changeTracking.HasPropertyChanged("WidthStyle")))
             {
-                // Characters is the default width style and follows the same rule as Left: omitted
+                // VariableWidth is the default width style and follows the same rule as Left: omitted
                 // unless SerializeDefaultEnums is on.
-                if ((value.WidthStyle == ContentFieldWidthStyle.Characters))
+                if ((value.WidthStyle == ContentFieldWidthStyle.VariableWidth))
                 {
                     if (serializerContext.Options.SerializeDefaultEnums)
                     {

@@ -19,7 +19,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
 
             if (changeTracking == null || changeTracking.HasPropertyChanged("ReportDateRangeType"))
             {
-                if (value.ReportDateRangeType == ReportDateRangeType.None)
+                if (value.ReportDateRangeType == ReportDateRangeType.NoRange)
                 {
                     if (serializerContext.Options.SerializeDefaultEnums)
                     {
@@ -73,7 +73,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
 
             if (changeTracking == null || changeTracking.HasPropertyChanged("CorporateActionsStandardYearType"))
             {
-                if (value.CorporateActionsStandardYearType == CorporateActionsStandardYearType.None)
+                if (value.CorporateActionsStandardYearType == CorporateActionsStandardYearType.Current)
                 {
                     if (serializerContext.Options.SerializeDefaultEnums)
                     {
@@ -284,7 +284,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
 
             if (changeTracking == null || changeTracking.HasPropertyChanged("OutputFormat"))
             {
-                if (value.OutputFormat == ReportOutputFormat.None)
+                if (value.OutputFormat == ReportOutputFormat.CommaSeparatedValues)
                 {
                     if (serializerContext.Options.SerializeDefaultEnums)
                     {

@@ -71,9 +71,9 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
             }
             if (changeTracking == null || changeTracking.HasPropertyChanged("OutputFormat"))
             {
-                // OutputFormat Unknown is treated as the default and omitted unless default enums
+                // OutputFormat CommaSeparatedValues is treated as the default and omitted unless default enums
                 // are serialized.
-                if ((value.OutputFormat == ValvaTo.Select.Api.Extractions.ReportTemplates.ReportOutputFormat.Unknown) && (serializerContext.Options.SerializeDefaultEnums == false))
+                if ((value.OutputFormat == ValvaTo.Select.Api.Extractions.ReportTemplates.ReportOutputFormat.CommaSeparatedValues) && (serializerContext.Options.SerializeDefaultEnums == false))
                 {
                 }
                 else
@@ -90,9 +90,9 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
             }
             if (changeTracking == null || changeTracking.HasPropertyChanged("Delimiter"))
             {
-                // Comma is the Delimiter value omitted by default; a changed delimiter set back to
-                // Comma is also left out of a patch.
-                if ((value.Delimiter == ValvaTo.Select.Api.Extractions.ReportTemplates.ReportDelimiter.Comma) && (serializerContext.Options.SerializeDefaultEnums == false))
+                // None is the Delimiter value omitted by default; a changed delimiter set back to
+                // None is also left out of a patch.
+                if ((value.Delimiter == ValvaTo.Select.Api.Extractions.ReportTemplates.ReportDelimiter.None) && (serializerContext.Options.SerializeDefaultEnums == false))
                 {
                 }
                 else
@@ -102,9 +102,9 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
             }
             if (changeTracking == null || changeTracking.HasPropertyChanged("DeliveryType"))
             {
-                // FTP is the DeliveryType value omitted by default, in the same way as the other
+                // None is the DeliveryType value omitted by default, in the same way as the other
                 // enums.
-                if ((value.DeliveryType == ValvaTo.Select.Api.Extractions.ReportTemplates.ReportDeliveryType.FTP) && (serializerContext.Options.SerializeDefaultEnums == false))
+                if ((value.DeliveryType == ValvaTo.Select.Api.Extractions.ReportTemplates.ReportDeliveryType.None) && (serializerContext.Options.SerializeDefaultEnums == false))
                 {
                 }
                 else
@@ -265,15 +265,15 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
                         oDataObjectBuilder = this;
                         return true;
                     case "Headers":
-                        ((ValvaTo.Select.Api.Extractions.ReportTemplates.SinglePriceHistoryReportTemplate)this.Value).Headers = this.SerializerContext.PrimitiveValueFormatter.ConvertToCollection<ValvaTo.Select.Api.Extractions.ReportTemplates.ReportHeaderField>(((ValvaTo.Select.Api.Extractions.ReportTemplates.SinglePriceHistoryReportTemplate)this.Value).Headers, value);
+                        ((ValvaTo.Select.Api.Extractions.ReportTemplates.SinglePriceHistoryReportTemplate)this.Value).Headers = (DssCollection<ReportHeaderField>)this.SerializerContext.PrimitiveValueFormatter.ConvertToCollection<ValvaTo.Select.Api.Extractions.ReportTemplates.ReportHeaderField>(((ValvaTo.Select.Api.Extractions.ReportTemplates.SinglePriceHistoryReportTemplate)this.Value).Headers, value);
                         oDataObjectBuilder = this;
                         return true;
                     case "Trailers":
-                        ((ValvaTo.Select.Api.Extractions.ReportTemplates.SinglePriceHistoryReportTemplate)this.Value).Trailers = this.SerializerContext.PrimitiveValueFormatter.ConvertToCollection<ValvaTo.Select.Api.Extractions.ReportTemplates.ReportHeaderField>(((ValvaTo.Select.Api.Extractions.ReportTemplates.SinglePriceHistoryReportTemplate)this.Value).Trailers, value);
+                        ((ValvaTo.Select.Api.Extractions.ReportTemplates.SinglePriceHistoryReportTemplate)this.Value).Trailers = (DssCollection<ReportHeaderField>)this.SerializerContext.PrimitiveValueFormatter.ConvertToCollection<ValvaTo.Select.Api.Extractions.ReportTemplates.ReportHeaderField>(((ValvaTo.Select.Api.Extractions.ReportTemplates.SinglePriceHistoryReportTemplate)this.Value).Trailers, value);
                         oDataObjectBuilder = this;
                         return true;
                     case "ContentFields":
-                        ((ValvaTo.Select.Api.Extractions.ReportTemplates.SinglePriceHistoryReportTemplate)this.Value).ContentFields = this.SerializerContext.PrimitiveValueFormatter.ConvertToCollection<ValvaTo.Select.Api.Extractions.ReportTemplates.ContentField>(((ValvaTo.Select.Api.Extractions.ReportTemplates.SinglePriceHistoryReportTemplate)this.Value).ContentFields, value);
+                        ((ValvaTo.Select.Api.Extractions.ReportTemplates.SinglePriceHistoryReportTemplate)this.Value).ContentFields = (DssCollection<ContentField>)this.SerializerContext.PrimitiveValueFormatter.ConvertToCollection<ValvaTo.Select.Api.Extractions.ReportTemplates.ContentField>(((ValvaTo.Select.Api.Extractions.ReportTemplates.SinglePriceHistoryReportTemplate)this.Value).ContentFields, value);
                         oDataObjectBuilder = this;
                         return true;
                     // Type is read even though it is never written by SerializeProperties.
@@ -282,7 +282,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
                         oDataObjectBuilder = this;
                         return true;
                     case "Schedules":
-                        ((ValvaTo.Select.Api.Extractions.ReportTemplates.SinglePriceHistoryReportTemplate)this.Value).Schedules = this.SerializerContext.PrimitiveValueFormatter.ConvertToCollection<ValvaTo.Select.Api.Extractions.Schedules.Schedule>(((ValvaTo.Select.Api.Extractions.ReportTemplates.SinglePriceHistoryReportTemplate)this.Value).Schedules, value);
+                        ((ValvaTo.Select.Api.Extractions.ReportTemplates.SinglePriceHistoryReportTemplate)this.Value).Schedules = (DssDataServiceCollection<ValvaTo.Select.Api.Extractions.Schedules.Schedule>)this.SerializerContext.PrimitiveValueFormatter.ConvertToCollection<ValvaTo.Select.Api.Extractions.Schedules.Schedule>(((ValvaTo.Select.Api.Extractions.ReportTemplates.SinglePriceHistoryReportTemplate)this.Value).Schedules, value);
                         oDataObjectBuilder = this;
                         return true;
                     case "Condition":

@@ -72,9 +72,9 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
             }
             if (changeTracking == null || changeTracking.HasPropertyChanged("OutputFormat"))
             {
-                // Csv is treated as the default for OutputFormat; same omission rule as
+                // CommaSeparatedValues is treated as the default for OutputFormat; same omission rule as
                 // CompressionType.
-                if (value.OutputFormat == ValvaTo.Select.Api.Extractions.ReportTemplates.ReportOutputFormat.Csv)
+                if (value.OutputFormat == ValvaTo.Select.Api.Extractions.ReportTemplates.ReportOutputFormat.CommaSeparatedValues)
                 {
                     if (serializerContext.Options.SerializeDefaultEnums)
                     {
@@ -96,9 +96,9 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
             }
             if (changeTracking == null || changeTracking.HasPropertyChanged("Delimiter"))
             {
-                // Comma is treated as the default Delimiter and is dropped unless
+                // None is treated as the default Delimiter and is dropped unless
                 // SerializeDefaultEnums is on.
-                if (value.Delimiter == ValvaTo.Select.Api.Extractions.ReportTemplates.ReportDelimiter.Comma)
+                if (value.Delimiter == ValvaTo.Select.Api.Extractions.ReportTemplates.ReportDelimiter.None)
                 {
                     if (serializerContext.Options.SerializeDefaultEnums)
                     {
@@ -112,9 +112,9 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
             }
             if (changeTracking == null || changeTracking.HasPropertyChanged("DeliveryType"))
             {
-                // Email is treated as the default DeliveryType and is dropped unless
+                // None is treated as the default DeliveryType and is dropped unless
                 // SerializeDefaultEnums is on.
-                if (value.DeliveryType == ValvaTo.Select.Api.Extractions.ReportTemplates.ReportDeliveryType.Email)
+                if (value.DeliveryType == ValvaTo.Select.Api.Extractions.ReportTemplates.ReportDeliveryType.None)
                 {
                     if (serializerContext.Options.SerializeDefaultEnums)
                     {

@@ -18,9 +18,9 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates {
             var changeTracking = serializerContext.IsPatch ? value : null;
             
             if (changeTracking == null || changeTracking.HasPropertyChanged("IssuerAssetClassType")) {
-                // An asset class left at Default is written only when SerializeDefaultEnums is
+                // An asset class left at AllSupportedAssets is written only when SerializeDefaultEnums is
                 // set. Any other value is written by name.
-                if (value.IssuerAssetClassType == IssuerAssetClassType.Default) {
+                if (value.IssuerAssetClassType == IssuerAssetClassType.AllSupportedAssets) {
                     if (serializerContext.Options.SerializeDefaultEnums) {
                         writer.NamedString("IssuerAssetClassType", value.IssuerAssetClassType.ToString());
                     }
@@ -40,10 +40,10 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates {
                 writer.NamedDateTimeOffset("StartDate", value.StartDate);
             }
             if (changeTracking == null || changeTracking.HasPropertyChanged("FixedIncomeRatingSources")) {
-                // A Default rating source is omitted unless default enums are requested. A
+                // A None rating source is omitted unless default enums are requested. A
                 // non-default value is written using the enum's ToString, which for a combined
                 // flags value would be a comma-separated list of names.
-                if (value.FixedIncomeRatingSources == FixedIncomeRatingSource.Default) {
+                if (value.FixedIncomeRatingSources == FixedIncomeRatingSource.None) {
                     if (serializerContext.Options.SerializeDefaultEnums) {
                         writer.NamedString("FixedIncomeRatingSources", value.FixedIncomeRatingSources.ToString());
                     }

@@ -37,11 +37,11 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates {
                 writer.NamedBoolean("ShowColumnHeaders", value.ShowColumnHeaders);
             }
             if (changeTracking == null || changeTracking.HasPropertyChanged("CompressionType")) {
-                // An enum left at Default is omitted unless SerializeDefaultEnums is set. Any
+                // An enum left at its zero member is omitted unless SerializeDefaultEnums is set. Any
                 // other value is always written as its member name. For example, a changed
-                // CompressionType at Default produces no property in a patch unless that option is
+                // CompressionType at None produces no property in a patch unless that option is
                 // on.
-                if (value.CompressionType == ReportCompressionType.Default) {
+                if (value.CompressionType == ReportCompressionType.None) {
                     if (serializerContext.Options.SerializeDefaultEnums) {
                         writer.NamedString("CompressionType", value.CompressionType.ToString());
                     }
@@ -63,9 +63,9 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates {
                 writer.NamedString("Name", value.Name);
             }
             if (changeTracking == null || changeTracking.HasPropertyChanged("OutputFormat")) {
-                // Same rule as CompressionType: a Default output format is written only when
+                // Same rule as CompressionType: a CommaSeparatedValues output format is written only when
                 // default enums are requested.
-                if (value.OutputFormat == ReportOutputFormat.Default) {
+                if (value.OutputFormat == ReportOutputFormat.CommaSeparatedValues) {
                     if (serializerContext.Options.SerializeDefaultEnums) {
                         writer.NamedString("OutputFormat", value.OutputFormat.ToString());
                     }
@@ -79,9 +79,9 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates {
                 }
             }
             if (changeTracking == null || changeTracking.HasPropertyChanged("Delimiter")) {
-                // A Default delimiter is dropped unless SerializeDefaultEnums is on. Non-default
+                // A None delimiter is dropped unless SerializeDefaultEnums is on. Non-default
                 // values go out by name.
-                if (value.Delimiter == ReportDelimiter.Default) {
+                if (value.Delimiter == ReportDelimiter.None) {
                     if (serializerContext.Options.SerializeDefaultEnums) {
                         writer.NamedString("Delimiter", value.Delimiter.ToString());
                     }
@@ -90,8 +90,8 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates {
                 }
             }
             if (changeTracking == null || changeTracking.HasPropertyChanged("DeliveryType")) {
-                // A Default delivery type follows the same omission rule as the other enums.
-                if (value.DeliveryType == ReportDeliveryType.Default) {
+                // A None delivery type follows the same omission rule as the other enums.
+                if (value.DeliveryType == ReportDeliveryType.None) {
                     if (serializerContext.Options.SerializeDefaultEnums) {
                         writer.NamedString("DeliveryType", value.DeliveryType.ToString());
                     }
@@ -254,15 +254,15 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates {
             		oDataObjectBuilder = this;
             		return true;
             	case "Headers":
-            		((TermsAndConditionsReportTemplate) Value).Headers = SerializerContext.PrimitiveValueFormatter.ConvertToCollection(((TermsAndConditionsReportTemplate) Value).Headers, value);
+            		((TermsAndConditionsReportTemplate) Value).Headers = (DssCollection<ReportHeaderField>)SerializerContext.PrimitiveValueFormatter.ConvertToCollection(((TermsAndConditionsReportTemplate) Value).Headers, value);
             		oDataObjectBuilder = this;
             		return true;
             	case "Trailers":
-            		((TermsAndConditionsReportTemplate) Value).Trailers = SerializerContext.PrimitiveValueFormatter.ConvertToCollection(((TermsAndConditionsReportTemplate) Value).Trailers, value);
+            		((TermsAndConditionsReportTemplate) Value).Trailers = (DssCollection<ReportHeaderField>)SerializerContext.PrimitiveValueFormatter.ConvertToCollection(((TermsAndConditionsReportTemplate) Value).Trailers, value);
             		oDataObjectBuilder = this;
             		return true;
             	case "ContentFields":
-            		((TermsAndConditionsReportTemplate) Value).ContentFields = SerializerContext.PrimitiveValueFormatter.ConvertToCollection(((TermsAndConditionsReportTemplate) Value).ContentFields, value);
+            		((TermsAndConditionsReportTemplate) Value).ContentFields = (DssCollection<ContentField>)SerializerContext.PrimitiveValueFormatter.ConvertToCollection(((TermsAndConditionsReportTemplate) Value).ContentFields, value);
             		oDataObjectBuilder = this;
             		return true;
             	case "Type":
@@ -270,7 +270,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates {
             		oDataObjectBuilder = this;
             		return true;
             	case "Schedules":
-            		((TermsAndConditionsReportTemplate) Value).Schedules = SerializerContext.PrimitiveValueFormatter.ConvertToCollection(((TermsAndConditionsReportTemplate) Value).Schedules, value);
+            		((TermsAndConditionsReportTemplate) Value).Schedules = (DssDataServiceCollection<Schedule>)SerializerContext.PrimitiveValueFormatter.ConvertToCollection(((TermsAndConditionsReportTemplate) Value).Schedules, value);
             		oDataObjectBuilder = this;
             		return true;
             	case "Condition":

@@ -262,7 +262,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
             public override bool Add(string name, object value, ref global::ValvaTo.Select.Core.RestApi.Serializers.IODataObjectBuilder oDataObjectBuilder, bool throwOnException = true)
             {
                 // lazy initialization
-                object tempValue = Value;
+                var tempValue = Value;
                 // A builder that has no existing object creates one on the first Add. A builder
                 // given an existing object writes into that object, which is how a PATCH response
                 // updates the caller's instance.

@@ -75,9 +75,9 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates {
             }
             if ((trackingObj == null || trackingObj.HasPropertyChanged("OutputFormat")))
             {
-                // Default is treated as the default output format and is only written when
+                // CommaSeparatedValues is treated as the default output format and is only written when
                 // SerializeDefaultEnums is set, the same rule as CompressionType.
-                if (value.OutputFormat == ReportOutputFormat.Default)
+                if (value.OutputFormat == ReportOutputFormat.CommaSeparatedValues)
                 {
                     if (serializerContext.Options.SerializeDefaultEnums)
                     {
@@ -99,9 +99,9 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates {
             }
             if ((trackingObj == null || trackingObj.HasPropertyChanged("Delimiter")))
             {
-                // Auto is the default delimiter; it is omitted unless SerializeDefaultEnums is
+                // None is the default delimiter; it is omitted unless SerializeDefaultEnums is
                 // set.
-                if (value.Delimiter == ReportDelimiter.Auto)
+                if (value.Delimiter == ReportDelimiter.None)
                 {
                     if (serializerContext.Options.SerializeDefaultEnums)
                     {
@@ -115,9 +115,9 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates {
             }
             if ((trackingObj == null || trackingObj.HasPropertyChanged("DeliveryType")))
             {
-                // Email is treated as the default delivery type, so an Email template sends no
+                // None is treated as the default delivery type, so a None template sends no
                 // DeliveryType unless SerializeDefaultEnums is set.
-                if (value.DeliveryType == ReportDeliveryType.Email)
+                if (value.DeliveryType == ReportDeliveryType.None)
                 {
                     if (serializerContext.Options.SerializeDefaultEnums)
                     {

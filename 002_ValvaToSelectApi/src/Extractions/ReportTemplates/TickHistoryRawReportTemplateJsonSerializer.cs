@@ -314,7 +314,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
             public override bool Add(string name, object value, ref global::ValvaTo.Select.Core.RestApi.Serializers.IODataObjectBuilder oDataObjectBuilder, bool throwOnException = true)
             {
                 // lazy initialization
-                object tempValue = Value;
+                var tempValue = Value;
                 if (tempValue == null)
                 {
                     tempValue = new global::ValvaTo.Select.Api.Extractions.ReportTemplates.TickHistoryRawReportTemplate();

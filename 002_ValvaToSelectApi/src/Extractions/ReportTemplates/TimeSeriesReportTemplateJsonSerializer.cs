@@ -28,10 +28,10 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
             }
             if ((domain == null) || (domain.HasPropertyChanged("CompressionType")))
             {
-                // An enum at its default (NONE here) is left out unless SerializeDefaultEnums is
-                // set, so a patch that resets CompressionType to NONE sends nothing for it by
+                // An enum at its default (None here) is left out unless SerializeDefaultEnums is
+                // set, so a patch that resets CompressionType to None sends nothing for it by
                 // default. Any other value is always written as its enum name.
-                if (value.CompressionType == ReportCompressionType.NONE)
+                if (value.CompressionType == ReportCompressionType.None)
                 {
                     if (serializerContext.Options.SerializeDefaultEnums)
                     {
@@ -63,8 +63,8 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
             }
             if ((domain == null) || (domain.HasPropertyChanged("OutputFormat")))
             {
-                // Csv is the default that is left out here; any other format is written by name.
-                if (value.OutputFormat == ReportOutputFormat.Csv)
+                // CommaSeparatedValues is the default that is left out here; any other format is written by name.
+                if (value.OutputFormat == ReportOutputFormat.CommaSeparatedValues)
                 {
                     if (serializerContext.Options.SerializeDefaultEnums)
                     {
@@ -85,9 +85,9 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
             }
             if ((domain == null) || (domain.HasPropertyChanged("Delimiter")))
             {
-                // COMMA is the default that is left out here, so a delimiter changed back to COMMA
+                // None is the default that is left out here, so a delimiter changed back to None
                 // is not sent unless SerializeDefaultEnums is set.
-                if (value.Delimiter == ReportDelimiter.COMMA)
+                if (value.Delimiter == ReportDelimiter.None)
                 {
                     if (serializerContext.Options.SerializeDefaultEnums)
                     {
@@ -101,8 +101,8 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
             }
             if ((domain == null) || (domain.HasPropertyChanged("DeliveryType")))
             {
-                // NONE is the default that is left out here, as with CompressionType.
-                if (value.DeliveryType == ReportDeliveryType.NONE)
+                // None is the default that is left out here, as with CompressionType.
+                if (value.DeliveryType == ReportDeliveryType.None)
                 {
                     if (serializerContext.Options.SerializeDefaultEnums)
                     {

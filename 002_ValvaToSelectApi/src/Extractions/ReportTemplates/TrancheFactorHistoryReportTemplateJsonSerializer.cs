@@ -85,7 +85,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
 
             if ((changeTracking == null) || changeTracking.HasPropertyChanged("OutputFormat"))
             {
-                if (value.OutputFormat == ReportOutputFormat.None)
+                if (value.OutputFormat == ReportOutputFormat.CommaSeparatedValues)
                 {
                     if (serializerContext.Options.SerializeDefaultEnums)
                     {

@@ -427,25 +427,25 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
             if (changed == null || changed.HasPropertyChanged("SortBy"))
             {
             	// An enum equal to the member named here is omitted unless SerializeDefaultEnums
-            	// is on. The reader must then treat a missing SortBy as TimeAscending, so the
+            	// is on. The reader must then treat a missing SortBy as SingleByRic, so the
             	// member used here and the receiver's default must change together.
-            	if((value.SortBy != global::ValvaTo.Select.Api.Extractions.ReportTemplates.TickHistorySort.TimeAscending) || serializerContext.Options.SerializeDefaultEnums)
+            	if((value.SortBy != global::ValvaTo.Select.Api.Extractions.ReportTemplates.TickHistorySort.SingleByRic) || serializerContext.Options.SerializeDefaultEnums)
 	                writer.NamedString("SortBy", value.SortBy.ToString());
             }
 
             if (changed == null || changed.HasPropertyChanged("MessageTimeStampIn"))
             {
-            	// LocalExchanged is left out of the output the same way. A missing
+            	// LocalExchangeTime is left out of the output the same way. A missing
             	// MessageTimeStampIn has to be read as that member.
-            	if((value.MessageTimeStampIn != global::ValvaTo.Select.Api.Extractions.ReportTemplates.TickHistoryTimeOptions.LocalExchanged) || serializerContext.Options.SerializeDefaultEnums)
+            	if((value.MessageTimeStampIn != global::ValvaTo.Select.Api.Extractions.ReportTemplates.TickHistoryTimeOptions.LocalExchangeTime) || serializerContext.Options.SerializeDefaultEnums)
 	                writer.NamedString("MessageTimeStampIn", value.MessageTimeStampIn.ToString());
             }
 
             if (changed == null || changed.HasPropertyChanged("ReportDateRangeType"))
             {
-            	// Absolute is the member omitted for ReportDateRangeType unless defaults are
+            	// NoRange is the member omitted for ReportDateRangeType unless defaults are
             	// requested.
-            	if((value.ReportDateRangeType != global::ValvaTo.Select.Api.Extractions.ReportTemplates.ReportDateRangeType.Absolute) || serializerContext.Options.SerializeDefaultEnums)
+            	if((value.ReportDateRangeType != global::ValvaTo.Select.Api.Extractions.ReportTemplates.ReportDateRangeType.NoRange) || serializerContext.Options.SerializeDefaultEnums)
 	                writer.NamedString("ReportDateRangeType", value.ReportDateRangeType.ToString());
             }
 
@@ -502,25 +502,25 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
                 writer.NamedString("DateRangeTimeZone", value.DateRangeTimeZone);
             }
 
-            // FxFullRaw is omitted for DomainCode unless defaults are requested, so a missing
-            // DomainCode means FxFullRaw to the reader.
+            // MarketPrice is omitted for DomainCode unless defaults are requested, so a missing
+            // DomainCode means MarketPrice to the reader.
             if (changed == null || changed.HasPropertyChanged("DomainCode"))
             {
-            	if((value.DomainCode != global::ValvaTo.Select.Api.Extractions.ReportTemplates.TickHistoryRawDomain.FxFullRaw) || serializerContext.Options.SerializeDefaultEnums)
+            	if((value.DomainCode != global::ValvaTo.Select.Api.Extractions.ReportTemplates.TickHistoryRawDomain.MarketPrice) || serializerContext.Options.SerializeDefaultEnums)
 	                writer.NamedString("DomainCode", value.DomainCode.ToString());
             }
 
-            // Disabled is omitted for Preview unless defaults are requested.
+            // None is omitted for Preview unless defaults are requested.
             if (changed == null || changed.HasPropertyChanged("Preview"))
             {
-            	if((value.Preview != global::ValvaTo.Select.Api.Extractions.ReportTemplates.PreviewMode.Disabled) || serializerContext.Options.SerializeDefaultEnums)
+            	if((value.Preview != global::ValvaTo.Select.Api.Extractions.ReportTemplates.PreviewMode.None) || serializerContext.Options.SerializeDefaultEnums)
 	                writer.NamedString("Preview", value.Preview.ToString());
             }
 
-            // UseRic is omitted for ExtractBy unless defaults are requested.
+            // Ric is omitted for ExtractBy unless defaults are requested.
             if (changed == null || changed.HasPropertyChanged("ExtractBy"))
             {
-            	if((value.ExtractBy != global::ValvaTo.Select.Api.Extractions.ReportTemplates.TickHistoryExtractByMode.UseRic) || serializerContext.Options.SerializeDefaultEnums)
+            	if((value.ExtractBy != global::ValvaTo.Select.Api.Extractions.ReportTemplates.TickHistoryExtractByMode.Ric) || serializerContext.Options.SerializeDefaultEnums)
 	                writer.NamedString("ExtractBy", value.ExtractBy.ToString());
             }
 
@@ -536,10 +536,10 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
                 writer.NamedBoolean("DisplaySourceRIC", value.DisplaySourceRIC);
             }
 
-            // All is omitted for FidListOperator unless defaults are requested.
+            // AND is omitted for FidListOperator unless defaults are requested.
             if (changed == null || changed.HasPropertyChanged("FidListOperator"))
             {
-            	if((value.FidListOperator != global::ValvaTo.Select.Api.Extractions.ReportTemplates.FidListOperators.All) || serializerContext.Options.SerializeDefaultEnums)
+            	if((value.FidListOperator != global::ValvaTo.Select.Api.Extractions.ReportTemplates.FidListOperators.AND) || serializerContext.Options.SerializeDefaultEnums)
 	                writer.NamedString("FidListOperator", value.FidListOperator.ToString());
             }
 

@@ -28,9 +28,8 @@ namespace ValvaTo.Select.Api.Extractions.Schedules
             }
             public override bool Add(string name, object value, ref ValvaTo.Select.Core.RestApi.Serializers.IODataObjectBuilder oDataObjectBuilder, bool throwOnException = true)
             {
-                // Creates the instance on the first property when no existing object was supplied,
-                // so later names fill the same object.
-                Value = Value ?? new ScheduleRecurrence();
+                // ScheduleRecurrence is abstract and cannot be created here; the base builder
+                // reads @odata.type and hands over to the builder of the concrete recurrence.
                 switch(name)
                 {
                     default:

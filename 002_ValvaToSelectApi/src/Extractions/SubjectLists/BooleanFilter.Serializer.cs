@@ -16,9 +16,9 @@ namespace ValvaTo.Select.Api.Extractions.SubjectLists
             }
             if (dssChange == null || dssChange.HasPropertyChanged("Value"))
             {
-                // BooleanValue.True is omitted unless SerializeDefaultEnums is set, so a missing
-                // Value must be read as True; any other value is always written.
-                if (value.Value == ValvaTo.Select.Api.Extractions.SubjectLists.BooleanValue.True)
+                // BooleanValue.Yes is omitted unless SerializeDefaultEnums is set, so a missing
+                // Value must be read as Yes; any other value is always written.
+                if (value.Value == ValvaTo.Select.Api.Extractions.SubjectLists.BooleanValue.Yes)
                 {
                     if (serializerContext.Options.SerializeDefaultEnums)
                     {

@@ -3,6 +3,7 @@ namespace ValvaTo.Select.Api.Extractions.SubjectLists
     using System;
     using System.Diagnostics.CodeAnalysis;
     using System.Linq;
+    using ValvaTo.Select.Core.RestApi;
     using ValvaTo.Select.Core.RestApi.Domain;
     using ValvaTo.Select.Core.RestApi.SelectExpand;
     using ValvaTo.Select.Core.RestApi.Serializers;

@@ -1,0 +1,422 @@
+// Members moved out of ReportTemplateOperationsAsync.cs: repeats kept out of the build. They call
+// FunctionAsync, ActionAsync, PostRawAsync, UriPathSegment, QueryOption, JsonHelper and
+// _context.Entities<>(), which exist nowhere. The built copies: ReportTemplateImportAsync (the
+// interface's import) and GetContentFieldsByReportTemplateIdAsync in ReportTemplateOperationsAsync.4.cs;
+// GetByNameAsync, Update/Remove/AddContentFieldAsync and CopyAsync in ReportTemplateOperationsAsync.5.cs;
+// GetContentFieldsAsync, ExportAsync, GetMaxInstrumentsLimitAsync and
+// GetMaxInstrumentsPostExpansionLimitAsync in ReportTemplateOperationsAsync.6.cs;
+// GetMaxEntitiesLimitAsync and GetValidReportTemplateTypesAsync in ReportTemplateOperationsAsync.7.cs.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq.Expressions;
+using System.Net.Http;
+using System.Threading;
+using System.Threading.Tasks;
+using ValvaTo.Select.Api.Core;
+using ValvaTo.Select.Api.Extractions.ReportTemplates;
+using ValvaTo.Select.Core.RestApi;
+
+namespace ValvaTo.Select.Api.Extractions
+{
+  internal partial class ReportTemplateOperationsAsync : OperationsBaseForHttpODataClient, IReportTemplateOperationsAsync
+  {
+    /// <inheritdoc cref="IReportTemplateOperationsAsync.ImportAsync"/> 
+    public async Task<ReportTemplatesImportResult> ImportAsync(
+      byte[] fileBytes,
+      ReportTemplateImportSettings settings,
+      CancellationToken cancellationToken = default,
+      IProgress<HttpAsyncStatus> progress = null)
+    {
+      // Import is the only operation here that builds its own request body. It posts multipart
+      // form data through the raw POST helper instead of the OData entity pipeline, because the
+      // payload is a file plus a settings object and not an entity.
+      var multipartContent = new MultipartFormDataContent();
+
+      var byteArrayContent = new ByteArrayContent(fileBytes);
+      // The settings travel as a JSON string in a second form field named "settings", serialized
+      // with the same JsonHelper that reads the response, so both directions share one JSON
+      // convention.
+      var stringContent = new StringContent(JsonHelper.SerializeObject(settings));
+
+      // The default Content-Type header of ByteArrayContent is removed so the file part goes out
+      // with only its Content-Disposition. Keep this step ahead of adding the part to the
+      // multipart body if the server rejects typed file parts.
+      byteArrayContent.Headers.Remove("Content-Type");
+      // The form field must be named "file", and "webconfig" is sent as the part's file name. The
+      // server locates the upload by this field name, so renaming it breaks the import.
+      multipartContent.Add(byteArrayContent, "file", "webconfig");
+      multipartContent.Add(stringContent, "settings");
+
+      // The path is the unbound-looking collection action on ReportTemplates, written out by hand.
+      // It must match the service's namespace-qualified action name exactly, since no entity set
+      // lookup is involved here.
+      var response = await PostRawAsync(
+                        _context,
+                        "ReportTemplates/ValvaTo.Select.Extractions.Import",
+                        multipartContent,
+                        cancellationToken,
+                        progress)
+                      .ConfigureAwait(false);
+
+      // The raw response is deserialized here rather than by the OData client, so the result type
+      // must match the JSON the service returns for the import.
+      return JsonHelper.DeserializeObject<ReportTemplatesImportResult>(response);
+    }
+
+    /// <inheritdoc cref="IReportTemplateOperationsAsync.GetContentFieldsByReportTemplateIdAsync(string,CancellationToken,IProgress{HttpAsyncStatus})" />
+    public Task<IDssEnumerable<ContentField>> GetContentFieldsByReportTemplateIdAsync(
+      string reportTemplateId,
+      CancellationToken cancellationToken = default,
+      IProgress<HttpAsyncStatus> progress = null)
+    {
+      // This id-based lookup issues the same GetContentFields call as the id overload of
+      // GetContentFieldsAsync below, and the two must stay in step if either changes.
+      return FunctionAsync<IDssEnumerable<ContentField>>(
+        _context,
+        reportTemplateId,
+        cancellationToken,
+        progress,
+        new UriPathSegment("GetContentFields")
+      );
+    }
+
+    /// <inheritdoc cref="IReportTemplateOperationsAsync.GetByNameAsync" />
+    public Task<ReportTemplate> GetByNameAsync(
+      string name,
+      CancellationToken cancellationToken = default,
+      IProgress<HttpAsyncStatus> progress = null)
+    {
+      // SearchByName is called with a null key, so the function is addressed on the entity set
+      // itself and not on one template. The name goes in the query string as the "name" option.
+      return FunctionAsync<ReportTemplate>(
+        _context,
+        null, 
+        cancellationToken, 
+        progress,
+        new UriPathSegment("SearchByName", new QueryOption("name", name))
+      );
+    }
+
+    /// <inheritdoc cref="IReportTemplateOperationsAsync.UpdateContentFieldAsync(ValvaTo.Select.Api.Extractions.ReportTemplates.ReportTemplate,ValvaTo.Select.Api.Extractions.ReportTemplates.ContentField,CancellationToken,IProgress{HttpAsyncStatus})" />
+    public Task UpdateContentFieldAsync(
+      ReportTemplate reportTemplate,
+      ContentField contentField,
+      CancellationToken cancellationToken = default,
+      IProgress<HttpAsyncStatus> progress = null)
+    {
+      // Overloads that take a template entity pass the ReportTemplate entity set and the object
+      // itself, so the helper can resolve the entity's key. The id overloads pass the context and
+      // the raw id string instead.
+      return ActionAsync(
+        _context.Entities<ReportTemplate>(), 
+        reportTemplate, 
+        cancellationToken, 
+        progress,
+        new UriPathSegment("UpdateContentField"),
+        Tuple.Create(nameof(contentField), (object)contentField)
+      );
+    }
+
+    /// <inheritdoc cref="IReportTemplateOperationsAsync.UpdateContentFieldAsync(ValvaTo.Select.Api.Extractions.ReportTemplates.ReportTemplate,ValvaTo.Select.Api.Extractions.ReportTemplates.ContentField,CancellationToken,IProgress{HttpAsyncStatus})" />
+    public Task UpdateContentFieldAsync(
+      string reportTemplateId,
+      ContentField contentField,
+      CancellationToken cancellationToken = default,
+      IProgress<HttpAsyncStatus> progress = null)
+    {
+      return ActionAsync(
+        _context, 
+        reportTemplateId, 
+        cancellationToken, 
+        progress,
+        new UriPathSegment("UpdateContentField"),
+        Tuple.Create(nameof(contentField), (object)contentField)
+      );
+    }
+
+    /// <inheritdoc cref="IReportTemplateOperationsAsync.RemoveContentFieldAsync(ValvaTo.Select.Api.Extractions.ReportTemplates.ReportTemplate,ValvaTo.Select.Api.Extractions.ReportTemplates.ContentField,CancellationToken,IProgress{HttpAsyncStatus})" />
+    public Task RemoveContentFieldAsync(
+      ReportTemplate reportTemplate,
+      ContentField contentField,
+      CancellationToken cancellationToken = default,
+      IProgress<HttpAsyncStatus> progress = null)
+    {
+      return ActionAsync(
+        _context.Entities<ReportTemplate>(), 
+        reportTemplate, 
+        cancellationToken, 
+        progress,
+        new UriPathSegment("RemoveContentField"),
+        Tuple.Create(nameof(contentField), (object)contentField)
+      );
+    }
+
+    /// <inheritdoc cref="IReportTemplateOperationsAsync.RemoveContentFieldAsync(string,ContentField,CancellationToken,IProgress{HttpAsyncStatus})" />
+    public Task RemoveContentFieldAsync(
+      string reportTemplateId,
+      ContentField contentField,
+      CancellationToken cancellationToken = default,
+      IProgress<HttpAsyncStatus> progress = null)
+    {
+      return ActionAsync(
+        _context, 
+        reportTemplateId, 
+        cancellationToken, 
+        progress,
+        new UriPathSegment("RemoveContentField"),
+        Tuple.Create(nameof(contentField), (object)contentField)
+      );
+    }
+
+    /// <inheritdoc cref="IReportTemplateOperationsAsync.AddContentFieldAsync(ValvaTo.Select.Api.Extractions.ReportTemplates.ReportTemplate,ValvaTo.Select.Api.Extractions.ReportTemplates.ContentField,CancellationToken,IProgress{HttpAsyncStatus})" />
+    public Task AddContentFieldAsync(
+      ReportTemplate reportTemplate,
+      ContentField contentField,
+      CancellationToken cancellationToken = default,
+      IProgress<HttpAsyncStatus> progress = null)
+    {
+      return ActionAsync(
+        _context.Entities<ReportTemplate>(), 
+        reportTemplate, 
+        cancellationToken, 
+        progress,
+        new UriPathSegment("AddContentField"),
+        Tuple.Create(nameof(contentField), (object)contentField)
+      );
+    }
+
+    /// <inheritdoc cref="IReportTemplateOperationsAsync.AddContentFieldAsync(string,ContentField,CancellationToken,IProgress{HttpAsyncStatus})" />
+    public Task AddContentFieldAsync(
+      string reportTemplateId,
+      ContentField contentField,
+      CancellationToken cancellationToken = default,
+      IProgress<HttpAsyncStatus> progress = null)
+    {
+      return ActionAsync(
+        _context, 
+        reportTemplateId, 
+        cancellationToken, 
+        progress,
+        new UriPathSegment("AddContentField"),
+        Tuple.Create(nameof(contentField), (object)contentField)
+      );
+    }
+
+    /// <inheritdoc cref="IReportTemplateOperationsAsync.CopyAsync(ReportTemplate,string,CancellationToken,IProgress{HttpAsyncStatus})" />
+    public Task<ReportTemplate> CopyAsync(
+      ReportTemplate reportTemplate,
+      string nameOfCopy,
+      CancellationToken cancellationToken = default,
+      IProgress<HttpAsyncStatus> progress = null)
+    {
+      return FunctionAsync<ReportTemplate>(
+        _context.Entities<ReportTemplate>(), 
+        reportTemplate, 
+        cancellationToken, 
+        progress,
+        new UriPathSegment("Copy", new QueryOption("nameOfCopy", nameOfCopy))
+      );
+    }
+
+    /// <inheritdoc cref="IReportTemplateOperationsAsync.CopyAsync(string,string,CancellationToken,IProgress{HttpAsyncStatus})" />
+    public Task<ReportTemplate> CopyAsync(
+      string reportTemplateId,
+      string nameOfCopy,
+      CancellationToken cancellationToken = default,
+      IProgress<HttpAsyncStatus> progress = null)
+    {
+      return FunctionAsync<ReportTemplate>(
+        _context, 
+        reportTemplateId, 
+        cancellationToken, 
+        progress,
+        new UriPathSegment("Copy", new QueryOption("nameOfCopy", nameOfCopy))
+      );
+    }
+
+    /// <inheritdoc cref="IReportTemplateOperationsAsync.GetContentFieldsAsync(ReportTemplate,CancellationToken,IProgress{HttpAsyncStatus})" />
+    public Task<IDssEnumerable<ContentField>> GetContentFieldsAsync(
+      ReportTemplate reportTemplate,
+      CancellationToken cancellationToken = default,
+      IProgress<HttpAsyncStatus> progress = null)
+    {
+      return FunctionAsync<IDssEnumerable<ContentField>>(
+        _context.Entities<ReportTemplate>(), 
+        reportTemplate, 
+        cancellationToken, 
+        progress,
+        new UriPathSegment("GetContentFields")
+      );
+    }
+
+    /// <inheritdoc cref="IReportTemplateOperationsAsync.GetContentFieldsAsync(string,CancellationToken,IProgress{HttpAsyncStatus})" />
+    public Task<IDssEnumerable<ContentField>> GetContentFieldsAsync(
+      string reportTemplateId,
+      CancellationToken cancellationToken = default,
+      IProgress<HttpAsyncStatus> progress = null)
+    {
+      return FunctionAsync<IDssEnumerable<ContentField>>(
+        _context,
+        reportTemplateId,
+        cancellationToken,
+        progress,
+        new UriPathSegment("GetContentFields")
+      );
+    }
+
+    /// <inheritdoc cref="IReportTemplateOperationsAsync.ExportAsync(ReportTemplate,bool,CancellationToken,IProgress{HttpAsyncStatus})" />
+    public Task<byte[]> ExportAsync(
+      ReportTemplate reportTemplate,
+      bool includeHeader,
+      CancellationToken cancellationToken = default,
+      IProgress<HttpAsyncStatus> progress = null)
+    {
+      return FunctionAsync<byte[]>(
+        _context.Entities<ReportTemplate>(), 
+        reportTemplate, 
+        cancellationToken, 
+        progress,
+        new UriPathSegment("Export", new QueryOption("includeHeader", includeHeader))
+      );
+    }
+
+    /// <inheritdoc cref="IReportTemplateOperationsAsync.ExportAsync(string,bool,CancellationToken,IProgress{HttpAsyncStatus})" />
+    public Task<byte[]> ExportAsync(
+      string reportTemplateId,
+      bool includeHeader,
+      CancellationToken cancellationToken = default,
+      IProgress<HttpAsyncStatus> progress = null)
+    {
+      return FunctionAsync<byte[]>(
+        _context, 
+        reportTemplateId, 
+        cancellationToken, 
+        progress,
+        new UriPathSegment("Export", new QueryOption("includeHeader", includeHeader))
+      );
+    }
+
+    /// <inheritdoc cref="IReportTemplateOperationsAsync.GetMaxInstrumentsLimitAsync(ReportTemplate,CancellationToken,IProgress{HttpAsyncStatus})" />
+    public Task<int?> GetMaxInstrumentsLimitAsync(
+      ReportTemplate reportTemplate,
+      CancellationToken cancellationToken = default,
+      IProgress<HttpAsyncStatus> progress = null)
+    {
+      // The limit queries return int? so that an absent limit in the response can be represented
+      // as null rather than zero.
+      return FunctionAsync<int?>(
+        _context.Entities<ReportTemplate>(), 
+        reportTemplate, 
+        cancellationToken, 
+        progress,
+        new UriPathSegment("GetMaxInstrumentsLimit")
+      );
+    }
+
+    /// <inheritdoc cref="IReportTemplateOperationsAsync.GetMaxInstrumentsLimitAsync(string,CancellationToken,IProgress{HttpAsyncStatus})" />
+    public Task<int?> GetMaxInstrumentsLimitAsync(
+      string reportTemplateId,
+      CancellationToken cancellationToken = default,
+      IProgress<HttpAsyncStatus> progress = null)
+    {
+      return FunctionAsync<int?>(
+        _context, 
+        reportTemplateId, 
+        cancellationToken, 
+        progress,
+        new UriPathSegment("GetMaxInstrumentsLimit")
+      );
+    }
+
+    /// <inheritdoc cref="IReportTemplateOperationsAsync.GetMaxInstrumentsPostExpansionLimitAsync(ReportTemplate,CancellationToken,IProgress{HttpAsyncStatus})" />
+    public Task<int?> GetMaxInstrumentsPostExpansionLimitAsync(
+      ReportTemplate reportTemplate,
+      CancellationToken cancellationToken = default,
+      IProgress<HttpAsyncStatus> progress = null)
+    {
+      return FunctionAsync<int?>(
+        _context.Entities<ReportTemplate>(), 
+        reportTemplate, 
+        cancellationToken, 
+        progress,
+        new UriPathSegment("GetMaxInstrumentsPostExpansionLimit")
+      );
+    }
+
+    /// <inheritdoc cref="IReportTemplateOperationsAsync.GetMaxInstrumentsPostExpansionLimitAsync(string,CancellationToken,IProgress{HttpAsyncStatus})" />
+    public Task<int?> GetMaxInstrumentsPostExpansionLimitAsync(
+      string reportTemplateId,
+      CancellationToken cancellationToken = default,
+      IProgress<HttpAsyncStatus> progress = null)
+    {
+      return FunctionAsync<int?>(
+        _context, 
+        reportTemplateId, 
+        cancellationToken, 
+        progress,
+        new UriPathSegment("GetMaxInstrumentsPostExpansionLimit")
+      );
+    }
+
+    /// <inheritdoc cref="IReportTemplateOperationsAsync.GetMaxEntitiesLimitAsync(ReportTemplate,CancellationToken,IProgress{HttpAsyncStatus})" />
+    public Task<int?> GetMaxEntitiesLimitAsync(
+      ReportTemplate reportTemplate,
+      CancellationToken cancellationToken = default,
+      IProgress<HttpAsyncStatus> progress = null)
+    {
+      return FunctionAsync<int?>(
+        _context.Entities<ReportTemplate>(), 
+        reportTemplate, 
+        cancellationToken, 
+        progress,
+        new UriPathSegment("GetMaxEntitiesLimit")
+      );
+    }
+
+    /// <inheritdoc cref="IReportTemplateOperationsAsync.GetMaxEntitiesLimitAsync(string,CancellationToken,IProgress{HttpAsyncStatus})" />
+    public Task<int?> GetMaxEntitiesLimitAsync(
+      string reportTemplateId,
+      CancellationToken cancellationToken = default,
+      IProgress<HttpAsyncStatus> progress = null)
+    {
+      return FunctionAsync<int?>(
+        _context, 
+        reportTemplateId, 
+        cancellationToken, 
+        progress,
+        new UriPathSegment("GetMaxEntitiesLimit")
+      );
+    }
+
+    /// <inheritdoc cref="IReportTemplateOperationsAsync.GetValidReportTemplateTypesAsync(ReportTemplate,CancellationToken,IProgress{HttpAsyncStatus})" />
+    public Task<IDssEnumerable<ReportTemplateType>> GetValidReportTemplateTypesAsync(
+      ReportTemplate reportTemplate,
+      CancellationToken cancellationToken = default,
+      IProgress<HttpAsyncStatus> progress = null)
+    {
+      return FunctionAsync<IDssEnumerable<ReportTemplateType>>(
+        _context.Entities<ReportTemplate>(), 
+        reportTemplate, 
+        cancellationToken, 
+        progress,
+        new UriPathSegment("GetValidReportTemplateTypes")
+      );
+    }
+
+    /// <inheritdoc cref="IReportTemplateOperationsAsync.GetValidReportTemplateTypesAsync(string,CancellationToken,IProgress{HttpAsyncStatus})" />
+    public Task<IDssEnumerable<ReportTemplateType>> GetValidReportTemplateTypesAsync(
+      string reportTemplateId,
+      CancellationToken cancellationToken = default,
+      IProgress<HttpAsyncStatus> progress = null)
+    {
+      return FunctionAsync<IDssEnumerable<ReportTemplateType>>(
+        _context, 
+        reportTemplateId, 
+        cancellationToken, 
+        progress,
+        new UriPathSegment("GetValidReportTemplateTypes")
+      );
+    }
+  }
+}
