@@ -625,6 +625,19 @@ namespace ValvaTo.Select.Api.Core
         }
 
         /// <summary>
+        /// The form for an asynchronous action: the returned task ends when the action's task ends.
+        /// </summary>
+        protected Task UsingTemporaryEntityAsync<TEntity>(DssDataServiceContext context, object id,
+            Func<TEntity, Task> action) where TEntity : class, new()
+        {
+            return UsingTemporaryEntityAsync<TEntity, int>(context, id, async entity =>
+                {
+                    await action(entity);
+                    return 1;
+                });
+        }
+
+        /// <summary>
         /// Because this method is async, the null checks below do not throw at the call; they
         /// surface as a faulted task that the caller sees when awaiting.
         /// </summary>
