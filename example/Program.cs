@@ -19,6 +19,12 @@ namespace ValvaTo.Select.Example
             var password = args.Length > 2 ? args[2] : "stand-in-pass-1";
 
             SignIn(serviceRoot, userName, password);
+            Resilience(serviceRoot, userName, password);
+            StandardExtractions(serviceRoot, userName, password);
+            EvaluationConnect(serviceRoot, userName, password);
+            Content(serviceRoot, userName, password);
+            Search(serviceRoot, userName, password);
+            Users(serviceRoot, userName, password);
             return 0;
         }
 

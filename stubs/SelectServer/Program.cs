@@ -163,6 +163,13 @@ namespace ValvaTo.Select.Stubs
             AuthenticationApi.Map(api, store);
             AsyncJobs.Map(api, store);
             // One line per part file, e.g. ContentApi.Map(api, store);
+            ContentApi.Map(api, store);
+            SearchApi.Map(api, store);
+            StandardExtractionsApi.Map(api, store);
+            EvaluationConnectApi.Map(api, store);
+            UsersApi.Map(api, store);
+            QuotaApi.Map(api, store);
+            UsageApi.Map(api, store);
         }
 
         /// <summary>
