@@ -19,6 +19,9 @@ namespace ValvaTo.Select.Example
             var password = args.Length > 2 ? args[2] : "stand-in-pass-1";
 
             SignIn(serviceRoot, userName, password);
+            Templates(serviceRoot, userName, password);
+            Lists(serviceRoot, userName, password);
+            Extract(serviceRoot, userName, password);
             Resilience(serviceRoot, userName, password);
             StandardExtractions(serviceRoot, userName, password);
             EvaluationConnect(serviceRoot, userName, password);

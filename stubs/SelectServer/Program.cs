@@ -163,6 +163,11 @@ namespace ValvaTo.Select.Stubs
             AuthenticationApi.Map(api, store);
             AsyncJobs.Map(api, store);
             // One line per part file, e.g. ContentApi.Map(api, store);
+            ReportTemplatesApi.Map(api, store);
+            SchedulesApi.Map(api, store);
+            ListsApi.Map(api, store);
+            ExtractApi.Map(api, store);
+            JobsApi.Map(api, store);
             ContentApi.Map(api, store);
             SearchApi.Map(api, store);
             StandardExtractionsApi.Map(api, store);

@@ -161,9 +161,9 @@ namespace ValvaTo.Select.Core.RestApi.IO
                                     _shadowBuffersReady = _shadowBuffers.Count();
                                 }
                                 _readyBufferSignal.Set();
-                                // A short read is taken as end of source; a source that returns
-                                // partial blocks before its end finishes early.
-                                if (newShadowBuffer.Length < _options.BlockSize)
+                                // Only an empty read ends the source; a short read, as a network
+                                // stream gives, is queued and reading goes on.
+                                if (newShadowBuffer.Length == 0)
                                 {
                                     _endOfSourceStreamOrCancelled = true;
                                     _readyBufferSignal.Set();

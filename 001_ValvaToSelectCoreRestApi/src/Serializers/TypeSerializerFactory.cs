@@ -124,6 +124,7 @@ namespace ValvaTo.Select.Core.RestApi.Serializers
             Default.RegisterSerializer(typeof(byte[]), new JsonPrimitiveSerializer<byte[]>(
                 (formatter, value) => formatter.ConvertToBinary(value, null),
                 (writer, value) => writer.Binary(value)));
+            Default.RegisterSerializer(typeof(object), new JsonObjectSerializer());
         }
 
         /// <summary>

@@ -547,7 +547,7 @@ namespace ValvaTo.Select.Api.Core
                  HttpODataClientOptions.Default.MetadataDetails,
                  context.IgnoreResourceNotFoundException,
                  TimeSpan.FromSeconds(context.Timeout),
-                 context.RetryPolicy,
+                 allowAutomaticDecompression ? context.StreamingRetryPolicy ?? context.RetryPolicy : context.RetryPolicy,
                  context.Options.AutomaticDecompression ? allowAutomaticDecompression : false,
                  context.Options.Proxy,
                  context.Options.UseProxy

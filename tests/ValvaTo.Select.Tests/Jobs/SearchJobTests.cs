@@ -29,6 +29,7 @@ namespace ValvaTo.Select.Tests.Jobs
                 new DssCollection<InstrumentTypeGroup>(InstrumentTypeGroup.Equities, InstrumentTypeGroup.FuturesAndOptions, InstrumentTypeGroup.GovCorp),
                 IdentifierType.Ric, "*", IdentifierType.Ric);
             var page = search.InstrumentSearch(request);
+            Assert.NotNull(page.NextLink);
             var rics = page.Select(i => i.Identifier).ToList();
             while (page.NextLink != null)
             {

@@ -203,9 +203,14 @@ namespace ValvaTo.Select.Core.RestApi.Serializers.Json.Parser
             return this;
         }
 
+        /// <summary>
+        /// "value" holds the items of a collection payload, which this builder reads itself. Any
+        /// other nested value is a member the subclass does not know: a fresh untyped builder reads
+        /// it, so this builder's object is not ended early, and Add then ignores or rejects it.
+        /// </summary>
         public virtual IODataBuilderProvider GetObjectValueBuilderProvider(string key)
         {
-            return this;
+            return key == "value" ? this : new JsonObjectBuilderBase<object>(SerializerContext, typeof(object), null);
         }
 
         public virtual IODataArrayBuilder GetArrayBuilder()

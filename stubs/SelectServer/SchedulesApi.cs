@@ -1,0 +1,299 @@
+namespace ValvaTo.Select.Stubs
+{
+    using System;
+    using System.Collections.Generic;
+    using System.Linq;
+    using System.Text;
+    using System.Text.Json.Nodes;
+    using Microsoft.AspNetCore.Builder;
+    using Microsoft.AspNetCore.Http;
+    using Microsoft.AspNetCore.Routing;
+
+    /// <summary>
+    /// J9 Schedules and J10 their completed extractions and files (ExtractionsContext), under Extractions/:
+    ///   Schedules: GET, GET('id'), POST (201), PUT, PATCH, DELETE (204). A schedule needs a Name not used
+    ///        by another schedule, the ListId of an instrument or entity list (ListsApi's sets), the
+    ///        ReportTemplateId of a report template (ReportTemplatesApi's set), a Recurrence and a Trigger
+    ///        (kept as posted, with their "@odata.type"); otherwise 400. The server sets UserId, CreateDate
+    ///        and LastChangeDate.
+    ///   GET  ScheduleGetByName(ScheduleName='S1')  → the schedule, or 204 when none has that name
+    ///   POST Schedules('id')/ValvaTo.Select.Api.Extractions.ScheduleExtractNow (no body)
+    ///        → the completed ReportExtraction {ReportExtractionId, ScheduleId, ScheduleName, Status, DetailedStatus,
+    ///          ExtractionDateUtc, ExtractionStartUtc, ExtractionEndUtc, IsTriggered, Files, FullFile, NotesFile}:
+    ///          the rows of ExtractionRows.Compute over the list's items and the template's content field names,
+    ///          filed as a Full file (the rows as CSV) and a Note file. Under "Prefer: respond-async; wait=0"
+    ///          (ExtractNowStart) it is an async job (AsyncJobs.Run).
+    ///   ReportExtractions, ReportExtractions('id')  → the extractions (with their files)
+    ///   GET  ReportExtractionGetCompletedByScheduleId(ScheduleId='id') / ReportExtractionGetByScheduleId(…)
+    ///        → the schedule's extractions, newest first (an unknown id gives an empty list)
+    ///   GET  ReportExtractionGetLastExtractionForScheduleId(ScheduleId='id') → the newest, or 204
+    ///   GET  ReportExtractionGetCompleted → all completed extractions
+    ///   ExtractedFiles, ExtractedFiles('id')        → {ExtractedFileId, ReportExtractionId, ScheduleId, FileType,
+    ///        ExtractedFileName, ContentsExists, Size, LastWriteTimeUtc, ReceivedDateUtc}; unknown → 404
+    ///   GET  ExtractedFiles('id')/$value            → the file's text (Range honoured)
+    /// Store sets: Extractions/Schedules (ScheduleId), Extractions/ReportExtractions (ReportExtractionId),
+    /// Extractions/ExtractedFiles (ExtractedFileId; the text is kept in "Contents", not shown).
+    /// </summary>
+    public static class SchedulesApi
+    {
+        private const string Context = "Extractions";
+        private const string ActionPrefix = "ValvaTo.Select.Api.Extractions.";
+
+        public static void Map(RouteGroupBuilder api, Store store)
+        {
+            var extractions = EntitySetApi.Map(api, store, new EntitySetOptions(Context, "ReportExtractions", "ReportExtractionId").ReadOnly());
+            var files = EntitySetApi.Map(api, store, new EntitySetOptions(Context, "ExtractedFiles", "ExtractedFileId")
+            {
+                AllowCreate = false,
+                AllowUpdate = false,
+                OnRead = (ctx, file) => WithoutContents(file),
+            });
+
+            var schedules = EntitySetApi.Map(api, store, new EntitySetOptions(Context, "Schedules", "ScheduleId")
+            {
+                OnCreate = (ctx, set, body) =>
+                {
+                    body.Remove("@odata.type");
+                    var schedule = Check(store, set, null, body);
+                    var user = OData.User(ctx);
+                    var now = OData.Date(DateTimeOffset.UtcNow);
+                    schedule["UserId"] = user == null || user["UserId"] == null ? 0 : user["UserId"].DeepClone();
+                    schedule["CreateDate"] = now;
+                    schedule["LastChangeDate"] = now;
+                    return schedule;
+                },
+                OnUpdate = (ctx, set, key, body) =>
+                {
+                    var stored = set.GetOrThrow(key);
+                    var schedule = Check(store, set, key, body);
+                    schedule["UserId"] = stored["UserId"] == null ? null : stored["UserId"].DeepClone();
+                    schedule["CreateDate"] = stored["CreateDate"] == null ? null : stored["CreateDate"].DeepClone();
+                    schedule["LastChangeDate"] = OData.Date(DateTimeOffset.UtcNow);
+                    return schedule;
+                },
+            });
+
+            api.MapGet(Context + "/ScheduleGetByName({args})", (HttpContext ctx) =>
+            {
+                var name = OData.Arg(OData.Args(ctx), "ScheduleName");
+                var found = schedules.FindBy("Name", name);
+                return found == null ? OData.NoContent() : OData.Entity(ctx, found, "Schedules/$entity");
+            });
+
+            api.MapPost(Context + "/Schedules({key})/" + ActionPrefix + "ScheduleExtractNow", (HttpContext ctx, string key) =>
+            {
+                var schedule = schedules.GetOrThrow(OData.ParseKey(key));
+                var extraction = Extract(store, schedule, extractions, files);
+                var reply = OData.Entity(ctx, extraction, "ReportExtractions/$entity");
+                return IsStart(ctx) ? AsyncJobs.Run(ctx, "ExtractNow of schedule " + OData.AsString(schedule["Name"]), () => reply) : reply;
+            });
+
+            api.MapGet(Context + "/ReportExtractionGetCompleted", (HttpContext ctx) =>
+                OData.Collection(ctx, Newest(extractions.Where(e => OData.AsString(e["Status"]) == "Completed")), "ReportExtractions"));
+
+            foreach (var function in new[] { "ReportExtractionGetCompletedByScheduleId", "ReportExtractionGetByScheduleId" })
+            {
+                var completedOnly = function == "ReportExtractionGetCompletedByScheduleId";
+                api.MapGet(Context + "/" + function + "({args})", (HttpContext ctx) =>
+                {
+                    var scheduleId = OData.Arg(OData.Args(ctx), "ScheduleId");
+                    return OData.Collection(ctx, Newest(OfSchedule(extractions, scheduleId, completedOnly)), "ReportExtractions");
+                });
+            }
+
+            api.MapGet(Context + "/ReportExtractionGetLastExtractionForScheduleId({args})", (HttpContext ctx) =>
+            {
+                var scheduleId = OData.Arg(OData.Args(ctx), "ScheduleId");
+                var last = Newest(OfSchedule(extractions, scheduleId, false)).OfType<JsonObject>().FirstOrDefault();
+                return last == null ? OData.NoContent() : OData.Entity(ctx, last, "ReportExtractions/$entity");
+            });
+
+            api.MapGet(Context + "/ExtractedFiles({key})/$value", (HttpContext ctx, string key) =>
+            {
+                var file = files.GetOrThrow(OData.ParseKey(key));
+                return OData.Stream(OData.AsString(file["Contents"]) ?? "", "text/plain; charset=utf-8", OData.AsString(file["ExtractedFileName"]));
+            });
+        }
+
+        /// <summary>
+        /// Checks a schedule about to be stored; throws the OData 400 when its name is missing or
+        /// taken, or when its list, report template, recurrence or trigger is missing.
+        /// </summary>
+        private static JsonObject Check(Store store, EntitySet schedules, string key, JsonObject body)
+        {
+            var schedule = OData.StripAnnotations(body);
+            foreach (var navigation in new[] { "ReportTemplate", "PendingExtractions", "CompletedExtractions", "LastExtraction", "NextExtraction" })
+            {
+                schedule.Remove(navigation);
+            }
+
+            var name = OData.AsString(schedule["Name"]);
+            if (string.IsNullOrWhiteSpace(name))
+            {
+                throw OData.BadRequest("The schedule's Name is required.", OData.ValidationMessage("Name is required.", 4, "Schedule", key, "Name"));
+            }
+            if (schedules.Where(s => schedules.KeyOf(s) != key && string.Equals(OData.AsString(s["Name"]), name, StringComparison.OrdinalIgnoreCase)).Any())
+            {
+                throw OData.BadRequest("A schedule with the name '" + name + "' already exists.", OData.ValidationMessage("The name is in use.", 4, "Schedule", key, "Name"));
+            }
+
+            var listId = OData.AsString(schedule["ListId"]);
+            if (string.IsNullOrEmpty(listId) || FindList(store, listId) == null)
+            {
+                throw OData.BadRequest("The schedule's ListId '" + listId + "' does not name an instrument or entity list.",
+                    OData.ValidationMessage("No list with ListId '" + listId + "' exists.", 4, "Schedule", key, "ListId"));
+            }
+
+            var templateId = OData.AsString(schedule["ReportTemplateId"]);
+            if (string.IsNullOrEmpty(templateId) || !store.Set(ReportTemplatesApi.SetName, "ReportTemplateId").Contains(templateId))
+            {
+                throw OData.BadRequest("The schedule's ReportTemplateId '" + templateId + "' does not name a report template.",
+                    OData.ValidationMessage("No report template with ReportTemplateId '" + templateId + "' exists.", 4, "Schedule", key, "ReportTemplateId"));
+            }
+
+            foreach (var part in new[] { "Recurrence", "Trigger" })
+            {
+                var value = schedule[part] as JsonObject;
+                if (value == null || value["@odata.type"] == null)
+                {
+                    throw OData.BadRequest("The schedule's " + part + " is required (with its \"@odata.type\").",
+                        OData.ValidationMessage(part + " is required.", 4, "Schedule", key, part));
+                }
+            }
+            return schedule;
+        }
+
+        /// <summary>The instrument or entity list with this id and the store set of its items, or null.</summary>
+        private static Tuple<JsonObject, EntitySet> FindList(Store store, string listId)
+        {
+            var instrumentList = store.Set("Extractions/InstrumentLists", "ListId").Get(listId);
+            if (instrumentList != null)
+            {
+                return Tuple.Create(instrumentList, store.Set("Extractions/InstrumentListItems", "InstrumentListItemKey"));
+            }
+            var entityList = store.Set("Extractions/EntityLists", "ListId").Get(listId);
+            return entityList == null ? null : Tuple.Create(entityList, store.Set("Extractions/EntityListItems", "EntityListItemKey"));
+        }
+
+        /// <summary>
+        /// Runs a schedule now: the rows of its list's items and its template's fields, filed as a
+        /// completed extraction with a Full file (CSV) and a Note file. Returns the extraction.
+        /// </summary>
+        private static JsonObject Extract(Store store, JsonObject schedule, EntitySet extractions, EntitySet files)
+        {
+            var scheduleId = OData.AsString(schedule["ScheduleId"]);
+            var scheduleName = OData.AsString(schedule["Name"]);
+            var list = FindList(store, OData.AsString(schedule["ListId"]));
+            if (list == null)
+            {
+                throw OData.BadRequest("The list of the schedule '" + scheduleName + "' no longer exists.");
+            }
+            var template = store.Set(ReportTemplatesApi.SetName, "ReportTemplateId").Get(OData.AsString(schedule["ReportTemplateId"]));
+            if (template == null)
+            {
+                throw OData.BadRequest("The report template of the schedule '" + scheduleName + "' no longer exists.");
+            }
+
+            var listId = OData.AsString(list.Item1["ListId"]);
+            var identifiers = new JsonArray(list.Item2.Where(i => OData.AsString(i["ListId"]) == listId)
+                .OrderBy(i => (double?)OrderOf(i) ?? 0)
+                .Select(i => (JsonNode)new JsonObject { ["Identifier"] = OData.AsString(i["Identifier"]), ["IdentifierType"] = OData.AsString(i["IdentifierType"]) })
+                .ToArray());
+            var fieldNames = ReportTemplatesApi.FieldNames(template);
+            var started = DateTimeOffset.UtcNow;
+            var notes = new List<string>();
+            var rows = ExtractionRows.Compute(store, identifiers, fieldNames, notes);
+            var ended = DateTimeOffset.UtcNow;
+
+            var extractionId = NewKey(extractions);
+            var baseName = string.IsNullOrEmpty(OData.AsString(schedule["OutputFileName"])) ? scheduleName : OData.AsString(schedule["OutputFileName"]);
+            var noteText = new StringBuilder();
+            noteText.AppendLine("Extraction " + extractionId + " of schedule '" + scheduleName + "' (" + scheduleId + ")");
+            noteText.AppendLine("Report template: " + OData.AsString(template["Name"]) + " (" + OData.AsString(template["TemplateTypeCode"]) + ")");
+            noteText.AppendLine(string.Format("Processing completed: {0} of {1} instruments extracted, {2} fields each.", rows.Count, identifiers.Count, fieldNames.Count));
+            foreach (var note in notes)
+            {
+                noteText.AppendLine(note);
+            }
+
+            var full = files.Create(File(NewKey(files), extractionId, scheduleId, "Full", baseName + ".csv", ExtractionRows.ToCsv(rows, fieldNames), ended));
+            var noteFile = files.Create(File(NewKey(files), extractionId, scheduleId, "Note", baseName + ".csv.notes.txt", noteText.ToString(), ended));
+
+            var extraction = new JsonObject
+            {
+                ["ReportExtractionId"] = extractionId,
+                ["ScheduleId"] = scheduleId,
+                ["ScheduleName"] = scheduleName,
+                ["Status"] = "Completed",
+                ["DetailedStatus"] = "Done",
+                ["ExtractionDateUtc"] = OData.Date(started),
+                ["ExtractionStartUtc"] = OData.Date(started),
+                ["ExtractionEndUtc"] = OData.Date(ended),
+                ["IsTriggered"] = true,
+                ["Files"] = new JsonArray(WithoutContents(full), WithoutContents(noteFile)),
+                ["FullFile"] = WithoutContents(full),
+                ["NotesFile"] = WithoutContents(noteFile),
+            };
+            return extractions.Create(extraction);
+        }
+
+        private static JsonObject File(string fileId, string extractionId, string scheduleId, string fileType, string name, string contents, DateTimeOffset written)
+        {
+            return new JsonObject
+            {
+                ["ExtractedFileId"] = fileId,
+                ["ReportExtractionId"] = extractionId,
+                ["ScheduleId"] = scheduleId,
+                ["FileType"] = fileType,
+                ["ExtractedFileName"] = name,
+                ["ContentsExists"] = true,
+                ["Size"] = Encoding.UTF8.GetByteCount(contents),
+                ["LastWriteTimeUtc"] = OData.Date(written),
+                ["ReceivedDateUtc"] = OData.Date(written),
+                ["Contents"] = contents,
+            };
+        }
+
+        private static JsonObject WithoutContents(JsonObject file)
+        {
+            var copy = (JsonObject)file.DeepClone();
+            copy.Remove("Contents");
+            return copy;
+        }
+
+        private static string NewKey(EntitySet set)
+        {
+            string key;
+            do
+            {
+                key = Store.NewId();
+            }
+            while (set.Contains(key));
+            return key;
+        }
+
+        private static double? OrderOf(JsonObject item)
+        {
+            double order;
+            return double.TryParse(OData.AsString(item["Order"]), System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out order) ? order : (double?)null;
+        }
+
+        private static List<JsonObject> OfSchedule(EntitySet extractions, string scheduleId, bool completedOnly)
+        {
+            return extractions.Where(e => string.Equals(OData.AsString(e["ScheduleId"]), scheduleId, StringComparison.OrdinalIgnoreCase)
+                && (!completedOnly || OData.AsString(e["Status"]) == "Completed"));
+        }
+
+        private static List<JsonNode> Newest(IEnumerable<JsonObject> extractions)
+        {
+            return extractions.OrderByDescending(e => OData.AsString(e["ExtractionDateUtc"]), StringComparer.Ordinal).Cast<JsonNode>().ToList();
+        }
+
+        /// <summary>ExtractNowStart sends Prefer: respond-async; wait=0.</summary>
+        private static bool IsStart(HttpContext ctx)
+        {
+            string wait;
+            return OData.PrefersRespondAsync(ctx) && OData.Preferences(ctx).TryGetValue("wait", out wait) && wait == "0";
+        }
+    }
+}
