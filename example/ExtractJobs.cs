@@ -88,7 +88,6 @@ namespace ValvaTo.Select.Example
                 var running = context.ExtractWithNotesStart(Pricing("VOD.L"));
                 Console.WriteLine("  active: " + string.Join(", ", jobs.JobOperations.GetActive().Select(j => j.JobId + " " + j.Status))
                     + "; completed: " + jobs.JobOperations.GetCompleted().Count());
-                context.MonitorJob(running);
                 var raw = jobs.JobOperations.Get(rawJobId);
                 Console.WriteLine("  job " + raw.JobId + ": " + raw.Description + " created " + raw.CreateDate.ToString("u"));
                 var result = (RawExtractionResult)jobs.JobOperations.GetResult(raw);

@@ -38,6 +38,7 @@ namespace ValvaTo.Select.Example
             Run("J18 a download whose connection breaks is resumed", () =>
             {
                 var context = new StandardExtractionsContext(serviceRoot, userName, password);
+                context.RetryPolicy = RetryPolicy.None;
                 context.StreamingRetryPolicy = RetryPolicy.ThreeTimesNoDelay;
                 var delivery = context.UserPackageDeliveryOperations.GetAll().First();
                 post("break-stream?after=10&count=1&path=UserPackageDeliveries");
@@ -50,7 +51,7 @@ namespace ValvaTo.Select.Example
                 }
                 Console.WriteLine("  " + delivery.Name + ": read " + bytes.Length + " bytes (file " + delivery.FileSizeBytes + "), MD5 "
                     + Convert.ToBase64String(MD5.HashData(bytes)) + " (file " + delivery.ContentMd5 + ")");
-                Console.WriteLine("  requests: " + control.GetStringAsync("requests?path=$value").Result);
+                Console.WriteLine("  $value requests (stand-in log): " + control.GetStringAsync("requests?path=$value").Result.Replace("\"path\":", "").Replace("/RestApi/v1/", ""));
             });
 
             Run("J18 NoRetry: the first 503 surfaces", () =>
