@@ -3,6 +3,7 @@ using System.IO;
 using System.Linq;
 using System.Net.Http;
 using System.Security.Cryptography;
+using System.Text.Json;
 using ValvaTo.Select.Api;
 using ValvaTo.Select.Api.StandardExtractions;
 using ValvaTo.Select.Core.RestApi.Resilliency;
@@ -21,6 +22,7 @@ namespace ValvaTo.Select.Example
         {
             var control = new HttpClient { BaseAddress = new Uri(serviceRoot, "/_control/") };
             Func<string, string> post = query => control.PostAsync(query, null).Result.Content.ReadAsStringAsync().Result;
+            post("reset");
 
             Run("J18 a request failing once with 503 is retried", () =>
             {
@@ -51,7 +53,11 @@ namespace ValvaTo.Select.Example
                 }
                 Console.WriteLine("  " + delivery.Name + ": read " + bytes.Length + " bytes (file " + delivery.FileSizeBytes + "), MD5 "
                     + Convert.ToBase64String(MD5.HashData(bytes)) + " (file " + delivery.ContentMd5 + ")");
-                Console.WriteLine("  $value requests (stand-in log): " + control.GetStringAsync("requests?path=$value").Result.Replace("\"path\":", "").Replace("/RestApi/v1/", ""));
+                var log = JsonDocument.Parse(control.GetStringAsync("requests?path=" + Uri.EscapeDataString("UserPackageDeliveries('" + delivery.PackageDeliveryId + "')/$value")).Result);
+                foreach (var entry in log.RootElement.EnumerateArray())
+                {
+                    Console.WriteLine("  stand-in log: " + entry.GetProperty("method").GetString() + " " + entry.GetProperty("path").GetString() + " -> " + entry.GetProperty("status").GetInt32());
+                }
             });
 
             Run("J18 NoRetry: the first 503 surfaces", () =>

@@ -125,6 +125,9 @@ namespace ValvaTo.Select.Example
                 Console.WriteLine("  extract now: " + extraction.ReportExtractionId + " " + extraction.Status + "/" + extraction.DetailedStatus + ", files: "
                     + string.Join(", ", extraction.Files.Select(f => f.ExtractedFileName + " (" + f.FileType + ", " + f.Size + " bytes)")));
 
+                var again = context.ScheduleOperationsAsync.ExtractNowAsync(weekly.ScheduleId).Result;
+                Console.WriteLine("  extract now (async) of " + again.ScheduleName + ": " + again.ReportExtractionId + " " + again.Status + ", full file " + again.FullFile.ExtractedFileName);
+
                 operations.Delete(weekly.ScheduleId);
                 Console.WriteLine("  deleted " + weekly.Name + "; schedules left: " + operations.GetAll().Count());
             });
@@ -145,6 +148,8 @@ namespace ValvaTo.Select.Example
             {
                 var completed = context.ReportExtractionOperations.GetCompletedByScheduleId(schedule.ScheduleId).ToList();
                 Console.WriteLine("  completed extractions of " + schedule.Name + ": " + string.Join(", ", completed.Select(e => e.ReportExtractionId + " " + e.ExtractionDateUtc.ToString("u"))));
+                var byId = context.ReportExtractionOperationsAsync.GetAsync(extraction.ReportExtractionId).Result;
+                Console.WriteLine("  get (async): " + byId.ReportExtractionId + " of " + byId.ScheduleName + ", " + byId.Files.Count + " files");
                 var last = context.ReportExtractionOperations.GetLastExtractionForScheduleId(schedule.ScheduleId);
                 Console.WriteLine("  last extraction: " + last.ReportExtractionId + ", full file " + last.FullFile.ExtractedFileName + ", notes file " + last.NotesFile.ExtractedFileName);
 

@@ -154,7 +154,7 @@ namespace ValvaTo.Select.Tests.Jobs
 
             var completed = Assert.Single(context.ReportExtractionOperations.GetCompletedByScheduleId(schedule.ScheduleId));
             Assert.Equal(extraction.ReportExtractionId, completed.ReportExtractionId);
-            Assert.Equal("J10Schedule.csv", completed.FullFile.ExtractedFileName);
+            Assert.Equal("J10schedule.csv", completed.FullFile.ExtractedFileName);
 
             var file = context.ExtractedFileOperations.Get(completed.FullFile.ExtractedFileId);
             Assert.Equal(ExtractedFileType.Full, file.FileType);
@@ -170,6 +170,7 @@ namespace ValvaTo.Select.Tests.Jobs
                 text = reader.ReadToEnd();
             }
             Assert.Equal(file.Size, Encoding.UTF8.GetByteCount(text));
+            Assert.Equal(2, _server.Server.Store.Control.Log().Count(r => r.Path.Contains(file.ExtractedFileId) && r.Path.EndsWith("/$value")));
             Assert.Equal(new[] { "IdentifierType,Identifier,Close Price,Currency Code", "Ric,IBM.N,166.85,USD", "Ric,VOD.L,74.12,GBp" }, text.TrimEnd('\n').Split('\n'));
 
             Assert.Throws<NotFoundException>(() => context.ExtractedFileOperations.Get("0xnosuchfile"));
