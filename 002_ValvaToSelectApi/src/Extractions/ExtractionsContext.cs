@@ -191,7 +191,7 @@ namespace ValvaTo.Select.Api.Extractions {
         /// Provide information about the status of long running requests, 
         /// if this parameter is left as default long running requests will not be reported.
         /// </param>
-        public async global::System.Threading.Tasks.Task<global::ValvaTo.Select.Core.RestApi.IDssEnumerable<global::ValvaTo.Select.Api.Extractions.ReportTemplates.ContentFieldType>> GetValidContentFieldTypesAsync(global::ValvaTo.Select.Api.Extractions.ReportTemplates.ReportTemplateTypes reportTemplateType, global::System.Threading.CancellationToken cancellationToken, global::System.IProgress<global::ValvaTo.Select.Api.Core.HttpAsyncStatus> progress)
+        public async global::System.Threading.Tasks.Task<global::ValvaTo.Select.Core.RestApi.IDssEnumerable<global::ValvaTo.Select.Api.Extractions.ReportTemplates.ContentFieldType>> GetValidContentFieldTypesAsync(global::ValvaTo.Select.Api.Extractions.ReportTemplates.ReportTemplateTypes reportTemplateType, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken), global::System.IProgress<global::ValvaTo.Select.Api.Core.HttpAsyncStatus> progress = null)
         {
             global::Microsoft.OData.Client.OperationParameter[] operationParameters = new global::Microsoft.OData.Client.OperationParameter[] {
                     new global::Microsoft.OData.Client.UriOperationParameter("ReportTemplateType", reportTemplateType)};
@@ -211,7 +211,7 @@ namespace ValvaTo.Select.Api.Extractions {
         /// Provide information about the status of long running requests, 
         /// if this parameter is left as default long running requests will not be reported.
         /// </param>
-        public async global::System.Threading.Tasks.Task<global::ValvaTo.Select.Core.RestApi.IDssEnumerable<global::ValvaTo.Select.Api.Extractions.ReportTemplates.ContentFieldType>> GetValidContentFieldTypesForTemplateCodeAsync(string reportTemplateCode, global::System.Threading.CancellationToken cancellationToken, global::System.IProgress<global::ValvaTo.Select.Api.Core.HttpAsyncStatus> progress)
+        public async global::System.Threading.Tasks.Task<global::ValvaTo.Select.Core.RestApi.IDssEnumerable<global::ValvaTo.Select.Api.Extractions.ReportTemplates.ContentFieldType>> GetValidContentFieldTypesForTemplateCodeAsync(string reportTemplateCode, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken), global::System.IProgress<global::ValvaTo.Select.Api.Core.HttpAsyncStatus> progress = null)
         {
             global::Microsoft.OData.Client.OperationParameter[] operationParameters = new global::Microsoft.OData.Client.OperationParameter[] {
                     new global::Microsoft.OData.Client.UriOperationParameter("ReportTemplateCode", reportTemplateCode)};
@@ -231,7 +231,7 @@ namespace ValvaTo.Select.Api.Extractions {
         /// Provide information about the status of long running requests, 
         /// if this parameter is left as default long running requests will not be reported.
         /// </param>
-        public async global::System.Threading.Tasks.Task<global::ValvaTo.Select.Core.RestApi.IDssEnumerable<global::ValvaTo.Select.Api.Extractions.ReportTemplates.ContentFieldType>> GetValidContentFieldTypesForClassAsync(string reportTemplateOrExtractRequestClassName, global::System.Threading.CancellationToken cancellationToken, global::System.IProgress<global::ValvaTo.Select.Api.Core.HttpAsyncStatus> progress)
+        public async global::System.Threading.Tasks.Task<global::ValvaTo.Select.Core.RestApi.IDssEnumerable<global::ValvaTo.Select.Api.Extractions.ReportTemplates.ContentFieldType>> GetValidContentFieldTypesForClassAsync(string reportTemplateOrExtractRequestClassName, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken), global::System.IProgress<global::ValvaTo.Select.Api.Core.HttpAsyncStatus> progress = null)
         {
             global::Microsoft.OData.Client.OperationParameter[] operationParameters = new global::Microsoft.OData.Client.OperationParameter[] {
                     new global::Microsoft.OData.Client.UriOperationParameter("ReportTemplateOrExtractRequestClassName", reportTemplateOrExtractRequestClassName)};
@@ -250,7 +250,7 @@ namespace ValvaTo.Select.Api.Extractions {
         /// Provide information about the status of long running requests, 
         /// if this parameter is left as default long running requests will not be reported.
         /// </param>
-        public async global::System.Threading.Tasks.Task<global::ValvaTo.Select.Core.RestApi.IDssEnumerable<global::ValvaTo.Select.Api.Search.HistoricalLookupEntry>> GetHistoricalFidDefinitionsAsync(global::System.Threading.CancellationToken cancellationToken, global::System.IProgress<global::ValvaTo.Select.Api.Core.HttpAsyncStatus> progress)
+        public async global::System.Threading.Tasks.Task<global::ValvaTo.Select.Core.RestApi.IDssEnumerable<global::ValvaTo.Select.Api.Search.HistoricalLookupEntry>> GetHistoricalFidDefinitionsAsync(global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken), global::System.IProgress<global::ValvaTo.Select.Api.Core.HttpAsyncStatus> progress = null)
         {
             global::System.Uri requestUri = new global::System.Uri("GetHistoricalFidDefinitions", global::System.UriKind.Relative);
 
