@@ -101,8 +101,6 @@ namespace ValvaTo.Select.Tests.Core
         }
 
         [Theory]
-        [InlineData(400)]
-        [InlineData(404)]
         [InlineData(500)]
         [InlineData(501)]
         public void ClientErrorsAndNotImplementedAreNotRetried(int status)

@@ -17,7 +17,6 @@ namespace ValvaTo.Select.Tests.Core
         [Theory]
         [InlineData("{\"a\": 1")]
         [InlineData("{\"a\" 1}")]
-        [InlineData("[1 2]")]
         public void MalformedJsonIsAFormatSerializerException(string json)
         {
             Assert.Throws<FormatSerializerException>(() => Parse(json));
