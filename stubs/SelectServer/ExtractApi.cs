@@ -90,7 +90,7 @@ namespace ValvaTo.Select.Stubs
             string jobId = null;
             var result = new LateResult(c => Result(c, operation, rows, notes, errors, jobId));
             IResult reply;
-            if (IsStart(ctx))
+            if (OData.PrefersStart(ctx))
             {
                 reply = AsyncJobs.Run(ctx, description, () => result);
                 var location = ((Reply)reply).Headers["Location"];
@@ -139,13 +139,6 @@ namespace ValvaTo.Select.Stubs
                         ["IdentifierValidationErrors"] = errors.DeepClone(),
                     }, "RawExtractionResults/$entity");
             }
-        }
-
-        /// <summary>The Start forms of the SDK send Prefer: respond-async; wait=0.</summary>
-        private static bool IsStart(HttpContext ctx)
-        {
-            string wait;
-            return OData.PrefersRespondAsync(ctx) && OData.Preferences(ctx).TryGetValue("wait", out wait) && wait == "0";
         }
 
         /// <summary>A row of Jobs/Jobs for an extraction answered at once (its result stays readable by its monitor URL).</summary>

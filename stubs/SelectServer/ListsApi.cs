@@ -60,42 +60,42 @@ namespace ValvaTo.Select.Stubs
             api.MapPost("Extractions/InstrumentListValidateIdentifiers", async (HttpContext ctx) =>
             {
                 var body = await OData.ReadBody(ctx);
-                var validation = Validate(store, Array(body, "InputsForValidation"), false, Flag(body, "KeepDuplicates"));
+                var validation = Validate(store, Array(body, "InputsForValidation"), false, OData.Flag(body, "KeepDuplicates"));
                 return OData.Entity(ctx, ValidateReply(validation, false), SubjectLists + "InstrumentsValidateIdentifiersResult");
             });
 
             api.MapPost("Extractions/InstrumentListValidateIdentifiersWithOptions", async (HttpContext ctx) =>
             {
                 var body = await OData.ReadBody(ctx);
-                var validation = Validate(store, Array(body, "InputsForValidation"), false, Flag(body, "Options/AllowDuplicateInstruments"));
+                var validation = Validate(store, Array(body, "InputsForValidation"), false, OData.Flag(body, "Options/AllowDuplicateInstruments"));
                 return OData.Entity(ctx, ValidateReply(validation, false), SubjectLists + "InstrumentsValidateIdentifiersResult");
             });
 
             api.MapPost("Extractions/EntityListValidateIdentifiers", async (HttpContext ctx) =>
             {
                 var body = await OData.ReadBody(ctx);
-                var validation = Validate(store, Array(body, "InputsForValidation"), true, Flag(body, "KeepDuplicates"));
+                var validation = Validate(store, Array(body, "InputsForValidation"), true, OData.Flag(body, "KeepDuplicates"));
                 return OData.Entity(ctx, ValidateReply(validation, true), SubjectLists + "EntitiesValidateIdentifiersResult");
             });
 
             api.MapPost("Extractions/InstrumentSearch", async (HttpContext ctx) =>
             {
                 var body = await OData.ReadBody(ctx);
-                var identifier = Text(body, "Identifier");
+                var identifier = OData.Text(body, "Identifier");
                 if (string.IsNullOrEmpty(identifier))
                 {
                     throw OData.BadRequest("Identifier is required.");
                 }
-                var type = IdentifierType(body, "IdentifierType");
-                var preferred = IdentifierType(body, "PreferredIdentifierType");
+                var type = OData.IdentifierType(body, "IdentifierType");
+                var preferred = OData.IdentifierType(body, "PreferredIdentifierType");
                 var groups = Array(body, "InstrumentTypeGroups").Select(OData.AsString).ToList();
                 var regex = "^" + string.Join(".*", identifier.Split('*').Select(Regex.Escape)) + "$";
                 var found = Rows(store, false)
-                    .Where(i => groups.Count == 0 || groups.Contains(Text(i, "Group"), StringComparer.OrdinalIgnoreCase))
+                    .Where(i => groups.Count == 0 || groups.Contains(OData.Text(i, "Group"), StringComparer.OrdinalIgnoreCase))
                     .Where(i => Identifiers(i).Any(p => (type == null || string.Equals(p.Key, type, StringComparison.OrdinalIgnoreCase))
                         && Regex.IsMatch(OData.AsString(p.Value) ?? "", regex, RegexOptions.IgnoreCase)))
                     .Select(i => Validated(i, null, preferred ?? type, false));
-                var max = (int)(Number(body["MaxSearchResult"]) ?? 0);
+                var max = (int)(OData.Number(body["MaxSearchResult"]) ?? 0);
                 return OData.Collection(ctx, max > 0 ? found.Take(max) : found, "Collection(ValvaTo.Select.Api.Content.ValidatedInstrument)");
             });
         }
@@ -120,13 +120,13 @@ namespace ValvaTo.Select.Stubs
             var index = 0;
             foreach (var input in inputs.OfType<JsonObject>())
             {
-                var identifier = Text(input, "Identifier");
-                var type = IdentifierType(input, "IdentifierType");
-                var source = Text(input, "Source");
+                var identifier = OData.Text(input, "Identifier");
+                var type = OData.IdentifierType(input, "IdentifierType");
+                var source = OData.Text(input, "Source");
                 var row = rows.FirstOrDefault(i => Identifiers(i).Any(p =>
                         (type == null || string.Equals(p.Key, type, StringComparison.OrdinalIgnoreCase))
                         && string.Equals(OData.AsString(p.Value), identifier, StringComparison.OrdinalIgnoreCase))
-                    && (string.IsNullOrEmpty(source) || string.Equals(Text(i, "Source"), source, StringComparison.OrdinalIgnoreCase)));
+                    && (string.IsNullOrEmpty(source) || string.Equals(OData.Text(i, "Source"), source, StringComparison.OrdinalIgnoreCase)));
                 if (row == null)
                 {
                     result.Messages.Add(new JsonObject
@@ -135,7 +135,7 @@ namespace ValvaTo.Select.Stubs
                         ["Message"] = (type ?? "Identifier") + ", " + identifier + (string.IsNullOrEmpty(source) ? "" : " (" + source + ")") + " (not found)",
                     });
                 }
-                else if (!keepDuplicates && result.Valid.Any(v => Text(v, "Key") == Text(row, "Key")))
+                else if (!keepDuplicates && result.Valid.Any(v => OData.Text(v, "Key") == OData.Text(row, "Key")))
                 {
                     result.Duplicates.Add(new JsonObject { ["Index"] = index, ["Duplicate"] = input.DeepClone() });
                     result.Messages.Add(new JsonObject { ["Severity"] = "Warning", ["Message"] = (type ?? "Identifier") + ", " + identifier + " (duplicate)" });
@@ -161,7 +161,7 @@ namespace ValvaTo.Select.Stubs
                 result["ValidInstrumentCount"] = validation.Valid.Count;
                 result["OpenAccessSegments"] = new JsonArray();
                 result["StandardSegments"] = new JsonArray(validation.Valid
-                    .GroupBy(v => Text(v, "InstrumentType"))
+                    .GroupBy(v => OData.Text(v, "InstrumentType"))
                     .Select(g => (JsonNode)new JsonObject { ["Code"] = g.Key, ["Description"] = g.Key, ["Count"] = g.Count() })
                     .ToArray());
             }
@@ -189,14 +189,14 @@ namespace ValvaTo.Select.Stubs
             {
                 ["Identifier"] = name == null ? null : OData.AsString(identifiers.First(p => string.Equals(p.Key, name, StringComparison.OrdinalIgnoreCase)).Value),
                 ["IdentifierType"] = name == null ? null : identifiers.First(p => string.Equals(p.Key, name, StringComparison.OrdinalIgnoreCase)).Key,
-                ["Key"] = Text(row, "Key"),
-                ["Description"] = Text(row, "Description"),
-                ["InstrumentType"] = Text(row, "InstrumentType"),
+                ["Key"] = OData.Text(row, "Key"),
+                ["Description"] = OData.Text(row, "Description"),
+                ["InstrumentType"] = OData.Text(row, "InstrumentType"),
             };
             if (!entity)
             {
-                result["Source"] = Text(row, "Source");
-                result["Status"] = Text(row, "Status");
+                result["Source"] = OData.Text(row, "Source");
+                result["Status"] = OData.Text(row, "Status");
             }
             if (input != null)
             {
@@ -237,7 +237,7 @@ namespace ValvaTo.Select.Stubs
             Func<JsonObject, JsonObject> shape = list =>
             {
                 list.Remove("@odata.type");
-                list["Count"] = items.Where(i => Text(i, "ListId") == Text(list, "ListId")).Count;
+                list["Count"] = items.Where(i => OData.Text(i, "ListId") == OData.Text(list, "ListId")).Count;
                 return list;
             };
 
@@ -245,7 +245,7 @@ namespace ValvaTo.Select.Stubs
             {
                 OnCreate = (ctx, set, body) =>
                 {
-                    CheckName(set, Text(body, "Name"), null, kind.Prefix);
+                    CheckName(set, OData.Text(body, "Name"), null, kind.Prefix);
                     var now = OData.Date(DateTimeOffset.UtcNow);
                     body.Remove("@odata.type");
                     body.Remove("Items");
@@ -256,7 +256,7 @@ namespace ValvaTo.Select.Stubs
                 },
                 OnUpdate = (ctx, set, key, body) =>
                 {
-                    CheckName(set, Text(body, "Name"), key, kind.Prefix);
+                    CheckName(set, OData.Text(body, "Name"), key, kind.Prefix);
                     var stored = set.GetOrThrow(key);
                     body.Remove("Items");
                     body["Created"] = stored["Created"] == null ? null : stored["Created"].DeepClone();
@@ -265,7 +265,7 @@ namespace ValvaTo.Select.Stubs
                 },
                 OnDelete = (ctx, set, key) =>
                 {
-                    foreach (var item in items.Where(i => Text(i, "ListId") == key))
+                    foreach (var item in items.Where(i => OData.Text(i, "ListId") == key))
                     {
                         items.Delete(items.KeyOf(item));
                     }
@@ -296,7 +296,7 @@ namespace ValvaTo.Select.Stubs
             api.MapGet(action + kind.GetAll, (HttpContext ctx, string key) =>
             {
                 var id = lists.GetOrThrow(OData.ParseKey(key))["ListId"].ToString();
-                var listItems = items.Where(i => Text(i, "ListId") == id).OrderBy(i => Number(i["Order"]) ?? 0).Select(i => (JsonNode)i);
+                var listItems = items.Where(i => OData.Text(i, "ListId") == id).OrderBy(i => OData.Number(i["Order"]) ?? 0).Select(i => (JsonNode)i);
                 return OData.Collection(ctx, listItems, "Collection(" + SubjectLists + kind.Prefix + "ListItem)");
             });
 
@@ -305,7 +305,7 @@ namespace ValvaTo.Select.Stubs
                 var id = lists.GetOrThrow(OData.ParseKey(key))["ListId"].ToString();
                 var body = await OData.ReadBody(ctx);
                 var keys = Array(body, kind.ItemKey + "s").Select(OData.AsString).ToList();
-                var unknown = keys.Where(k => { var item = items.Get(k); return item == null || Text(item, "ListId") != id; }).ToList();
+                var unknown = keys.Where(k => { var item = items.Get(k); return item == null || OData.Text(item, "ListId") != id; }).ToList();
                 if (unknown.Count > 0)
                 {
                     throw OData.BadRequest("The list " + id + " has no items " + string.Join(", ", unknown) + ".",
@@ -349,11 +349,11 @@ namespace ValvaTo.Select.Stubs
         private static JsonObject Append(Store store, EntitySet lists, EntitySet items, ListKind kind, string listId, JsonObject body, bool replace)
         {
             listId = lists.GetOrThrow(listId)["ListId"].ToString();
-            var keep = Flag(body, "KeepDuplicates");
+            var keep = OData.Flag(body, "KeepDuplicates");
             var validation = Validate(store, Array(body, "Identifiers"), kind.Entities, keep);
             if (replace)
             {
-                foreach (var item in items.Where(i => Text(i, "ListId") == listId))
+                foreach (var item in items.Where(i => OData.Text(i, "ListId") == listId))
                 {
                     items.Delete(items.KeyOf(item));
                 }
@@ -374,33 +374,33 @@ namespace ValvaTo.Select.Stubs
         /// <summary>Adds items for validated instruments/entities; gives the count added and the append duplicates.</summary>
         private static Tuple<int, JsonArray> AppendValidated(EntitySet items, ListKind kind, string listId, IEnumerable<JsonObject> validated, bool keepDuplicates)
         {
-            var existing = items.Where(i => Text(i, "ListId") == listId);
-            var order = existing.Select(i => Number(i["Order"]) ?? 0).DefaultIfEmpty(0).Max();
+            var existing = items.Where(i => OData.Text(i, "ListId") == listId);
+            var order = existing.Select(i => OData.Number(i["Order"]) ?? 0).DefaultIfEmpty(0).Max();
             var duplicates = new JsonArray();
             var count = 0;
             foreach (var v in validated)
             {
-                var already = existing.FirstOrDefault(i => Text(i, kind.TargetKey) == Text(v, "Key"));
+                var already = existing.FirstOrDefault(i => OData.Text(i, kind.TargetKey) == OData.Text(v, "Key"));
                 if (already != null && !keepDuplicates)
                 {
                     var of = (JsonObject)v.DeepClone();
-                    of["Identifier"] = Text(already, "Identifier");
-                    of["IdentifierType"] = Text(already, "IdentifierType");
+                    of["Identifier"] = OData.Text(already, "Identifier");
+                    of["IdentifierType"] = OData.Text(already, "IdentifierType");
                     duplicates.Add(new JsonObject { ["Duplicate"] = v.DeepClone(), ["DuplicateOf"] = of });
                     continue;
                 }
                 var item = new JsonObject
                 {
                     ["ListId"] = listId,
-                    ["Identifier"] = Text(v, "Identifier"),
-                    ["IdentifierType"] = Text(v, "IdentifierType"),
-                    ["Description"] = Text(v, "Description"),
+                    ["Identifier"] = OData.Text(v, "Identifier"),
+                    ["IdentifierType"] = OData.Text(v, "IdentifierType"),
+                    ["Description"] = OData.Text(v, "Description"),
                     ["Order"] = (int)++order,
-                    [kind.TargetKey] = Text(v, "Key"),
+                    [kind.TargetKey] = OData.Text(v, "Key"),
                 };
                 if (!kind.Entities)
                 {
-                    item["Source"] = Text(v, "Source");
+                    item["Source"] = OData.Text(v, "Source");
                 }
                 foreach (var property in v.Where(p => p.Key.StartsWith("UserDefinedIdentifier", StringComparison.Ordinal)))
                 {
@@ -435,9 +435,9 @@ namespace ValvaTo.Select.Stubs
             api.MapPost("Extractions/CriteriaListCreate", async (HttpContext ctx) =>
             {
                 var body = await OData.ReadBody(ctx);
-                var name = Text(body, "ListName");
+                var name = OData.Text(body, "ListName");
                 CheckName(lists, name, null, "Criteria");
-                var typeName = Text(body, "Type");
+                var typeName = OData.Text(body, "Type");
                 var type = CriteriaType(store, typeName);
                 foreach (var filter in Array(body, "Filters").OfType<JsonObject>())
                 {
@@ -448,7 +448,7 @@ namespace ValvaTo.Select.Stubs
                 {
                     ["Name"] = name,
                     ["Type"] = typeName,
-                    ["PreferredIdentifierType"] = Text(body, "PreferredIdentifierType"),
+                    ["PreferredIdentifierType"] = OData.Text(body, "PreferredIdentifierType"),
                     ["Created"] = now,
                     ["Modified"] = now,
                     ["Filters"] = Array(body, "Filters").DeepClone(),
@@ -471,13 +471,13 @@ namespace ValvaTo.Select.Stubs
             {
                 var list = lists.GetOrThrow(OData.ParseKey(key));
                 var body = await OData.ReadBody(ctx);
-                var type = CriteriaType(store, Text(list, "Type"));
+                var type = CriteriaType(store, OData.Text(list, "Type"));
                 var filters = Array(list, "Filters").OfType<JsonObject>().ToList();
-                var universe = Text(type, "UniverseGroup");
+                var universe = OData.Text(type, "UniverseGroup");
                 var matching = Rows(store, false)
-                    .Where(i => universe == null || string.Equals(Text(i, "Group"), universe, StringComparison.OrdinalIgnoreCase))
+                    .Where(i => universe == null || string.Equals(OData.Text(i, "Group"), universe, StringComparison.OrdinalIgnoreCase))
                     .Where(i => filters.All(f => Matches(i, FilterField(type, f), f)))
-                    .Select(i => Validated(i, null, Text(list, "PreferredIdentifierType"), false))
+                    .Select(i => Validated(i, null, OData.Text(list, "PreferredIdentifierType"), false))
                     .ToList();
 
                 var instrumentLists = store.Set("Extractions/InstrumentLists", "ListId");
@@ -493,7 +493,7 @@ namespace ValvaTo.Select.Stubs
                         var now = OData.Date(DateTimeOffset.UtcNow);
                         target = instrumentLists.Create(new JsonObject { ["Name"] = listName, ["Count"] = 0, ["Created"] = now, ["Modified"] = now });
                     }
-                    var appended = AppendValidated(items, kind, Text(target, "ListId"), matching, false);
+                    var appended = AppendValidated(items, kind, OData.Text(target, "ListId"), matching, false);
                     results.Add(new JsonObject
                     {
                         ["AppendedInstrumentCount"] = appended.Item1,
@@ -520,14 +520,14 @@ namespace ValvaTo.Select.Stubs
         /// <summary>The instrument field a filter reads; 400 when the type offers no filter of that name.</summary>
         private static string FilterField(JsonObject type, JsonObject filter)
         {
-            var name = Text(filter, "Name");
-            var info = Array(type, "Filters").OfType<JsonObject>().FirstOrDefault(f => string.Equals(Text(f, "FilterName"), name, StringComparison.OrdinalIgnoreCase));
+            var name = OData.Text(filter, "Name");
+            var info = Array(type, "Filters").OfType<JsonObject>().FirstOrDefault(f => string.Equals(OData.Text(f, "FilterName"), name, StringComparison.OrdinalIgnoreCase));
             if (info == null)
             {
                 throw OData.BadRequest("The filter '" + name + "' is not available for this criteria list type.",
                     OData.ValidationMessage("Unknown filter '" + name + "'.", 4, "CriteriaListFilter", null, "Name"));
             }
-            return Text(info, "Field");
+            return OData.Text(info, "Field");
         }
 
         /// <summary>Whether an instrument passes one filter (by its @odata.type).</summary>
@@ -535,20 +535,20 @@ namespace ValvaTo.Select.Stubs
         {
             var value = OData.Resolve(instrument, field);
             var text = OData.AsString(value);
-            var filterType = Text(filter, "@odata.type") ?? "";
+            var filterType = OData.Text(filter, "@odata.type") ?? "";
             if (filterType.EndsWith("MultiValueFilter", StringComparison.Ordinal))
             {
                 var found = Array(filter, "Values").Any(v => string.Equals(OData.AsString(v), text, StringComparison.OrdinalIgnoreCase));
-                return Text(filter, "Op") == "NotIn" ? !found : found;
+                return OData.Text(filter, "Op") == "NotIn" ? !found : found;
             }
             if (filterType.EndsWith("BooleanFilter", StringComparison.Ordinal))
             {
-                var wanted = Text(filter, "Value");
+                var wanted = OData.Text(filter, "Value");
                 return wanted == "All" || (wanted == "Yes") == string.Equals(text, "true", StringComparison.OrdinalIgnoreCase);
             }
             if (filterType.EndsWith("RangeFilter", StringComparison.Ordinal))
             {
-                Func<JsonNode, double?> read = filterType.EndsWith("DateRangeFilter", StringComparison.Ordinal) ? (Func<JsonNode, double?>)DateNumber : Number;
+                Func<JsonNode, double?> read = filterType.EndsWith("DateRangeFilter", StringComparison.Ordinal) ? (Func<JsonNode, double?>)OData.DateNumber : OData.Number;
                 var v = read(value);
                 var operand = read(filter["Value"]);
                 var min = read(filter["Min"]);
@@ -557,7 +557,7 @@ namespace ValvaTo.Select.Stubs
                 {
                     return false;
                 }
-                switch (Text(filter, "Op"))
+                switch (OData.Text(filter, "Op"))
                 {
                     case "NotEqual": return v != operand;
                     case "GreaterThan": return v > operand;
@@ -568,7 +568,7 @@ namespace ValvaTo.Select.Stubs
                     default: return v == operand;
                 }
             }
-            return string.Equals(text, Text(filter, "Value"), StringComparison.OrdinalIgnoreCase);
+            return string.Equals(text, OData.Text(filter, "Value"), StringComparison.OrdinalIgnoreCase);
         }
 
         #endregion
@@ -578,7 +578,7 @@ namespace ValvaTo.Select.Stubs
         /// <summary>The instruments (or, for <paramref name="entities"/>, the legal entities) of data.json.</summary>
         private static List<JsonObject> Rows(Store store, bool entities)
         {
-            return store.Table("instruments").OfType<JsonObject>().Where(i => (Text(i, "InstrumentType") == "Entity") == entities).ToList();
+            return store.Table("instruments").OfType<JsonObject>().Where(i => (OData.Text(i, "InstrumentType") == "Entity") == entities).ToList();
         }
 
         private static List<KeyValuePair<string, JsonNode>> Identifiers(JsonObject row)
@@ -587,42 +587,9 @@ namespace ValvaTo.Select.Stubs
             return identifiers == null ? new List<KeyValuePair<string, JsonNode>>() : identifiers.ToList();
         }
 
-        private static string Text(JsonNode node, string path)
-        {
-            return OData.AsString(OData.Resolve(node, path));
-        }
-
-        /// <summary>An identifier type of the request; null when unset ("", "NONE", missing).</summary>
-        private static string IdentifierType(JsonNode node, string name)
-        {
-            var type = Text(node, name);
-            return string.IsNullOrEmpty(type) || type == "NONE" ? null : type;
-        }
-
         private static JsonArray Array(JsonNode node, string path)
         {
             return OData.Resolve(node, path) as JsonArray ?? new JsonArray();
-        }
-
-        private static bool Flag(JsonNode node, string path)
-        {
-            return string.Equals(Text(node, path), "true", StringComparison.OrdinalIgnoreCase);
-        }
-
-        private static double? Number(JsonNode node)
-        {
-            double value;
-            var text = OData.AsString(node);
-            return text != null && double.TryParse(text, NumberStyles.Float, CultureInfo.InvariantCulture, out value) ? value : (double?)null;
-        }
-
-        private static double? DateNumber(JsonNode node)
-        {
-            DateTimeOffset value;
-            var text = OData.AsString(node);
-            return text != null && DateTimeOffset.TryParse(text, CultureInfo.InvariantCulture, DateTimeStyles.AssumeUniversal, out value)
-                ? value.UtcTicks
-                : (double?)null;
         }
 
         #endregion

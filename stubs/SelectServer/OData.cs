@@ -144,6 +144,13 @@ namespace ValvaTo.Select.Stubs
             return Preferences(ctx).ContainsKey("respond-async");
         }
 
+        /// <summary>The Start forms of the SDK send Prefer: respond-async; wait=0.</summary>
+        public static bool PrefersStart(HttpContext ctx)
+        {
+            string wait;
+            return PrefersRespondAsync(ctx) && Preferences(ctx).TryGetValue("wait", out wait) && wait == "0";
+        }
+
         /// <summary>Prefer: odata.maxpagesize=N, or null.</summary>
         public static int? PreferredMaxPageSize(HttpContext ctx)
         {
@@ -374,6 +381,41 @@ namespace ValvaTo.Select.Stubs
                 node = next;
             }
             return node;
+        }
+
+        /// <summary>The text at a path of a JSON node, or null.</summary>
+        public static string Text(JsonNode node, string path)
+        {
+            return AsString(Resolve(node, path));
+        }
+
+        /// <summary>An identifier type of a request; null when unset ("", "NONE", missing).</summary>
+        public static string IdentifierType(JsonNode node, string name)
+        {
+            var type = Text(node, name);
+            return string.IsNullOrEmpty(type) || type == "NONE" ? null : type;
+        }
+
+        public static bool Flag(JsonNode node, string path)
+        {
+            return string.Equals(Text(node, path), "true", StringComparison.OrdinalIgnoreCase);
+        }
+
+        public static double? Number(JsonNode node)
+        {
+            double value;
+            var text = AsString(node);
+            return text != null && double.TryParse(text, NumberStyles.Float, CultureInfo.InvariantCulture, out value) ? value : (double?)null;
+        }
+
+        /// <summary>A date ("2024-06-21" or ISO date-time) as its UTC ticks, to compare.</summary>
+        public static double? DateNumber(JsonNode node)
+        {
+            DateTimeOffset value;
+            var text = AsString(node);
+            return text != null && DateTimeOffset.TryParse(text, CultureInfo.InvariantCulture, DateTimeStyles.AssumeUniversal, out value)
+                ? value.UtcTicks
+                : (double?)null;
         }
 
         /// <summary>An ISO date as the SDK reads it: 2024-05-01T12:00:00.000Z.</summary>

@@ -85,7 +85,7 @@ namespace ValvaTo.Select.Stubs
                 var schedule = schedules.GetOrThrow(OData.ParseKey(key));
                 var extraction = Extract(store, schedule, extractions, files);
                 var reply = OData.Entity(ctx, extraction, "ReportExtractions/$entity");
-                return IsStart(ctx) ? AsyncJobs.Run(ctx, "ExtractNow of schedule " + OData.AsString(schedule["Name"]), () => reply) : reply;
+                return OData.PrefersStart(ctx) ? AsyncJobs.Run(ctx, "ExtractNow of schedule " + OData.AsString(schedule["Name"]), () => reply) : reply;
             });
 
             api.MapGet(Context + "/ReportExtractionGetCompleted", (HttpContext ctx) =>
@@ -289,11 +289,5 @@ namespace ValvaTo.Select.Stubs
             return extractions.OrderByDescending(e => OData.AsString(e["ExtractionDateUtc"]), StringComparer.Ordinal).Cast<JsonNode>().ToList();
         }
 
-        /// <summary>ExtractNowStart sends Prefer: respond-async; wait=0.</summary>
-        private static bool IsStart(HttpContext ctx)
-        {
-            string wait;
-            return OData.PrefersRespondAsync(ctx) && OData.Preferences(ctx).TryGetValue("wait", out wait) && wait == "0";
-        }
     }
 }

@@ -2,7 +2,6 @@ namespace ValvaTo.Select.Stubs
 {
     using System;
     using System.Collections.Generic;
-    using System.Globalization;
     using System.Linq;
     using System.Text.Json.Nodes;
     using System.Text.RegularExpressions;
@@ -120,7 +119,7 @@ namespace ValvaTo.Select.Stubs
             }
             var groups = Strings(request, "InstrumentTypeGroups");
             return instruments
-                .Where(i => i["Group"] != null && (groups.Count == 0 || In(Text(i, "Group"), groups)))
+                .Where(i => i["Group"] != null && (groups.Count == 0 || In(OData.Text(i, "Group"), groups)))
                 .Where(i => MatchesIdentifier(i, request))
                 .Select(i => Validated(i, request))
                 .ToList();
@@ -130,29 +129,29 @@ namespace ValvaTo.Select.Stubs
         {
             var criteria = new List<Func<JsonObject, bool>>();
             AddIdentifier(criteria, request);
-            AddText(criteria, request, "Description", i => Text(i, "Description"));
-            AddText(criteria, request, "CompanyName", i => Text(i, "Fields/Issuer Name"));
-            AddExact(criteria, request, "Ticker", i => Text(i, "Identifiers/Ticker"));
-            AddExact(criteria, request, "OrgId", i => Text(i, "Search/IssuerOrgId"));
-            AddExact(criteria, request, "AssetStatus", i => Text(i, "Search/AssetStatus"));
-            AddCodes(criteria, request, "SubTypeCodes", i => Text(i, "Search/SubTypeCode"));
-            AddCodes(criteria, request, "CurrencyCodes", i => Text(i, "Fields/Currency Code"));
-            AddCodes(criteria, request, "DomicileCodes", i => Text(i, "Search/DomicileCode"));
-            AddCodes(criteria, request, "ExchangeCodes", i => Text(i, "Fields/Exchange Code"));
-            AddCodes(criteria, request, "FileCodes", i => Text(i, "Search/FileCode"));
-            AddCodes(criteria, request, "Tags", i => Text(i, "Search/Tag"));
+            AddText(criteria, request, "Description", i => OData.Text(i, "Description"));
+            AddText(criteria, request, "CompanyName", i => OData.Text(i, "Fields/Issuer Name"));
+            AddExact(criteria, request, "Ticker", i => OData.Text(i, "Identifiers/Ticker"));
+            AddExact(criteria, request, "OrgId", i => OData.Text(i, "Search/IssuerOrgId"));
+            AddExact(criteria, request, "AssetStatus", i => OData.Text(i, "Search/AssetStatus"));
+            AddCodes(criteria, request, "SubTypeCodes", i => OData.Text(i, "Search/SubTypeCode"));
+            AddCodes(criteria, request, "CurrencyCodes", i => OData.Text(i, "Fields/Currency Code"));
+            AddCodes(criteria, request, "DomicileCodes", i => OData.Text(i, "Search/DomicileCode"));
+            AddCodes(criteria, request, "ExchangeCodes", i => OData.Text(i, "Fields/Exchange Code"));
+            AddCodes(criteria, request, "FileCodes", i => OData.Text(i, "Search/FileCode"));
+            AddCodes(criteria, request, "Tags", i => OData.Text(i, "Search/Tag"));
             return Filter(instruments, "Equities", criteria, i =>
             {
                 var result = Validated(i, request);
-                result["DomicileCode"] = Text(i, "Search/DomicileCode");
-                result["CurrencyCodes"] = Text(i, "Fields/Currency Code");
-                result["SubTypeCode"] = Text(i, "Search/SubTypeCode");
-                result["AssetStatus"] = Text(i, "Search/AssetStatus");
-                result["IssuerName"] = Text(i, "Fields/Issuer Name");
-                result["IssuerOrgId"] = Text(i, "Search/IssuerOrgId");
-                result["Exchange"] = Text(i, "Fields/Exchange Code");
-                result["FileCode"] = Text(i, "Search/FileCode");
-                result["Tag"] = Text(i, "Search/Tag");
+                result["DomicileCode"] = OData.Text(i, "Search/DomicileCode");
+                result["CurrencyCodes"] = OData.Text(i, "Fields/Currency Code");
+                result["SubTypeCode"] = OData.Text(i, "Search/SubTypeCode");
+                result["AssetStatus"] = OData.Text(i, "Search/AssetStatus");
+                result["IssuerName"] = OData.Text(i, "Fields/Issuer Name");
+                result["IssuerOrgId"] = OData.Text(i, "Search/IssuerOrgId");
+                result["Exchange"] = OData.Text(i, "Fields/Exchange Code");
+                result["FileCode"] = OData.Text(i, "Search/FileCode");
+                result["Tag"] = OData.Text(i, "Search/Tag");
                 return result;
             });
         }
@@ -161,29 +160,29 @@ namespace ValvaTo.Select.Stubs
         {
             var criteria = new List<Func<JsonObject, bool>>();
             AddIdentifier(criteria, request);
-            AddText(criteria, request, "Description", i => Text(i, "Description"));
-            AddExact(criteria, request, "UnderlyingRic", i => Text(i, "Search/UnderlyingRic"));
-            AddExact(criteria, request, "FuturesAndOptionsType", i => Text(i, "Search/FuturesAndOptionsType"));
-            AddExact(criteria, request, "PutCall", i => Text(i, "Search/PutCall"));
-            AddExact(criteria, request, "ExerciseStyle", i => Text(i, "Search/ExerciseStyle"));
-            AddExact(criteria, request, "AssetStatus", i => Text(i, "Search/AssetStatus"));
-            AddCodes(criteria, request, "CurrencyCodes", i => Text(i, "Fields/Currency Code"));
-            AddCodes(criteria, request, "ExchangeCodes", i => Text(i, "Fields/Exchange Code"));
-            AddCodes(criteria, request, "FileCodes", i => Text(i, "Search/FileCode"));
-            AddCodes(criteria, request, "Tags", i => Text(i, "Search/Tag"));
-            AddComparison(criteria, request, "StrikePrice", i => Number(OData.Resolve(i, "Fields/Strike Price")));
-            AddComparison(criteria, request, "ExpirationDate", i => DateNumber(OData.Resolve(i, "Fields/Expiration Date")));
+            AddText(criteria, request, "Description", i => OData.Text(i, "Description"));
+            AddExact(criteria, request, "UnderlyingRic", i => OData.Text(i, "Search/UnderlyingRic"));
+            AddExact(criteria, request, "FuturesAndOptionsType", i => OData.Text(i, "Search/FuturesAndOptionsType"));
+            AddExact(criteria, request, "PutCall", i => OData.Text(i, "Search/PutCall"));
+            AddExact(criteria, request, "ExerciseStyle", i => OData.Text(i, "Search/ExerciseStyle"));
+            AddExact(criteria, request, "AssetStatus", i => OData.Text(i, "Search/AssetStatus"));
+            AddCodes(criteria, request, "CurrencyCodes", i => OData.Text(i, "Fields/Currency Code"));
+            AddCodes(criteria, request, "ExchangeCodes", i => OData.Text(i, "Fields/Exchange Code"));
+            AddCodes(criteria, request, "FileCodes", i => OData.Text(i, "Search/FileCode"));
+            AddCodes(criteria, request, "Tags", i => OData.Text(i, "Search/Tag"));
+            AddComparison(criteria, request, "StrikePrice", i => OData.Number(OData.Resolve(i, "Fields/Strike Price")));
+            AddComparison(criteria, request, "ExpirationDate", i => OData.DateNumber(OData.Resolve(i, "Fields/Expiration Date")));
             return Filter(instruments, "FuturesAndOptions", criteria, i =>
             {
                 var result = Validated(i, request);
-                result["ExchangeCode"] = Text(i, "Fields/Exchange Code");
-                result["CurrencyCode"] = Text(i, "Fields/Currency Code");
-                result["FuturesAndOptionsType"] = Text(i, "Search/FuturesAndOptionsType");
-                result["PutCallCode"] = Text(i, "Search/PutCall");
-                var expiration = Text(i, "Fields/Expiration Date");
+                result["ExchangeCode"] = OData.Text(i, "Fields/Exchange Code");
+                result["CurrencyCode"] = OData.Text(i, "Fields/Currency Code");
+                result["FuturesAndOptionsType"] = OData.Text(i, "Search/FuturesAndOptionsType");
+                result["PutCallCode"] = OData.Text(i, "Search/PutCall");
+                var expiration = OData.Text(i, "Fields/Expiration Date");
                 result["ExpirationDate"] = expiration == null ? null : expiration + "T00:00:00.000Z";
                 result["StrikePrice"] = Copy(OData.Resolve(i, "Fields/Strike Price"));
-                result["AssetStatus"] = Text(i, "Search/AssetStatus");
+                result["AssetStatus"] = OData.Text(i, "Search/AssetStatus");
                 return result;
             });
         }
@@ -192,23 +191,23 @@ namespace ValvaTo.Select.Stubs
         {
             var criteria = new List<Func<JsonObject, bool>>();
             AddIdentifier(criteria, request);
-            AddText(criteria, request, "Issuer", i => Text(i, "Search/Issuer"));
-            AddExact(criteria, request, "Ticker", i => Text(i, "Identifiers/Ticker"));
-            AddExact(criteria, request, "CountryCode", i => Text(i, "Search/CountryCode"));
-            AddCodes(criteria, request, "AssetStatuses", i => Text(i, "Search/AssetStatus"));
-            AddCodes(criteria, request, "CurrencyCodes", i => Text(i, "Fields/Currency Code"));
-            AddComparison(criteria, request, "Coupon", i => Number(OData.Resolve(i, "Search/Coupon")));
-            AddComparison(criteria, request, "IssueDate", i => DateNumber(OData.Resolve(i, "Search/IssueDate")));
-            AddComparison(criteria, request, "MaturityDate", i => DateNumber(OData.Resolve(i, "Search/MaturityDate")));
-            var groups = new[] { "Agency", "Government", "Corporate", "Supra" }.Where(g => Flag(request, "Group/" + g)).ToList();
+            AddText(criteria, request, "Issuer", i => OData.Text(i, "Search/Issuer"));
+            AddExact(criteria, request, "Ticker", i => OData.Text(i, "Identifiers/Ticker"));
+            AddExact(criteria, request, "CountryCode", i => OData.Text(i, "Search/CountryCode"));
+            AddCodes(criteria, request, "AssetStatuses", i => OData.Text(i, "Search/AssetStatus"));
+            AddCodes(criteria, request, "CurrencyCodes", i => OData.Text(i, "Fields/Currency Code"));
+            AddComparison(criteria, request, "Coupon", i => OData.Number(OData.Resolve(i, "Search/Coupon")));
+            AddComparison(criteria, request, "IssueDate", i => OData.DateNumber(OData.Resolve(i, "Search/IssueDate")));
+            AddComparison(criteria, request, "MaturityDate", i => OData.DateNumber(OData.Resolve(i, "Search/MaturityDate")));
+            var groups = new[] { "Agency", "Government", "Corporate", "Supra" }.Where(g => OData.Flag(request, "Group/" + g)).ToList();
             if (groups.Count > 0)
             {
-                criteria.Add(i => In(Text(i, "Search/GovCorpGroup"), groups));
+                criteria.Add(i => In(OData.Text(i, "Search/GovCorpGroup"), groups));
             }
-            var flags = new[] { "Callable", "Convertable", "Extendable", "Putable", "Sinkable" }.Where(f => Flag(request, f)).ToList();
+            var flags = new[] { "Callable", "Convertable", "Extendable", "Putable", "Sinkable" }.Where(f => OData.Flag(request, f)).ToList();
             if (flags.Count > 0)
             {
-                criteria.Add(i => flags.All(f => Flag(i, "Search/" + f)));
+                criteria.Add(i => flags.All(f => OData.Flag(i, "Search/" + f)));
             }
             return Filter(instruments, "GovCorp", criteria, i => Validated(i, request));
         }
@@ -217,13 +216,13 @@ namespace ValvaTo.Select.Stubs
         {
             var criteria = new List<Func<JsonObject, bool>>();
             AddIdentifier(criteria, request);
-            AddText(criteria, request, "Name", i => Text(i, "Description"));
-            AddCodes(criteria, request, "DomicileCodes", i => Text(i, "Search/Domicile"));
-            AddCodes(criteria, request, "CountryOfIncorporationCodes", i => Text(i, "Search/CountryOfIncorporation"));
+            AddText(criteria, request, "Name", i => OData.Text(i, "Description"));
+            AddCodes(criteria, request, "DomicileCodes", i => OData.Text(i, "Search/Domicile"));
+            AddCodes(criteria, request, "CountryOfIncorporationCodes", i => OData.Text(i, "Search/CountryOfIncorporation"));
             var classifications = Strings(request, "TrBusinessClassificationCodes");
             if (classifications.Count > 0)
             {
-                criteria.Add(i => classifications.Any(c => (Text(i, "Search/TrBusinessClassificationCode") ?? "").StartsWith(c, StringComparison.OrdinalIgnoreCase)));
+                criteria.Add(i => classifications.Any(c => (OData.Text(i, "Search/TrBusinessClassificationCode") ?? "").StartsWith(c, StringComparison.OrdinalIgnoreCase)));
             }
             if (criteria.Count == 0)
             {
@@ -233,13 +232,13 @@ namespace ValvaTo.Select.Stubs
             foreach (var flag in new[] { "VerifiedOnly:Verified", "RegulatedOnly:Regulated", "IssuersOnly:Issuer", "ActiveOnly:Active" })
             {
                 var names = flag.Split(':');
-                if (Flag(request, names[0]))
+                if (OData.Flag(request, names[0]))
                 {
-                    criteria.Add(i => Flag(i, "Search/" + names[1]));
+                    criteria.Add(i => OData.Flag(i, "Search/" + names[1]));
                 }
             }
             return instruments
-                .Where(i => Text(i, "InstrumentType") == "Entity")
+                .Where(i => OData.Text(i, "InstrumentType") == "Entity")
                 .Where(i => criteria.All(c => c(i)))
                 .Select(i => Validated(i, request, false))
                 .ToList();
@@ -247,31 +246,31 @@ namespace ValvaTo.Select.Stubs
 
         private static List<JsonObject> HistoricalSearch(JsonObject request, List<JsonObject> instruments)
         {
-            var identifier = Text(request, "Identifier");
+            var identifier = OData.Text(request, "Identifier");
             if (string.IsNullOrEmpty(identifier))
             {
                 return null;
             }
-            var type = IdentifierTypeOf(request, "IdentifierType");
-            var start = DateNumber(OData.Resolve(request, "Range/Start"));
-            var end = DateNumber(OData.Resolve(request, "Range/End"));
+            var type = OData.IdentifierType(request, "IdentifierType");
+            var start = OData.DateNumber(OData.Resolve(request, "Range/Start"));
+            var end = OData.DateNumber(OData.Resolve(request, "Range/End"));
             var domains = Strings(request, "DomainCodes");
             return instruments
                 .Where(i => i["Group"] != null)
                 .Where(i => MatchesIdentifier(i, identifier, type)
-                    || ((type == null || type == "Ric") && History(i).Any(h => Like(Text(h, "Ric"), identifier))))
-                .Where(i => domains.Count == 0 || In(Text(i, "Search/DomainCode"), domains))
-                .Where(i => (start == null || !(DateNumber(OData.Resolve(i, "Search/LastDate")) < start))
-                    && (end == null || !(DateNumber(OData.Resolve(i, "Search/FirstDate")) > end)))
+                    || ((type == null || type == "Ric") && History(i).Any(h => Like(OData.Text(h, "Ric"), identifier))))
+                .Where(i => domains.Count == 0 || In(OData.Text(i, "Search/DomainCode"), domains))
+                .Where(i => (start == null || !(OData.DateNumber(OData.Resolve(i, "Search/LastDate")) < start))
+                    && (end == null || !(OData.DateNumber(OData.Resolve(i, "Search/FirstDate")) > end)))
                 .Select(i =>
                 {
                     var result = Validated(i, new JsonObject { ["PreferredIdentifierType"] = "Ric" });
-                    result["DomainCode"] = Text(i, "Search/DomainCode");
-                    result["FirstDate"] = Text(i, "Search/FirstDate");
-                    result["LastDate"] = Text(i, "Search/LastDate");
+                    result["DomainCode"] = OData.Text(i, "Search/DomainCode");
+                    result["FirstDate"] = OData.Text(i, "Search/FirstDate");
+                    result["LastDate"] = OData.Text(i, "Search/LastDate");
                     var history = History(i);
-                    result["ValidFrom"] = history.Select(h => Text(h, "ValidFrom")).Where(d => d != null).OrderBy(d => d, StringComparer.Ordinal).FirstOrDefault();
-                    result["ValidTo"] = history.Select(h => Text(h, "ValidTo")).Where(d => d != null).OrderBy(d => d, StringComparer.Ordinal).LastOrDefault();
+                    result["ValidFrom"] = history.Select(h => OData.Text(h, "ValidFrom")).Where(d => d != null).OrderBy(d => d, StringComparer.Ordinal).FirstOrDefault();
+                    result["ValidTo"] = history.Select(h => OData.Text(h, "ValidTo")).Where(d => d != null).OrderBy(d => d, StringComparer.Ordinal).LastOrDefault();
                     result["History"] = new JsonArray(history.Select(h => (JsonNode)h.DeepClone()).ToArray());
                     return result;
                 })
@@ -290,14 +289,14 @@ namespace ValvaTo.Select.Stubs
                 return null;
             }
             return instruments
-                .Where(i => Text(i, "Group") == group && criteria.All(c => c(i)))
+                .Where(i => OData.Text(i, "Group") == group && criteria.All(c => c(i)))
                 .Select(shape)
                 .ToList();
         }
 
         private static bool HasIdentifier(JsonObject request)
         {
-            return !string.IsNullOrEmpty(Text(request, "Identifier"));
+            return !string.IsNullOrEmpty(OData.Text(request, "Identifier"));
         }
 
         private static void AddIdentifier(List<Func<JsonObject, bool>> criteria, JsonObject request)
@@ -311,7 +310,7 @@ namespace ValvaTo.Select.Stubs
         /// <summary>Text criterion: a '*' pattern, else a case-insensitive "contains".</summary>
         private static void AddText(List<Func<JsonObject, bool>> criteria, JsonObject request, string name, Func<JsonObject, string> value)
         {
-            var pattern = Text(request, name);
+            var pattern = OData.Text(request, name);
             if (!string.IsNullOrEmpty(pattern))
             {
                 criteria.Add(i => Like(value(i), pattern.Contains('*') ? pattern : "*" + pattern + "*"));
@@ -321,7 +320,7 @@ namespace ValvaTo.Select.Stubs
         /// <summary>A single value ("" and "NONE" mean unset), matched case-insensitively ('*' allowed).</summary>
         private static void AddExact(List<Func<JsonObject, bool>> criteria, JsonObject request, string name, Func<JsonObject, string> value)
         {
-            var wanted = Text(request, name);
+            var wanted = OData.Text(request, name);
             if (!string.IsNullOrEmpty(wanted) && wanted != "NONE")
             {
                 criteria.Add(i => Like(value(i), wanted));
@@ -348,7 +347,7 @@ namespace ValvaTo.Select.Stubs
             {
                 return;
             }
-            Func<JsonNode, double?> read = n => Number(n) ?? DateNumber(n);
+            Func<JsonNode, double?> read = n => OData.Number(n) ?? OData.DateNumber(n);
             if (comparison["From"] != null || comparison["To"] != null)
             {
                 var from = read(comparison["From"]);
@@ -361,7 +360,7 @@ namespace ValvaTo.Select.Stubs
                 return;
             }
             var operand = read(comparison["Value"]);
-            var op = Text(comparison, "ComparisonOperator") ?? "Equals";
+            var op = OData.Text(comparison, "ComparisonOperator") ?? "Equals";
             criteria.Add(i =>
             {
                 var v = value(i);
@@ -383,7 +382,7 @@ namespace ValvaTo.Select.Stubs
 
         private static bool MatchesIdentifier(JsonObject instrument, JsonObject request)
         {
-            return MatchesIdentifier(instrument, Text(request, "Identifier"), IdentifierTypeOf(request, "IdentifierType"));
+            return MatchesIdentifier(instrument, OData.Text(request, "Identifier"), OData.IdentifierType(request, "IdentifierType"));
         }
 
         /// <summary>An identifier of the type (of any type when the type is unset) matches the pattern.</summary>
@@ -424,21 +423,21 @@ namespace ValvaTo.Select.Stubs
         private static JsonObject Validated(JsonObject instrument, JsonObject request, bool withStatus = true)
         {
             var identifiers = instrument["Identifiers"] as JsonObject ?? new JsonObject();
-            var type = new[] { IdentifierTypeOf(request, "PreferredIdentifierType"), IdentifierTypeOf(request, "IdentifierType"), "Ric", "OrgId" }
+            var type = new[] { OData.IdentifierType(request, "PreferredIdentifierType"), OData.IdentifierType(request, "IdentifierType"), "Ric", "OrgId" }
                 .FirstOrDefault(t => t != null && identifiers[t] != null)
                 ?? identifiers.Select(p => p.Key).FirstOrDefault();
             var result = new JsonObject
             {
-                ["Key"] = Text(instrument, "Key"),
-                ["Description"] = Text(instrument, "Description"),
-                ["InstrumentType"] = Text(instrument, "InstrumentType"),
+                ["Key"] = OData.Text(instrument, "Key"),
+                ["Description"] = OData.Text(instrument, "Description"),
+                ["InstrumentType"] = OData.Text(instrument, "InstrumentType"),
                 ["Identifier"] = type == null ? null : OData.AsString(identifiers[type]),
                 ["IdentifierType"] = type,
             };
             if (withStatus)
             {
-                result["Status"] = Text(instrument, "Status");
-                result["Source"] = Text(instrument, "Source");
+                result["Status"] = OData.Text(instrument, "Status");
+                result["Source"] = OData.Text(instrument, "Source");
             }
             return result;
         }
@@ -460,20 +459,8 @@ namespace ValvaTo.Select.Stubs
 
         private static int PageSize(Store store)
         {
-            var size = Number(OData.Resolve(store.TableNode("search"), "PageSize"));
+            var size = OData.Number(OData.Resolve(store.TableNode("search"), "PageSize"));
             return size.HasValue && size.Value >= 1 ? (int)size.Value : 100;
-        }
-
-        private static string Text(JsonNode node, string path)
-        {
-            return OData.AsString(OData.Resolve(node, path));
-        }
-
-        /// <summary>An identifier type of the request; null when unset ("", "NONE", missing).</summary>
-        private static string IdentifierTypeOf(JsonObject request, string name)
-        {
-            var type = Text(request, name);
-            return string.IsNullOrEmpty(type) || type == "NONE" ? null : type;
         }
 
         private static List<string> Strings(JsonObject request, string name)
@@ -482,28 +469,6 @@ namespace ValvaTo.Select.Stubs
             return array == null
                 ? new List<string>()
                 : array.Select(OData.AsString).Where(s => !string.IsNullOrEmpty(s)).ToList();
-        }
-
-        private static bool Flag(JsonNode node, string path)
-        {
-            return string.Equals(Text(node, path), "true", StringComparison.OrdinalIgnoreCase);
-        }
-
-        private static double? Number(JsonNode node)
-        {
-            double value;
-            var text = OData.AsString(node);
-            return text != null && double.TryParse(text, NumberStyles.Float, CultureInfo.InvariantCulture, out value) ? value : (double?)null;
-        }
-
-        /// <summary>A date ("2024-06-21" or ISO date-time) as its UTC ticks, to compare.</summary>
-        private static double? DateNumber(JsonNode node)
-        {
-            DateTimeOffset value;
-            var text = OData.AsString(node);
-            return text != null && DateTimeOffset.TryParse(text, CultureInfo.InvariantCulture, DateTimeStyles.AssumeUniversal, out value)
-                ? value.UtcTicks
-                : (double?)null;
         }
 
         private static JsonNode Copy(JsonNode node)
