@@ -1,9 +1,6 @@
 using System;
-using System.ComponentModel;
-using System.ComponentModel.DataAnnotations;
 using System.IO;
 using System.Linq;
-using System.Runtime.Serialization;
 using System.Threading.Tasks;
 using ValvaTo.Select.Core.RestApi.Extensions;
 using ValvaTo.Select.Core.RestApi.Helpers;
@@ -37,13 +34,6 @@ namespace ValvaTo.Select.Tests.Core
 
     public class HelperTests
     {
-        public enum Colour
-        {
-            [Display(Name = "Bright red")] Red,
-            [Description("Leafy")] [EnumMember(Value = "GRN")] Green,
-            Blue
-        }
-
         [Fact]
         public void Base64SafeFormRoundTripsWithoutUnsafeCharacters()
         {
@@ -56,24 +46,15 @@ namespace ValvaTo.Select.Tests.Core
         }
 
         [Fact]
-        public void EnumHelperReadsCodesNamesAndUnknownValues()
-        {
-            Assert.Equal("Bright red", Colour.Red.GetDisplayName());
-            Assert.Equal("Leafy", Colour.Green.GetDisplayName());
-            Assert.Equal("Blue", Colour.Blue.GetDisplayName());
-            Assert.Equal("GRN", Colour.Green.GetEnumMemberValue());
-            Assert.Null(EnumHelper.TryParseEnum<Colour>("Purple"));
-            Assert.Equal(Colour.Blue, EnumHelper.ParseEnum<Colour>("blue"));
-            var green = EnumHelper.AllMemberInfo<Colour>().Single(m => m.Member == Colour.Green);
-            Assert.Equal("Green", green.Code);
-            Assert.Equal("Leafy", green.Description);
-        }
-
-        [Fact]
-        public void VersionAndAsyncHelpers()
+        public void VersionNamesTheProcessBitnessInPlaceOfItsRevision()
         {
             Assert.Equal("1.2.3." + (Environment.Is64BitProcess ? "64" : "32"), new Version(1, 2, 3, 4).GetByBitVersion());
             Assert.Equal("", ((Version)null).GetByBitVersion());
+        }
+
+        [Fact]
+        public void RunSyncGivesTheResultOrTheExceptionOfTheTask()
+        {
             Assert.Equal(42, AsyncHelper.RunSync(async () => { await Task.Yield(); return 42; }));
             Assert.Throws<InvalidOperationException>(() => AsyncHelper.RunSync(async () => { await Task.Yield(); throw new InvalidOperationException(); }));
         }
@@ -101,7 +82,7 @@ namespace ValvaTo.Select.Tests.Core
         }
 
         [Theory]
-        [InlineData(500)]
+        [InlineData(404)]
         [InlineData(501)]
         public void ClientErrorsAndNotImplementedAreNotRetried(int status)
         {

@@ -3,22 +3,22 @@ using System.IO;
 using System.Linq;
 using ValvaTo.Select.Api.Content;
 using ValvaTo.Select.Api.Content.FuturesAndOptions;
-using ValvaTo.Select.Api.Core.Serializers.Json;
 using ValvaTo.Select.Api.Search;
 using ValvaTo.Select.Api.StandardExtractions;
 using ValvaTo.Select.Core.RestApi;
 using ValvaTo.Select.Core.RestApi.Domain;
 using ValvaTo.Select.Core.RestApi.Serializers;
+using ValvaTo.Select.Core.RestApi.Serializers.Json;
 using Xunit;
 
 namespace ValvaTo.Select.Tests.Core
 {
-    /// <summary>Round trips through the SDK's own serializers, with the context built as the SDK builds it.</summary>
+    /// <summary>Rules of the core's serializers (each option of Options) over the SDK's types, with the core's own value formatter.</summary>
     public class SerializerTests
     {
         private static ITypeSerializerContext Context(Options options)
         {
-            return new TypeSerializerContext(TypeSerializerFactory.Default, options, new JsonPrimitiveValueFormatterClient());
+            return new TypeSerializerContext(TypeSerializerFactory.Default, options, new JsonPrimitiveValueFormatter());
         }
 
         private static string Write(object value, ITypeSerializerContext context)

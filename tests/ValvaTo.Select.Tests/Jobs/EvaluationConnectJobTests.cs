@@ -25,6 +25,9 @@ namespace ValvaTo.Select.Tests.Jobs
             var context = new EvaluationConnectContext(_server.ServiceRoot, ServerFixture.UserName, ServerFixture.Password);
             var priceDate = DateTimeOffset.UtcNow.Date.AddDays(-1);
             var evidence = Encoding.UTF8.GetBytes("Dealer quote 97.90 bid.");
+            var now = DateTimeOffset.UtcNow;
+            Func<int> notChangedThisMonth = () => context.ChallengeOperations.GetMonthlyReport(now.Year, now.Month, now.Year, now.Month, false).Records.Sum(r => r.NotChanged);
+            var before = notChangedThisMonth();
 
             var tolerance = context.ChallengeOperations.Create(ChallengeRequest.CreateTolerance(
                 InstrumentIdentifier.Create(IdentifierType.Isin, "US912828U816", null), priceDate, PricingRun.Emea16GmtBst,
@@ -60,8 +63,7 @@ namespace ValvaTo.Select.Tests.Jobs
             Assert.Equal(new[] { 2, 1, 1 }, company.Select(r => r.Total).ToArray());
             Assert.Equal(new[] { 1, 1, 0 }, company.Select(r => r.Changed).ToArray());
             Assert.Equal(new[] { 2, 0, 1 }, context.ChallengeOperations.GetMonthlyReport(2024, 1, 2024, 3, false).Records.Select(r => r.Total).ToArray());
-            var now = DateTimeOffset.UtcNow;
-            Assert.True(context.ChallengeOperations.GetMonthlyReport(now.Year, now.Month, now.Year, now.Month, false).Records.Single().NotChanged >= 2);
+            Assert.Equal(before + 2, notChangedThisMonth());
             var sectors = context.ChallengeOperationsAsync.GetSectorReportAsync(2024, 1, 2024, 3, true).Result.Records.ToDictionary(r => r.Sector);
             Assert.Equal(2, sectors["Corporate"].Total);
             Assert.Equal(1, sectors["Corporate"].ChangedDown);

@@ -30,7 +30,7 @@ namespace ValvaTo.Select.Tests.Jobs
             Assert.Equal(new[] { "IBM.N", "VOD.L" }, result.Contents.Select(r => r.Identifier).ToArray());
             Assert.Equal(166.85, System.Convert.ToDouble(result.Contents[0].DynamicProperties["Close Price"]));
             Assert.Equal("GBp", result.Contents[1].DynamicProperties["Currency Code"]);
-            Assert.NotEmpty(result.Notes);
+            Assert.Contains("2 of 2 instruments extracted, 3 fields each", result.Notes[0]);
 
             var rows = context.Extract(new TermsAndConditionsExtractionRequest
             {
@@ -58,6 +58,7 @@ namespace ValvaTo.Select.Tests.Jobs
 
             var unknown = context.ExtractWithNotes(Pricing("NOSUCH.X"));
             Assert.Empty(unknown.Contents);
+            Assert.Contains("0 of 1 instruments extracted", unknown.Notes[0]);
             Assert.Contains(unknown.Notes, n => n.Contains("NOSUCH.X"));
             Assert.Equal("NOSUCH.X", context.ExtractRaw(Pricing("NOSUCH.X")).IdentifierValidationErrors.Single().Identifier.Identifier);
         }

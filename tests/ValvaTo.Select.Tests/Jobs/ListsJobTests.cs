@@ -91,7 +91,15 @@ namespace ValvaTo.Select.Tests.Jobs
 
                 var error = Assert.Throws<ValidationException>(() => operations.Create(new InstrumentList { Name = "J5 test list renamed" }));
                 Assert.Equal(400, error.StatusCode);
-                Assert.Throws<ValidationException>(() => operations.Create(new InstrumentList { Name = "" }));
+                Assert.StartsWith("The name 'J5 test list renamed' is already used by another instrument list.", error.Message);
+                // The 400's validation messages come from its X-Validation-Messages header.
+                error = Assert.Throws<ValidationException>(() => operations.Create(new InstrumentList { Name = "" }));
+                Assert.Equal("The instrument list name must not be empty.", error.Message);
+                var message = error.ValidationErrors.Single();
+                Assert.Equal(new[] { "Name is required.", "Name" }, new[] { message.Message, message.PropertyName });
+                Assert.Equal(ValidationSeverity.Error, message.Severity);
+                Assert.Equal("POST", error.Method);
+                Assert.EndsWith("/Extractions/InstrumentLists", error.Url);
             }
             finally
             {
@@ -126,7 +134,7 @@ namespace ValvaTo.Select.Tests.Jobs
                 operations.Update(byName);
                 Assert.Equal(list.ListId, operations.GetByName("J6 test list renamed").ListId);
 
-                Assert.Throws<ValidationException>(() => operations.Create(new EntityList { Name = "J6 test list renamed" }));
+                Assert.StartsWith("The name 'J6 test list renamed' is already used by another entity list.", Assert.Throws<ValidationException>(() => operations.Create(new EntityList { Name = "J6 test list renamed" })).Message);
             }
             finally
             {

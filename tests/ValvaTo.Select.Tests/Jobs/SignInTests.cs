@@ -1,4 +1,6 @@
+using System.Collections.Generic;
 using System.Linq;
+using System.Net;
 using ValvaTo.Select.Api;
 using ValvaTo.Select.Api.Authentication;
 using Xunit;
@@ -18,28 +20,26 @@ namespace ValvaTo.Select.Tests.Jobs
         [Fact]
         public void J1_TokenValidationAndOwnSignIn()
         {
-            var authentication = new AuthenticationContext(_server.ServiceRoot);
-            var token = authentication.RequestToken(Credentials.Create(ServerFixture.UserName, ServerFixture.Password));
-            Assert.False(string.IsNullOrEmpty(token));
-            Assert.True(authentication.ValidateToken(token).IsValid);
-            Assert.False(authentication.ValidateToken("not-a-token").IsValid);
-
+            // A context built with user and password signs in by itself before its first call.
             var context = new AuthenticationContext(_server.ServiceRoot, ServerFixture.UserName, ServerFixture.Password);
             var responses = 0;
             context.ResponseReceived += (sender, e) => responses++;
+            var token = context.RequestTokenAsync(Credentials.Create(ServerFixture.UserName, ServerFixture.Password)).Result;
+            Assert.True(context.ValidateToken(token).IsValid);
+            Assert.True(context.ValidateToken(context.SessionToken).IsValid);
             Assert.False(context.ValidateToken("not-a-token").IsValid);
-            Assert.False(string.IsNullOrEmpty(context.SessionToken));
-            Assert.True(responses > 0);
-            Assert.NotEmpty(context.Diagnostics.CallLogs);
+            Assert.Equal(new[] { "RequestToken", "ValidateToken", "ValidateToken", "ValidateToken" }, context.Diagnostics.CallLogs.Select(c => c.Url.Segments.Last().Split('(')[0]).ToArray());
+            Assert.Equal(5, responses);
         }
 
         [Fact]
-        public void J1_WrongPasswordIsTheServersUnauthorizedError()
+        public void J1_WrongPasswordFailsTheOwnSignInAndLeavesNoToken()
         {
-            var authentication = new AuthenticationContext(_server.ServiceRoot);
-            var e = Assert.Throws<UnauthorizedException>(() => authentication.RequestToken(Credentials.Create(ServerFixture.UserName, "wrong")));
+            var tokens = new List<string>();
+            var context = new AuthenticationContext(_server.ServiceRoot, null, () => new NetworkCredential(ServerFixture.UserName, "wrong"), tokens.Add);
+            var e = Assert.Throws<UnauthorizedException>(() => context.ValidateToken("not-a-token"));
             Assert.Contains("Invalid username or password", e.Message);
-            Assert.Null(authentication.SessionToken);
+            Assert.Empty(tokens);
         }
     }
 }

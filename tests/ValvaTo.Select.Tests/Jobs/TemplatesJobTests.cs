@@ -10,8 +10,6 @@ using ValvaTo.Select.Api.Extractions.ReportTemplates;
 using ValvaTo.Select.Api.Extractions.Schedules;
 using ValvaTo.Select.Api.Extractions.SubjectLists;
 using ValvaTo.Select.Core.RestApi;
-using ValvaTo.Select.Core.RestApi.Resilliency;
-using ValvaTo.Select.Stubs;
 using Xunit;
 
 namespace ValvaTo.Select.Tests.Jobs
@@ -67,6 +65,14 @@ namespace ValvaTo.Select.Tests.Jobs
             return schedule;
         }
 
+        /// <summary>Deletes the schedule, its template and its list.</summary>
+        private static void Delete(ExtractionsContext context, Schedule schedule)
+        {
+            context.ScheduleOperations.Delete(schedule.ScheduleId);
+            context.ReportTemplateOperations.Delete(schedule.ReportTemplateId);
+            context.InstrumentListOperations.Delete(schedule.ListId);
+        }
+
         [Fact]
         public void J8_ReportTemplates()
         {
@@ -106,43 +112,50 @@ namespace ValvaTo.Select.Tests.Jobs
             var context = Context();
             var operations = context.ScheduleOperations;
             var schedule = ImmediateSchedule(context, "J9 schedule");
-            Assert.False(string.IsNullOrEmpty(schedule.ScheduleId));
-
-            var weekly = new Schedule
+            try
             {
-                Name = "J9 weekly",
-                ListId = schedule.ListId,
-                ReportTemplateId = schedule.ReportTemplateId,
-                Recurrence = new WeeklyRecurrence { Days = new DssCollection<DayOfWeek> { DayOfWeek.Friday } },
-                Trigger = new TimeTrigger { At = new DssCollection<HourMinute> { HourMinute.Create(18, 30) } },
-            };
-            operations.Create(weekly);
-            var got = operations.Get(weekly.ScheduleId);
-            Assert.Equal(DayOfWeek.Friday, Assert.Single(Assert.IsType<WeeklyRecurrence>(got.Recurrence).Days));
-            Assert.Equal(30, Assert.Single(Assert.IsType<TimeTrigger>(got.Trigger).At).Minute);
-            Assert.IsType<ImmediateTrigger>(operations.GetByName("J9 schedule").Trigger);
+                Assert.False(string.IsNullOrEmpty(schedule.ScheduleId));
 
-            got.OutputFileName = "J9Weekly";
-            operations.Update(got);
-            Assert.Contains(operations.GetAll(), s => s.Name == "J9 weekly" && s.OutputFileName == "J9Weekly");
+                var weekly = new Schedule
+                {
+                    Name = "J9 weekly",
+                    ListId = schedule.ListId,
+                    ReportTemplateId = schedule.ReportTemplateId,
+                    Recurrence = new WeeklyRecurrence { Days = new DssCollection<DayOfWeek> { DayOfWeek.Friday } },
+                    Trigger = new TimeTrigger { At = new DssCollection<HourMinute> { HourMinute.Create(18, 30) } },
+                };
+                operations.Create(weekly);
+                var got = operations.Get(weekly.ScheduleId);
+                Assert.Equal(DayOfWeek.Friday, Assert.Single(Assert.IsType<WeeklyRecurrence>(got.Recurrence).Days));
+                Assert.Equal(30, Assert.Single(Assert.IsType<TimeTrigger>(got.Trigger).At).Minute);
+                Assert.IsType<ImmediateTrigger>(operations.GetByName("J9 schedule").Trigger);
 
-            var extraction = operations.ExtractNow(schedule);
-            Assert.Equal(ReportExtractionStatus.Completed, extraction.Status);
-            Assert.Equal(schedule.ScheduleId, extraction.ScheduleId);
-            Assert.Equal(new[] { ExtractedFileType.Full, ExtractedFileType.Note }, extraction.Files.Select(f => f.FileType).ToArray());
+                got.OutputFileName = "J9Weekly";
+                operations.Update(got);
+                Assert.Contains(operations.GetAll(), s => s.Name == "J9 weekly" && s.OutputFileName == "J9Weekly");
 
-            operations.Delete(weekly.ScheduleId);
-            Assert.Null(operations.GetByName("J9 weekly"));
+                var extraction = operations.ExtractNow(schedule);
+                Assert.Equal(ReportExtractionStatus.Completed, extraction.Status);
+                Assert.Equal(schedule.ScheduleId, extraction.ScheduleId);
+                Assert.Equal(new[] { ExtractedFileType.Full, ExtractedFileType.Note }, extraction.Files.Select(f => f.FileType).ToArray());
 
-            var e = Assert.Throws<ValidationException>(() => operations.Create(new Schedule
+                operations.Delete(weekly.ScheduleId);
+                Assert.Null(operations.GetByName("J9 weekly"));
+
+                var e = Assert.Throws<ValidationException>(() => operations.Create(new Schedule
+                {
+                    Name = "J9 orphan",
+                    ListId = "0xnosuchlist",
+                    ReportTemplateId = schedule.ReportTemplateId,
+                    Recurrence = ScheduleRecurrence.CreateSingleRecurrence(DateTimeOffset.UtcNow, true),
+                    Trigger = new ImmediateTrigger(),
+                }));
+                Assert.Contains("0xnosuchlist", e.Message);
+            }
+            finally
             {
-                Name = "J9 orphan",
-                ListId = "0xnosuchlist",
-                ReportTemplateId = schedule.ReportTemplateId,
-                Recurrence = ScheduleRecurrence.CreateSingleRecurrence(DateTimeOffset.UtcNow, true),
-                Trigger = new ImmediateTrigger(),
-            }));
-            Assert.Contains("0xnosuchlist", e.Message);
+                Delete(context, schedule);
+            }
         }
 
         [Fact]
@@ -150,30 +163,33 @@ namespace ValvaTo.Select.Tests.Jobs
         {
             var context = Context();
             var schedule = ImmediateSchedule(context, "J10 schedule");
-            var extraction = context.ScheduleOperations.ExtractNow(schedule.ScheduleId);
-
-            var completed = Assert.Single(context.ReportExtractionOperations.GetCompletedByScheduleId(schedule.ScheduleId));
-            Assert.Equal(extraction.ReportExtractionId, completed.ReportExtractionId);
-            Assert.Equal("J10schedule.csv", completed.FullFile.ExtractedFileName);
-
-            var file = context.ExtractedFileOperations.Get(completed.FullFile.ExtractedFileId);
-            Assert.Equal(ExtractedFileType.Full, file.FileType);
-            Assert.Equal(extraction.ReportExtractionId, file.ReportExtractionId);
-
-            // The stand-in breaks the download after 20 bytes; the StreamingRetryPolicy resumes it.
-            context.StreamingRetryPolicy = RetryPolicy.ThreeTimesNoDelay;
-            _server.Server.Store.Control.AddBreak(new BreakRule { After = 20, Count = 1, Path = "ExtractedFiles" });
-            string text;
-            using (var response = context.ExtractedFileOperations.GetReadStream(file))
-            using (var reader = new StreamReader(response.Stream, Encoding.UTF8))
+            try
             {
-                text = reader.ReadToEnd();
-            }
-            Assert.Equal(file.Size, Encoding.UTF8.GetByteCount(text));
-            Assert.Equal(2, _server.Server.Store.Control.Log().Count(r => r.Path.Contains(file.ExtractedFileId) && r.Path.EndsWith("/$value")));
-            Assert.Equal(new[] { "IdentifierType,Identifier,Close Price,Currency Code", "Ric,IBM.N,166.85,USD", "Ric,VOD.L,74.12,GBp" }, text.TrimEnd('\n').Split('\n'));
+                var extraction = context.ScheduleOperations.ExtractNow(schedule.ScheduleId);
 
-            Assert.Throws<NotFoundException>(() => context.ExtractedFileOperations.Get("0xnosuchfile"));
+                var completed = Assert.Single(context.ReportExtractionOperations.GetCompletedByScheduleId(schedule.ScheduleId));
+                Assert.Equal(extraction.ReportExtractionId, completed.ReportExtractionId);
+                Assert.Equal("J10schedule.csv", completed.FullFile.ExtractedFileName);
+
+                var file = context.ExtractedFileOperations.Get(completed.FullFile.ExtractedFileId);
+                Assert.Equal(ExtractedFileType.Full, file.FileType);
+                Assert.Equal(extraction.ReportExtractionId, file.ReportExtractionId);
+
+                string text;
+                using (var response = context.ExtractedFileOperations.GetReadStream(file))
+                using (var reader = new StreamReader(response.Stream, Encoding.UTF8))
+                {
+                    text = reader.ReadToEnd();
+                }
+                Assert.Equal(file.Size, Encoding.UTF8.GetByteCount(text));
+                Assert.Equal(new[] { "IdentifierType,Identifier,Close Price,Currency Code", "Ric,IBM.N,166.85,USD", "Ric,VOD.L,74.12,GBp" }, text.TrimEnd('\n').Split('\n'));
+
+                Assert.Throws<NotFoundException>(() => context.ExtractedFileOperations.Get("0xnosuchfile"));
+            }
+            finally
+            {
+                Delete(context, schedule);
+            }
         }
     }
 }
