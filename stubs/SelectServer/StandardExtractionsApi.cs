@@ -28,9 +28,15 @@ namespace ValvaTo.Select.Stubs
     ///                                                  → the user's deliveries of that subscription released in the range
     ///                                                    (bounds inclusive, unquoted dates, null = open)
     ///   UserPackageDeliveries('id')/$value             → the file (data.json "Content"), with Range support
+    ///   PackageDeliveries, PackageDeliveries('id')     → PackageDelivery; POST / PUT / PATCH / DELETE change the store (the
+    ///                                                    PackageId must name a package, whose SubscriptionId it takes)
+    ///   PackageDeliveries('id')/$value                 → the file, with Range support
+    ///   PackageDeliveryGetPackageDeliveriesByPackageId(PackageId='P') → the deliveries of that package (unknown: empty)
+    ///   PackageGetByVenueId(VenueId='XLON')            → the package of the deliveries of that venue (none: 404)
     /// Data: data.json tables.standardExtractions {subscriptions, packages, userPackages [{UserPackageId, PackageId,
-    /// UserId}], deliveries [{PackageDeliveryId, UserPackageId, Name, CreateDateTime, ReleaseDateTime, Frequency,
-    /// Content}]}; FileSizeBytes and ContentMd5 are computed from Content.
+    /// UserId}], deliveries [{PackageDeliveryId, PackageId, SubscriptionId, VenueId, Name, CreateDateTime, ReleaseDateTime,
+    /// Frequency, Content}]} (they seed the set PackageDeliveries; a user's deliveries are those of the packages of the
+    /// user's user packages); FileSizeBytes and ContentMd5 are computed from Content.
     /// </summary>
     public static class StandardExtractionsApi
     {
@@ -46,6 +52,42 @@ namespace ValvaTo.Select.Stubs
             Seed(subscriptionSet, subscriptions);
             var packageSet = EntitySetApi.Map(api, store, new EntitySetOptions(Context, "Packages", "PackageId").ReadOnly());
             Seed(packageSet, packages);
+            var deliverySet = EntitySetApi.Map(api, store, new EntitySetOptions(Context, "PackageDeliveries", "PackageDeliveryId")
+            {
+                OnCreate = (ctx, set, body) => OfPackage(packageSet, body),
+                OnUpdate = (ctx, set, key, body) =>
+                {
+                    var stored = set.GetOrThrow(key)["Content"];
+                    body["Content"] = stored == null ? null : stored.DeepClone();
+                    return OfPackage(packageSet, body);
+                },
+                OnRead = (ctx, e) => WithFileFacts(e),
+            });
+            Seed(deliverySet, Rows(data, "deliveries"));
+
+            api.MapGet(Context + "/PackageDeliveries({key})/$value", (HttpContext ctx, string key) =>
+            {
+                var row = deliverySet.GetOrThrow(OData.ParseKey(key));
+                return OData.Stream(Encoding.UTF8.GetBytes(OData.AsString(row["Content"]) ?? ""), "application/octet-stream", OData.AsString(row["Name"]));
+            });
+
+            api.MapGet(Context + "/PackageDeliveryGetPackageDeliveriesByPackageId({args})", (HttpContext ctx) =>
+            {
+                var packageId = OData.Arg(OData.Args(ctx), "PackageId");
+                var found = deliverySet.Where(d => string.Equals(OData.AsString(d["PackageId"]), packageId, StringComparison.OrdinalIgnoreCase));
+                return OData.Collection(ctx, found.Select(d => (JsonNode)WithFileFacts(d)), "PackageDeliveries");
+            });
+
+            api.MapGet(Context + "/PackageGetByVenueId({args})", (HttpContext ctx) =>
+            {
+                var venueId = OData.Arg(OData.Args(ctx), "VenueId");
+                var delivery = deliverySet.FindBy("VenueId", venueId);
+                if (delivery == null)
+                {
+                    throw OData.NotFound("No Package with VenueId " + OData.FormatKey(venueId) + " exists.");
+                }
+                return OData.Entity(ctx, packageSet.GetOrThrow(OData.AsString(delivery["PackageId"])), "Packages/$entity");
+            });
 
             api.MapGet(Context + "/PackageGetPackagesBySubscriptionId({args})", (HttpContext ctx) =>
             {
@@ -61,15 +103,15 @@ namespace ValvaTo.Select.Stubs
                 OData.Entity(ctx, Find(UserPackages(ctx, data), "UserPackageId", OData.ParseKey(key), "UserPackage"), "UserPackages/$entity"));
 
             api.MapGet(Context + "/UserPackageDeliveries", (HttpContext ctx) =>
-                OData.Collection(ctx, Deliveries(ctx, data), "UserPackageDeliveries"));
+                OData.Collection(ctx, Deliveries(ctx, data, deliverySet), "UserPackageDeliveries"));
 
             api.MapGet(Context + "/UserPackageDeliveries({key})", (HttpContext ctx, string key) =>
-                OData.Entity(ctx, Find(Deliveries(ctx, data), "PackageDeliveryId", OData.ParseKey(key), "UserPackageDelivery"), "UserPackageDeliveries/$entity"));
+                OData.Entity(ctx, Find(Deliveries(ctx, data, deliverySet), "PackageDeliveryId", OData.ParseKey(key), "UserPackageDelivery"), "UserPackageDeliveries/$entity"));
 
             api.MapGet(Context + "/UserPackageDeliveries({key})/$value", (HttpContext ctx, string key) =>
             {
-                var delivery = Find(Deliveries(ctx, data), "PackageDeliveryId", OData.ParseKey(key), "UserPackageDelivery");
-                var row = Rows(data, "deliveries").First(d => OData.AsString(d["PackageDeliveryId"]) == OData.AsString(delivery["PackageDeliveryId"]));
+                var delivery = Find(Deliveries(ctx, data, deliverySet), "PackageDeliveryId", OData.ParseKey(key), "UserPackageDelivery");
+                var row = deliverySet.Get(OData.AsString(delivery["PackageDeliveryId"]));
                 return OData.Stream(Encoding.UTF8.GetBytes(OData.AsString(row["Content"]) ?? ""), "application/octet-stream", OData.AsString(row["Name"]));
             });
 
@@ -80,7 +122,7 @@ namespace ValvaTo.Select.Stubs
                     .Where(u => string.Equals(OData.AsString(u["PackageId"]), packageId, StringComparison.OrdinalIgnoreCase))
                     .Select(u => OData.AsString(u["UserPackageId"]))
                     .ToList();
-                var found = Deliveries(ctx, data).Where(d => userPackageIds.Contains(OData.AsString(d["UserPackageId"])));
+                var found = Deliveries(ctx, data, deliverySet).Where(d => userPackageIds.Contains(OData.AsString(d["UserPackageId"])));
                 return OData.Collection(ctx, found, "UserPackageDeliveries");
             });
 
@@ -94,7 +136,7 @@ namespace ValvaTo.Select.Stubs
                 {
                     throw OData.BadRequest("ToDate must not be before FromDate.");
                 }
-                var found = Deliveries(ctx, data).Where(d =>
+                var found = Deliveries(ctx, data, deliverySet).Where(d =>
                 {
                     var released = DateTimeOffset.Parse(OData.AsString(d["ReleaseDateTime"]), CultureInfo.InvariantCulture);
                     return (subscriptionId == null || string.Equals(OData.AsString(d["SubscriptionId"]), subscriptionId, StringComparison.OrdinalIgnoreCase))
@@ -170,30 +212,57 @@ namespace ValvaTo.Select.Stubs
             return result;
         }
 
-        /// <summary>The deliveries of the signed-in user's user packages, newest release first.</summary>
-        private static List<JsonNode> Deliveries(HttpContext ctx, JsonObject data)
+        /// <summary>A delivery to store: its PackageId must name a package, whose SubscriptionId it takes.</summary>
+        private static JsonObject OfPackage(EntitySet packages, JsonObject delivery)
+        {
+            var package = packages.Get(OData.AsString(delivery["PackageId"]) ?? "");
+            if (package == null)
+            {
+                throw OData.BadRequest("The package delivery's PackageId names no package.",
+                    OData.ValidationMessage("PackageId is not a package.", itemType: "PackageDelivery", propertyName: "PackageId"));
+            }
+            delivery["SubscriptionId"] = OData.AsString(package["SubscriptionId"]);
+            return delivery;
+        }
+
+        /// <summary>A stored delivery as the SDK reads it: FileSizeBytes and ContentMd5 of its file (Content), not the file.</summary>
+        private static JsonObject WithFileFacts(JsonObject delivery)
+        {
+            var text = OData.AsString(delivery["Content"]);
+            if (text != null)
+            {
+                var content = Encoding.UTF8.GetBytes(text);
+                delivery["FileSizeBytes"] = content.Length;
+                delivery["ContentMd5"] = Convert.ToBase64String(MD5.HashData(content));
+            }
+            delivery.Remove("Content");
+            return delivery;
+        }
+
+        /// <summary>The deliveries of the packages of the signed-in user's user packages, newest release first.</summary>
+        private static List<JsonNode> Deliveries(HttpContext ctx, JsonObject data, EntitySet deliveries)
         {
             var userPackages = UserPackages(ctx, data).OfType<JsonObject>().ToList();
             var result = new List<JsonObject>();
-            foreach (var row in Rows(data, "deliveries"))
+            foreach (var row in deliveries.All())
             {
-                var userPackage = userPackages.FirstOrDefault(u => OData.AsString(u["UserPackageId"]) == OData.AsString(row["UserPackageId"]));
+                var userPackage = userPackages.FirstOrDefault(u => OData.AsString(u["PackageId"]) == OData.AsString(row["PackageId"]));
                 if (userPackage == null)
                 {
                     continue;
                 }
-                var content = Encoding.UTF8.GetBytes(OData.AsString(row["Content"]) ?? "");
+                var file = WithFileFacts((JsonObject)row.DeepClone());
                 result.Add(new JsonObject
                 {
                     ["PackageDeliveryId"] = OData.AsString(row["PackageDeliveryId"]),
-                    ["UserPackageId"] = OData.AsString(row["UserPackageId"]),
+                    ["UserPackageId"] = OData.AsString(userPackage["UserPackageId"]),
                     ["SubscriptionId"] = OData.AsString(userPackage["SubscriptionId"]),
                     ["Name"] = OData.AsString(row["Name"]),
                     ["CreateDateTime"] = OData.AsString(row["CreateDateTime"]),
                     ["ReleaseDateTime"] = OData.AsString(row["ReleaseDateTime"]),
-                    ["FileSizeBytes"] = content.Length,
+                    ["FileSizeBytes"] = OData.Number(file["FileSizeBytes"]) ?? 0,
                     ["Frequency"] = OData.AsString(row["Frequency"]),
-                    ["ContentMd5"] = Convert.ToBase64String(MD5.HashData(content)),
+                    ["ContentMd5"] = OData.AsString(file["ContentMd5"]),
                 });
             }
             return result
