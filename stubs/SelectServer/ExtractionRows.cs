@@ -89,7 +89,7 @@ namespace ValvaTo.Select.Stubs
             });
         }
 
-        private static string Csv(string value)
+        internal static string Csv(string value)
         {
             value = value ?? string.Empty;
             return value.IndexOfAny(new[] { ',', '"', '\n' }) >= 0 ? "\"" + value.Replace("\"", "\"\"") + "\"" : value;
