@@ -19,6 +19,9 @@ namespace ValvaTo.Select.Stubs
     ///   GET Users/UserPreferences       → {"value":[…]}
     ///   GET Users/UserClaims            → {"value":[{UserClaimId, UserId, Type, Subject, Value}]} of the signed-in user
     ///   GET Users/UserClaims('9000001-1') → one claim
+    ///   GET Users/UserGetUsersWithClaim(ClaimType='Role',ClaimSubject='CanView',ClaimValue='true')
+    ///                                   → the users with such a claim (a null argument matches any), as Users/Users
+    ///   GET Users/UserGetAllQadUsers    → the users with the claim of data.json tables.users "qadUserClaim"
     /// Preferences and claims start from data.json tables.users ("preferences", "claims").
     /// </summary>
     public static class UsersApi
@@ -66,6 +69,17 @@ namespace ValvaTo.Select.Stubs
                 }
                 return OData.Entity(ctx, Shape(ctx, user, preferences, claims), "Users/$entity");
             });
+
+            api.MapGet("Users/UserGetUsersWithClaim({args})", (HttpContext ctx) =>
+            {
+                var args = OData.Args(ctx);
+                return OData.Collection(ctx, UsersWithClaim(ctx, store, preferences, claims, OData.Arg(args, "ClaimType"), OData.Arg(args, "ClaimSubject"), OData.Arg(args, "ClaimValue")), "Users");
+            });
+            api.MapGet("Users/UserGetAllQadUsers", (HttpContext ctx) =>
+            {
+                var qad = tables["qadUserClaim"] ?? new JsonObject();
+                return OData.Collection(ctx, UsersWithClaim(ctx, store, preferences, claims, OData.Text(qad, "Type"), OData.Text(qad, "Subject"), OData.Text(qad, "Value")), "Users");
+            });
         }
 
         /// <summary>The store's set, filled from data.json on first use.</summary>
@@ -80,6 +94,16 @@ namespace ValvaTo.Select.Stubs
                 }
             }
             return set;
+        }
+
+        /// <summary>The users with a claim of this type, subject and value (a null one matches any).</summary>
+        private static IEnumerable<JsonNode> UsersWithClaim(HttpContext ctx, Store store, EntitySet preferences, EntitySet claims, string type, string subject, string value)
+        {
+            Func<JsonObject, string, string, bool> matches = (c, name, wanted) => wanted == null || string.Equals(OData.AsString(c[name]), wanted, StringComparison.OrdinalIgnoreCase);
+            var userIds = claims.Where(c => matches(c, "Type", type) && matches(c, "Subject", subject) && matches(c, "Value", value))
+                .Select(c => OData.AsString(c["UserId"]))
+                .ToList();
+            return store.Users().Where(u => userIds.Contains(OData.AsString(u["UserId"]))).Select(u => (JsonNode)Shape(ctx, u, preferences, claims));
         }
 
         private static IEnumerable<JsonNode> ClaimsOf(EntitySet claims, JsonNode userId)
