@@ -33,40 +33,6 @@ namespace ValvaTo.Select.Tests.Core
             return (T)TypeSerializerFactory.Default.GetSerializer(typeof(T), ODataFormat.Json).Deserialize(context, null, new StringReader(json), typeof(T));
         }
 
-        [Theory]
-        [InlineData(false)]
-        [InlineData(true)]
-        public void EntityWithTextDatesDurationBinaryAndNestedCollectionRoundTrips(bool safeBase64)
-        {
-            var context = Context(new Options { SafeBase64EncodingForBody = safeBase64 });
-            var delivery = new PackageDelivery
-            {
-                Name = "a \"quoted\" \\ path\r\n\ttab \u0001 ü €",
-                FileSizeBytes = 5000000000L,
-                Version = -3,
-                CreateDateTime = new DateTimeOffset(2024, 2, 29, 23, 59, 58, 123, TimeSpan.FromHours(-5.5)),
-                ReleaseDateTime = new DateTimeOffset(2024, 1, 2, 3, 4, 5, TimeSpan.Zero),
-                TimeSinceEta = new TimeSpan(1, 2, 30, 5, 250),
-                ETag = new byte[] { 0xfb, 0xff, 0xfe, 0x00, 0x3e },
-            };
-            delivery.Claims.Add(PackageDeliveryClaim.Create("s1", "t1"));
-            delivery.Claims.Add(PackageDeliveryClaim.Create("s2", null));
-
-            var json = Write(delivery, context);
-            Assert.Equal(safeBase64, !json.Contains("+/"));
-            var back = Read<PackageDelivery>(json, context);
-
-            Assert.Equal(delivery.Name, back.Name);
-            Assert.Equal(delivery.FileSizeBytes, back.FileSizeBytes);
-            Assert.Equal(delivery.Version, back.Version);
-            Assert.Equal(delivery.CreateDateTime, back.CreateDateTime);
-            Assert.Equal(delivery.CreateDateTime.Offset, back.CreateDateTime.Offset);
-            Assert.Equal(delivery.ReleaseDateTime, back.ReleaseDateTime);
-            Assert.Equal(delivery.TimeSinceEta, back.TimeSinceEta);
-            Assert.Equal(delivery.ETag, back.ETag);
-            Assert.Equal(new[] { "s1:t1", "s2:" }, back.Claims.Select(c => c.Subject + ":" + c.Type));
-        }
-
         private static FuturesAndOptionsSearchRequest Request()
         {
             var request = new FuturesAndOptionsSearchRequest

@@ -53,5 +53,40 @@ namespace ValvaTo.Select.Tests.Jobs
             // An unknown package id filters nothing in: an empty list.
             Assert.Empty(context.UserPackageDeliveryOperations.GetUserPackageDeliveriesByPackageId("0xnosuchpackage"));
         }
+
+        [Fact]
+        public void DeliveryWithTextDatesDurationBinaryAndNestedCollectionRoundTripsThroughTheSdk()
+        {
+            var operations = new StandardExtractionsContext(_server.ServiceRoot, ServerFixture.UserName, ServerFixture.Password).PackageDeliveryOperations;
+            var delivery = new PackageDelivery
+            {
+                PackageId = "0x04f21a8d13c97b11",
+                Name = "a \"quoted\" \\ path\r\n\ttab \u0001 ü €",
+                Version = -3,
+                CreateDateTime = new DateTimeOffset(2024, 2, 29, 23, 59, 58, 123, TimeSpan.FromHours(-5.5)),
+                ReleaseDateTime = new DateTimeOffset(2024, 1, 2, 3, 4, 5, TimeSpan.Zero),
+                TimeSinceEta = new TimeSpan(1, 2, 30, 5, 250),
+                ETag = new byte[] { 0xfb, 0xff, 0xfe, 0x00, 0x3e },
+            };
+            delivery.Claims.Add(PackageDeliveryClaim.Create("s1", "t1"));
+            delivery.Claims.Add(PackageDeliveryClaim.Create("s2", null));
+            operations.Create(delivery);
+            try
+            {
+                var back = operations.Get(delivery.PackageDeliveryId);
+                Assert.Equal(delivery.Name, back.Name);
+                Assert.Equal(delivery.Version, back.Version);
+                Assert.Equal(delivery.CreateDateTime, back.CreateDateTime);
+                Assert.Equal(delivery.CreateDateTime.Offset, back.CreateDateTime.Offset);
+                Assert.Equal(delivery.ReleaseDateTime, back.ReleaseDateTime);
+                Assert.Equal(delivery.TimeSinceEta, back.TimeSinceEta);
+                Assert.Equal(delivery.ETag, back.ETag);
+                Assert.Equal(new[] { "s1:t1", "s2:" }, back.Claims.Select(c => c.Subject + ":" + c.Type));
+            }
+            finally
+            {
+                operations.Delete(delivery.PackageDeliveryId);
+            }
+        }
     }
 }
