@@ -21,6 +21,8 @@ namespace ValvaTo.Select.Core.RestApi.Serializers.Json.Parser
     /// fraction or an exponent), bool and null. Date-times stay strings, for the primitive value
     /// formatter to convert. Malformed JSON is reported as <see cref="FormatSerializerException"/>;
     /// comments are skipped. Numbers with a fraction or an exponent must fit in decimal.
+    /// A member whose value is null is not handed to the object builder: the object keeps the
+    /// member's default.
     /// </remarks>
     public class JsonODataParser
     {
@@ -139,6 +141,11 @@ namespace ValvaTo.Select.Core.RestApi.Serializers.Json.Parser
                 RequireDoubleQuotes(json, "member name");
                 var name = (string)json.Value;
                 ReadRequired(json, string.Format("the value of member '{0}'", name));
+                if (json.TokenType == JsonToken.Null)
+                {
+                    // A member with no value is not handed over: the object keeps its default.
+                    continue;
+                }
 
                 object value;
                 if (json.TokenType == JsonToken.StartObject || json.TokenType == JsonToken.StartArray)
