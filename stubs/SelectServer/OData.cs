@@ -477,54 +477,14 @@ namespace ValvaTo.Select.Stubs
         #region replies
 
         /// <summary>
-        /// A JSON reply with the OData headers. Properties whose value is null are left out (the
-        /// root "value" excepted): the SDK's parser cannot read null for e.g. a DateTimeOffset, and an
-        /// absent property leaves the SDK's default.
+        /// A JSON reply with the OData headers. Properties whose value is null are written as null,
+        /// as an OData service writes a property that has no value.
         /// </summary>
         public static Reply Json(int status, JsonNode body)
         {
-            if (body != null)
-            {
-                body = body.DeepClone();
-                DropNulls(body, true);
-            }
             var reply = new Reply(status, JsonContentType, body == null ? null : Encoding.UTF8.GetBytes(body.ToJsonString(WriteOptions)));
             reply.Headers["OData-Version"] = "4.0";
             return reply;
-        }
-
-        private static void DropNulls(JsonNode node, bool isRoot)
-        {
-            var obj = node as JsonObject;
-            if (obj != null)
-            {
-                foreach (var property in obj.ToList())
-                {
-                    if (property.Value == null)
-                    {
-                        if (!(isRoot && property.Key == "value"))
-                        {
-                            obj.Remove(property.Key);
-                        }
-                    }
-                    else
-                    {
-                        DropNulls(property.Value, false);
-                    }
-                }
-                return;
-            }
-            var array = node as JsonArray;
-            if (array != null)
-            {
-                foreach (var item in array)
-                {
-                    if (item != null)
-                    {
-                        DropNulls(item, false);
-                    }
-                }
-            }
         }
 
         /// <summary>
