@@ -12,7 +12,7 @@ namespace ValvaTo.Select.Stubs
     /// J15 Quota (QuotaContext), for the signed-in user:
     ///   GET Quota/GetQuotaInformation
     ///       → {"value":[{Count, Limit, Category:{Code, Name}}]}: per category that the user has a limit or
-    ///         authorizations in, Count = the user's authorizations, Limit = the user's limit (left out if none)
+    ///         authorizations in, Count = the user's authorizations, Limit = the user's limit (null if none)
     ///   GET Quota/GetAuthorizedRicList(CategoryCode='EQ')   (or ?CategoryCode='EQ')
     ///       → {"value":[{AssetClass, AuthorizedValue, AuthorizationDate, AuthorizationDescription, AuthorizationUserId}]};
     ///         an unknown or missing category → 400
