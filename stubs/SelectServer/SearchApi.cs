@@ -25,10 +25,22 @@ namespace ValvaTo.Select.Stubs
     ///   POST Search/EntitySearch             {"SearchRequest":{Identifier…,Name,DomicileCodes[],CountryOfIncorporationCodes[],
     ///                                           TrBusinessClassificationCodes[],VerifiedOnly,RegulatedOnly,IssuersOnly,ActiveOnly}}
     ///   POST Search/HistoricalSearch         {"Request":{Identifier,IdentifierType,Range:{Start,End},ResultsBy,DomainCodes[]}}
+    ///   POST Search/BenchmarkSearch, LoanSearch, FundSearch, CommoditySearch, MortgageSearch, UsMunicipalSearch,
+    ///        CmoAbsSearch, MifidSubclassSearch, OtcsSearch   {"SearchRequest":{…}}: the rows of their Group (Benchmarks,
+    ///        Loans, Funds, Commodities, MortgageBackedSecurities, Municipals, CollatetizedMortgageObligations,
+    ///        MifidSubclasses, Otcs); a code list with "&lt;Name&gt;Operator":"Exclude" keeps the rows not in it
+    ///   POST Search/HistoricalCriteriaSearch {"Request":{RicPattern,DescriptionPattern,…Codes[],CouponRate:{Value,Min,Max},…,Range,ResultsBy}}
+    ///   POST Search/HistoricalChainResolution {"Request":{ChainRics[],Range}}: Search.Constituents ({Ric,From,To}) of chain rows
+    ///   POST Search/ReferenceHistory         {"Request":{Rics[],Range,ResultsBy}}: Search.FidHistory ({Ric,Field,Value,Timestamp})
     ///   → {"@odata.context":"…/Search/$metadata#Collection(…)","value":[ValidatedInstrument | EquitySearchResult | …]}
+    ///   POST Search/HistoricalBulkSearch     {"Request":{Identifiers[{Identifier,IdentifierType}],Range,ResultsBy}}
+    ///   → one HistoricalBulkSearchResult {Results[],Truncated,ValidationMessages[]} (an identifier that finds nothing is named there)
+    /// Historical results: ResultsBy Ric gives one result per RIC of the instrument's history in the range;
+    /// ResultsBy Entity one per instrument, named by an identifier other than its RIC.
     /// Identifier and text criteria take '*' wildcards. Results are paged by tables.search.PageSize
     /// (or Prefer: odata.maxpagesize, if smaller) with "@odata.nextlink"; the SDK POSTs to that link
     /// with no body, so the link names the stored request (?search=&lt;id&gt;&amp;$skiptoken=N).
+    /// LoanSearch and the historical searches, which the SDK cannot page, give every row at once.
     ///   GET Search/GetCountries, GetCurrencies, GetExchanges, GetFileCodes, … → the rows of tables.content.&lt;Set&gt;
     ///   GET Search/GetHistorical&lt;Name&gt;      → the rows of tables.search.HistoricalLookups.&lt;Name&gt;
     ///   → {"@odata.context":…,"value":[{Code,Name[,IsoCode]}]}
@@ -46,7 +58,48 @@ namespace ValvaTo.Select.Stubs
             MapSearch(api, store, "FuturesAndOptionsSearch", "SearchRequest", "Search.FuturesAndOptionsSearchResult", FuturesAndOptionsSearch);
             MapSearch(api, store, "GovCorpSearch", "SearchRequest", "Content.ValidatedInstrument", GovCorpSearch);
             MapSearch(api, store, "EntitySearch", "SearchRequest", "Content.ValidatedEntity", EntitySearch);
-            MapSearch(api, store, "HistoricalSearch", "Request", "Search.HistoricalSearchResult", HistoricalSearch);
+            MapSearch(api, store, "HistoricalSearch", "Request", "Search.HistoricalSearchResult", HistoricalSearch, false);
+            MapSearch(api, store, "BenchmarkSearch", "SearchRequest", "Search.BenchmarkSearchResult", BenchmarkSearch);
+            MapSearch(api, store, "LoanSearch", "SearchRequest", "Search.LoanSearchResult", LoanSearch, false);
+            MapSearch(api, store, "FundSearch", "SearchRequest", "Search.FundSearchResult", FundSearch);
+            MapSearch(api, store, "CommoditySearch", "SearchRequest", "Search.CommoditySearchResult", CommoditySearch);
+            MapSearch(api, store, "MortgageSearch", "SearchRequest", "Content.ValidatedInstrument", MortgageSearch);
+            MapSearch(api, store, "UsMunicipalSearch", "SearchRequest", "Content.ValidatedInstrument", UsMunicipalSearch);
+            MapSearch(api, store, "CmoAbsSearch", "SearchRequest", "Content.ValidatedInstrument", CmoAbsSearch);
+            MapSearch(api, store, "MifidSubclassSearch", "SearchRequest", "Search.MifidSubclassSearchResult", MifidSubclassSearch);
+            MapSearch(api, store, "OtcsSearch", "SearchRequest", "Search.OtcsSearchResult", OtcsSearch);
+            MapSearch(api, store, "HistoricalCriteriaSearch", "Request", "Search.HistoricalSearchResult", HistoricalCriteriaSearch, false);
+            MapSearch(api, store, "HistoricalChainResolution", "Request", "Search.HistoricalChainInstrument", HistoricalChainResolution, false);
+            MapSearch(api, store, "ReferenceHistory", "Request", "Search.ReferenceHistoryResult", ReferenceHistory, false);
+
+            api.MapPost("Search/HistoricalBulkSearch", async (HttpContext ctx) =>
+            {
+                var request = OData.Resolve(await OData.ReadBody(ctx), "Request") as JsonObject;
+                if (request == null)
+                {
+                    throw OData.BadRequest("The request body must hold the parameter 'Request'.");
+                }
+                var results = new JsonArray();
+                var messages = new JsonArray();
+                foreach (var identifier in (request["Identifiers"] as JsonArray ?? new JsonArray()).OfType<JsonObject>())
+                {
+                    var one = new JsonObject
+                    {
+                        ["Identifier"] = Copy(identifier["Identifier"]),
+                        ["IdentifierType"] = Copy(identifier["IdentifierType"]),
+                        ["Range"] = Copy(request["Range"]),
+                        ["ResultsBy"] = Copy(request["ResultsBy"]),
+                    };
+                    var found = HistoricalSearch(one, Instruments(store)) ?? new List<JsonObject>();
+                    found.ForEach(r => results.Add(r));
+                    if (found.Count == 0)
+                    {
+                        messages.Add("Identifier '" + OData.Text(identifier, "Identifier") + "' (" + OData.Text(identifier, "IdentifierType") + ") was not found.");
+                    }
+                }
+                var result = new JsonObject { ["Results"] = results, ["Truncated"] = false, ["TruncatedIdentiferExpansionCount"] = 0, ["ValidationMessages"] = messages };
+                return OData.Entity(ctx, result, ApiNamespace + "Search.HistoricalBulkSearchResult");
+            });
 
             api.MapGet("Search/Get{name}", (HttpContext ctx, string name) =>
             {
@@ -73,9 +126,10 @@ namespace ValvaTo.Select.Stubs
         /// <summary>
         /// POST Search/&lt;action&gt;: the request (from the body, or stored when a next link is
         /// followed), filtered and shaped by <paramref name="search"/> (null when the request gives
-        /// no criteria), then paged.
+        /// no criteria), then paged (not <paramref name="paged"/>: the searches whose SDK call has no
+        /// next-link overload get every row, unless Prefer: odata.maxpagesize asks for pages).
         /// </summary>
-        private static void MapSearch(RouteGroupBuilder api, Store store, string action, string parameter, string resultType, Func<JsonObject, List<JsonObject>, List<JsonObject>> search)
+        private static void MapSearch(RouteGroupBuilder api, Store store, string action, string parameter, string resultType, Func<JsonObject, List<JsonObject>, List<JsonObject>> search, bool paged = true)
         {
             api.MapPost("Search/" + action, async (HttpContext ctx) =>
             {
@@ -98,14 +152,14 @@ namespace ValvaTo.Select.Stubs
 
                 var items = search(request, Instruments(store)) ?? new List<JsonObject>();
 
-                var pageSize = PageSize(store);
+                var pageSize = paged ? PageSize(store) : int.MaxValue;
                 if (string.IsNullOrEmpty(stored) && items.Count > Math.Min(pageSize, OData.PreferredMaxPageSize(ctx) ?? pageSize))
                 {
                     // The next link has to bring the request back: it names the stored copy.
                     var id = requests.KeyOf(requests.Create(new JsonObject { ["Request"] = request.DeepClone() }));
                     ctx.Request.QueryString = ctx.Request.QueryString.Add("search", id);
                 }
-                return OData.Collection(ctx, items, "Collection(" + ApiNamespace + resultType + ")", pageSize);
+                return OData.Collection(ctx, items, "Collection(" + ApiNamespace + resultType + ")", paged ? pageSize : (int?)null);
             });
         }
 
@@ -135,6 +189,7 @@ namespace ValvaTo.Select.Stubs
             AddExact(criteria, request, "OrgId", i => OData.Text(i, "Search/IssuerOrgId"));
             AddExact(criteria, request, "AssetStatus", i => OData.Text(i, "Search/AssetStatus"));
             AddCodes(criteria, request, "SubTypeCodes", i => OData.Text(i, "Search/SubTypeCode"));
+            AddCodes(criteria, request, "AssetCategoryCodes", i => OData.Text(i, "Fields/Asset Category"));
             AddCodes(criteria, request, "CurrencyCodes", i => OData.Text(i, "Fields/Currency Code"));
             AddCodes(criteria, request, "DomicileCodes", i => OData.Text(i, "Search/DomicileCode"));
             AddCodes(criteria, request, "ExchangeCodes", i => OData.Text(i, "Fields/Exchange Code"));
@@ -194,21 +249,15 @@ namespace ValvaTo.Select.Stubs
             AddText(criteria, request, "Issuer", i => OData.Text(i, "Search/Issuer"));
             AddExact(criteria, request, "Ticker", i => OData.Text(i, "Identifiers/Ticker"));
             AddExact(criteria, request, "CountryCode", i => OData.Text(i, "Search/CountryCode"));
+            AddExact(criteria, request, "IndustrySectorCode", i => OData.Text(i, "Search/IndustrySectorCode"));
             AddCodes(criteria, request, "AssetStatuses", i => OData.Text(i, "Search/AssetStatus"));
             AddCodes(criteria, request, "CurrencyCodes", i => OData.Text(i, "Fields/Currency Code"));
+            AddRatings(criteria, request);
             AddComparison(criteria, request, "Coupon", i => OData.Number(OData.Resolve(i, "Search/Coupon")));
             AddComparison(criteria, request, "IssueDate", i => OData.DateNumber(OData.Resolve(i, "Search/IssueDate")));
             AddComparison(criteria, request, "MaturityDate", i => OData.DateNumber(OData.Resolve(i, "Search/MaturityDate")));
-            var groups = new[] { "Agency", "Government", "Corporate", "Supra" }.Where(g => OData.Flag(request, "Group/" + g)).ToList();
-            if (groups.Count > 0)
-            {
-                criteria.Add(i => In(OData.Text(i, "Search/GovCorpGroup"), groups));
-            }
-            var flags = new[] { "Callable", "Convertable", "Extendable", "Putable", "Sinkable" }.Where(f => OData.Flag(request, f)).ToList();
-            if (flags.Count > 0)
-            {
-                criteria.Add(i => flags.All(f => OData.Flag(i, "Search/" + f)));
-            }
+            AddGroups(criteria, request, "Group", "Search/GovCorpGroup", "Agency", "Government", "Corporate", "Supra");
+            AddFlags(criteria, request, "Callable", "Convertable", "Extendable", "Putable", "Sinkable");
             return Filter(instruments, "GovCorp", criteria, i => Validated(i, request));
         }
 
@@ -216,7 +265,9 @@ namespace ValvaTo.Select.Stubs
         {
             var criteria = new List<Func<JsonObject, bool>>();
             AddIdentifier(criteria, request);
-            AddText(criteria, request, "Name", i => OData.Text(i, "Description"));
+            // The official name is the Description; other names count unless OfficialNameOnly.
+            var officialNameOnly = OData.Flag(request, "OfficialNameOnly");
+            AddText(criteria, request, "Name", i => new[] { OData.Text(i, "Description") }.Concat(officialNameOnly ? new string[0] : Strings(i, "Search/OtherNames")));
             AddCodes(criteria, request, "DomicileCodes", i => OData.Text(i, "Search/Domicile"));
             AddCodes(criteria, request, "CountryOfIncorporationCodes", i => OData.Text(i, "Search/CountryOfIncorporation"));
             var classifications = Strings(request, "TrBusinessClassificationCodes");
@@ -252,28 +303,249 @@ namespace ValvaTo.Select.Stubs
                 return null;
             }
             var type = OData.IdentifierType(request, "IdentifierType");
-            var start = OData.DateNumber(OData.Resolve(request, "Range/Start"));
-            var end = OData.DateNumber(OData.Resolve(request, "Range/End"));
             var domains = Strings(request, "DomainCodes");
             return instruments
                 .Where(i => i["Group"] != null)
                 .Where(i => MatchesIdentifier(i, identifier, type)
                     || ((type == null || type == "Ric") && History(i).Any(h => Like(OData.Text(h, "Ric"), identifier))))
                 .Where(i => domains.Count == 0 || In(OData.Text(i, "Search/DomainCode"), domains))
-                .Where(i => (start == null || !(OData.DateNumber(OData.Resolve(i, "Search/LastDate")) < start))
-                    && (end == null || !(OData.DateNumber(OData.Resolve(i, "Search/FirstDate")) > end)))
-                .Select(i =>
+                .SelectMany(i => Historical(i, request))
+                .ToList();
+        }
+
+        private static List<JsonObject> BenchmarkSearch(JsonObject request, List<JsonObject> instruments)
+        {
+            var criteria = new List<Func<JsonObject, bool>>();
+            AddIdentifier(criteria, request);
+            AddText(criteria, request, "Description", i => OData.Text(i, "Description"));
+            return Filter(instruments, "Benchmarks", criteria, i => Validated(i, request));
+        }
+
+        private static List<JsonObject> LoanSearch(JsonObject request, List<JsonObject> instruments)
+        {
+            var criteria = new List<Func<JsonObject, bool>>();
+            AddIdentifier(criteria, request);
+            AddText(criteria, request, "CompanyName", i => OData.Text(i, "Search/CompanyName"));
+            AddExact(criteria, request, "Ticker", i => OData.Text(i, "Identifiers/Ticker"));
+            AddCodes(criteria, request, "FacilityTypeCodes", i => OData.Text(i, "Search/FacilityType"));
+            AddCodes(criteria, request, "DomicileCodes", i => OData.Text(i, "Search/DomicileCode"));
+            AddCodes(criteria, request, "BaseRateCodes", i => OData.Text(i, "Search/BaseRate"));
+            AddCodes(criteria, request, "CurrencyCodes", i => OData.Text(i, "Fields/Currency Code"));
+            AddCodes(criteria, request, "IndustryCodes", i => OData.Text(i, "Search/IndustryCode"));
+            AddComparison(criteria, request, "MaturityDate", i => OData.DateNumber(OData.Resolve(i, "Search/MaturityDate")));
+            AddComparison(criteria, request, "Margin", i => OData.Number(OData.Resolve(i, "Search/Margin")));
+            AddComparison(criteria, request, "BidPrice", i => OData.Number(OData.Resolve(i, "Fields/Bid Price")));
+            if (OData.Flag(request, "ActiveOnly"))
+            {
+                criteria.Add(i => OData.Text(i, "Search/AssetStatus") == "Active");
+            }
+            return Filter(instruments, "Loans", criteria, i =>
+            {
+                var result = WithMembers(Validated(i, request), i, "CompanyName", "MaturityDate", "FacilityType", "FacilityAmount");
+                result["BaseRateMargin"] = OData.Text(i, "Search/BaseRate") + " + " + OData.Text(i, "Search/Margin");
+                result["Domicile"] = OData.Text(i, "Search/DomicileCode");
+                result["FacilityCurrency"] = OData.Text(i, "Fields/Currency Code");
+                return result;
+            });
+        }
+
+        private static List<JsonObject> FundSearch(JsonObject request, List<JsonObject> instruments)
+        {
+            var criteria = new List<Func<JsonObject, bool>>();
+            AddIdentifier(criteria, request);
+            AddExact(criteria, request, "AssetStatus", i => OData.Text(i, "Search/AssetStatus"));
+            AddText(criteria, request, "FundName", i => OData.Text(i, "Search/FundName"));
+            AddText(criteria, request, "FundAdministrator", i => OData.Text(i, "Search/FundAdministrator"));
+            AddText(criteria, request, "PortfolioManager", i => OData.Text(i, "Search/PortfolioManager"));
+            AddCodes(criteria, request, "DomicileCodes", i => OData.Text(i, "Search/DomicileCode"));
+            AddCodes(criteria, request, "CurrencyCodes", i => OData.Text(i, "Fields/Currency Code"));
+            AddCodes(criteria, request, "SubTypes", i => OData.Text(i, "Search/SubType"));
+            return Filter(instruments, "Funds", criteria, i =>
+            {
+                var result = WithMembers(Validated(i, request, false), i, "FundName", "FundAdministrator", "PortfolioManager", "DomicileCode",
+                    "InvestmentType", "SubType", "AssetStatus", "IssuerName", "IssuerOrgId");
+                result["CurrencyCode"] = OData.Text(i, "Fields/Currency Code");
+                return result;
+            });
+        }
+
+        private static List<JsonObject> CommoditySearch(JsonObject request, List<JsonObject> instruments)
+        {
+            var criteria = new List<Func<JsonObject, bool>>();
+            AddIdentifier(criteria, request);
+            AddKeywords(criteria, request, "KeywordQuery", i => new[] { OData.Text(i, "Description"), OData.Text(i, "Search/LongDescription") });
+            AddText(criteria, request, "Description", i => OData.Text(i, "Description"));
+            AddExact(criteria, request, "AssetStatus", i => OData.Text(i, "Search/AssetStatus"));
+            AddExact(criteria, request, "ContractMonthAndYear", i => OData.Text(i, "Search/ContractMonthAndYear"));
+            AddExact(criteria, request, "PrimaryChain", i => OData.Text(i, "Search/PrimaryChainOrTile"));
+            AddComparison(criteria, request, "ExpirationDate", i => OData.DateNumber(OData.Resolve(i, "Fields/Expiration Date")));
+            AddCodes(criteria, request, "CurrencyCodes", i => OData.Text(i, "Fields/Currency Code"));
+            AddCodes(criteria, request, "ExchangeCodes", i => OData.Text(i, "Fields/Exchange Code"));
+            foreach (var codes in new[] { "AssetCategoryCodes:AssetCategory", "FileCodes:FileCode", "FrequenciesOfUpdate:FrequencyOfUpdate", "LotUnits:LotUnits",
+                "RcsUnderlyingProducts:RcsUnderlyingProduct", "SourceNames:SourceName", "SourceTypes:SourceType", "TrClassificationSchemes:TrClassificationScheme",
+                "CommoditiesUnderlyingAssets:CommoditiesUnderlyingAsset", "PdpCodes:PdpCode", "Tags:Tag" })
+            {
+                var names = codes.Split(':');
+                AddCodes(criteria, request, names[0], i => OData.Text(i, "Search/" + names[1]));
+            }
+            return Filter(instruments, "Commodities", criteria, i =>
+            {
+                var result = WithMembers(Validated(i, request), i, "LongDescription", "AssetStatus", "ContractMonthAndYear", "PrimaryChainOrTile", "AssetCategory",
+                    "FrequencyOfUpdate", "LotUnits", "SourceName", "SourceType", "CommoditiesUnderlyingAsset", "RcsUnderlyingProduct", "TrClassificationScheme", "FileCode", "Tag");
+                result["CurrencyCode"] = OData.Text(i, "Fields/Currency Code");
+                result["ExchangeCode"] = OData.Text(i, "Fields/Exchange Code");
+                var expiration = OData.Text(i, "Fields/Expiration Date");
+                result["ExpirationDate"] = expiration == null ? null : expiration + "T00:00:00.000Z";
+                return result;
+            });
+        }
+
+        private static List<JsonObject> MortgageSearch(JsonObject request, List<JsonObject> instruments)
+        {
+            var criteria = new List<Func<JsonObject, bool>>();
+            AddIdentifier(criteria, request);
+            foreach (var name in new[] { "AgencyCode", "PoolNumber", "PoolTypeCode", "AmortizationType", "SecurityGroup", "SettleMonth" })
+            {
+                AddExact(criteria, request, name, i => OData.Text(i, "Search/" + name));
+            }
+            AddComparison(criteria, request, "CouponRate", i => OData.Number(OData.Resolve(i, "Search/Coupon")));
+            AddCodes(criteria, request, "AssetStatuses", i => OData.Text(i, "Search/AssetStatus"));
+            return Filter(instruments, "MortgageBackedSecurities", criteria, i => Validated(i, request));
+        }
+
+        private static List<JsonObject> UsMunicipalSearch(JsonObject request, List<JsonObject> instruments)
+        {
+            var criteria = new List<Func<JsonObject, bool>>();
+            AddIdentifier(criteria, request);
+            AddCodes(criteria, request, "AssetStatuses", i => OData.Text(i, "Search/AssetStatus"));
+            AddComparison(criteria, request, "CouponRate", i => OData.Number(OData.Resolve(i, "Search/Coupon")));
+            AddComparison(criteria, request, "MaturityDate", i => OData.DateNumber(OData.Resolve(i, "Search/MaturityDate")));
+            AddFlags(criteria, request, "Callable", "Putable", "Sinkable");
+            AddText(criteria, request, "IssuerDescription", i => OData.Text(i, "Search/Issuer"));
+            AddRatings(criteria, request);
+            AddExact(criteria, request, "StateCode", i => OData.Text(i, "Search/StateCode"));
+            return Filter(instruments, "Municipals", criteria, i => Validated(i, request));
+        }
+
+        private static List<JsonObject> CmoAbsSearch(JsonObject request, List<JsonObject> instruments)
+        {
+            var criteria = new List<Func<JsonObject, bool>>();
+            AddIdentifier(criteria, request);
+            AddGroups(criteria, request, "SecurityGroup", "Search/CmoAbsGroup", "Agency", "AssetBacked", "Cdo", "Cmbs", "WholeLoan");
+            AddExact(criteria, request, "SecurityGroup/SubGroupTypeCode", i => OData.Text(i, "Search/SubGroupTypeCode"));
+            AddText(criteria, request, "Issue", i => OData.Text(i, "Search/Issue"));
+            AddExact(criteria, request, "Tranche", i => OData.Text(i, "Search/Tranche"));
+            AddExact(criteria, request, "Series", i => OData.Text(i, "Search/Series"));
+            AddComparison(criteria, request, "CouponRate", i => OData.Number(OData.Resolve(i, "Search/Coupon")));
+            AddCodes(criteria, request, "AssetStatuses", i => OData.Text(i, "Search/AssetStatus"));
+            AddCodes(criteria, request, "CurrencyCodes", i => OData.Text(i, "Fields/Currency Code"));
+            return Filter(instruments, "CollatetizedMortgageObligations", criteria, i => Validated(i, request));
+        }
+
+        private static List<JsonObject> MifidSubclassSearch(JsonObject request, List<JsonObject> instruments)
+        {
+            var criteria = new List<Func<JsonObject, bool>>();
+            AddIdentifier(criteria, request);
+            AddKeywords(criteria, request, "KeywordQuery", i => new[] { OData.Text(i, "Description") }
+                .Concat((OData.Resolve(i, "Search/Classification") as JsonObject ?? new JsonObject()).Select(p => OData.AsString(p.Value))));
+            return Filter(instruments, "MifidSubclasses", criteria, i => Classified(i, request));
+        }
+
+        private static List<JsonObject> OtcsSearch(JsonObject request, List<JsonObject> instruments)
+        {
+            var criteria = new List<Func<JsonObject, bool>>();
+            AddIdentifier(criteria, request);
+            if (OData.Text(request, "AssetStatus") != "All")
+            {
+                AddExact(criteria, request, "AssetStatus", i => OData.Text(i, "Search/AssetStatus"));
+            }
+            return Filter(instruments, "Otcs", criteria, i => Classified(i, request));
+        }
+
+        private static List<JsonObject> HistoricalCriteriaSearch(JsonObject request, List<JsonObject> instruments)
+        {
+            var criteria = new List<Func<JsonObject, bool>>();
+            var ric = OData.Text(request, "RicPattern");
+            if (!string.IsNullOrEmpty(ric))
+            {
+                criteria.Add(i => Rics(i).Any(r => Like(r, ric)));
+            }
+            AddExact(criteria, request, "DescriptionPattern", i => OData.Text(i, "Description"));
+            foreach (var codes in new[] { "BondTypeCodes:BondTypeCode", "ContributorIds:ContributorId", "CountryCodes:CountryCode", "DomainCodes:DomainCode",
+                "FutureMonthCodes:FutureMonthCode", "InstrumentTypeCodes:InstrumentTypeCode", "OptionMonthCodes:OptionMonthCode", "OptionTypeCodes:OptionTypeCode" })
+            {
+                var names = codes.Split(':');
+                AddCodes(criteria, request, names[0], i => OData.Text(i, "Search/" + names[1]));
+            }
+            AddCodes(criteria, request, "CurrencyCodes", i => OData.Text(i, "Fields/Currency Code"));
+            AddCodes(criteria, request, "ExchangeCodes", i => OData.Text(i, "Fields/Exchange Code"));
+            AddComparison(criteria, request, "CouponRate", i => OData.Number(OData.Resolve(i, "Search/Coupon")));
+            AddComparison(criteria, request, "StrikePrice", i => OData.Number(OData.Resolve(i, "Fields/Strike Price")));
+            AddComparison(criteria, request, "ExpiryDate", i => OData.DateNumber(OData.Resolve(i, "Fields/Expiration Date")));
+            AddComparison(criteria, request, "MaturityDate", i => OData.DateNumber(OData.Resolve(i, "Search/MaturityDate")));
+            if (criteria.Count == 0)
+            {
+                return null;
+            }
+            return instruments
+                .Where(i => i["Group"] != null && criteria.All(c => c(i)))
+                .SelectMany(i => Historical(i, request))
+                .ToList();
+        }
+
+        /// <summary>Each chain RIC asked for, with its constituents of the range (a chain with none is left out).</summary>
+        private static List<JsonObject> HistoricalChainResolution(JsonObject request, List<JsonObject> instruments)
+        {
+            var chains = Strings(request, "ChainRics");
+            if (chains.Count == 0)
+            {
+                return null;
+            }
+            var ric = new JsonObject { ["PreferredIdentifierType"] = "Ric" };
+            return instruments
+                .Where(i => In(OData.Text(i, "Identifiers/Ric"), chains))
+                .Select(chain =>
                 {
-                    var result = Validated(i, new JsonObject { ["PreferredIdentifierType"] = "Ric" });
-                    result["DomainCode"] = OData.Text(i, "Search/DomainCode");
-                    result["FirstDate"] = OData.Text(i, "Search/FirstDate");
-                    result["LastDate"] = OData.Text(i, "Search/LastDate");
-                    var history = History(i);
-                    result["ValidFrom"] = history.Select(h => OData.Text(h, "ValidFrom")).Where(d => d != null).OrderBy(d => d, StringComparer.Ordinal).FirstOrDefault();
-                    result["ValidTo"] = history.Select(h => OData.Text(h, "ValidTo")).Where(d => d != null).OrderBy(d => d, StringComparer.Ordinal).LastOrDefault();
-                    result["History"] = new JsonArray(history.Select(h => (JsonNode)h.DeepClone()).ToArray());
-                    return result;
+                    var constituents = (OData.Resolve(chain, "Search/Constituents") as JsonArray ?? new JsonArray()).OfType<JsonObject>()
+                        .Where(c => InRange(request, c["From"], c["To"]))
+                        .Select(c => instruments.FirstOrDefault(i => i["Group"] != null && Rics(i).Contains(OData.Text(c, "Ric"), StringComparer.OrdinalIgnoreCase)))
+                        .Where(i => i != null)
+                        .Select(i => (JsonNode)WithMembers(Validated(i, ric), i, "DomainCode"))
+                        .ToArray();
+                    var result = Validated(chain, ric);
+                    result["Constituents"] = new JsonArray(constituents);
+                    return constituents.Length == 0 ? null : result;
                 })
+                .Where(r => r != null)
+                .ToList();
+        }
+
+        /// <summary>
+        /// The field changes (Search.FidHistory) of the range: ResultsBy Ric, those of each RIC asked
+        /// for; ResultsBy Entity, those of every RIC of the instrument, under its RIC of now.
+        /// </summary>
+        private static List<JsonObject> ReferenceHistory(JsonObject request, List<JsonObject> instruments)
+        {
+            var rics = Strings(request, "Rics");
+            if (rics.Count == 0)
+            {
+                return null;
+            }
+            var byEntity = OData.Text(request, "ResultsBy") == "Entity";
+            return rics
+                .Select(r => new { Ric = r, Instrument = instruments.FirstOrDefault(i => Rics(i).Contains(r, StringComparer.OrdinalIgnoreCase)) })
+                .Where(r => r.Instrument != null)
+                .Select(r => new { Ric = byEntity ? OData.Text(r.Instrument, "Identifiers/Ric") : r.Ric, r.Instrument })
+                .GroupBy(r => r.Ric, StringComparer.OrdinalIgnoreCase)
+                .Select(g =>
+                {
+                    var events = (OData.Resolve(g.First().Instrument, "Search/FidHistory") as JsonArray ?? new JsonArray()).OfType<JsonObject>()
+                        .Where(e => (byEntity || string.Equals(OData.Text(e, "Ric"), g.Key, StringComparison.OrdinalIgnoreCase)) && InRange(request, e["Timestamp"], e["Timestamp"]))
+                        .Select(e => (JsonNode)new JsonObject { ["Field"] = Copy(e["Field"]), ["Value"] = Copy(e["Value"]), ["Timestamp"] = Copy(e["Timestamp"]) })
+                        .ToArray();
+                    return events.Length == 0 ? null : new JsonObject { ["Ric"] = g.Key, ["HistoryEvents"] = new JsonArray(events) };
+                })
+                .Where(r => r != null)
                 .ToList();
         }
 
@@ -310,10 +582,25 @@ namespace ValvaTo.Select.Stubs
         /// <summary>Text criterion: a '*' pattern, else a case-insensitive "contains".</summary>
         private static void AddText(List<Func<JsonObject, bool>> criteria, JsonObject request, string name, Func<JsonObject, string> value)
         {
+            AddText(criteria, request, name, i => new[] { value(i) });
+        }
+
+        /// <summary>Text criterion over several values: one of them matches.</summary>
+        private static void AddText(List<Func<JsonObject, bool>> criteria, JsonObject request, string name, Func<JsonObject, IEnumerable<string>> values)
+        {
             var pattern = OData.Text(request, name);
             if (!string.IsNullOrEmpty(pattern))
             {
-                criteria.Add(i => Like(value(i), pattern.Contains('*') ? pattern : "*" + pattern + "*"));
+                criteria.Add(i => values(i).Any(v => Like(v, pattern.Contains('*') ? pattern : "*" + pattern + "*")));
+            }
+        }
+
+        /// <summary>Keyword query: each word is in one of the values.</summary>
+        private static void AddKeywords(List<Func<JsonObject, bool>> criteria, JsonObject request, string name, Func<JsonObject, IEnumerable<string>> values)
+        {
+            foreach (var word in (OData.Text(request, name) ?? "").Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries))
+            {
+                criteria.Add(i => values(i).Any(v => Like(v, "*" + word + "*")));
             }
         }
 
@@ -330,15 +617,42 @@ namespace ValvaTo.Select.Stubs
         private static void AddCodes(List<Func<JsonObject, bool>> criteria, JsonObject request, string name, Func<JsonObject, string> value)
         {
             var codes = Strings(request, name);
+            var exclude = OData.Text(request, name + "Operator") == "Exclude";
             if (codes.Count > 0)
             {
-                criteria.Add(i => In(value(i), codes));
+                criteria.Add(i => In(value(i), codes) != exclude);
+            }
+        }
+
+        private static void AddRatings(List<Func<JsonObject, bool>> criteria, JsonObject request)
+        {
+            AddCodes(criteria, request, "MoodyRatingsCodes", i => OData.Text(i, "Search/MoodyRating"));
+            AddCodes(criteria, request, "StandardPoorsRatingsCodes", i => OData.Text(i, "Search/SpRating"));
+        }
+
+        /// <summary>Security groups: the flags set in the request's group object; the instrument's group is one of them.</summary>
+        private static void AddGroups(List<Func<JsonObject, bool>> criteria, JsonObject request, string name, string path, params string[] flags)
+        {
+            var groups = flags.Where(g => OData.Flag(request, name + "/" + g)).ToList();
+            if (groups.Count > 0)
+            {
+                criteria.Add(i => In(OData.Text(i, path), groups));
+            }
+        }
+
+        /// <summary>Flags (Callable, …): every flag set in the request is set on the instrument.</summary>
+        private static void AddFlags(List<Func<JsonObject, bool>> criteria, JsonObject request, params string[] names)
+        {
+            var flags = names.Where(f => OData.Flag(request, f)).ToList();
+            if (flags.Count > 0)
+            {
+                criteria.Add(i => flags.All(f => OData.Flag(i, "Search/" + f)));
             }
         }
 
         /// <summary>
-        /// A comparison: {"ComparisonOperator":"GreaterThan","Value":…} or {"From":…,"To":…}
-        /// (numbers, or dates compared as numbers).
+        /// A comparison: {"ComparisonOperator":"GreaterThan","Value":…}, or a range {"From":…,"To":…}
+        /// ({"Min":…,"Max":…}, {"Start":…,"End":…}) (numbers, or dates compared as numbers).
         /// </summary>
         private static void AddComparison(List<Func<JsonObject, bool>> criteria, JsonObject request, string name, Func<JsonObject, double?> value)
         {
@@ -348,10 +662,12 @@ namespace ValvaTo.Select.Stubs
                 return;
             }
             Func<JsonNode, double?> read = n => OData.Number(n) ?? OData.DateNumber(n);
-            if (comparison["From"] != null || comparison["To"] != null)
+            var low = comparison["From"] ?? comparison["Min"] ?? comparison["Start"];
+            var high = comparison["To"] ?? comparison["Max"] ?? comparison["End"];
+            if (low != null || high != null)
             {
-                var from = read(comparison["From"]);
-                var to = read(comparison["To"]);
+                var from = read(low);
+                var to = read(high);
                 criteria.Add(i =>
                 {
                     var v = value(i);
@@ -440,6 +756,82 @@ namespace ValvaTo.Select.Stubs
                 result["Source"] = OData.Text(instrument, "Source");
             }
             return result;
+        }
+
+        /// <summary>
+        /// The HistoricalSearchResults of an instrument whose dates meet the request's Range: one a
+        /// RIC of its history (ResultsBy Ric), or one named by another identifier (ResultsBy Entity).
+        /// </summary>
+        private static IEnumerable<JsonObject> Historical(JsonObject instrument, JsonObject request)
+        {
+            if (!InRange(request, OData.Resolve(instrument, "Search/FirstDate"), OData.Resolve(instrument, "Search/LastDate")))
+            {
+                return new JsonObject[0];
+            }
+            var history = History(instrument);
+            Func<string, IEnumerable<JsonObject>, JsonObject> result = (type, entries) =>
+            {
+                var one = Validated(instrument, new JsonObject { ["PreferredIdentifierType"] = type });
+                one["DomainCode"] = OData.Text(instrument, "Search/DomainCode");
+                one["FirstDate"] = OData.Text(instrument, "Search/FirstDate");
+                one["LastDate"] = OData.Text(instrument, "Search/LastDate");
+                one["ValidFrom"] = entries.Select(h => OData.Text(h, "ValidFrom")).Where(d => d != null).OrderBy(d => d, StringComparer.Ordinal).FirstOrDefault();
+                one["ValidTo"] = entries.Select(h => OData.Text(h, "ValidTo")).Where(d => d != null).OrderBy(d => d, StringComparer.Ordinal).LastOrDefault();
+                one["History"] = new JsonArray(entries.Select(h => (JsonNode)h.DeepClone()).ToArray());
+                return one;
+            };
+            if (OData.Text(request, "ResultsBy") == "Entity")
+            {
+                var identifiers = instrument["Identifiers"] as JsonObject ?? new JsonObject();
+                return new[] { result(identifiers.Select(p => p.Key).FirstOrDefault(k => k != "Ric") ?? "Ric", history) };
+            }
+            if (history.Count == 0)
+            {
+                return new[] { result("Ric", history) };
+            }
+            return history.Where(h => InRange(request, h["ValidFrom"], h["ValidTo"])).Select(h =>
+            {
+                var one = result("Ric", new[] { h });
+                one["Identifier"] = OData.Text(h, "Ric");
+                one["FirstDate"] = OData.Text(h, "FirstDate") ?? OData.Text(instrument, "Search/FirstDate");
+                one["LastDate"] = OData.Text(h, "LastDate") ?? OData.Text(instrument, "Search/LastDate");
+                return one;
+            });
+        }
+
+        /// <summary>A period (from, to; either may be missing) overlaps the request's Range.</summary>
+        private static bool InRange(JsonObject request, JsonNode from, JsonNode to)
+        {
+            var start = OData.DateNumber(OData.Resolve(request, "Range/Start"));
+            var end = OData.DateNumber(OData.Resolve(request, "Range/End"));
+            return (start == null || !(OData.DateNumber(to) < start)) && (end == null || !(OData.DateNumber(from) > end));
+        }
+
+        /// <summary>The result members of the same name under the instrument's Search.</summary>
+        private static JsonObject WithMembers(JsonObject result, JsonObject instrument, params string[] names)
+        {
+            foreach (var name in names)
+            {
+                result[name] = Copy(OData.Resolve(instrument, "Search/" + name));
+            }
+            return result;
+        }
+
+        /// <summary>A ValidatedInstrument with the members of the instrument's Search.Classification (MiFID and OTC results).</summary>
+        private static JsonObject Classified(JsonObject instrument, JsonObject request)
+        {
+            var result = Validated(instrument, request);
+            foreach (var member in OData.Resolve(instrument, "Search/Classification") as JsonObject ?? new JsonObject())
+            {
+                result[member.Key] = Copy(member.Value);
+            }
+            return result;
+        }
+
+        /// <summary>The instrument's RIC and the RICs of its history.</summary>
+        private static IEnumerable<string> Rics(JsonObject instrument)
+        {
+            return new[] { OData.Text(instrument, "Identifiers/Ric") }.Concat(History(instrument).Select(h => OData.Text(h, "Ric"))).Where(r => r != null);
         }
 
         private static List<JsonObject> History(JsonObject instrument)
