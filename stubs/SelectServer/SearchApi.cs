@@ -31,6 +31,8 @@ namespace ValvaTo.Select.Stubs
     /// with no body, so the link names the stored request (?search=&lt;id&gt;&amp;$skiptoken=N).
     ///   GET Search/GetCountries, GetCurrencies, GetExchanges, GetFileCodes, … → the rows of tables.content.&lt;Set&gt;
     ///   GET Search/GetHistorical&lt;Name&gt;      → the rows of tables.search.HistoricalLookups.&lt;Name&gt;
+    ///   GET Search/GetLoanSearch&lt;Name&gt;      → the rows of tables.search.LoanSearchLookups.&lt;Name&gt;
+    ///   (tables.search.ContentLookups names the tables.content set of a Get&lt;Name&gt; whose name differs)
     ///   → {"@odata.context":…,"value":[{Code,Name[,IsoCode]}]}
     /// </summary>
     public static class SearchApi
@@ -48,8 +50,10 @@ namespace ValvaTo.Select.Stubs
             MapSearch(api, store, "EntitySearch", "SearchRequest", "Content.ValidatedEntity", EntitySearch);
             MapSearch(api, store, "HistoricalSearch", "Request", "Search.HistoricalSearchResult", HistoricalSearch);
 
-            api.MapGet("Search/Get{name}", (HttpContext ctx, string name) =>
+            // Not "Search/Get{name}": its match looks for the last "Get" (in any case), as in GetFuturesAndOptionsExchan-geT-ypes.
+            api.MapGet("Search/{function}", (HttpContext ctx, string function) =>
             {
+                var name = function.StartsWith("Get", StringComparison.Ordinal) ? function.Substring(3) : "";
                 JsonArray rows;
                 string type;
                 if (name.StartsWith("Historical", StringComparison.Ordinal))
@@ -57,9 +61,14 @@ namespace ValvaTo.Select.Stubs
                     rows = OData.Resolve(store.TableNode("search"), "HistoricalLookups/" + name.Substring("Historical".Length)) as JsonArray;
                     type = "Search.HistoricalLookupEntry";
                 }
+                else if (name.StartsWith("LoanSearch", StringComparison.Ordinal))
+                {
+                    rows = OData.Resolve(store.TableNode("search"), "LoanSearchLookups/" + name.Substring("LoanSearch".Length)) as JsonArray;
+                    type = "Search.SelectionItem";
+                }
                 else
                 {
-                    rows = OData.Resolve(store.TableNode("content"), name) as JsonArray;
+                    rows = OData.Resolve(store.TableNode("content"), OData.Text(store.TableNode("search"), "ContentLookups/" + name) ?? name) as JsonArray;
                     type = "Content." + (name.EndsWith("ies", StringComparison.Ordinal) ? name.Substring(0, name.Length - 3) + "y" : name.TrimEnd('s'));
                 }
                 if (rows == null)
