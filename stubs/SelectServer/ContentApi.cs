@@ -17,14 +17,19 @@ namespace ValvaTo.Select.Stubs
     {
         public static void Map(RouteGroupBuilder api, Store store)
         {
-            var content = store.TableNode("content") as JsonObject;
-            if (content == null)
+            MapSets(api, store, "Content", store.TableNode("content") as JsonObject);
+        }
+
+        /// <summary>One read-only set keyed by Code under the context per array of <paramref name="tables"/>, seeded from its rows.</summary>
+        public static void MapSets(RouteGroupBuilder api, Store store, string context, JsonObject tables)
+        {
+            if (tables == null)
             {
                 return;
             }
-            foreach (var table in content.Where(p => p.Value is JsonArray).ToList())
+            foreach (var table in tables.Where(p => p.Value is JsonArray).ToList())
             {
-                var set = EntitySetApi.Map(api, store, new EntitySetOptions("Content", table.Key, "Code").ReadOnly());
+                var set = EntitySetApi.Map(api, store, new EntitySetOptions(context, table.Key, "Code").ReadOnly());
                 if (set.Count == 0)
                 {
                     foreach (var row in ((JsonArray)table.Value).OfType<JsonObject>())

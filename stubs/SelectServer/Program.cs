@@ -169,6 +169,7 @@ namespace ValvaTo.Select.Stubs
             ExtractApi.Map(api, store);
             JobsApi.Map(api, store);
             ContentApi.Map(api, store);
+            ExtractionsReferenceApi.Map(api, store);
             SearchApi.Map(api, store);
             StandardExtractionsApi.Map(api, store);
             EvaluationConnectApi.Map(api, store);

@@ -99,8 +99,13 @@ namespace ValvaTo.Select.Stubs
                 : fields.OfType<JsonObject>().Select(f => OData.AsString(f["FieldName"])).Where(n => !string.IsNullOrEmpty(n)).ToList();
         }
 
-        private static List<JsonNode> FieldTypes(JsonObject data, string templateType)
+        /// <summary>
+        /// The content field types of a template kind, or of a ReportTemplateTypes name
+        /// (tables.extractions.reportTemplateTypeKinds gives its kind where the names differ).
+        /// </summary>
+        public static List<JsonNode> FieldTypes(JsonObject data, string templateType)
         {
+            templateType = OData.Text(data, "reportTemplateTypeKinds/" + templateType) ?? templateType;
             var all = data["contentFieldTypes"] as JsonObject;
             var types = all == null || templateType == null
                 ? null
