@@ -75,5 +75,15 @@ namespace ValvaTo.Select.Tests.Jobs
                 InstrumentIdentifier.Create(IdentifierType.Isin, null, null), priceDate, PricingRun.Emea16GmtBst, "No identifier.")));
             Assert.Contains("no instrument identifier", e.Message);
         }
+
+        [Fact]
+        public void J13_QueryableSetsWithWhere()
+        {
+            var context = new EvaluationConnectContext(_server.ServiceRoot, ServerFixture.UserName, ServerFixture.Password);
+            Assert.Equal(new[] { "0x08b0000000000002" }, context.BondPriceRecipes.Where(r => r.PricingMethodCode == "SPRD").ToList().Select(r => r.BondPriceRecipeId));
+            var resolved = context.Challenges.Where(c => c.Status == ChallengeStatus.Resolved && c.Type == ChallengeType.Vendor).ToList();
+            Assert.Equal("US459200KM22", Assert.Single(resolved).ValidatedBond.Identifier);
+            Assert.IsType<VendorChallengeDetails>(resolved[0].Details);
+        }
     }
 }

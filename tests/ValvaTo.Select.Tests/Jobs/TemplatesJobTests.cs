@@ -191,5 +191,18 @@ namespace ValvaTo.Select.Tests.Jobs
                 Delete(context, schedule);
             }
         }
+
+        [Fact]
+        public void J10_QueryableSetsWithWhere()
+        {
+            var context = Context();
+            var schedule = ImmediateSchedule(context, "J10 queried schedule");
+            var extraction = context.ScheduleOperations.ExtractNow(schedule.ScheduleId);
+
+            var extractions = context.ReportExtractions.Where(e => e.ScheduleId == schedule.ScheduleId).ToList();
+            Assert.Equal(extraction.ReportExtractionId, Assert.Single(extractions).ReportExtractionId);
+            var files = context.ExtractedFiles.Where(f => f.ReportExtractionId == extraction.ReportExtractionId && f.FileType == ExtractedFileType.Full).ToList();
+            Assert.Equal("J10queriedschedule.csv", Assert.Single(files).ExtractedFileName);
+        }
     }
 }
