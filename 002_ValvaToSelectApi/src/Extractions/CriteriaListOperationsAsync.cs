@@ -248,10 +248,9 @@ namespace ValvaTo.Select.Api.Extractions
         /// <param name="progress">Provides a way of getting progress notifications.</param>
         public async Task RenameAsync(string listId, string newListName, CancellationToken cancellationToken = new CancellationToken(), IProgress<HttpAsyncStatus> progress = null)
         {
-            // This delegate is an Action, so the Task from the entity-bound RenameAsync is
-            // discarded by the delegate itself. The temporary entity only supplies ListId for
-            // building the bound action path.
-            Action<CriteriaList> rename = tempEntity => RenameAsync(tempEntity, newListName, cancellationToken, progress);
+            // This delegate returns the Task from the entity-bound RenameAsync, so it is awaited.
+            // The temporary entity only supplies ListId for building the bound action path.
+            Func<CriteriaList, Task> rename = tempEntity => RenameAsync(tempEntity, newListName, cancellationToken, progress);
             await UsingTemporaryEntityAsync(_context, listId, rename);
         }
 
