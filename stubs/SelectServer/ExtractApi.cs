@@ -64,7 +64,7 @@ namespace ValvaTo.Select.Stubs
             var requestType = OData.AsString(request["@odata.type"]) ?? "";
             requestType = requestType.Substring(requestType.LastIndexOf('.') + 1);
             var identifierList = request["IdentifierList"] as JsonObject;
-            var identifiers = identifierList == null ? null : identifierList["InstrumentIdentifiers"] as JsonArray;
+            var identifiers = ListsApi.ResolveIdentifierList(store, identifierList);
             if (identifiers == null)
             {
                 throw OData.BadRequest("The extraction request needs an IdentifierList with InstrumentIdentifiers.",

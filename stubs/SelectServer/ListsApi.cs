@@ -3,9 +3,13 @@ namespace ValvaTo.Select.Stubs
     using System;
     using System.Collections.Generic;
     using System.Globalization;
+    using System.IO;
     using System.Linq;
+    using System.Text;
     using System.Text.Json.Nodes;
     using System.Text.RegularExpressions;
+    using System.Xml;
+    using System.Xml.Linq;
     using Microsoft.AspNetCore.Builder;
     using Microsoft.AspNetCore.Http;
     using Microsoft.AspNetCore.Routing;
@@ -38,6 +42,30 @@ namespace ValvaTo.Select.Stubs
     ///   POST CriteriaLists('id')/…CriteriaListAddToInstrumentList {InstrumentListNames} → {"value":[{AppendedInstrumentCount,
     ///        DuplicateInstrumentCount,Message}]}: the instruments of the type's universe that pass every filter are
     ///        appended to each named instrument list (made if missing).
+    ///   With Options (…ValidateIdentifiersWithOptions, EntityListValidateIdentifiersWitOptions, the entity list
+    ///        actions …WithOptions): Options/AllowDuplicateInstruments keeps duplicates; an instrument whose
+    ///        Search/AssetStatus is Inactive, Historical, OpenAccess or Unsupported is an Error message unless
+    ///        the option AllowInactiveInstruments, AllowHistoricalInstruments, AllowOpenAccessInstruments or
+    ///        AllowUnsupportedInstruments is true.
+    ///   InstrumentLists('id')/… (EntityLists('id')/… alike): InstrumentListCopy {NameOfCopy} → the new list with the
+    ///        same items; …AppendValidated / …ReplaceAllWithValidated {ValidatedInstruments|ValidatedEntities,KeepDuplicates}
+    ///        → {AppendedInstrumentCount|AppendedEntityCount,AppendDuplicates}; …Revalidate {KeepDuplicates} (…RevalidateWithOptions
+    ///        {Options}) → the items validated again, as ReplaceAllWithIdentifiers; EntityListAppendIdentifiersWithOptions /
+    ///        …ReplaceAllWithIdentifiersWithOptions {Identifiers,Options}; EntityListDeleteAllItems;
+    ///        GET …InstrumentListExport(Format=…,IncludeSource=…) / …EntityListExport(Format=…) → Edm.Binary: Csv lines
+    ///        "IdentifierType,Identifier[,Source]" or Xml; GET …GetMaxInstrumentsAllowed / …GetMaxEntitiesAllowed → Edm.Int32
+    ///        of tables.subjectLists.MaxItems.
+    ///   POST InstrumentListDeleteAllForUser, InstrumentListDeleteMultiple {ListIds} (EntityList…: {EntityListIds}): each list
+    ///        and its items (an unknown id → 404, nothing deleted); POST InstrumentListImportFromBytes {FileName,FileBytes,
+    ///        Settings:{PredefinedName,PredefinedAction,AllowDuplicateInstruments}} → the bytes (as Export writes them) appended
+    ///        to the list named PredefinedName (or the file name), made if missing or for Add, emptied first for Replace;
+    ///        GET InstrumentListExists(ListId='id') / EntityListExists(EntityListId='id') → Edm.Boolean.
+    ///   GET/PUT/PATCH/DELETE InstrumentListItems('key') / EntityListItems('key'): one item (ListId, the instrument key and
+    ///        Order stay).
+    ///   CriteriaLists('id')/…CriteriaListCopy {NameOfCopy} → the copy; …CriteriaListRename {NewListName};
+    ///        POST CriteriaListUpdateFilters {ListId,Filters,PreferredIdentifierType}; CriteriaListDeleteAllForUser,
+    ///        CriteriaListDeleteMultiple {ListIds}; GET CriteriaListExists(ListId='id') → Edm.Boolean.
+    ///   ResolveIdentifierList gives ExtractApi the identifiers of a stored list named by an extraction's IdentifierList.
     /// </summary>
     public static class ListsApi
     {
@@ -45,12 +73,53 @@ namespace ValvaTo.Select.Stubs
 
         private const string SubjectLists = "ValvaTo.Select.Api.Extractions.SubjectLists.";
 
+        private static readonly ListKind Instruments = new ListKind("Instrument", "InstrumentLists", "InstrumentListItems", "InstrumentListItemKey", "InstrumentKey", "GetAllInstruments", false);
+
+        private static readonly ListKind Entities = new ListKind("Entity", "EntityLists", "EntityListItems", "EntityListItemKey", "EntityKey", "GetAllEntities", true);
+
+        /// <summary>The validation option that lets in an instrument of each Search/AssetStatus (other statuses need none).</summary>
+        private static readonly Dictionary<string, string> StatusOptions = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase)
+        {
+            { "Inactive", "AllowInactiveInstruments" },
+            { "Historical", "AllowHistoricalInstruments" },
+            { "OpenAccess", "AllowOpenAccessInstruments" },
+            { "Unsupported", "AllowUnsupportedInstruments" },
+        };
+
         public static void Map(RouteGroupBuilder api, Store store)
         {
             MapValidation(api, store);
-            MapList(api, store, new ListKind("Instrument", "InstrumentLists", "InstrumentListItems", "InstrumentListItemKey", "InstrumentKey", "GetAllInstruments", false));
-            MapList(api, store, new ListKind("Entity", "EntityLists", "EntityListItems", "EntityListItemKey", "EntityKey", "GetAllEntities", true));
+            MapList(api, store, Instruments);
+            MapList(api, store, Entities);
             MapCriteriaLists(api, store);
+        }
+
+        /// <summary>
+        /// The identifiers [{Identifier, IdentifierType, …}] of an extraction request's IdentifierList: those it
+        /// holds (InstrumentIdentifiers, EntityIdentifiers), else the items of the stored list it names
+        /// (InstrumentListId, EntityListId; CriteriaListId: the instruments its filters match); null if it
+        /// names none. An unknown list id is the 404 that the list's Get gives.
+        /// </summary>
+        public static JsonArray ResolveIdentifierList(Store store, JsonObject identifierList)
+        {
+            var held = identifierList == null ? null : (identifierList["InstrumentIdentifiers"] ?? identifierList["EntityIdentifiers"]) as JsonArray;
+            if (held != null || identifierList == null)
+            {
+                return held;
+            }
+            foreach (var kind in new[] { Instruments, Entities })
+            {
+                var listId = OData.Text(identifierList, kind.Prefix + "ListId");
+                if (listId != null)
+                {
+                    var lists = store.Set("Extractions/" + kind.Set, "ListId");
+                    return Inputs(store.Set("Extractions/" + kind.ItemSet, kind.ItemKey), lists.KeyOf(lists.GetOrThrow(listId)));
+                }
+            }
+            var criteriaListId = OData.Text(identifierList, "CriteriaListId");
+            return criteriaListId == null
+                ? null
+                : new JsonArray(CriteriaInstruments(store, store.Set("Extractions/CriteriaLists", "ListId").GetOrThrow(criteriaListId)).Select(v => (JsonNode)v).ToArray());
         }
 
         #region J4 validation and search
@@ -67,7 +136,7 @@ namespace ValvaTo.Select.Stubs
             api.MapPost("Extractions/InstrumentListValidateIdentifiersWithOptions", async (HttpContext ctx) =>
             {
                 var body = await OData.ReadBody(ctx);
-                var validation = Validate(store, Array(body, "InputsForValidation"), false, OData.Flag(body, "Options/AllowDuplicateInstruments"));
+                var validation = Validate(store, Array(body, "InputsForValidation"), false, OData.Flag(body, "Options/AllowDuplicateInstruments"), body["Options"] as JsonObject);
                 return OData.Entity(ctx, ValidateReply(validation, false), SubjectLists + "InstrumentsValidateIdentifiersResult");
             });
 
@@ -75,6 +144,13 @@ namespace ValvaTo.Select.Stubs
             {
                 var body = await OData.ReadBody(ctx);
                 var validation = Validate(store, Array(body, "InputsForValidation"), true, OData.Flag(body, "KeepDuplicates"));
+                return OData.Entity(ctx, ValidateReply(validation, true), SubjectLists + "EntitiesValidateIdentifiersResult");
+            });
+
+            api.MapPost("Extractions/EntityListValidateIdentifiersWitOptions", async (HttpContext ctx) =>
+            {
+                var body = await OData.ReadBody(ctx);
+                var validation = Validate(store, Array(body, "InputsForValidation"), true, OData.Flag(body, "Options/AllowDuplicateInstruments"), body["Options"] as JsonObject);
                 return OData.Entity(ctx, ValidateReply(validation, true), SubjectLists + "EntitiesValidateIdentifiersResult");
             });
 
@@ -111,9 +187,10 @@ namespace ValvaTo.Select.Stubs
 
         /// <summary>
         /// Looks each input up; unknown ones give an Error message, repeats (unless kept) a
-        /// validation duplicate {Index, Duplicate}.
+        /// validation duplicate {Index, Duplicate}. With <paramref name="options"/>, an instrument
+        /// whose status needs an option (StatusOptions) that is not true gives an Error message.
         /// </summary>
-        private static Validation Validate(Store store, JsonArray inputs, bool entities, bool keepDuplicates)
+        private static Validation Validate(Store store, JsonArray inputs, bool entities, bool keepDuplicates, JsonObject options = null)
         {
             var rows = Rows(store, entities);
             var result = new Validation { Entities = entities };
@@ -127,12 +204,22 @@ namespace ValvaTo.Select.Stubs
                         (type == null || string.Equals(p.Key, type, StringComparison.OrdinalIgnoreCase))
                         && string.Equals(OData.AsString(p.Value), identifier, StringComparison.OrdinalIgnoreCase))
                     && (string.IsNullOrEmpty(source) || string.Equals(OData.Text(i, "Source"), source, StringComparison.OrdinalIgnoreCase)));
+                var status = row == null ? null : OData.Text(row, "Search/AssetStatus");
+                string option;
                 if (row == null)
                 {
                     result.Messages.Add(new JsonObject
                     {
                         ["Severity"] = "Error",
                         ["Message"] = (type ?? "Identifier") + ", " + identifier + (string.IsNullOrEmpty(source) ? "" : " (" + source + ")") + " (not found)",
+                    });
+                }
+                else if (options != null && StatusOptions.TryGetValue(status ?? "", out option) && !OData.Flag(options, option))
+                {
+                    result.Messages.Add(new JsonObject
+                    {
+                        ["Severity"] = "Error",
+                        ["Message"] = (type ?? "Identifier") + ", " + identifier + " (" + status + " instrument not allowed: " + option + " is false)",
                     });
                 }
                 else if (!keepDuplicates && result.Valid.Any(v => OData.Text(v, "Key") == OData.Text(row, "Key")))
@@ -232,7 +319,20 @@ namespace ValvaTo.Select.Stubs
 
         private static void MapList(RouteGroupBuilder api, Store store, ListKind kind)
         {
-            var items = store.Set("Extractions/" + kind.ItemSet, kind.ItemKey);
+            var items = EntitySetApi.Map(api, store, new EntitySetOptions("Extractions", kind.ItemSet, kind.ItemKey)
+            {
+                AllowCreate = false,
+                OnUpdate = (ctx, set, key, body) =>
+                {
+                    var stored = set.GetOrThrow(key);
+                    body.Remove("@odata.type");
+                    foreach (var name in new[] { "ListId", kind.TargetKey, "Order" }.Where(n => body[n] == null))
+                    {
+                        body[name] = stored[name] == null ? null : stored[name].DeepClone();
+                    }
+                    return body;
+                },
+            });
             EntitySet lists = null;
             Func<JsonObject, JsonObject> shape = list =>
             {
@@ -263,13 +363,7 @@ namespace ValvaTo.Select.Stubs
                     body["Modified"] = OData.Date(DateTimeOffset.UtcNow);
                     return body;
                 },
-                OnDelete = (ctx, set, key) =>
-                {
-                    foreach (var item in items.Where(i => OData.Text(i, "ListId") == key))
-                    {
-                        items.Delete(items.KeyOf(item));
-                    }
-                },
+                OnDelete = (ctx, set, key) => ClearItems(items, key),
                 OnRead = (ctx, list) => shape(list),
             };
             lists = EntitySetApi.Map(api, store, options);
@@ -318,6 +412,191 @@ namespace ValvaTo.Select.Stubs
                 lists.Patch(id, new JsonObject { ["Modified"] = OData.Date(DateTimeOffset.UtcNow) });
                 return OData.NoContent();
             });
+
+            api.MapPost(action + "Copy", async (HttpContext ctx, string key) =>
+            {
+                var id = lists.GetOrThrow(OData.ParseKey(key))["ListId"].ToString();
+                var name = OData.Text(await OData.ReadBody(ctx), "NameOfCopy");
+                CheckName(lists, name, null, kind.Prefix);
+                var copy = NewList(lists, name);
+                foreach (var item in Items(items, id))
+                {
+                    item.Remove(kind.ItemKey);
+                    item["ListId"] = lists.KeyOf(copy);
+                    items.Create(item);
+                }
+                return OData.Entity(ctx, shape(lists.GetOrThrow(lists.KeyOf(copy))), kind.Set + "/$entity");
+            });
+
+            foreach (var replace in new[] { false, true })
+            {
+                var replaceAll = replace;
+                api.MapPost(action + (replaceAll ? "ReplaceAllWithValidated" : "AppendValidated"), async (HttpContext ctx, string key) =>
+                {
+                    var id = lists.GetOrThrow(OData.ParseKey(key))["ListId"].ToString();
+                    var body = await OData.ReadBody(ctx);
+                    if (replaceAll)
+                    {
+                        ClearItems(items, id);
+                    }
+                    var validated = Array(body, kind.Entities ? "ValidatedEntities" : "ValidatedInstruments").OfType<JsonObject>();
+                    var appended = AppendValidated(items, kind, id, validated, OData.Flag(body, "KeepDuplicates"));
+                    lists.Patch(id, new JsonObject { ["Modified"] = OData.Date(DateTimeOffset.UtcNow) });
+                    return OData.Entity(ctx, AppendResult(kind, appended), SubjectLists + (kind.Entities ? "EntitiesAppendResult" : "InstrumentsAppendResult"));
+                });
+            }
+
+            foreach (var name in kind.Entities ? new[] { "Revalidate", "RevalidateWithOptions" } : new[] { "Revalidate" })
+            {
+                api.MapPost(action + name, async (HttpContext ctx, string key) =>
+                {
+                    var id = lists.GetOrThrow(OData.ParseKey(key))["ListId"].ToString();
+                    var body = await OData.ReadBody(ctx);
+                    body["Identifiers"] = Inputs(items, id);
+                    return OData.Entity(ctx, Append(store, lists, items, kind, id, body, true), AppendResultType(kind));
+                });
+            }
+
+            api.MapGet(action + "Export({args})", (HttpContext ctx, string key) =>
+            {
+                var list = lists.GetOrThrow(OData.ParseKey(key));
+                var args = OData.Args(ctx);
+                var columns = OData.Arg(args, "IncludeSource") == "true" ? new[] { "IdentifierType", "Identifier", "Source" } : new[] { "IdentifierType", "Identifier" };
+                var listItems = Items(items, OData.Text(list, "ListId"));
+                var text = OData.Arg(args, "Format") == "Xml"
+                    ? new XElement(kind.Prefix + "List", new XAttribute("Name", OData.Text(list, "Name") ?? ""),
+                        listItems.Select(i => new XElement(kind.Prefix, columns.Where(c => i[c] != null).Select(c => new XAttribute(c, OData.Text(i, c)))))).ToString()
+                    : string.Concat(listItems.Select(i => string.Join(",", columns.Select(c => OData.Text(i, c))) + "\n"));
+                return OData.Value(ctx, Convert.ToBase64String(Encoding.UTF8.GetBytes(text)), "Edm.Binary");
+            });
+
+            api.MapGet(action + kind.GetAll.Replace("GetAll", "GetMax") + "Allowed", (HttpContext ctx, string key) =>
+            {
+                lists.GetOrThrow(OData.ParseKey(key));
+                return OData.Value(ctx, OData.Resolve(store.TableNode("subjectLists"), "MaxItems/" + kind.Prefix), "Edm.Int32");
+            });
+
+            if (kind.Entities)
+            {
+                api.MapPost(action + "AppendIdentifiersWithOptions", async (HttpContext ctx, string key) =>
+                    OData.Entity(ctx, Append(store, lists, items, kind, OData.ParseKey(key), await OData.ReadBody(ctx), false), AppendResultType(kind)));
+
+                api.MapPost(action + "ReplaceAllWithIdentifiersWithOptions", async (HttpContext ctx, string key) =>
+                    OData.Entity(ctx, Append(store, lists, items, kind, OData.ParseKey(key), await OData.ReadBody(ctx), true), AppendResultType(kind)));
+
+                api.MapPost(action + "DeleteAllItems", (HttpContext ctx, string key) =>
+                {
+                    var id = lists.GetOrThrow(OData.ParseKey(key))["ListId"].ToString();
+                    ClearItems(items, id);
+                    lists.Patch(id, new JsonObject { ["Modified"] = OData.Date(DateTimeOffset.UtcNow) });
+                    return OData.NoContent();
+                });
+            }
+
+            var unbound = "Extractions/" + kind.Prefix + "List";
+
+            api.MapPost(unbound + "DeleteAllForUser", (HttpContext ctx) =>
+            {
+                DeleteLists(lists, items, lists.All().Select(lists.KeyOf));
+                return OData.NoContent();
+            });
+
+            api.MapPost(unbound + "DeleteMultiple", async (HttpContext ctx) =>
+            {
+                DeleteLists(lists, items, Array(await OData.ReadBody(ctx), kind.Entities ? "EntityListIds" : "ListIds").Select(OData.AsString));
+                return OData.NoContent();
+            });
+
+            api.MapGet(unbound + "Exists({args})", (HttpContext ctx) =>
+                OData.Value(ctx, lists.Contains(OData.Arg(OData.Args(ctx), kind.Entities ? "EntityListId" : "ListId")), "Edm.Boolean"));
+
+            api.MapPost(unbound + "ImportFromBytes", async (HttpContext ctx) =>
+            {
+                var started = DateTimeOffset.UtcNow;
+                var body = await OData.ReadBody(ctx);
+                var fileName = OData.Text(body, "FileName");
+                var name = OData.Text(body, "Settings/PredefinedName") ?? Path.GetFileNameWithoutExtension(fileName ?? "");
+                var importAction = OData.Text(body, "Settings/PredefinedAction");
+                var list = lists.FindBy("Name", name);
+                if (list == null || importAction == "Add")
+                {
+                    CheckName(lists, name, null, kind.Prefix);
+                    list = NewList(lists, name);
+                }
+                var request = new JsonObject
+                {
+                    ["Identifiers"] = ReadFile(Convert.FromBase64String(OData.Text(body, "FileBytes") ?? "")),
+                    ["KeepDuplicates"] = OData.Flag(body, "Settings/AllowDuplicateInstruments"),
+                };
+                var appended = Append(store, lists, items, kind, lists.KeyOf(list), request, importAction == "Replace");
+                if (kind.Entities)
+                {
+                    return OData.Entity(ctx, new JsonObject(), SubjectLists + "EntityListImportResult");
+                }
+                var ended = DateTimeOffset.UtcNow;
+                return OData.Entity(ctx, new JsonObject
+                {
+                    ["ImportFileName"] = fileName,
+                    ["CorrelationId"] = Guid.NewGuid().ToString(),
+                    ["ImportStart"] = OData.Date(started),
+                    ["ImportEnd"] = OData.Date(ended),
+                    ["ImportDuration"] = XmlConvert.ToString(ended - started),
+                    ["AppendResult"] = appended,
+                }, SubjectLists + "InstrumentListImportResult");
+            });
+        }
+
+        /// <summary>A new empty list of this name (the name checked by the caller).</summary>
+        private static JsonObject NewList(EntitySet lists, string name)
+        {
+            var now = OData.Date(DateTimeOffset.UtcNow);
+            return lists.Create(new JsonObject { ["Name"] = name, ["Count"] = 0, ["Created"] = now, ["Modified"] = now });
+        }
+
+        /// <summary>The items of a list, in order.</summary>
+        private static List<JsonObject> Items(EntitySet items, string listId)
+        {
+            return items.Where(i => OData.Text(i, "ListId") == listId).OrderBy(i => OData.Number(i["Order"]) ?? 0).ToList();
+        }
+
+        /// <summary>The items of a list as identifiers to validate or extract.</summary>
+        private static JsonArray Inputs(EntitySet items, string listId)
+        {
+            return new JsonArray(Items(items, listId).Select(i => (JsonNode)new JsonObject(i.Where(p => p.Key == "Identifier" || p.Key == "IdentifierType" || p.Key == "Source"
+                || p.Key.StartsWith("UserDefinedIdentifier", StringComparison.Ordinal)).Select(p => KeyValuePair.Create(p.Key, p.Value == null ? null : p.Value.DeepClone())))).ToArray());
+        }
+
+        private static void ClearItems(EntitySet items, string listId)
+        {
+            foreach (var item in items.Where(i => OData.Text(i, "ListId") == listId))
+            {
+                items.Delete(items.KeyOf(item));
+            }
+        }
+
+        /// <summary>Deletes the lists (and their items, if any); an unknown id is the 404 and deletes nothing.</summary>
+        private static void DeleteLists(EntitySet lists, EntitySet items, IEnumerable<string> listIds)
+        {
+            var ids = listIds.Select(id => lists.KeyOf(lists.GetOrThrow(id))).ToList();
+            foreach (var id in ids)
+            {
+                if (items != null)
+                {
+                    ClearItems(items, id);
+                }
+                lists.Delete(id);
+            }
+        }
+
+        /// <summary>The identifiers of an imported file: Xml (as Export writes it) or Csv lines "IdentifierType,Identifier[,Source]".</summary>
+        private static JsonArray ReadFile(byte[] bytes)
+        {
+            var text = Encoding.UTF8.GetString(bytes).Trim('\uFEFF', ' ', '\r', '\n');
+            var columns = new[] { "IdentifierType", "Identifier", "Source" };
+            var rows = text.StartsWith("<", StringComparison.Ordinal)
+                ? XElement.Parse(text).Elements().Select(e => e.Attributes().Select(a => KeyValuePair.Create(a.Name.LocalName, (JsonNode)a.Value)))
+                : text.Split('\n').Where(l => l.Trim().Length > 0).Select(l => l.Split(',').Take(columns.Length).Select((v, i) => KeyValuePair.Create(columns[i], (JsonNode)v.Trim())));
+            return new JsonArray(rows.Select(r => (JsonNode)new JsonObject(r)).ToArray());
         }
 
         private static string AppendResultType(ListKind kind)
@@ -349,25 +628,28 @@ namespace ValvaTo.Select.Stubs
         private static JsonObject Append(Store store, EntitySet lists, EntitySet items, ListKind kind, string listId, JsonObject body, bool replace)
         {
             listId = lists.GetOrThrow(listId)["ListId"].ToString();
-            var keep = OData.Flag(body, "KeepDuplicates");
-            var validation = Validate(store, Array(body, "Identifiers"), kind.Entities, keep);
+            var keep = OData.Flag(body, "KeepDuplicates") || OData.Flag(body, "Options/AllowDuplicateInstruments");
+            var validation = Validate(store, Array(body, "Identifiers"), kind.Entities, keep, body["Options"] as JsonObject);
             if (replace)
             {
-                foreach (var item in items.Where(i => OData.Text(i, "ListId") == listId))
-                {
-                    items.Delete(items.KeyOf(item));
-                }
+                ClearItems(items, listId);
             }
             var appended = AppendValidated(items, kind, listId, validation.Valid, keep);
             lists.Patch(listId, new JsonObject { ["Modified"] = OData.Date(DateTimeOffset.UtcNow) });
             return new JsonObject
             {
                 ["ValidationResult"] = ValidationResult(validation),
-                ["AppendResult"] = new JsonObject
-                {
-                    [kind.Entities ? "AppendedEntityCount" : "AppendedInstrumentCount"] = appended.Item1,
-                    ["AppendDuplicates"] = appended.Item2,
-                },
+                ["AppendResult"] = AppendResult(kind, appended),
+            };
+        }
+
+        /// <summary>An InstrumentsAppendResult / EntitiesAppendResult.</summary>
+        private static JsonObject AppendResult(ListKind kind, Tuple<int, JsonArray> appended)
+        {
+            return new JsonObject
+            {
+                [kind.Entities ? "AppendedEntityCount" : "AppendedInstrumentCount"] = appended.Item1,
+                ["AppendDuplicates"] = appended.Item2,
             };
         }
 
@@ -471,18 +753,11 @@ namespace ValvaTo.Select.Stubs
             {
                 var list = lists.GetOrThrow(OData.ParseKey(key));
                 var body = await OData.ReadBody(ctx);
-                var type = CriteriaType(store, OData.Text(list, "Type"));
-                var filters = Array(list, "Filters").OfType<JsonObject>().ToList();
-                var universe = OData.Text(type, "UniverseGroup");
-                var matching = Rows(store, false)
-                    .Where(i => universe == null || string.Equals(OData.Text(i, "Group"), universe, StringComparison.OrdinalIgnoreCase))
-                    .Where(i => filters.All(f => Matches(i, FilterField(type, f), f)))
-                    .Select(i => Validated(i, null, OData.Text(list, "PreferredIdentifierType"), false))
-                    .ToList();
+                var matching = CriteriaInstruments(store, list);
 
                 var instrumentLists = store.Set("Extractions/InstrumentLists", "ListId");
                 var items = store.Set("Extractions/InstrumentListItems", "InstrumentListItemKey");
-                var kind = new ListKind("Instrument", "InstrumentLists", "InstrumentListItems", "InstrumentListItemKey", "InstrumentKey", "GetAllInstruments", false);
+                var kind = Instruments;
                 var results = new List<JsonNode>();
                 foreach (var listName in Array(body, "InstrumentListNames").Select(OData.AsString))
                 {
@@ -504,6 +779,74 @@ namespace ValvaTo.Select.Stubs
                 }
                 return OData.Collection(ctx, results, "Collection(" + SubjectLists + "AddToInstrumentListResult)");
             });
+
+            api.MapPost("Extractions/CriteriaLists({key})" + Bound + "CriteriaListCopy", async (HttpContext ctx, string key) =>
+            {
+                var list = lists.GetOrThrow(OData.ParseKey(key));
+                var name = OData.Text(await OData.ReadBody(ctx), "NameOfCopy");
+                CheckName(lists, name, null, "Criteria");
+                var now = OData.Date(DateTimeOffset.UtcNow);
+                list.Remove("ListId");
+                list["Name"] = name;
+                list["Created"] = now;
+                list["Modified"] = now;
+                return OData.Entity(ctx, lists.Create(list), "CriteriaLists/$entity");
+            });
+
+            api.MapPost("Extractions/CriteriaLists({key})" + Bound + "CriteriaListRename", async (HttpContext ctx, string key) =>
+            {
+                var id = lists.KeyOf(lists.GetOrThrow(OData.ParseKey(key)));
+                var name = OData.Text(await OData.ReadBody(ctx), "NewListName");
+                CheckName(lists, name, id, "Criteria");
+                lists.Patch(id, new JsonObject { ["Name"] = name, ["Modified"] = OData.Date(DateTimeOffset.UtcNow) });
+                return OData.NoContent();
+            });
+
+            api.MapPost("Extractions/CriteriaListUpdateFilters", async (HttpContext ctx) =>
+            {
+                var body = await OData.ReadBody(ctx);
+                var list = lists.GetOrThrow(OData.Text(body, "ListId"));
+                var type = CriteriaType(store, OData.Text(list, "Type"));
+                foreach (var filter in Array(body, "Filters").OfType<JsonObject>())
+                {
+                    FilterField(type, filter);
+                }
+                lists.Patch(lists.KeyOf(list), new JsonObject
+                {
+                    ["Filters"] = Array(body, "Filters").DeepClone(),
+                    ["PreferredIdentifierType"] = OData.Text(body, "PreferredIdentifierType"),
+                    ["Modified"] = OData.Date(DateTimeOffset.UtcNow),
+                });
+                return OData.NoContent();
+            });
+
+            api.MapPost("Extractions/CriteriaListDeleteAllForUser", (HttpContext ctx) =>
+            {
+                DeleteLists(lists, null, lists.All().Select(lists.KeyOf));
+                return OData.NoContent();
+            });
+
+            api.MapPost("Extractions/CriteriaListDeleteMultiple", async (HttpContext ctx) =>
+            {
+                DeleteLists(lists, null, Array(await OData.ReadBody(ctx), "ListIds").Select(OData.AsString));
+                return OData.NoContent();
+            });
+
+            api.MapGet("Extractions/CriteriaListExists({args})", (HttpContext ctx) =>
+                OData.Value(ctx, lists.Contains(OData.Arg(OData.Args(ctx), "ListId")), "Edm.Boolean"));
+        }
+
+        /// <summary>The instruments of the criteria list type's universe that pass every filter of the list, as ValidatedInstruments.</summary>
+        private static List<JsonObject> CriteriaInstruments(Store store, JsonObject list)
+        {
+            var type = CriteriaType(store, OData.Text(list, "Type"));
+            var filters = Array(list, "Filters").OfType<JsonObject>().ToList();
+            var universe = OData.Text(type, "UniverseGroup");
+            return Rows(store, false)
+                .Where(i => universe == null || string.Equals(OData.Text(i, "Group"), universe, StringComparison.OrdinalIgnoreCase))
+                .Where(i => filters.All(f => Matches(i, FilterField(type, f), f)))
+                .Select(i => Validated(i, null, OData.Text(list, "PreferredIdentifierType"), false))
+                .ToList();
         }
 
         /// <summary>The criteria list type of tables.extractions.criteriaFilters; 400 if there is none.</summary>
