@@ -15,7 +15,7 @@ namespace ValvaTo.Select.Api
         /// </summary>
         public static Uri SetEditStreamLink(this EntityDescriptor entityDescriptor, Uri serviceRoot, object entity)
         {
-            return entityDescriptor.EditStreamUri ?? new Uri(Helper.GetEntityUri(entity, serviceRoot) + "/$value");
+            return entityDescriptor.EditStreamUri ?? Helper.SetEditStreamLink(entityDescriptor, serviceRoot, entity);
         }
     }
 }

@@ -2,9 +2,11 @@ namespace ValvaTo.Select.Stubs
 {
     using System;
     using System.Collections.Generic;
+    using System.IO;
     using System.Linq;
     using System.Text;
     using System.Text.Json.Nodes;
+    using System.Threading.Tasks;
     using Microsoft.AspNetCore.Builder;
     using Microsoft.AspNetCore.Http;
     using Microsoft.AspNetCore.Routing;
@@ -31,6 +33,8 @@ namespace ValvaTo.Select.Stubs
     ///   ExtractedFiles, ExtractedFiles('id')        → {ExtractedFileId, ReportExtractionId, ScheduleId, FileType,
     ///        ExtractedFileName, ContentsExists, Size, LastWriteTimeUtc, ReceivedDateUtc}; unknown → 404
     ///   GET  ExtractedFiles('id')/$value            → the file's text (Range honoured)
+    ///   PUT  ExtractedFiles('id')/$value            → 204; the body becomes the file's contents (kept as
+    ///        ContentBytes, base64), its Size and LastWriteTimeUtc are set
     /// Store sets: Extractions/Schedules (ScheduleId), Extractions/ReportExtractions (ReportExtractionId),
     /// Extractions/ExtractedFiles (ExtractedFileId; the text is kept in "Contents", not shown).
     /// </summary>
@@ -111,7 +115,22 @@ namespace ValvaTo.Select.Stubs
             api.MapGet(Context + "/ExtractedFiles({key})/$value", (HttpContext ctx, string key) =>
             {
                 var file = files.GetOrThrow(OData.ParseKey(key));
-                return OData.Stream(OData.AsString(file["Contents"]) ?? "", "text/plain; charset=utf-8", OData.AsString(file["ExtractedFileName"]));
+                return OData.Stream(ContentsOf(file), "text/plain; charset=utf-8", OData.AsString(file["ExtractedFileName"]));
+            });
+
+            api.MapPut(Context + "/ExtractedFiles({key})/$value", async (HttpContext ctx, string key) =>
+            {
+                var id = OData.ParseKey(key);
+                files.GetOrThrow(id);
+                var bytes = await ReadBytes(ctx);
+                files.Update(id, file =>
+                {
+                    file.Remove("Contents");
+                    file["ContentBytes"] = Convert.ToBase64String(bytes);
+                    file["Size"] = bytes.Length;
+                    file["LastWriteTimeUtc"] = OData.Date(DateTimeOffset.UtcNow);
+                });
+                return OData.NoContent();
             });
         }
 
@@ -258,7 +277,25 @@ namespace ValvaTo.Select.Stubs
         {
             var copy = (JsonObject)file.DeepClone();
             copy.Remove("Contents");
+            copy.Remove("ContentBytes");
             return copy;
+        }
+
+        /// <summary>A file's bytes: those saved by PUT …/$value (ContentBytes, base64), else its text.</summary>
+        private static byte[] ContentsOf(JsonObject file)
+        {
+            var saved = OData.AsString(file["ContentBytes"]);
+            return saved != null ? Convert.FromBase64String(saved) : Encoding.UTF8.GetBytes(OData.AsString(file["Contents"]) ?? "");
+        }
+
+        /// <summary>The raw request body (a stream saved by PUT …/$value).</summary>
+        internal static async Task<byte[]> ReadBytes(HttpContext ctx)
+        {
+            using (var buffer = new MemoryStream())
+            {
+                await ctx.Request.Body.CopyToAsync(buffer);
+                return buffer.ToArray();
+            }
         }
 
         private static string NewKey(EntitySet set)

@@ -73,6 +73,25 @@ namespace ValvaTo.Select.Stubs
                 return OData.Stream(Encoding.UTF8.GetBytes(OData.AsString(row["Content"]) ?? ""), "application/octet-stream", OData.AsString(row["Name"]));
             });
 
+            // PackageDeliveryOperations.SetSaveStream: the body becomes the delivery's contents, kept in the
+            // store set StandardExtractions/PackageDeliveries (seeded from tables.standardExtractions.deliveries)
+            // as ContentBytes (base64), with FileSizeBytes and ContentMd5.
+            var deliverySet = store.Set(Context + "/PackageDeliveries", "PackageDeliveryId");
+            Seed(deliverySet, Rows(data, "deliveries"));
+            api.MapPut(Context + "/PackageDeliveries({key})/$value", async (HttpContext ctx, string key) =>
+            {
+                var id = OData.ParseKey(key);
+                deliverySet.GetOrThrow(id);
+                var bytes = await SchedulesApi.ReadBytes(ctx);
+                deliverySet.Update(id, row =>
+                {
+                    row["ContentBytes"] = Convert.ToBase64String(bytes);
+                    row["FileSizeBytes"] = bytes.Length;
+                    row["ContentMd5"] = Convert.ToBase64String(MD5.HashData(bytes));
+                });
+                return OData.NoContent();
+            });
+
             api.MapGet(Context + "/UserPackageDeliveryGetUserPackageDeliveriesByPackageId({args})", (HttpContext ctx) =>
             {
                 var packageId = OData.Arg(OData.Args(ctx), "PackageId");

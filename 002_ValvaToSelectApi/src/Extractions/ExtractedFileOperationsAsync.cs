@@ -75,7 +75,7 @@ namespace ValvaTo.Select.Api.Extractions
 
         public Task SetSaveStreamAsync(string extractedFileId, Stream stream, CancellationToken cancellationToken = default(CancellationToken), IProgress<HttpAsyncStatus> progress = null)
         {
-            return UsingTemporaryEntityAsync<ExtractedFile>(_context, extractedFileId, new Action<ExtractedFile>(tempEntity => { SetSaveStreamAsync(tempEntity, stream, cancellationToken, progress); }));
+            return UsingTemporaryEntityAsync<ExtractedFile>(_context, extractedFileId, new Func<ExtractedFile, Task>(tempEntity => SetSaveStreamAsync(tempEntity, stream, cancellationToken, progress)));
         }
 
         public async Task SetSaveStreamAsync(ExtractedFile extractedFile, Stream stream, CancellationToken cancellationToken = default(CancellationToken), IProgress<HttpAsyncStatus> progress = null)

@@ -188,10 +188,7 @@ namespace ValvaTo.Select.Api.StandardExtractions
         {
             return base.UsingTemporaryEntityAsync<PackageDelivery>(_context,
                 packageDeliveryId,
-                tempEntity =>
-                {
-                    SetSaveStreamAsync(tempEntity, stream, cancellationToken, progress);
-                });
+                tempEntity => SetSaveStreamAsync(tempEntity, stream, cancellationToken, progress));
         }
 
         public async Task SetSaveStreamAsync(PackageDelivery packageDelivery, Stream stream, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken), IProgress<HttpAsyncStatus> progress = null)

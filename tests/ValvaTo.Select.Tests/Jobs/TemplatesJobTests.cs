@@ -175,5 +175,21 @@ namespace ValvaTo.Select.Tests.Jobs
 
             Assert.Throws<NotFoundException>(() => context.ExtractedFileOperations.Get("0xnosuchfile"));
         }
+
+        [Fact]
+        public void J10_SaveStreamOfAFile()
+        {
+            var context = Context();
+            var extraction = context.ScheduleOperations.ExtractNow(ImmediateSchedule(context, "J10 save schedule").ScheduleId);
+            var bytes = new byte[] { 0, 1, 2, 0xfe, 0xff, (byte)'\n', 0x80 };
+            context.ExtractedFileOperationsAsync.SetSaveStreamAsync(extraction.FullFile.ExtractedFileId, new MemoryStream(bytes)).Wait();
+
+            var saved = new MemoryStream();
+            using (var response = context.ExtractedFileOperations.GetReadStream(extraction.FullFile.ExtractedFileId))
+            {
+                response.Stream.CopyTo(saved);
+            }
+            Assert.Equal(bytes, saved.ToArray());
+        }
     }
 }
