@@ -4,6 +4,7 @@ namespace ValvaTo.Select.Stubs
     using System.Collections.Generic;
     using System.Linq;
     using System.Text.Json.Nodes;
+    using System.Xml.Linq;
 
     /// <summary>
     /// The one piece of extraction logic of the stand-in, shared by the on-demand extractions
@@ -13,6 +14,15 @@ namespace ValvaTo.Select.Stubs
     /// </summary>
     public static class ExtractionRows
     {
+        /// <summary>The characters of a report template's Delimiter (ReportDelimiter names).</summary>
+        private static readonly Dictionary<string, char> Delimiters = new Dictionary<string, char>
+        {
+            { "Pipe", '|' },
+            { "Semicolon", ';' },
+            { "Space", ' ' },
+            { "Tab", '\t' },
+        };
+
         /// <summary>
         /// The rows of an extraction. <paramref name="instrumentIdentifiers"/> holds
         /// [{Identifier, IdentifierType}]; a note is added to <paramref name="notes"/> per unknown
@@ -64,14 +74,52 @@ namespace ValvaTo.Select.Stubs
         /// <summary>Text of the rows as CSV (a header line of the member names, then one line per row).</summary>
         public static string ToCsv(IEnumerable<JsonObject> rows, IEnumerable<string> fieldNames)
         {
+            return ToText(rows, fieldNames, true, ',');
+        }
+
+        /// <summary>
+        /// Text of the rows as a report template asks: OutputFormat Xml gives an XML document of the
+        /// rows; the other formats give delimited lines, split by the template's Delimiter (Pipe,
+        /// Semicolon, Space, Tab; a comma when None or unset), under a header line only when
+        /// ShowColumnHeaders is true.
+        /// </summary>
+        public static string ToFile(IEnumerable<JsonObject> rows, IEnumerable<string> fieldNames, JsonObject template)
+        {
+            if (OData.Text(template, "OutputFormat") == "Xml")
+            {
+                var document = new XElement("Rows", rows.Select(row => new XElement("Row",
+                    Columns(fieldNames).Select(c => new XElement("Field", new XAttribute("Name", c), OData.AsString(row[c]) ?? "")))));
+                return document.ToString() + "\n";
+            }
+            char delimiter;
+            if (!Delimiters.TryGetValue(OData.Text(template, "Delimiter") ?? "", out delimiter))
+            {
+                delimiter = ',';
+            }
+            return ToText(rows, fieldNames, OData.Flag(template, "ShowColumnHeaders"), delimiter);
+        }
+
+        private static List<string> Columns(IEnumerable<string> fieldNames)
+        {
             var columns = new List<string> { "IdentifierType", "Identifier" };
             columns.AddRange((fieldNames ?? Enumerable.Empty<string>()).Where(f => !string.IsNullOrEmpty(f)));
-            var lines = new List<string> { string.Join(",", columns.Select(Csv)) };
+            return columns;
+        }
+
+        private static string ToText(IEnumerable<JsonObject> rows, IEnumerable<string> fieldNames, bool header, char delimiter)
+        {
+            var columns = Columns(fieldNames);
+            var separator = delimiter.ToString();
+            var lines = new List<string>();
+            if (header)
+            {
+                lines.Add(string.Join(separator, columns.Select(c => Csv(c, delimiter))));
+            }
             foreach (var row in rows)
             {
-                lines.Add(string.Join(",", columns.Select(c => Csv(OData.AsString(row[c])))));
+                lines.Add(string.Join(separator, columns.Select(c => Csv(OData.AsString(row[c]), delimiter))));
             }
-            return string.Join("\n", lines) + "\n";
+            return lines.Count == 0 ? "" : string.Join("\n", lines) + "\n";
         }
 
         private static JsonObject Find(List<JsonObject> instruments, string identifier, string identifierType)
@@ -89,10 +137,10 @@ namespace ValvaTo.Select.Stubs
             });
         }
 
-        private static string Csv(string value)
+        private static string Csv(string value, char delimiter)
         {
             value = value ?? string.Empty;
-            return value.IndexOfAny(new[] { ',', '"', '\n' }) >= 0 ? "\"" + value.Replace("\"", "\"\"") + "\"" : value;
+            return value.IndexOfAny(new[] { delimiter, '"', '\n' }) >= 0 ? "\"" + value.Replace("\"", "\"\"") + "\"" : value;
         }
     }
 }

@@ -23,7 +23,8 @@ namespace ValvaTo.Select.Stubs
     ///        → the completed ReportExtraction {ReportExtractionId, ScheduleId, ScheduleName, Status, DetailedStatus,
     ///          ExtractionDateUtc, ExtractionStartUtc, ExtractionEndUtc, IsTriggered, Files, FullFile, NotesFile}:
     ///          the rows of ExtractionRows.Compute over the list's items and the template's content field names,
-    ///          filed as a Full file (the rows as CSV) and a Note file. Under "Prefer: respond-async; wait=0"
+    ///          filed as a Full file (the rows in the template's OutputFormat, Delimiter and ShowColumnHeaders:
+    ///          ExtractionRows.ToFile) and a Note file. Under "Prefer: respond-async; wait=0"
     ///          (ExtractNowStart) it is an async job (AsyncJobs.Run).
     ///   ReportExtractions, ReportExtractions('id')  → the extractions (with their files)
     ///   GET  ReportExtractionGetCompletedByScheduleId(ScheduleId='id') / ReportExtractionGetByScheduleId(…)
@@ -196,7 +197,7 @@ namespace ValvaTo.Select.Stubs
 
         /// <summary>
         /// Runs a schedule now: the rows of its list's items and its template's fields, filed as a
-        /// completed extraction with a Full file (CSV) and a Note file. Returns the extraction.
+        /// completed extraction with a Full file (ExtractionRows.ToFile) and a Note file. Returns the extraction.
         /// </summary>
         private static JsonObject Extract(Store store, JsonObject schedule, EntitySet extractions, EntitySet files)
         {
@@ -235,8 +236,10 @@ namespace ValvaTo.Select.Stubs
                 noteText.AppendLine(note);
             }
 
-            var full = files.Create(File(NewKey(files), extractionId, scheduleId, "Full", baseName + ".csv", ExtractionRows.ToCsv(rows, fieldNames), ended));
-            var noteFile = files.Create(File(NewKey(files), extractionId, scheduleId, "Note", baseName + ".csv.notes.txt", noteText.ToString(), ended));
+            var format = OData.Text(template, "OutputFormat");
+            var fileName = baseName + (format == "Xml" ? ".xml" : format == "DelimitedValues" || format == "IsoFormat" ? ".txt" : ".csv");
+            var full = files.Create(File(NewKey(files), extractionId, scheduleId, "Full", fileName, ExtractionRows.ToFile(rows, fieldNames, template), ended));
+            var noteFile = files.Create(File(NewKey(files), extractionId, scheduleId, "Note", fileName + ".notes.txt", noteText.ToString(), ended));
 
             var extraction = new JsonObject
             {

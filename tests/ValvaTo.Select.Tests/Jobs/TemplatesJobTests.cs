@@ -37,6 +37,7 @@ namespace ValvaTo.Select.Tests.Jobs
             {
                 Name = name,
                 OutputFormat = ReportOutputFormat.CommaSeparatedValues,
+                ShowColumnHeaders = true,
                 ContentFields = new DssCollection<ContentField>(fields.Select(f => new ContentField { FieldName = f })),
                 Condition = new EndOfDayPricingReportCondition { ScalableCurrency = true },
             };
