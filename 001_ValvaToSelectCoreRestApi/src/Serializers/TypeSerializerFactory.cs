@@ -180,6 +180,7 @@ namespace ValvaTo.Select.Core.RestApi.Serializers
                 {
                     t = elementType;
                 }
+                t = Nullable.GetUnderlyingType(t) ?? t;
                 // Select/expand wrappers are unwrapped so the wrapped entity's serializer is used.
                 if (SelectExpandStrategyFactory.Default.IsSelectExpand(t))
                 {
