@@ -3,6 +3,7 @@ namespace ValvaTo.Select.Stubs
     using System;
     using System.Collections.Generic;
     using System.Linq;
+    using System.Text;
     using System.Text.Json.Nodes;
     using Microsoft.AspNetCore.Builder;
     using Microsoft.AspNetCore.Http;
@@ -19,6 +20,18 @@ namespace ValvaTo.Select.Stubs
     ///   ReportTemplateGetByName(Name='T1')        → the template, or 204 when no template has that name
     ///   POST ReportTemplates('id')/ValvaTo.Select.Api.Extractions.ReportTemplateAddContentField
     ///        (…RemoveContentField, …UpdateContentField) {ContentField:{FieldName, …}} → 204
+    ///   POST ReportTemplates('id')/…ReportTemplateCopy {NameOfCopy} → the new template (a checked copy)
+    ///   GET  ReportTemplates('id')/…ReportTemplateGetContentFields, ReportTemplateGetContentFieldsByReportTemplateId(ReportTemplateId='id')
+    ///        → its ContentFields; …ReportTemplateGetValidFields → the content field types of its kind
+    ///   GET  ReportTemplates('id')/…ReportTemplateGetValidReportTemplateTypes → [its ReportTemplateType];
+    ///        …ReportTemplateGetMax{Entities,Instruments,InstrumentsPostExpansion}Limit → that member of the type's Limit
+    ///        (ReportTemplateType rows: data.json tables.extractions.reportTemplateTypes)
+    ///   GET  ReportTemplates('id')/…ReportTemplateExport(IncludeHeader=true) → Edm.Binary: lines "Name,ReportTemplateType,FieldName"
+    ///   POST ReportTemplateImport {FileBytes, Settings:{Replace}} → {ErrorMessages, WarningMessages}: creates a template per
+    ///        Name of those lines (or, with Replace, sets the content fields of the template of that name)
+    ///   GET  BondScheduleReportTemplateGetBondScheduleTypes, CorporateActionsIpoReportTemplateGetExchangeTypes,
+    ///        TimeSeriesReportTemplateGetLookBackPeriods, RatingsReportTemplateGetRatingsSourceTypes → tables.extractions
+    ///        bondScheduleTypes, exchangeTypes, lookBackPeriods, ratingSourceTypes
     /// All typed sets and ReportTemplates share one store set, Extractions/ReportTemplates (key
     /// ReportTemplateId); the type of a template is its "@odata.type"
     /// (#ValvaTo.Select.Api.Extractions.ReportTemplates.{Kind}ReportTemplate) and its report template
@@ -88,6 +101,109 @@ namespace ValvaTo.Select.Stubs
                 ChangeField(templates, data, OData.ParseKey(key), await OData.ReadBody(ctx), "remove"));
             api.MapPost(Context + "/ReportTemplates({key})/" + ActionPrefix + "ReportTemplateUpdateContentField", async (HttpContext ctx, string key) =>
                 ChangeField(templates, data, OData.ParseKey(key), await OData.ReadBody(ctx), "update"));
+
+            // Functions and actions of one template.
+            api.MapPost(Context + "/ReportTemplates({key})/" + ActionPrefix + "ReportTemplateCopy", async (HttpContext ctx, string key) =>
+            {
+                var copy = templates.GetOrThrow(OData.ParseKey(key));
+                copy.Remove("ReportTemplateId");
+                copy["Name"] = OData.Text(await OData.ReadBody(ctx), "NameOfCopy");
+                var template = Check(templates, data, KindOf(copy), null, copy);
+                var now = OData.Date(DateTimeOffset.UtcNow);
+                template["CreateDate"] = now;
+                template["LastChangedDate"] = now;
+                return OData.Entity(ctx, templates.Create(template), "ReportTemplates/$entity");
+            });
+            api.MapGet(Context + "/ReportTemplates({key})/" + ActionPrefix + "ReportTemplateGetContentFields", (HttpContext ctx, string key) =>
+                ContentFields(ctx, templates.GetOrThrow(OData.ParseKey(key))));
+            api.MapGet(Context + "/ReportTemplateGetContentFieldsByReportTemplateId({args})", (HttpContext ctx) =>
+                ContentFields(ctx, templates.GetOrThrow(OData.Arg(OData.Args(ctx), "ReportTemplateId"))));
+            api.MapGet(Context + "/ReportTemplates({key})/" + ActionPrefix + "ReportTemplateGetValidFields", (HttpContext ctx, string key) =>
+                OData.Collection(ctx, FieldTypes(data, KindOf(templates.GetOrThrow(OData.ParseKey(key)))), "Collection(ValvaTo.Select.Api.Extractions.ReportTemplates.ContentFieldType)"));
+            api.MapGet(Context + "/ReportTemplates({key})/" + ActionPrefix + "ReportTemplateGetValidReportTemplateTypes", (HttpContext ctx, string key) =>
+                OData.Collection(ctx, new List<JsonNode> { TemplateType(data, KindOf(templates.GetOrThrow(OData.ParseKey(key)))) }, "ReportTemplateTypes"));
+            foreach (var limit in new[] { "MaxEntities", "MaxInstruments", "MaxInstrumentsPostExpansion" })
+            {
+                var name = limit;
+                api.MapGet(Context + "/ReportTemplates({key})/" + ActionPrefix + "ReportTemplateGet" + name + "Limit", (HttpContext ctx, string key) =>
+                    OData.Value(ctx, OData.Resolve(TemplateType(data, KindOf(templates.GetOrThrow(OData.ParseKey(key)))), "Limit/" + name), "Edm.Int32"));
+            }
+            api.MapGet(Context + "/ReportTemplates({key})/" + ActionPrefix + "ReportTemplateExport({args})", (HttpContext ctx, string key) =>
+            {
+                var template = templates.GetOrThrow(OData.ParseKey(key));
+                var lines = new List<string>();
+                if (OData.Arg(OData.Args(ctx), "IncludeHeader") == "true")
+                {
+                    lines.Add(ExportHeader);
+                }
+                lines.AddRange(FieldNames(template).Select(f => string.Join(",", OData.AsString(template["Name"]), KindOf(template), f)));
+                return OData.Value(ctx, Convert.ToBase64String(Encoding.UTF8.GetBytes(string.Join("\n", lines) + "\n")), "Edm.Binary");
+            });
+
+            // ReportTemplateOperations.Import: the lines of Export (Name,Type,FieldName), one template per Name.
+            api.MapPost(Context + "/ReportTemplateImport", async (HttpContext ctx) =>
+            {
+                var body = await OData.ReadBody(ctx);
+                var replace = OData.Flag(body, "Settings/Replace");
+                var errors = new JsonArray();
+                var rows = Encoding.UTF8.GetString(Convert.FromBase64String(OData.Text(body, "FileBytes") ?? ""))
+                    .Split('\n').Select(l => l.Trim()).Where(l => l.Length > 0 && l != ExportHeader).Select(l => l.Split(','));
+                foreach (var group in rows.GroupBy(r => r[0]))
+                {
+                    try
+                    {
+                        var kind = group.First().Length > 1 ? group.First()[1] : null;
+                        var fields = new JsonArray(group.Where(r => r.Length > 2).Select(r => (JsonNode)new JsonObject { ["FieldName"] = r[2] }).ToArray());
+                        var existing = templates.FindBy("Name", group.Key);
+                        if (existing != null && replace)
+                        {
+                            existing["ContentFields"] = fields;
+                            Update(templates, data, null, templates.KeyOf(existing), existing, false);
+                        }
+                        else
+                        {
+                            Create(ctx, templates, data, kind, new JsonObject { ["@odata.type"] = TypePrefix + kind + "ReportTemplate", ["Name"] = group.Key, ["ContentFields"] = fields });
+                        }
+                    }
+                    catch (ODataException e)
+                    {
+                        errors.Add((JsonNode)(group.Key + ": " + e.Message));
+                    }
+                }
+                return OData.Entity(ctx, new JsonObject { ["ErrorMessages"] = errors, ["WarningMessages"] = new JsonArray() }, "ValvaTo.Select.Api.Extractions.ReportTemplates.ReportTemplatesImportResult");
+            });
+
+            // Lookups of some template kinds (data.json tables.extractions).
+            foreach (var lookup in new[]
+            {
+                Tuple.Create("BondScheduleReportTemplateGetBondScheduleTypes", "bondScheduleTypes", "BondScheduleTypes"),
+                Tuple.Create("CorporateActionsIpoReportTemplateGetExchangeTypes", "exchangeTypes", "ExchangeTypes"),
+                Tuple.Create("TimeSeriesReportTemplateGetLookBackPeriods", "lookBackPeriods", "ExtractionConditionSelectionItems"),
+                Tuple.Create("RatingsReportTemplateGetRatingsSourceTypes", "ratingSourceTypes", "RatingSourceTypes"),
+            })
+            {
+                var table = lookup.Item2;
+                var fragment = lookup.Item3;
+                api.MapGet(Context + "/" + lookup.Item1, (HttpContext ctx) =>
+                    OData.Collection(ctx, (data[table] as JsonArray ?? new JsonArray()).Select(r => r.DeepClone()), fragment));
+            }
+        }
+
+        private const string ExportHeader = "Name,ReportTemplateType,FieldName";
+
+        /// <summary>The content fields of a template.</summary>
+        private static IResult ContentFields(HttpContext ctx, JsonObject template)
+        {
+            var fields = template["ContentFields"] as JsonArray ?? new JsonArray();
+            return OData.Collection(ctx, fields.Select(f => f.DeepClone()), "Collection(ValvaTo.Select.Api.Extractions.ReportTemplates.ContentField)");
+        }
+
+        /// <summary>The ReportTemplateType of a kind: its row of data.json tables.extractions.reportTemplateTypes, or its bare Code and Name.</summary>
+        private static JsonObject TemplateType(JsonObject data, string kind)
+        {
+            var types = data["reportTemplateTypes"] as JsonArray ?? new JsonArray();
+            var type = types.OfType<JsonObject>().FirstOrDefault(t => string.Equals(OData.AsString(t["Code"]), kind, StringComparison.OrdinalIgnoreCase));
+            return type == null ? new JsonObject { ["Code"] = kind, ["Name"] = kind } : (JsonObject)type.DeepClone();
         }
 
         /// <summary>The content field names of a template (its FieldName values, in order).</summary>
