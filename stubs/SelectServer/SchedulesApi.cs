@@ -65,6 +65,8 @@ namespace ValvaTo.Select.Stubs
                     schedule["UserId"] = user == null || user["UserId"] == null ? 0 : user["UserId"].DeepClone();
                     schedule["CreateDate"] = now;
                     schedule["LastChangeDate"] = now;
+                    schedule["ScheduleId"] = NewKey(set);
+                    Plan(extractions, schedule);
                     return schedule;
                 },
                 OnUpdate = (ctx, set, key, body) =>
@@ -74,6 +76,7 @@ namespace ValvaTo.Select.Stubs
                     schedule["UserId"] = stored["UserId"] == null ? null : stored["UserId"].DeepClone();
                     schedule["CreateDate"] = stored["CreateDate"] == null ? null : stored["CreateDate"].DeepClone();
                     schedule["LastChangeDate"] = OData.Date(DateTimeOffset.UtcNow);
+                    Plan(extractions, schedule);
                     return schedule;
                 },
             });
@@ -90,7 +93,151 @@ namespace ValvaTo.Select.Stubs
                 var schedule = schedules.GetOrThrow(OData.ParseKey(key));
                 var extraction = Extract(store, schedule, extractions, files);
                 var reply = OData.Entity(ctx, extraction, "ReportExtractions/$entity");
-                return OData.PrefersStart(ctx) ? AsyncJobs.Run(ctx, "ExtractNow of schedule " + OData.AsString(schedule["Name"]), () => reply) : reply;
+                if (!OData.PrefersStart(ctx))
+                {
+                    return reply;
+                }
+                var started = AsyncJobs.Run(ctx, "ExtractNow of schedule " + OData.AsString(schedule["Name"]), () => reply);
+                var location = ((Reply)started).Headers["Location"];
+                var jobId = OData.ParseKey(location.Substring(location.IndexOf("Jobs(", StringComparison.Ordinal) + 5).Split(')')[0]);
+                extractions.Update(extractions.KeyOf(extraction), e => e["JobId"] = jobId);
+                return started;
+            });
+
+            // More of ScheduleOperations.
+            api.MapPost(Context + "/ScheduleDeleteAllForUser", (HttpContext ctx) =>
+            {
+                var userId = OData.AsString(OData.User(ctx)["UserId"]);
+                foreach (var schedule in schedules.Where(x => OData.AsString(x["UserId"]) == userId))
+                {
+                    schedules.Delete(schedules.KeyOf(schedule));
+                }
+                return OData.NoContent();
+            });
+            api.MapPost(Context + "/ScheduleDeleteMultiple", async (HttpContext ctx) =>
+            {
+                foreach (var schedule in Many(schedules, await OData.ReadBody(ctx), "ScheduleIds"))
+                {
+                    schedules.Delete(schedules.KeyOf(schedule));
+                }
+                return OData.NoContent();
+            });
+            api.MapPost(Context + "/ScheduleExtractMultipleNow", async (HttpContext ctx) =>
+            {
+                foreach (var schedule in Many(schedules, await OData.ReadBody(ctx), "ScheduleIds"))
+                {
+                    Extract(store, schedule, extractions, files);
+                }
+                return OData.NoContent();
+            });
+            api.MapGet(Context + "/Schedules({key})/" + ActionPrefix + "ScheduleExtractNowResult({args})", (HttpContext ctx, string key) =>
+            {
+                var scheduleId = schedules.KeyOf(schedules.GetOrThrow(OData.ParseKey(key)));
+                var extraction = extractions.GetOrThrow(OData.Arg(OData.Args(ctx), "ExtractionId"));
+                if (!string.Equals(OData.AsString(extraction["ScheduleId"]), scheduleId, StringComparison.OrdinalIgnoreCase))
+                {
+                    throw extractions.NotFound(extractions.KeyOf(extraction));
+                }
+                var reply = OData.Entity(ctx, extraction, "ReportExtractions/$entity");
+                return OData.PrefersStart(ctx) ? AsyncJobs.Run(ctx, "ExtractNowResult of schedule " + scheduleId, () => reply) : reply;
+            });
+            api.MapPost(Context + "/Schedules({key})/" + ActionPrefix + "ScheduleRequestCancellationOfInProcessExtractions", (HttpContext ctx, string key) =>
+            {
+                var scheduleId = schedules.KeyOf(schedules.GetOrThrow(OData.ParseKey(key)));
+                foreach (var extraction in OfSchedule(extractions, scheduleId, false))
+                {
+                    Cancel(extractions, extractions.KeyOf(extraction));
+                }
+                return OData.NoContent();
+            });
+            api.MapGet(Context + "/Schedules({key})/" + ActionPrefix + "ScheduleExport({args})", (HttpContext ctx, string key) =>
+            {
+                var schedule = schedules.GetOrThrow(OData.ParseKey(key));
+                var lines = new List<string>();
+                if (OData.Arg(OData.Args(ctx), "IncludeHeader") == "true")
+                {
+                    lines.Add(string.Join("\t", ExportColumns));
+                }
+                lines.Add(string.Join("\t", ExportColumns.Select(c => schedule[c] is JsonObject ? schedule[c].ToJsonString() : OData.AsString(schedule[c]))));
+                return OData.Value(ctx, Convert.ToBase64String(Encoding.UTF8.GetBytes(string.Join("\n", lines) + "\n")), "Edm.Binary");
+            });
+
+            // ScheduleOperations.Import: the lines of Export (tab-separated ExportColumns), one schedule a line.
+            api.MapPost(Context + "/ScheduleImport", async (HttpContext ctx) =>
+            {
+                var body = await OData.ReadBody(ctx);
+                var replace = OData.Flag(body, "Settings/Replace");
+                var errors = new JsonArray();
+                var header = string.Join("\t", ExportColumns);
+                foreach (var line in Encoding.UTF8.GetString(Convert.FromBase64String(OData.Text(body, "FileBytes") ?? "")).Split('\n').Where(l => l.Trim().Length > 0 && l.Trim() != header))
+                {
+                    var values = line.TrimEnd('\r').Split('\t');
+                    var schedule = new JsonObject();
+                    for (var i = 0; i < ExportColumns.Length && i < values.Length; i++)
+                    {
+                        schedule[ExportColumns[i]] = values[i].StartsWith("{") ? JsonNode.Parse(values[i]) : (JsonNode)values[i];
+                    }
+                    try
+                    {
+                        var existing = schedules.FindBy("Name", OData.AsString(schedule["Name"]));
+                        var user = OData.User(ctx);
+                        var now = OData.Date(DateTimeOffset.UtcNow);
+                        if (existing != null && replace)
+                        {
+                            var key = schedules.KeyOf(existing);
+                            var changed = Check(store, schedules, key, schedule);
+                            changed["ScheduleId"] = key;
+                            changed["UserId"] = existing["UserId"] == null ? null : existing["UserId"].DeepClone();
+                            changed["CreateDate"] = existing["CreateDate"] == null ? null : existing["CreateDate"].DeepClone();
+                            changed["LastChangeDate"] = now;
+                            Plan(extractions, changed);
+                            schedules.Replace(key, changed);
+                        }
+                        else
+                        {
+                            var created = Check(store, schedules, null, schedule);
+                            created["UserId"] = user == null || user["UserId"] == null ? 0 : user["UserId"].DeepClone();
+                            created["CreateDate"] = now;
+                            created["LastChangeDate"] = now;
+                            created["ScheduleId"] = NewKey(schedules);
+                            Plan(extractions, created);
+                            schedules.Create(created);
+                        }
+                    }
+                    catch (ODataException e)
+                    {
+                        errors.Add((JsonNode)(OData.AsString(schedule["Name"]) + ": " + e.Message));
+                    }
+                }
+                return OData.Entity(ctx, new JsonObject { ["ErrorMessages"] = errors, ["WarningMessages"] = new JsonArray() }, "ValvaTo.Select.Api.Extractions.Schedules.ScheduleImportResult");
+            });
+
+            api.MapGet(Context + "/ScheduleGetInstrumentTriggerDetails({args})", (HttpContext ctx) =>
+            {
+                var schedule = schedules.GetOrThrow(OData.Arg(OData.Args(ctx), "Id"));
+                var list = FindList(store, OData.AsString(schedule["ListId"]));
+                var listId = list == null ? null : OData.AsString(list.Item1["ListId"]);
+                var items = list == null ? new List<JsonObject>() : list.Item2.Where(i => OData.AsString(i["ListId"]) == listId);
+                var trigger = OData.Text(schedule, "Trigger/@odata.type") ?? "";
+                var instruments = store.Table("instruments").OfType<JsonObject>().ToList();
+                var details = new List<JsonNode>();
+                foreach (var item in items)
+                {
+                    var identifier = OData.AsString(item["Identifier"]);
+                    var instrument = instruments.FirstOrDefault(x => (x["Identifiers"] as JsonObject ?? new JsonObject()).Any(p => string.Equals(OData.AsString(p.Value), identifier, StringComparison.OrdinalIgnoreCase)));
+                    var dataDate = instrument == null ? null : OData.Text(instrument, "Fields/Trade Date");
+                    details.Add(new JsonObject
+                    {
+                        ["Id"] = OData.AsString(item[list.Item2.KeyProperty]),
+                        ["InstrumentId"] = identifier,
+                        ["Source"] = instrument == null ? null : OData.AsString(instrument["Source"]),
+                        ["Description"] = instrument == null ? "Not found" : OData.AsString(instrument["Description"]),
+                        ["Trigger"] = trigger.Substring(trigger.LastIndexOf('.') + 1),
+                        ["Status"] = dataDate == null ? "Pending" : "Arrived",
+                        ["DataDateUtc"] = dataDate == null ? null : OData.Date(DateTimeOffset.Parse(dataDate, System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.AssumeUniversal)),
+                    });
+                }
+                return OData.Collection(ctx, details, "Collection(ValvaTo.Select.Api.Extractions.Schedules.InstrumentTriggerDetail)");
             });
 
             api.MapGet(Context + "/ReportExtractionGetCompleted", (HttpContext ctx) =>
@@ -109,8 +256,116 @@ namespace ValvaTo.Select.Stubs
             api.MapGet(Context + "/ReportExtractionGetLastExtractionForScheduleId({args})", (HttpContext ctx) =>
             {
                 var scheduleId = OData.Arg(OData.Args(ctx), "ScheduleId");
-                var last = Newest(OfSchedule(extractions, scheduleId, false)).OfType<JsonObject>().FirstOrDefault();
+                var last = Newest(OfSchedule(extractions, scheduleId, false).Where(e => !IsInProcess(e))).OfType<JsonObject>().FirstOrDefault();
                 return last == null ? OData.NoContent() : OData.Entity(ctx, last, "ReportExtractions/$entity");
+            });
+
+            // More of ReportExtractionOperations.
+            api.MapGet(Context + "/ReportExtractionGetPendingOrProcessing", (HttpContext ctx) =>
+                OData.Collection(ctx, Newest(extractions.Where(IsInProcess)), "ReportExtractions"));
+            api.MapGet(Context + "/ReportExtractionGetPendingOrProcessingByScheduleId({args})", (HttpContext ctx) =>
+            {
+                var scheduleId = OData.Arg(OData.Args(ctx), "ScheduleId");
+                return OData.Collection(ctx, Newest(OfSchedule(extractions, scheduleId, false).Where(IsInProcess)), "ReportExtractions");
+            });
+            api.MapGet(Context + "/ReportExtractionGetNextExtractionForScheduleId({args})", (HttpContext ctx) =>
+            {
+                var scheduleId = OData.Arg(OData.Args(ctx), "ScheduleId");
+                var next = OfSchedule(extractions, scheduleId, false).Where(IsInProcess).OrderBy(e => OData.AsString(e["ExtractionDateUtc"]), StringComparer.Ordinal).FirstOrDefault();
+                return next == null ? OData.NoContent() : OData.Entity(ctx, next, "ReportExtractions/$entity");
+            });
+            foreach (var function in new[] { "ReportExtractionGetCompletedByDateRange", "ReportExtractionGetCompletedByDateRangeByScheduleId" })
+            {
+                var bySchedule = function.EndsWith("ByScheduleId", StringComparison.Ordinal);
+                api.MapGet(Context + "/" + function + "({args})", (HttpContext ctx) =>
+                {
+                    var args = OData.Args(ctx);
+                    var start = OData.DateNumber(JsonValue.Create(OData.Arg(args, "StartDate")));
+                    var end = OData.DateNumber(JsonValue.Create(OData.Arg(args, "EndDate")));
+                    var scheduleId = OData.Arg(args, "ScheduleId");
+                    var found = extractions.Where(e => OData.AsString(e["Status"]) == "Completed"
+                        && (!bySchedule || string.Equals(OData.AsString(e["ScheduleId"]), scheduleId, StringComparison.OrdinalIgnoreCase))
+                        && (!start.HasValue || OData.DateNumber(e["ExtractionDateUtc"]) >= start)
+                        && (!end.HasValue || OData.DateNumber(e["ExtractionDateUtc"]) <= end));
+                    return OData.Collection(ctx, Newest(found), "ReportExtractions");
+                });
+            }
+            api.MapPost(Context + "/ReportExtractions({key})/" + ActionPrefix + "ReportExtractionRequestCancellation", (HttpContext ctx, string key) =>
+            {
+                Cancel(extractions, extractions.KeyOf(extractions.GetOrThrow(OData.ParseKey(key))));
+                return OData.NoContent();
+            });
+            api.MapGet(Context + "/ReportExtractions({key})/$value", (HttpContext ctx, string key) =>
+            {
+                var extraction = extractions.GetOrThrow(OData.ParseKey(key));
+                var full = files.Get(OData.Text(extraction, "FullFile/ExtractedFileId"));
+                if (full == null)
+                {
+                    throw OData.NotFound("The report extraction '" + extractions.KeyOf(extraction) + "' has no full file.");
+                }
+                return OData.Stream(ContentsOf(full), "text/plain; charset=utf-8", OData.AsString(full["ExtractedFileName"]));
+            });
+
+            // Other files: data.json tables.extractions.otherFiles, with their Contents (not shown).
+            Func<HttpContext, JsonObject, JsonObject> otherFile = (ctx, file) =>
+            {
+                file["Size"] = Encoding.UTF8.GetByteCount(OData.AsString(file["Contents"]) ?? "");
+                file.Remove("Contents");
+                return file;
+            };
+            var otherFiles = EntitySetApi.Map(api, store, new EntitySetOptions(Context, "OtherFiles", "OtherFileId")
+            {
+                AllowCreate = false,
+                AllowUpdate = false,
+                OnRead = otherFile,
+            });
+            if (otherFiles.Count == 0)
+            {
+                foreach (var row in (store.TableNode("extractions") as JsonObject ?? new JsonObject())["otherFiles"] as JsonArray ?? new JsonArray())
+                {
+                    otherFiles.Create((JsonObject)row);
+                }
+            }
+            api.MapGet(Context + "/ReportExtractionGetOtherFiles", (HttpContext ctx) =>
+                OData.Collection(ctx, otherFiles.All().Select(f => (JsonNode)otherFile(ctx, f)), "OtherFiles"));
+            api.MapGet(Context + "/OtherFiles({key})/$value", (HttpContext ctx, string key) =>
+            {
+                var file = otherFiles.GetOrThrow(OData.ParseKey(key));
+                return OData.Stream(OData.AsString(file["Contents"]) ?? "", "text/plain; charset=utf-8", OData.AsString(file["FileName"]));
+            });
+            api.MapPost(Context + "/OtherFileDeleteMultiple", async (HttpContext ctx) =>
+            {
+                foreach (var file in Many(otherFiles, await OData.ReadBody(ctx), "FileIds"))
+                {
+                    otherFiles.Delete(otherFiles.KeyOf(file));
+                }
+                return OData.NoContent();
+            });
+
+            // More of ExtractedFileOperations.
+            api.MapPost(Context + "/ExtractedFileDeleteMultiple", async (HttpContext ctx) =>
+            {
+                foreach (var file in Many(files, await OData.ReadBody(ctx), "ExtractedFileIds"))
+                {
+                    files.Delete(files.KeyOf(file));
+                }
+                return OData.NoContent();
+            });
+            api.MapGet(Context + "/ExtractedFileByJobId({args})", (HttpContext ctx) =>
+            {
+                var job = store.Set(AsyncJobs.JobsSet, "JobId").GetOrThrow(OData.Arg(OData.Args(ctx), "JobId"));
+                var jobId = OData.AsString(job["JobId"]);
+                var found = new List<JsonNode>();
+                foreach (var extraction in extractions.Where(e => OData.AsString(e["JobId"]) == jobId))
+                {
+                    found.AddRange(files.Where(f => OData.AsString(f["ReportExtractionId"]) == OData.AsString(extraction["ReportExtractionId"]))
+                        .Select(f => (JsonNode)Information(OData.AsString(f["ExtractedFileId"]), OData.AsString(f["FileType"]), OData.AsString(f["ExtractedFileName"]), f["LastWriteTimeUtc"])));
+                }
+                if (store.Set(ExtractApi.ResultsSet, "JobId").Contains(jobId))
+                {
+                    found.Add(Information(jobId, "Full", jobId + ".csv", job["CompletionDate"] ?? job["CreateDate"]));
+                }
+                return OData.Collection(ctx, found, "Collection(ValvaTo.Select.Api.Extractions.ReportExtractions.ExtractedFileInformation)");
             });
 
             api.MapGet(Context + "/ExtractedFiles({key})/$value", (HttpContext ctx, string key) =>
@@ -133,6 +388,85 @@ namespace ValvaTo.Select.Stubs
                 });
                 return OData.NoContent();
             });
+        }
+
+        /// <summary>The columns of a schedule's Export (tab-separated; Recurrence and Trigger as JSON).</summary>
+        private static readonly string[] ExportColumns = { "Name", "ListId", "ReportTemplateId", "OutputFileName", "Recurrence", "Trigger" };
+
+        /// <summary>The entities named by the id array of a body (e.g. ScheduleIds); the OData 404 of the first unknown id.</summary>
+        private static List<JsonObject> Many(EntitySet set, JsonObject body, string property)
+        {
+            var ids = (body[property] as JsonArray ?? new JsonArray()).Select(i => OData.AsString(i));
+            return ids.Select(set.GetOrThrow).ToList();
+        }
+
+        private static bool IsInProcess(JsonObject extraction)
+        {
+            var status = OData.AsString(extraction["Status"]);
+            return status == "Pending" || status == "Processing";
+        }
+
+        /// <summary>Ends a pending or processing extraction as cancelled (a completed one stays as it is).</summary>
+        private static void Cancel(EntitySet extractions, string id)
+        {
+            extractions.Update(id, e =>
+            {
+                if (IsInProcess(e))
+                {
+                    e["Status"] = "Completed";
+                    e["DetailedStatus"] = "Cancelled";
+                    e["ExtractionEndUtc"] = OData.Date(DateTimeOffset.UtcNow);
+                }
+            });
+        }
+
+        /// <summary>
+        /// The schedule's next extraction: its pending ones are replaced by one Pending extraction at the
+        /// next time of its trigger (a TimeTrigger's first At, today or tomorrow; otherwise a day from now),
+        /// or by none when its trigger is an ImmediateTrigger.
+        /// </summary>
+        private static void Plan(EntitySet extractions, JsonObject schedule)
+        {
+            var scheduleId = OData.AsString(schedule["ScheduleId"]);
+            foreach (var pending in OfSchedule(extractions, scheduleId, false).Where(e => OData.AsString(e["Status"]) == "Pending"))
+            {
+                extractions.Delete(extractions.KeyOf(pending));
+            }
+            var trigger = OData.Text(schedule, "Trigger/@odata.type") ?? "";
+            if (trigger.EndsWith(".ImmediateTrigger", StringComparison.Ordinal))
+            {
+                return;
+            }
+            var now = DateTimeOffset.UtcNow;
+            var next = now.AddDays(1);
+            var at = OData.Resolve(schedule, "Trigger/At") as JsonArray;
+            if (at != null && at.Count > 0)
+            {
+                var today = new DateTimeOffset(now.Year, now.Month, now.Day, 0, 0, 0, TimeSpan.Zero).AddHours(OData.Number(at[0]["Hour"]) ?? 0).AddMinutes(OData.Number(at[0]["Minute"]) ?? 0);
+                next = today > now ? today : today.AddDays(1);
+            }
+            extractions.Create(new JsonObject
+            {
+                ["ReportExtractionId"] = NewKey(extractions),
+                ["ScheduleId"] = scheduleId,
+                ["ScheduleName"] = OData.AsString(schedule["Name"]),
+                ["Status"] = "Pending",
+                ["DetailedStatus"] = "Wait",
+                ["ExtractionDateUtc"] = OData.Date(next),
+                ["IsTriggered"] = false,
+                ["Files"] = new JsonArray(),
+            });
+        }
+
+        private static JsonObject Information(string fileId, string fileTypeCode, string fileName, JsonNode created)
+        {
+            return new JsonObject
+            {
+                ["FileId"] = fileId,
+                ["FileTypeCode"] = fileTypeCode,
+                ["OutputFilename"] = fileName,
+                ["CreateDate"] = created == null ? null : created.DeepClone(),
+            };
         }
 
         /// <summary>
