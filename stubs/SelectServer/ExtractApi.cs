@@ -19,6 +19,8 @@ namespace ValvaTo.Select.Stubs
     ///   POST Extractions/ExtractRaw        (same body) → {JobId, Notes:[…], IdentifierValidationErrors:[{Identifier:{Identifier, IdentifierType}, Message}]}
     ///   GET  Extractions/RawExtractionResults('JobId')         → {JobId, Notes, IdentifierValidationErrors}; unknown → 404
     ///   GET  Extractions/RawExtractionResults('JobId')/$value  → the rows as CSV text (Range honoured)
+    ///   GET  Extractions/{Extract,ExtractWithNotes,ExtractRaw}Result(ExtractionId='JobId') → that form's result of the
+    ///        extraction of that job (its rows are kept with its result); an unknown id → 404; the Start forms → a job
     /// Rows come from ExtractionRows.Compute (data.json tables.instruments). Every extraction is a
     /// job of the set Jobs/Jobs: the Start forms (Prefer: respond-async; wait=0) answer through
     /// AsyncJobs.Run (202 + Location), the others at once with a job that is already completed.
@@ -52,6 +54,22 @@ namespace ValvaTo.Select.Stubs
                 OData.Entity(ctx, Shape(results.GetOrThrow(OData.ParseKey(key))), "RawExtractionResults/$entity"));
             api.MapGet("Extractions/RawExtractionResults({key})/$value", (HttpContext ctx, string key) =>
                 OData.Stream(OData.AsString(results.GetOrThrow(OData.ParseKey(key))["Text"])));
+
+            // The result of an earlier extraction, in each form, by its job id (the Start forms as a job).
+            foreach (var operation in new[] { "Extract", "ExtractWithNotes", "ExtractRaw" })
+            {
+                var name = operation;
+                api.MapGet("Extractions/" + name + "Result({args})", (HttpContext ctx) =>
+                {
+                    var stored = results.GetOrThrow(OData.Arg(OData.Args(ctx), "ExtractionId"));
+                    var jobId = results.KeyOf(stored);
+                    var rows = (stored["Rows"] as JsonArray ?? new JsonArray()).OfType<JsonObject>().Select(r => (JsonObject)r.DeepClone()).ToList();
+                    var notes = (stored["Notes"] as JsonArray ?? new JsonArray()).Select(n => OData.AsString(n)).ToList();
+                    var errors = stored["IdentifierValidationErrors"] as JsonArray ?? new JsonArray();
+                    var result = new LateResult(c => Result(c, name, rows, notes, errors, jobId));
+                    return OData.PrefersStart(ctx) ? AsyncJobs.Run(ctx, name + "Result of " + jobId, () => result) : result;
+                });
+            }
         }
 
         private static IResult Extraction(HttpContext ctx, Store store, EntitySet results, string operation, JsonObject body)
@@ -108,6 +126,7 @@ namespace ValvaTo.Select.Stubs
                 ["Notes"] = new JsonArray(notes.Select(n => (JsonNode)n).ToArray()),
                 ["IdentifierValidationErrors"] = errors.DeepClone(),
                 ["Text"] = ExtractionRows.ToCsv(rows, fields),
+                ["Rows"] = new JsonArray(rows.Select(r => (JsonNode)r.DeepClone()).ToArray()),
             });
             return reply;
         }
@@ -174,6 +193,7 @@ namespace ValvaTo.Select.Stubs
         private static JsonObject Shape(JsonObject result)
         {
             result.Remove("Text");
+            result.Remove("Rows");
             return result;
         }
 
