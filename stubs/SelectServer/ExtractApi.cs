@@ -15,6 +15,8 @@ namespace ValvaTo.Select.Stubs
     ///                                       (or TermsAndConditionsExtractionRequest), ContentFieldNames:[…],
     ///                                       IdentifierList:{"@odata.type":"#…InstrumentIdentifierList", InstrumentIdentifiers:[{Identifier, IdentifierType}]}, Condition}}
     ///                                      → {"value":[{IdentifierType, Identifier, "Close Price":…, …}]}
+    ///        ContentFieldNames must be names of data.json contentFieldTypes of the request's kind (otherwise 400);
+    ///        the Condition is read as ApplyCondition says.
     ///   POST Extractions/ExtractWithNotes  (same body) → {Contents:[rows], Notes:[…]}
     ///   POST Extractions/ExtractRaw        (same body) → {JobId, Notes:[…], IdentifierValidationErrors:[{Identifier:{Identifier, IdentifierType}, Message}]}
     ///   GET  Extractions/RawExtractionResults('JobId')         → {JobId, Notes, IdentifierValidationErrors}; unknown → 404
@@ -89,6 +91,14 @@ namespace ValvaTo.Select.Stubs
                     OData.ValidationMessage("IdentifierList is required.", itemType: requestType, propertyName: "IdentifierList"));
             }
             var fields = (request["ContentFieldNames"] as JsonArray ?? new JsonArray()).Select(f => OData.AsString(f)).ToList();
+            var kind = requestType.EndsWith("ExtractionRequest", StringComparison.Ordinal) ? requestType.Substring(0, requestType.Length - "ExtractionRequest".Length) : requestType;
+            var validNames = ReportTemplatesApi.FieldTypes(store.TableNode("extractions") as JsonObject ?? new JsonObject(), kind).Select(t => OData.AsString(t["Name"])).ToList();
+            var unknown = fields.Where(f => validNames.Count > 0 && !validNames.Contains(f, StringComparer.OrdinalIgnoreCase)).ToList();
+            if (unknown.Count > 0)
+            {
+                throw OData.BadRequest(string.Format("Invalid content field names for {0}: {1}.", requestType, string.Join(", ", unknown.Select(f => "'" + f + "'"))),
+                    unknown.Select(f => OData.ValidationMessage("'" + f + "' is not a valid content field for " + kind + ".", itemType: requestType, propertyName: "ContentFieldNames")).ToArray());
+            }
 
             var notes = new List<string>();
             var rows = ExtractionRows.Compute(store, identifiers, fields, notes);
@@ -101,6 +111,7 @@ namespace ValvaTo.Select.Stubs
                     ["Message"] = "Not found",
                 });
             }
+            ApplyCondition(store, request["Condition"] as JsonObject, rows, notes);
             notes.Insert(0, string.Format("{0} ({1}): {2} of {3} instruments extracted, {4} fields each.", operation, requestType, rows.Count, identifiers.Count, fields.Count));
             var description = operation + " " + requestType;
 
@@ -182,6 +193,52 @@ namespace ValvaTo.Select.Stubs
             jobs.Update(jobId, r => r["MonitorUrl"] = AsyncJobs.MonitorUrl(ctx, jobId));
             store.AddJob(new AsyncJobState(jobId, result, 0) { Completed = true });
             return jobId;
+        }
+
+        /// <summary>
+        /// What the stand-in reads of a request's Condition: LimitReportToTodaysData drops the rows whose
+        /// Trade Date is not today (UTC); ScalableCurrency = false gives the prices (fields named "… Price")
+        /// of a minor currency (e.g. GBp) in its major one (GBP, a hundredth); ExcludeWarrants drops warrants
+        /// (instruments whose InstrumentType names a warrant). Each dropped row gets a note.
+        /// </summary>
+        private static void ApplyCondition(Store store, JsonObject condition, List<JsonObject> rows, List<string> notes)
+        {
+            if (condition == null)
+            {
+                return;
+            }
+            var instruments = store.Table("instruments").OfType<JsonObject>().ToList();
+            var today = DateTimeOffset.UtcNow.ToString("yyyy-MM-dd", System.Globalization.CultureInfo.InvariantCulture);
+            foreach (var row in rows.ToList())
+            {
+                var identifier = OData.AsString(row["Identifier"]);
+                var instrument = instruments.FirstOrDefault(i => string.Equals(OData.Text(i, "Identifiers/" + OData.AsString(row["IdentifierType"])), identifier, StringComparison.OrdinalIgnoreCase));
+                var tradeDate = instrument == null ? null : OData.Text(instrument, "Fields/Trade Date");
+                if (OData.Flag(condition, "LimitReportToTodaysData") && tradeDate != null && !tradeDate.StartsWith(today, StringComparison.Ordinal))
+                {
+                    rows.Remove(row);
+                    notes.Add(string.Format("{0}: its data of {1} is not today's (LimitReportToTodaysData); no row was extracted for it.", identifier, tradeDate));
+                    continue;
+                }
+                if (OData.Flag(condition, "ExcludeWarrants") && instrument != null && (OData.AsString(instrument["InstrumentType"]) ?? "").IndexOf("Warrant", StringComparison.OrdinalIgnoreCase) >= 0)
+                {
+                    rows.Remove(row);
+                    notes.Add(identifier + " is a warrant (ExcludeWarrants); no row was extracted for it.");
+                    continue;
+                }
+                var currency = instrument == null ? null : OData.Text(instrument, "Fields/Currency Code");
+                if (condition["ScalableCurrency"] != null && !OData.Flag(condition, "ScalableCurrency") && currency != null && currency.Length == 3 && char.IsLower(currency[2]))
+                {
+                    foreach (var field in row.Where(p => p.Key.EndsWith(" Price", StringComparison.OrdinalIgnoreCase) && OData.Number(p.Value).HasValue).Select(p => p.Key).ToList())
+                    {
+                        row[field] = Math.Round(OData.Number(row[field]).Value / 100, 6);
+                    }
+                    if (row.ContainsKey("Currency Code"))
+                    {
+                        row["Currency Code"] = currency.ToUpperInvariant();
+                    }
+                }
+            }
         }
 
         private static bool SameIdentifier(JsonObject row, JsonObject identifier)

@@ -215,7 +215,8 @@ namespace ValvaTo.Select.Stubs
                 : fields.OfType<JsonObject>().Select(f => OData.AsString(f["FieldName"])).Where(n => !string.IsNullOrEmpty(n)).ToList();
         }
 
-        private static List<JsonNode> FieldTypes(JsonObject data, string templateType)
+        /// <summary>The content field types of a report template type (data.json tables.extractions.contentFieldTypes).</summary>
+        internal static List<JsonNode> FieldTypes(JsonObject data, string templateType)
         {
             var all = data["contentFieldTypes"] as JsonObject;
             var types = all == null || templateType == null
