@@ -17,7 +17,15 @@ namespace ValvaTo.Select.Stubs
     ///        by another schedule, the ListId of an instrument or entity list (ListsApi's sets), the
     ///        ReportTemplateId of a report template (ReportTemplatesApi's set), a Recurrence and a Trigger
     ///        (kept as posted, with their "@odata.type"); otherwise 400. The server sets UserId, CreateDate
-    ///        and LastChangeDate.
+    ///        and LastChangeDate. A schedule whose Trigger is not an ImmediateTrigger gets a Pending extraction
+    ///        (Plan), replaced on each update.
+    ///   POST ScheduleDeleteAllForUser; ScheduleDeleteMultiple {ScheduleIds}; ScheduleExtractMultipleNow {ScheduleIds}
+    ///        (ExtractNow of each) → 204; an unknown id → 404, nothing done
+    ///   POST Schedules('id')/…ScheduleRequestCancellationOfInProcessExtractions → its pending extractions end Cancelled
+    ///   GET  Schedules('id')/…ScheduleExtractNowResult(ExtractionId='x') → that extraction of the schedule (Start: a job)
+    ///   GET  Schedules('id')/…ScheduleExport(IncludeHeader=true) → Edm.Binary: tab-separated ExportColumns;
+    ///   POST ScheduleImport {FileBytes, Settings:{Replace}} → {ErrorMessages, WarningMessages}, a schedule a line
+    ///   GET  ScheduleGetInstrumentTriggerDetails(Id='id') → one InstrumentTriggerDetail per item of its list
     ///   GET  ScheduleGetByName(ScheduleName='S1')  → the schedule, or 204 when none has that name
     ///   POST Schedules('id')/ValvaTo.Select.Api.Extractions.ScheduleExtractNow (no body)
     ///        → the completed ReportExtraction {ReportExtractionId, ScheduleId, ScheduleName, Status, DetailedStatus,
@@ -25,12 +33,21 @@ namespace ValvaTo.Select.Stubs
     ///          the rows of ExtractionRows.Compute over the list's items and the template's content field names,
     ///          filed as a Full file (the rows in the template's OutputFormat, Delimiter and ShowColumnHeaders:
     ///          ExtractionRows.ToFile) and a Note file. Under "Prefer: respond-async; wait=0"
-    ///          (ExtractNowStart) it is an async job (AsyncJobs.Run).
+    ///          (ExtractNowStart) it is an async job (AsyncJobs.Run), whose JobId the extraction keeps.
     ///   ReportExtractions, ReportExtractions('id')  → the extractions (with their files)
     ///   GET  ReportExtractionGetCompletedByScheduleId(ScheduleId='id') / ReportExtractionGetByScheduleId(…)
     ///        → the schedule's extractions, newest first (an unknown id gives an empty list)
     ///   GET  ReportExtractionGetLastExtractionForScheduleId(ScheduleId='id') → the newest, or 204
-    ///   GET  ReportExtractionGetCompleted → all completed extractions
+    ///   GET  ReportExtractionGetCompleted → all completed extractions; …GetCompletedByDateRange(StartDate=…,EndDate=…)
+    ///        and …GetCompletedByDateRangeByScheduleId(ScheduleId='id',…) → those of ExtractionDateUtc in the range
+    ///   GET  ReportExtractionGetPendingOrProcessing, …ByScheduleId(ScheduleId='id'), …GetNextExtractionForScheduleId
+    ///        → the pending / processing ones (the next: the earliest, or 204)
+    ///   POST ReportExtractions('id')/…ReportExtractionRequestCancellation → a pending one ends Cancelled
+    ///   GET  ReportExtractions('id')/$value → its Full file's contents
+    ///   OtherFiles, OtherFiles('id'), DELETE, OtherFiles('id')/$value, ReportExtractionGetOtherFiles, POST
+    ///        OtherFileDeleteMultiple {FileIds} → data.json tables.extractions.otherFiles (Size from Contents)
+    ///   GET  ExtractedFileByJobId(JobId='id') → ExtractedFileInformation of the files of the job's extraction (or
+    ///        of its on-demand result); an unknown job → 404. POST ExtractedFileDeleteMultiple {ExtractedFileIds}
     ///   ExtractedFiles, ExtractedFiles('id')        → {ExtractedFileId, ReportExtractionId, ScheduleId, FileType,
     ///        ExtractedFileName, ContentsExists, Size, LastWriteTimeUtc, ReceivedDateUtc}; unknown → 404
     ///   GET  ExtractedFiles('id')/$value            → the file's text (Range honoured)
