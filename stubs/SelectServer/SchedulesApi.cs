@@ -96,6 +96,7 @@ namespace ValvaTo.Select.Stubs
                     Plan(extractions, schedule);
                     return schedule;
                 },
+                OnDelete = (ctx, set, key) => DropPending(extractions, key),
             });
 
             api.MapGet(Context + "/ScheduleGetByName({args})", (HttpContext ctx) =>
@@ -127,6 +128,7 @@ namespace ValvaTo.Select.Stubs
                 var userId = OData.AsString(OData.User(ctx)["UserId"]);
                 foreach (var schedule in schedules.Where(x => OData.AsString(x["UserId"]) == userId))
                 {
+                    DropPending(extractions, schedules.KeyOf(schedule));
                     schedules.Delete(schedules.KeyOf(schedule));
                 }
                 return OData.NoContent();
@@ -135,6 +137,7 @@ namespace ValvaTo.Select.Stubs
             {
                 foreach (var schedule in Many(schedules, await OData.ReadBody(ctx), "ScheduleIds"))
                 {
+                    DropPending(extractions, schedules.KeyOf(schedule));
                     schedules.Delete(schedules.KeyOf(schedule));
                 }
                 return OData.NoContent();
@@ -445,10 +448,7 @@ namespace ValvaTo.Select.Stubs
         private static void Plan(EntitySet extractions, JsonObject schedule)
         {
             var scheduleId = OData.AsString(schedule["ScheduleId"]);
-            foreach (var pending in OfSchedule(extractions, scheduleId, false).Where(e => OData.AsString(e["Status"]) == "Pending"))
-            {
-                extractions.Delete(extractions.KeyOf(pending));
-            }
+            DropPending(extractions, scheduleId);
             var trigger = OData.Text(schedule, "Trigger/@odata.type") ?? "";
             if (trigger.EndsWith(".ImmediateTrigger", StringComparison.Ordinal))
             {
@@ -473,6 +473,15 @@ namespace ValvaTo.Select.Stubs
                 ["IsTriggered"] = false,
                 ["Files"] = new JsonArray(),
             });
+        }
+
+        /// <summary>Removes the pending extractions of a schedule (it changed or is deleted).</summary>
+        private static void DropPending(EntitySet extractions, string scheduleId)
+        {
+            foreach (var pending in OfSchedule(extractions, scheduleId, false).Where(e => OData.AsString(e["Status"]) == "Pending"))
+            {
+                extractions.Delete(extractions.KeyOf(pending));
+            }
         }
 
         private static JsonObject Information(string fileId, string fileTypeCode, string fileName, JsonNode created)
