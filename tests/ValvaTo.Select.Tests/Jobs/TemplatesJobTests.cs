@@ -35,6 +35,7 @@ namespace ValvaTo.Select.Tests.Jobs
             {
                 Name = name,
                 OutputFormat = ReportOutputFormat.CommaSeparatedValues,
+                ShowColumnHeaders = true,
                 ContentFields = new DssCollection<ContentField>(fields.Select(f => new ContentField { FieldName = f })),
                 Condition = new EndOfDayPricingReportCondition { ScalableCurrency = true },
             };
@@ -203,6 +204,22 @@ namespace ValvaTo.Select.Tests.Jobs
             Assert.Equal(extraction.ReportExtractionId, Assert.Single(extractions).ReportExtractionId);
             var files = context.ExtractedFiles.Where(f => f.ReportExtractionId == extraction.ReportExtractionId && f.FileType == ExtractedFileType.Full).ToList();
             Assert.Equal("J10queriedschedule.csv", Assert.Single(files).ExtractedFileName);
+        }
+
+        [Fact]
+        public void J10_SaveStreamOfAFile()
+        {
+            var context = Context();
+            var extraction = context.ScheduleOperations.ExtractNow(ImmediateSchedule(context, "J10 save schedule").ScheduleId);
+            var bytes = new byte[] { 0, 1, 2, 0xfe, 0xff, (byte)'\n', 0x80 };
+            context.ExtractedFileOperationsAsync.SetSaveStreamAsync(extraction.FullFile.ExtractedFileId, new MemoryStream(bytes)).Wait();
+
+            var saved = new MemoryStream();
+            using (var response = context.ExtractedFileOperations.GetReadStream(extraction.FullFile.ExtractedFileId))
+            {
+                response.Stream.CopyTo(saved);
+            }
+            Assert.Equal(bytes, saved.ToArray());
         }
     }
 }
