@@ -472,7 +472,7 @@ namespace ValvaTo.Select.Stubs
             {
                 throw OData.BadRequest("'" + unknown + "' is not an exportable field.");
             }
-            var lines = new List<string> { string.Join(",", fields.Select(ExtractionRows.Csv)) };
+            var lines = new List<string> { string.Join(",", fields.Select(f => ExtractionRows.Csv(f))) };
             foreach (var id in (body["ChallengeIds"] as JsonArray ?? new JsonArray()).Select(i => OData.AsString(i)))
             {
                 var challenge = challenges.GetOrThrow(id);

@@ -57,8 +57,11 @@ namespace ValvaTo.Select.Stubs
                 OnCreate = (ctx, set, body) => OfPackage(packageSet, body),
                 OnUpdate = (ctx, set, key, body) =>
                 {
-                    var stored = set.GetOrThrow(key)["Content"];
-                    body["Content"] = stored == null ? null : stored.DeepClone();
+                    var stored = set.GetOrThrow(key);
+                    foreach (var member in new[] { "Content", "ContentBytes" })
+                    {
+                        body[member] = stored[member] == null ? null : stored[member].DeepClone();
+                    }
                     return OfPackage(packageSet, body);
                 },
                 OnRead = (ctx, e) => WithFileFacts(e),
@@ -68,7 +71,7 @@ namespace ValvaTo.Select.Stubs
             api.MapGet(Context + "/PackageDeliveries({key})/$value", (HttpContext ctx, string key) =>
             {
                 var row = deliverySet.GetOrThrow(OData.ParseKey(key));
-                return OData.Stream(Encoding.UTF8.GetBytes(OData.AsString(row["Content"]) ?? ""), "application/octet-stream", OData.AsString(row["Name"]));
+                return OData.Stream(FileOf(row), "application/octet-stream", OData.AsString(row["Name"]));
             });
 
             api.MapGet(Context + "/PackageDeliveryGetPackageDeliveriesByPackageId({args})", (HttpContext ctx) =>
@@ -112,14 +115,11 @@ namespace ValvaTo.Select.Stubs
             {
                 var delivery = Find(Deliveries(ctx, data, deliverySet), "PackageDeliveryId", OData.ParseKey(key), "UserPackageDelivery");
                 var row = deliverySet.Get(OData.AsString(delivery["PackageDeliveryId"]));
-                return OData.Stream(Encoding.UTF8.GetBytes(OData.AsString(row["Content"]) ?? ""), "application/octet-stream", OData.AsString(row["Name"]));
+                return OData.Stream(FileOf(row), "application/octet-stream", OData.AsString(row["Name"]));
             });
 
-            // PackageDeliveryOperations.SetSaveStream: the body becomes the delivery's contents, kept in the
-            // store set StandardExtractions/PackageDeliveries (seeded from tables.standardExtractions.deliveries)
-            // as ContentBytes (base64), with FileSizeBytes and ContentMd5.
-            var deliverySet = store.Set(Context + "/PackageDeliveries", "PackageDeliveryId");
-            Seed(deliverySet, Rows(data, "deliveries"));
+            // PackageDeliveryOperations.SetSaveStream: the body becomes the delivery's file, kept as
+            // ContentBytes (base64) in place of its text (Content).
             api.MapPut(Context + "/PackageDeliveries({key})/$value", async (HttpContext ctx, string key) =>
             {
                 var id = OData.ParseKey(key);
@@ -127,9 +127,8 @@ namespace ValvaTo.Select.Stubs
                 var bytes = await SchedulesApi.ReadBytes(ctx);
                 deliverySet.Update(id, row =>
                 {
+                    row.Remove("Content");
                     row["ContentBytes"] = Convert.ToBase64String(bytes);
-                    row["FileSizeBytes"] = bytes.Length;
-                    row["ContentMd5"] = Convert.ToBase64String(MD5.HashData(bytes));
                 });
                 return OData.NoContent();
             });
@@ -244,17 +243,24 @@ namespace ValvaTo.Select.Stubs
             return delivery;
         }
 
-        /// <summary>A stored delivery as the SDK reads it: FileSizeBytes and ContentMd5 of its file (Content), not the file.</summary>
+        /// <summary>A delivery's file: the bytes saved by PUT …/$value (ContentBytes, base64), else its text (Content).</summary>
+        private static byte[] FileOf(JsonObject delivery)
+        {
+            var saved = OData.AsString(delivery["ContentBytes"]);
+            return saved != null ? Convert.FromBase64String(saved) : Encoding.UTF8.GetBytes(OData.AsString(delivery["Content"]) ?? "");
+        }
+
+        /// <summary>A stored delivery as the SDK reads it: FileSizeBytes and ContentMd5 of its file, not the file.</summary>
         private static JsonObject WithFileFacts(JsonObject delivery)
         {
-            var text = OData.AsString(delivery["Content"]);
-            if (text != null)
+            if (delivery["Content"] != null || delivery["ContentBytes"] != null)
             {
-                var content = Encoding.UTF8.GetBytes(text);
+                var content = FileOf(delivery);
                 delivery["FileSizeBytes"] = content.Length;
                 delivery["ContentMd5"] = Convert.ToBase64String(MD5.HashData(content));
             }
             delivery.Remove("Content");
+            delivery.Remove("ContentBytes");
             return delivery;
         }
 
