@@ -25,13 +25,13 @@ namespace ValvaTo.Select.Stubs
     ///        → its ContentFields; …ReportTemplateGetValidFields → the content field types of its kind
     ///   GET  ReportTemplates('id')/…ReportTemplateGetValidReportTemplateTypes → [its ReportTemplateType];
     ///        …ReportTemplateGetMax{Entities,Instruments,InstrumentsPostExpansion}Limit → that member of the type's Limit
-    ///        (ReportTemplateType rows: data.json tables.extractions.reportTemplateTypes)
+    ///        (ReportTemplateType rows: data.json tables.extractions.referenceSets.ReportTemplateTypes)
     ///   GET  ReportTemplates('id')/…ReportTemplateExport(IncludeHeader=true) → Edm.Binary: lines "Name,ReportTemplateType,FieldName"
     ///   POST ReportTemplateImport {FileBytes, Settings:{Replace}} → {ErrorMessages, WarningMessages}: creates a template per
     ///        Name of those lines (or, with Replace, sets the content fields of the template of that name)
     ///   GET  BondScheduleReportTemplateGetBondScheduleTypes, CorporateActionsIpoReportTemplateGetExchangeTypes,
     ///        TimeSeriesReportTemplateGetLookBackPeriods, RatingsReportTemplateGetRatingsSourceTypes → tables.extractions
-    ///        bondScheduleTypes, exchangeTypes, lookBackPeriods, ratingSourceTypes
+    ///        referenceSets.BondScheduleTypes, .ExchangeTypes, .RatingSourceTypes, and lookBackPeriods
     /// All typed sets and ReportTemplates share one store set, Extractions/ReportTemplates (key
     /// ReportTemplateId); the type of a template is its "@odata.type"
     /// (#ValvaTo.Select.Api.Extractions.ReportTemplates.{Kind}ReportTemplate) and its report template
@@ -176,16 +176,16 @@ namespace ValvaTo.Select.Stubs
             // Lookups of some template kinds (data.json tables.extractions).
             foreach (var lookup in new[]
             {
-                Tuple.Create("BondScheduleReportTemplateGetBondScheduleTypes", "bondScheduleTypes", "BondScheduleTypes"),
-                Tuple.Create("CorporateActionsIpoReportTemplateGetExchangeTypes", "exchangeTypes", "ExchangeTypes"),
+                Tuple.Create("BondScheduleReportTemplateGetBondScheduleTypes", "referenceSets/BondScheduleTypes", "BondScheduleTypes"),
+                Tuple.Create("CorporateActionsIpoReportTemplateGetExchangeTypes", "referenceSets/ExchangeTypes", "ExchangeTypes"),
                 Tuple.Create("TimeSeriesReportTemplateGetLookBackPeriods", "lookBackPeriods", "ExtractionConditionSelectionItems"),
-                Tuple.Create("RatingsReportTemplateGetRatingsSourceTypes", "ratingSourceTypes", "RatingSourceTypes"),
+                Tuple.Create("RatingsReportTemplateGetRatingsSourceTypes", "referenceSets/RatingSourceTypes", "RatingSourceTypes"),
             })
             {
                 var table = lookup.Item2;
                 var fragment = lookup.Item3;
                 api.MapGet(Context + "/" + lookup.Item1, (HttpContext ctx) =>
-                    OData.Collection(ctx, (data[table] as JsonArray ?? new JsonArray()).Select(r => r.DeepClone()), fragment));
+                    OData.Collection(ctx, (OData.Resolve(data, table) as JsonArray ?? new JsonArray()).Select(r => r.DeepClone()), fragment));
             }
         }
 
@@ -198,11 +198,12 @@ namespace ValvaTo.Select.Stubs
             return OData.Collection(ctx, fields.Select(f => f.DeepClone()), "Collection(ValvaTo.Select.Api.Extractions.ReportTemplates.ContentField)");
         }
 
-        /// <summary>The ReportTemplateType of a kind: its row of data.json tables.extractions.reportTemplateTypes, or its bare Code and Name.</summary>
+        /// <summary>The ReportTemplateType of a kind: the row of data.json tables.extractions.referenceSets.ReportTemplateTypes whose Code is the kind's templateTypeCodes entry, or its bare Code and Name.</summary>
         private static JsonObject TemplateType(JsonObject data, string kind)
         {
-            var types = data["reportTemplateTypes"] as JsonArray ?? new JsonArray();
-            var type = types.OfType<JsonObject>().FirstOrDefault(t => string.Equals(OData.AsString(t["Code"]), kind, StringComparison.OrdinalIgnoreCase));
+            var types = OData.Resolve(data, "referenceSets/ReportTemplateTypes") as JsonArray ?? new JsonArray();
+            var code = OData.Text(data, "templateTypeCodes/" + kind);
+            var type = types.OfType<JsonObject>().FirstOrDefault(t => string.Equals(OData.AsString(t["Code"]), code, StringComparison.OrdinalIgnoreCase));
             return type == null ? new JsonObject { ["Code"] = kind, ["Name"] = kind } : (JsonObject)type.DeepClone();
         }
 
