@@ -218,34 +218,35 @@ namespace ValvaTo.Select.Api.Search
         /// </summary>
         public async Task<global::ValvaTo.Select.Core.RestApi.IDssEnumerable<global::ValvaTo.Select.Api.Content.ValidatedInstrument>> InstrumentSearchAsync(ResourceLink<global::ValvaTo.Select.Api.Content.ValidatedInstrument> nextOrDeltaLink = null, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken), IProgress<HttpAsyncStatus> progress = null)
         {
-            // The link is followed by InstrumentSearchNextAsync, as are the links of the overloads
-            // below by their own ...NextAsync method.
-            return await this.InstrumentSearchNextAsync(nextOrDeltaLink, cancellationToken, progress);
+            // SearchContext.Get is passed along with the link to Execute. Each result type below
+            // passes its own member (Get1, Get2, Get3), so keep each overload paired with the
+            // member it uses today.
+            return await Task<IDssEnumerable<global::ValvaTo.Select.Api.Content.ValidatedInstrument>>.Factory.StartNew(() => this.Execute(nextOrDeltaLink, SearchContext.Get));
         }
         
         /// <summary>
-        /// Continuation overload for equity searches. It follows the link through
-        /// EquitySearchNextAsync.
+        /// Continuation overload for equity searches. It uses SearchContext.Get1, not Get, so it
+        /// must not be merged with the instrument overload even though the bodies look alike.
         /// </summary>
         public async Task<global::ValvaTo.Select.Core.RestApi.IDssEnumerable<global::ValvaTo.Select.Api.Search.EquitySearchResult>> EquitySearchAsync(ResourceLink<EquitySearchResult> nextOrDeltaLink = null, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken), IProgress<HttpAsyncStatus> progress = null)
         {
-            return await this.EquitySearchNextAsync(nextOrDeltaLink, cancellationToken, progress);
+            return await Task<IDssEnumerable<EquitySearchResult>>.Factory.StartNew(() => this.Execute(nextOrDeltaLink, SearchContext.Get1));
         }
         
         /// <summary>
-        /// Continuation overload for futures and options results, through FuturesAndOptionsSearchNextAsync.
+        /// Continuation overload for futures and options results, paired with SearchContext.Get2.
         /// </summary>
         public async Task<global::ValvaTo.Select.Core.RestApi.IDssEnumerable<global::ValvaTo.Select.Api.Search.FuturesAndOptionsSearchResult>> FuturesAndOptionsSearchAsync(ResourceLink<FuturesAndOptionsSearchResult> nextOrDeltaLink = null, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken), IProgress<HttpAsyncStatus> progress = null)
         {
-            return await this.FuturesAndOptionsSearchNextAsync(nextOrDeltaLink, cancellationToken, progress);
+            return await Task<IDssEnumerable<FuturesAndOptionsSearchResult>>.Factory.StartNew(() => this.Execute(nextOrDeltaLink, SearchContext.Get2));
         }
         
         /// <summary>
-        /// Continuation overload for benchmark results, through BenchmarkSearchNextAsync.
+        /// Continuation overload for benchmark results, paired with SearchContext.Get3.
         /// </summary>
         public async Task<global::ValvaTo.Select.Core.RestApi.IDssEnumerable<global::ValvaTo.Select.Api.Search.BenchmarkSearchResult>> BenchmarkSearchAsync(ResourceLink<BenchmarkSearchResult> nextOrDeltaLink = null, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken), IProgress<HttpAsyncStatus> progress = null)
         {
-            return await this.BenchmarkSearchNextAsync(nextOrDeltaLink, cancellationToken, progress);
+            return await Task<IDssEnumerable<BenchmarkSearchResult>>.Factory.StartNew(() => this.Execute(nextOrDeltaLink, SearchContext.Get3));
         }
     }
 }

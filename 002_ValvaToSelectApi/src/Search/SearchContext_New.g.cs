@@ -54,26 +54,6 @@ namespace ValvaTo.Select.Api.Search
             return (IDssEnumerable<FundSearchResult>)await this.ExecuteAsync<FundSearchResult>(_requestUri, "POST", false, null, null, cancellationToken, progress: progress).ConfigureAwait(false);
         }
 
-        /// <summary>Search for fund.</summary>
-        /// <returns>Found funds.</returns>
-        /// <param name="searchRequest">Contains the filters to specify funds to be returned.</param>
-        /// <param name="cancellationToken">A System.Threading.CancellationToken to observe while waiting for a task to complete.</param>
-        /// <param name="progress">Progress status tracker.</param>
-        public Task<IDssEnumerable<FundSearchResult>> FundSearchAsync(FundSearchRequest searchRequest, CancellationToken cancellationToken = default(CancellationToken), IProgress<HttpAsyncStatus> progress = null)
-        {
-            return this.ExecuteAsync(searchRequest, cancellationToken, progress);
-        }
-
-        /// <summary>Search for fund.</summary>
-        /// <returns>Found funds.</returns>
-        /// <param name="nextOrDeltaLink">Contains the url to the next set of results, as returned by service.</param>
-        /// <param name="cancellationToken">A System.Threading.CancellationToken to observe while waiting for a task to complete.</param>
-        /// <param name="progress">Progress status tracker.</param>
-        public Task<IDssEnumerable<FundSearchResult>> FundSearchAsync(ResourceLink<FundSearchResult> nextOrDeltaLink = null, CancellationToken cancellationToken = default(CancellationToken), IProgress<HttpAsyncStatus> progress = null)
-        {
-            return this.ExecuteAsync(nextOrDeltaLink, cancellationToken, progress);
-        }
-
         #endregion
 
 
@@ -113,26 +93,6 @@ namespace ValvaTo.Select.Api.Search
             return (IDssEnumerable<CommoditySearchResult>)await this.ExecuteAsync<CommoditySearchResult>(_requestUri, "POST", false, null, null, cancellationToken, progress: progress).ConfigureAwait(false);
         }
 
-        /// <summary>Search for Commodities.</summary>
-        /// <returns>Found Commodities.</returns>
-        /// <param name="searchRequest">Contains the filters to specify commodities to be returned.</param>
-        /// <param name="cancellationToken">A System.Threading.CancellationToken to observe while waiting for a task to complete.</param>
-        /// <param name="progress">Progress status tracker.</param>
-        public Task<IDssEnumerable<CommoditySearchResult>> CommoditySearchAsync(CommoditySearchRequest searchRequest, CancellationToken cancellationToken = default(CancellationToken), IProgress<HttpAsyncStatus> progress = null)
-        {
-            return this.ExecuteAsync(searchRequest, cancellationToken, progress);
-        }
-
-        /// <summary>Search for Commodities.</summary>
-        /// <returns>Found Commodities.</returns>
-        /// <param name="nextOrDeltaLink">Contains the url to the next set of results, as returned by service.</param>
-        /// <param name="cancellationToken">A System.Threading.CancellationToken to observe while waiting for a task to complete.</param>
-        /// <param name="progress">Progress status tracker.</param>
-        public Task<IDssEnumerable<CommoditySearchResult>> CommoditySearchAsync(ResourceLink<CommoditySearchResult> nextOrDeltaLink = null, CancellationToken cancellationToken = default(CancellationToken), IProgress<HttpAsyncStatus> progress = null)
-        {
-            return this.ExecuteAsync(nextOrDeltaLink, cancellationToken, progress);
-        }
-
         #endregion
 
         #region Mortgage Search ( Methods)
@@ -169,26 +129,6 @@ namespace ValvaTo.Select.Api.Search
             return (IDssEnumerable<ValidatedInstrument>)await this.ExecuteAsync< ValidatedInstrument>(_requestUri, "POST", false, null, null, cancellationToken, progress: progress).ConfigureAwait(false);
         }
 
-        /// <summary>Search for Mortgages.</summary>
-        /// <returns>Found MortgageInstruments.</returns>
-        /// <param name="searchRequest">Contains the filters to specify mortgages to be returned.</param>
-        /// <param name="cancellationToken">A System.Threading.CancellationToken to observe while waiting for a task to complete.</param>
-        /// <param name="progress">Progress status tracker.</param>
-        public Task<IDssEnumerable<ValidatedInstrument>> MortgageSearchAsync(MortgageSearchRequest searchRequest, CancellationToken cancellationToken = default(CancellationToken), IProgress<HttpAsyncStatus> progress = null)
-        {
-            return this.ExecuteAsync(searchRequest, cancellationToken, progress);
-        }
-
-        /// <summary>Search for Mortgages.</summary>
-        /// <returns>Found MortgageInstruments.</returns>
-        /// <param name="nextOrDeltaLink">Contains the url to the next set of results, as returned by service.</param>
-        /// <param name="cancellationToken">A System.Threading.CancellationToken to observe while waiting for a task to complete.</param>
-        /// <param name="progress">Progress status tracker.</param>
-        public Task<IDssEnumerable<ValidatedInstrument>> MortgageSearchAsync(ResourceLink<ValidatedInstrument> nextOrDeltaLink = null, CancellationToken cancellationToken = default(CancellationToken), IProgress<HttpAsyncStatus> progress = null)
-        {
-            return this.ExecuteAsync(nextOrDeltaLink, cancellationToken, progress);
-        }
-
         #endregion
 
         #region Us Municipal Search (Methods)
@@ -210,26 +150,6 @@ namespace ValvaTo.Select.Api.Search
             _requestUri = new Uri("UsMunicipalSearch", UriKind.Relative);
 
             return (IDssEnumerable<ValidatedInstrument>) await this.ExecuteAsync<ValidatedInstrument>(_requestUri, "POST", false, _methodParameters, null, cancellationToken, progress: progress).ConfigureAwait(false);
-        }
-
-        /// <summary>Search for Us Municipal.</summary>
-        /// <returns>Found Us Municipals.</returns>
-        /// <param name="searchRequest">Contains the filters to specify US municipals to be returned.</param>
-        /// <param name="cancellationToken">A System.Threading.CancellationToken to observe while waiting for a task to complete.</param>
-        /// <param name="progress">Progress status tracker.</param>
-        public Task<IDssEnumerable<ValidatedInstrument>> UsMunicipalSearchAsync(UsMunicipalSearchRequest searchRequest, CancellationToken cancellationToken = default(CancellationToken), IProgress<HttpAsyncStatus> progress = null)
-        {
-            return this.ExecuteAsync(searchRequest, cancellationToken, progress);
-        }
-
-        /// <summary>Search for Us Municipal.</summary>
-        /// <returns>Found Us Municipals.</returns>
-        /// <param name="nextOrDeltaLink">Contains the url to the next set of results, as returned by service.</param>
-        /// <param name="cancellationToken">A System.Threading.CancellationToken to observe while waiting for a task to complete.</param>
-        /// <param name="progress">Progress status tracker.</param>
-        public Task<IDssEnumerable<ValidatedInstrument>> UsMunicipalSearchAsync(ResourceLink<ValidatedInstrument> nextOrDeltaLink = null, CancellationToken cancellationToken = default(CancellationToken), IProgress<HttpAsyncStatus> progress = null)
-        {
-            return this.ExecuteAsync(nextOrDeltaLink, cancellationToken, progress);
         }
 
         #endregion
