@@ -25,6 +25,15 @@ namespace ValvaTo.Select.Core.RestApi
             _source = source;
         }
 
+        /// <summary>
+        /// A source with its total count and no links.
+        /// </summary>
+        public DssEnumerable(IEnumerable<TElement> source, int totalCount)
+        {
+            _source = source;
+            TotalCount = totalCount;
+        }
+
         public DssEnumerable(IEnumerable<TElement> source, PayloadMetadata metadata)
         {
             _source = source;

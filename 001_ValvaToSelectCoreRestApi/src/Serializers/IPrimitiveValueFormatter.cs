@@ -1,6 +1,7 @@
 namespace ValvaTo.Select.Core.RestApi.Serializers
 {
     using System;
+    using System.Collections;
     using System.Collections.ObjectModel;
 
     /// <summary>
@@ -47,5 +48,17 @@ namespace ValvaTo.Select.Core.RestApi.Serializers
         /// elsewhere stay valid.
         /// </summary>
         ObservableCollection<T> ConvertToCollection<T>(ObservableCollection<T> collection, object value, string name = null);
+        /// <summary>
+        /// Fills a collection of <paramref name="elementType"/> items from a raw JSON array value,
+        /// converting each item with <paramref name="itemConverter"/>. A null collection is replaced
+        /// by the one <paramref name="createCollection"/> gives, or by a new DssCollection.
+        /// </summary>
+        IList ConvertToCollection(IList collection, object value, Type elementType, string name, Func<object, object> itemConverter, Func<IList> createCollection);
+        /// <summary>
+        /// Brings a raw value read for the property <paramref name="name"/> to the type that the
+        /// conversions expect: a JSON array read as a list of objects that all have one type becomes
+        /// a list of that type. Other values are returned as they are.
+        /// </summary>
+        object NormalizeReflectionPropertyType(string name, object value);
     }
 }

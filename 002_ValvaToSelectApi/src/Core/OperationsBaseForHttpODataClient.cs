@@ -308,6 +308,28 @@ namespace ValvaTo.Select.Api.Core
         }
 
         /// <summary>
+        /// The total count of the collection that the last counted read (a GET sent through the
+        /// overload below, with $count=true) handed back; 0 when it carried none.
+        /// </summary>
+        protected long CountResult { get; private set; }
+
+        /// <summary>
+        /// The total count that an operation kept from its last counted read.
+        /// </summary>
+        protected int _countResult;
+
+        /// <summary>
+        /// Reads the collection at the given uri and keeps its total count in CountResult.
+        /// </summary>
+        protected async Task<IEnumerable<T>> ExecuteAsync<T>(DssDataServiceContext context, System.Uri uri, string httpMethod, CancellationToken cancellationToken, IProgress<HttpAsyncStatus> progress)
+        {
+            IEnumerable<T> value = await ExecuteAsync<T>(context, uri, httpMethod, false, null, null, cancellationToken, progress).ConfigureAwait(false);
+            var result = value as IDssEnumerable<T>;
+            CountResult = result != null && result.TotalCount.HasValue ? result.TotalCount.Value : 0;
+            return value;
+        }
+
+        /// <summary>
         /// Starts an operation that may run as a long-running job on the service. The returned job
         /// can then be passed to MonitorJob or CancelJob.
         /// </summary>

@@ -226,10 +226,12 @@ namespace ValvaTo.Select.Api.Extractions
             requestUrl.Append("?$count=true");
             Uri uri = new Uri(requestUrl.ToString(), UriKind.Relative);
             // Retrieve the response
-            IEnumerable<ContentField> result = await this.ExecuteAsync<ContentField>(this._context, uri, "GET", false, null, cancellationToken, progress).ConfigureAwait(continueOnCapturedContext: false);
-            // The count from the $count=true request comes back in the TotalCount of the returned
-            // enumerable.
-            return (IDssEnumerable<ContentField>)result;
+            IEnumerable<ContentField> result = await this.ExecuteAsync<ContentField>(this._context, uri, "GET", cancellationToken, progress).ConfigureAwait(continueOnCapturedContext: false);
+            // The count comes from the $count=true request; it is stored on the base before
+            // wrapping, so the returned enumerable and later reads of the base value both carry
+            // the same total. The cast to int will not hold a total above int.MaxValue.
+            base._countResult = (int)this.CountResult;
+            return new DssEnumerable<ContentField>((IEnumerable<ContentField>)result, base._countResult);
         }
     }
 }

@@ -1,5 +1,6 @@
 namespace ValvaTo.Select.Core.RestApi.Serializers.Json {
 	using System;
+	using System.Collections;
 	using System.Collections.Generic;
 	using System.Collections.ObjectModel;
 	using System.Globalization;
@@ -197,6 +198,48 @@ namespace ValvaTo.Select.Core.RestApi.Serializers.Json {
 			}
 
 			return collection;
+		}
+
+		public virtual IList ConvertToCollection(IList collection, object value, Type elementType, string name, Func<object, object> itemConverter, Func<IList> createCollection)
+		{
+			// Null input returns null and leaves any passed collection untouched, as in the
+			// generic overload.
+			if (value == null) return null;
+
+			collection = collection ?? (createCollection != null
+				? createCollection()
+				: (IList)Activator.CreateInstance(typeof(DssCollection<>).MakeGenericType(elementType)));
+
+			collection.Clear();
+
+			foreach (var item in PrimitiveValueCastHelper.Convert(() => (IEnumerable)value, name))
+			{
+				collection.Add(itemConverter(item));
+			}
+
+			return collection;
+		}
+
+		public virtual object NormalizeReflectionPropertyType(string name, object value)
+		{
+			var items = value as List<object>;
+			if (items == null || items.Count == 0 || items[0] == null)
+			{
+				return value;
+			}
+
+			var itemType = items[0].GetType();
+			if (items.Any(i => i == null || i.GetType() != itemType))
+			{
+				return value;
+			}
+
+			var typed = (IList)Activator.CreateInstance(typeof(List<>).MakeGenericType(itemType));
+			foreach (var item in items)
+			{
+				typed.Add(item);
+			}
+			return typed;
 		}
 	}
 }

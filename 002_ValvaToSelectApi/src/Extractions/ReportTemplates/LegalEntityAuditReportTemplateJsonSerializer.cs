@@ -231,6 +231,9 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
                 // The target object is created lazily on the first property, so an empty JSON
                 // object still yields an instance.
                 this.Value = this.Value ?? new LegalEntityAuditReportTemplate();
+                // The raw value is normalized before the switch so every Convert call below
+                // receives a consistent input type.
+                value = base.SerializerContext.PrimitiveValueFormatter.NormalizeReflectionPropertyType(name, value);
                 
                 switch(name)
                 {

@@ -8,12 +8,6 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
     public partial class PremiumPricingUS3PMEstUdtCondition : ValvaTo.Select.Core.RestApi.ChangeTrackedResource
     {
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "1.0.0")]
-        public static PremiumPricingUS3PMEstUdtCondition CreatePremiumPricingUS3PMEstUdtCondition(bool applyFIGSPricing)
-        {
-            return new PremiumPricingUS3PMEstUdtCondition {
-                ApplyFIGSPricing = applyFIGSPricing};
-        }
-        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "1.0.0")]
         private bool _ApplyFIGSPricing;
 
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "1.0.0")]

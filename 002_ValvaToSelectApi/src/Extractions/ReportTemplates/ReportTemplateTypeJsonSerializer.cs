@@ -105,7 +105,10 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
 					case "Permissions":
 						((ReportTemplateType)Value).Permissions = (ValvaTo.Select.Core.RestApi.DssCollection<string>)this.SerializerContext.PrimitiveValueFormatter.ConvertToCollection((ObservableCollection<string>)((ReportTemplateType)Value).Permissions, 
 							value,
-							name);
+							typeof (string),
+							name,
+							x => this.SerializerContext.PrimitiveValueFormatter.ConvertToString(x, null),
+							null);
 						oDataObjectBuilder = this; return true;
 					default:
 						return base.Add(name, value, ref oDataObjectBuilder);

@@ -286,6 +286,12 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
             // The initializer sets the flag through its setter, so it counts as changed.
             return new PremiumPricingUS3PMEstUdtCondition(){ApplyFIGSPricing = applyFIGSPricing};
         }
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "1.0.0")]
+        public static PremiumPricingUS3PMEstUdtCondition CreatePremiumPricingUS3PMEstUdtCondition(bool applyFIGSPricing)
+        {
+            return new PremiumPricingUS3PMEstUdtCondition {
+                ApplyFIGSPricing = applyFIGSPricing};
+        }
         /// <summary>
         /// There are no comments for Property ApplyFIGSPricing in the schema.
         /// </summary>

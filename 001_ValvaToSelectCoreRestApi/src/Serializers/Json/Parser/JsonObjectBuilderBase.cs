@@ -188,9 +188,11 @@ namespace ValvaTo.Select.Core.RestApi.Serializers.Json.Parser
             if (enumerable != null)
             {
                 result = new DssEnumerable<T>(enumerable, Metadata);
+                // Cleared so a reused builder starts empty; only here, because the items of a
+                // collection end on this same builder before the collection does, and its
+                // annotations read before "value" (such as @odata.count) must outlast them.
+                Metadata = null;
             }
-            // Cleared so a reused builder starts empty.
-            Metadata = null;
             Value = default(T);
             Values = null;
             return result;
