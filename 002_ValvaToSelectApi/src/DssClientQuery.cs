@@ -41,6 +41,14 @@ namespace ValvaTo.Select.Api
         }
 
         /// <summary>
+        /// The address that this query is sent to.
+        /// </summary>
+        public Uri RequestUri
+        {
+            get { return ((DataServiceQuery<TElement>)Adaptee).RequestUri; }
+        }
+
+        /// <summary>
         /// Every provider made for this query carries the same context, so queries built from it
         /// keep the re-authenticating execution path.
         /// </summary>

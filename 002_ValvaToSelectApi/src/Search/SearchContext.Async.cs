@@ -11,12 +11,33 @@ namespace ValvaTo.Select.Api.Search
     public sealed partial class SearchContext : DssDataServiceContext, ISearchContext
     {
         /// <summary>
+        /// Gets a set of <see cref="T:ValvaTo.Select.Api.Content.FixedIncome.GovCorp.GovCorpContributor" />.
+        /// </summary>
+        /// <param name="progress">An instance of <see cref="T:System.IProgress`1" /> to provide support for progress notifications.</param>
+        /// <param name="cancellationToken">The <see cref="T:System.Threading.CancellationToken" /> token to cancel operation.</param>
+        /// <returns>A set of <see cref="T:ValvaTo.Select.Api.Content.FixedIncome.GovCorp.GovCorpContributor" /> objects.</returns>
+        public async Task<IDssEnumerable<ValvaTo.Select.Api.Content.FixedIncome.GovCorp.GovCorpContributor>> GetGovCorpContributorsAsync(IProgress<HttpAsyncStatus> progress = null, CancellationToken cancellationToken = default(CancellationToken))
+        {
+            // The operation name is a relative URI, so the address actually requested depends on
+            // the base address this context was built with. The string must match the service
+            // operation's name exactly. A typo only shows up when the request is sent, not at
+            // compile time.
+            Uri uri = new Uri("GetGovCorpContributors", UriKind.Relative);
+            // The result of ExecuteAsync is cast explicitly rather than returned as is. If the
+            // object it produces does not implement IDssEnumerable of GovCorpContributor, the
+            // awaited call throws InvalidCastException here, not at the caller. A null result
+            // passes through the cast unchanged.
+            return (IDssEnumerable<ValvaTo.Select.Api.Content.FixedIncome.GovCorp.GovCorpContributor>)
+                (await ExecuteAsync<ValvaTo.Select.Api.Content.FixedIncome.GovCorp.GovCorpContributor>(uri, "GET", false, (OperationParameter[])null, null, cancellationToken, progress));
+        }
+
+        /// <summary>
         /// Gets a set of <see cref="T:ValvaTo.Select.Api.Content.IndustrySector" />.
         /// </summary>
         /// <param name="progress">An instance of <see cref="T:System.IProgress`1" /> to provide support for progress notifications.</param>
         /// <param name="cancellationToken">The <see cref="T:System.Threading.CancellationToken" /> token to cancel operation.</param>
         /// <returns>A set of <see cref="T:ValvaTo.Select.Api.Content.IndustrySector" /> objects.</returns>
-        public async Task<IDssEnumerable<ValvaTo.Select.Api.Content.IndustrySector>> GetIndustrySectorsAsync(CancellationToken cancellationToken = default(CancellationToken), IProgress<HttpAsyncStatus> progress = null)
+        public async Task<IDssEnumerable<ValvaTo.Select.Api.Content.IndustrySector>> GetIndustrySectorsAsync(IProgress<HttpAsyncStatus> progress = null, CancellationToken cancellationToken = default(CancellationToken))
         {
             // Progress defaults to null, and the cancellation token defaults to an uncancellable
             // token. Callers may omit both, and ExecuteAsync then receives those defaults
@@ -35,7 +56,7 @@ namespace ValvaTo.Select.Api.Search
         /// <param name="progress">An instance of <see cref="T:System.IProgress`1" /> to provide support for progress notifications.</param>
         /// <param name="cancellationToken">The <see cref="T:System.Threading.CancellationToken" /> token to cancel operation.</param>
         /// <returns>A set of <see cref="T:ValvaTo.Select.Api.Content.Equity.EquitySubType" /> objects.</returns>
-        public async Task<IDssEnumerable<ValvaTo.Select.Api.Content.Equity.EquitySubType>> GetEquitySubTypesAsync(CancellationToken cancellationToken = default(CancellationToken), IProgress<HttpAsyncStatus> progress = null)
+        public async Task<IDssEnumerable<ValvaTo.Select.Api.Content.Equity.EquitySubType>> GetEquitySubTypesAsync(IProgress<HttpAsyncStatus> progress = null, CancellationToken cancellationToken = default(CancellationToken))
         {
             // A new Uri is built on every call rather than cached. The object is cheap and
             // immutable, so sharing one would not change the request.
@@ -53,7 +74,7 @@ namespace ValvaTo.Select.Api.Search
         /// <param name="progress">An instance of <see cref="T:System.IProgress`1" /> to provide support for progress notifications.</param>
         /// <param name="cancellationToken">The <see cref="T:System.Threading.CancellationToken" /> token to cancel operation.</param>
         /// <returns>A set of <see cref="T:ValvaTo.Select.Api.Content.MoodyRating" /> objects.</returns>
-        public async Task<IDssEnumerable<ValvaTo.Select.Api.Content.MoodyRating>> GetMoodyRatingsAsync(CancellationToken cancellationToken = default(CancellationToken), IProgress<HttpAsyncStatus> progress = null)
+        public async Task<IDssEnumerable<ValvaTo.Select.Api.Content.MoodyRating>> GetMoodyRatingsAsync(IProgress<HttpAsyncStatus> progress = null, CancellationToken cancellationToken = default(CancellationToken))
         {
             // This method follows the same pattern as its neighbours. Progress notifications
             // arrive as HttpAsyncStatus values for the single GET request.
@@ -71,7 +92,7 @@ namespace ValvaTo.Select.Api.Search
         /// <param name="progress">An instance of <see cref="T:System.IProgress`1" /> to provide support for progress notifications.</param>
         /// <param name="cancellationToken">The <see cref="T:System.Threading.CancellationToken" /> token to cancel operation.</param>
         /// <returns>A set of <see cref="T:ValvaTo.Select.Api.Content.StandardAndPoorsRating" /> objects.</returns>
-        public async Task<IDssEnumerable<ValvaTo.Select.Api.Content.StandardAndPoorsRating>> GetStandardAndPoorsRatingsAsync(CancellationToken cancellationToken = default(CancellationToken), IProgress<HttpAsyncStatus> progress = null)
+        public async Task<IDssEnumerable<ValvaTo.Select.Api.Content.StandardAndPoorsRating>> GetStandardAndPoorsRatingsAsync(IProgress<HttpAsyncStatus> progress = null, CancellationToken cancellationToken = default(CancellationToken))
         {
             // The relative URI kind is required. An absolute URI here would bypass the context's
             // base address entirely.
@@ -89,7 +110,7 @@ namespace ValvaTo.Select.Api.Search
         /// <param name="progress">An instance of <see cref="T:System.IProgress`1" /> to provide support for progress notifications.</param>
         /// <param name="cancellationToken">The <see cref="T:System.Threading.CancellationToken" /> token to cancel operation.</param>
         /// <returns>A set of <see cref="T:ValvaTo.Select.Api.Content.FixedIncome.Mortgage.MortgageAgency" /> objects.</returns>
-        public async Task<IDssEnumerable<ValvaTo.Select.Api.Content.FixedIncome.Mortgage.MortgageAgency>> GetMortgageAgenciesAsync(CancellationToken cancellationToken = default(CancellationToken), IProgress<HttpAsyncStatus> progress = null)
+        public async Task<IDssEnumerable<ValvaTo.Select.Api.Content.FixedIncome.Mortgage.MortgageAgency>> GetMortgageAgenciesAsync(IProgress<HttpAsyncStatus> progress = null, CancellationToken cancellationToken = default(CancellationToken))
         {
             Uri uri = new Uri("GetMortgageAgencies", UriKind.Relative);
             // Here too the null string is cast explicitly. This must stay consistent with the
@@ -105,7 +126,7 @@ namespace ValvaTo.Select.Api.Search
         /// <param name="progress">An instance of <see cref="T:System.IProgress`1" /> to provide support for progress notifications.</param>
         /// <param name="cancellationToken">The <see cref="T:System.Threading.CancellationToken" /> token to cancel operation.</param>
         /// <returns>A set of <see cref="T:ValvaTo.Select.Api.Content.FixedIncome.Mortgage.MortgagePoolType" /> objects.</returns>
-        public async Task<IDssEnumerable<ValvaTo.Select.Api.Content.FixedIncome.Mortgage.MortgagePoolType>> GetMortgagePoolTypesAsync(CancellationToken cancellationToken = default(CancellationToken), IProgress<HttpAsyncStatus> progress = null)
+        public async Task<IDssEnumerable<ValvaTo.Select.Api.Content.FixedIncome.Mortgage.MortgagePoolType>> GetMortgagePoolTypesAsync(IProgress<HttpAsyncStatus> progress = null, CancellationToken cancellationToken = default(CancellationToken))
         {
             // Like the others, this returns the full reference list in one request. No paging
             // arguments are supplied.
@@ -122,7 +143,7 @@ namespace ValvaTo.Select.Api.Search
         /// <param name="progress">An instance of <see cref="T:System.IProgress`1" /> to provide support for progress notifications.</param>
         /// <param name="cancellationToken">The <see cref="T:System.Threading.CancellationToken" /> token to cancel operation.</param>
         /// <returns>A set of <see cref="T:ValvaTo.Select.Api.Content.FixedIncome.CmoAbs.CmoAbsSubGroupType" /> objects.</returns>
-        public async Task<IDssEnumerable<ValvaTo.Select.Api.Content.FixedIncome.CmoAbs.CmoAbsSubGroupType>> GetCmoAbsSubGroupTypesAsync(CancellationToken cancellationToken = default(CancellationToken), IProgress<HttpAsyncStatus> progress = null)
+        public async Task<IDssEnumerable<ValvaTo.Select.Api.Content.FixedIncome.CmoAbs.CmoAbsSubGroupType>> GetCmoAbsSubGroupTypesAsync(IProgress<HttpAsyncStatus> progress = null, CancellationToken cancellationToken = default(CancellationToken))
         {
             // The URI text and the generic type argument must name the same entity kind. Pairing a
             // URI with the wrong type argument compiles but fails or misreads data at run time.
@@ -137,7 +158,7 @@ namespace ValvaTo.Select.Api.Search
         /// <param name="progress">An instance of <see cref="T:System.IProgress`1" /> to provide support for progress notifications.</param>
         /// <param name="cancellationToken">The <see cref="T:System.Threading.CancellationToken" /> token to cancel operation.</param>
         /// <returns>A set of <see cref="T:ValvaTo.Select.Api.Content.AssetCategory" /> objects.</returns>
-        public async Task<IDssEnumerable<ValvaTo.Select.Api.Content.AssetCategory>> GetAssetCategoriesAsync(CancellationToken cancellationToken = default(CancellationToken), IProgress<HttpAsyncStatus> progress = null)
+        public async Task<IDssEnumerable<ValvaTo.Select.Api.Content.AssetCategory>> GetAssetCategoriesAsync(IProgress<HttpAsyncStatus> progress = null, CancellationToken cancellationToken = default(CancellationToken))
         {
             // The type argument, the cast target and the return type all repeat the same content
             // type. All three must be changed together if this method is pointed at another

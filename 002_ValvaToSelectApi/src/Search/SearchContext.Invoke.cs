@@ -10,9 +10,10 @@ namespace ValvaTo.Select.Api.Search
     using ValvaTo.Select.Core.RestApi;
 
     /// <summary>
-    /// The request helpers of the link overloads in SearchContext.cs and of the searches in
-    /// SearchContext.2.cs: a search posts its request as the "SearchRequest" body parameter of the
-    /// function, and a next or delta link is followed with a POST to the link's address.
+    /// The request helpers of the link overloads in SearchContext.cs, of the searches in
+    /// SearchContext.2.cs and of the lookups in SearchContext.3.cs and SearchContext.4.cs: a search
+    /// posts its request as the "SearchRequest" body parameter of the function, a next or delta
+    /// link is followed with a POST to the link's address, and a lookup is a GET.
     /// </summary>
     public sealed partial class SearchContext
     {
@@ -39,6 +40,32 @@ namespace ValvaTo.Select.Api.Search
         private IDssEnumerable<TResult> Execute<TResult>(ResourceLink<TResult> nextOrDeltaLink, Func<SearchContext, Uri, IEnumerable<TResult>> get)
         {
             return (IDssEnumerable<TResult>)get(this, new Uri(nextOrDeltaLink.Url));
+        }
+
+        /// <summary>
+        /// The root of the whole API (the service root given to this context, without its "Search"
+        /// segment), ending in '/', so a path such as "SearchApi/..." can follow it directly.
+        /// </summary>
+        private string ApiService
+        {
+            get { return new Uri(this.ServiceRoot, "./").AbsoluteUri; }
+        }
+
+        /// <summary>
+        /// Reads the collection at the absolute address <paramref name="requestUri"/> with a GET.
+        /// </summary>
+        private async Task<IDssEnumerable<TResult>> ExecuteCollectionAsync<TResult>(string requestUri, CancellationToken cancellationToken, IProgress<HttpAsyncStatus> progress)
+        {
+            return (IDssEnumerable<TResult>)await this.ExecuteAsync<TResult>(new Uri(requestUri), "GET", false, null, null, cancellationToken, progress).ConfigureAwait(false);
+        }
+
+        /// <summary>
+        /// Reads the collection at <paramref name="requestUri"/> (the address of a query on an
+        /// entity set) with a GET.
+        /// </summary>
+        private async Task<IDssEnumerable<TResult>> ExecuteAsync<TResult>(Uri requestUri, CancellationToken cancellationToken, IProgress<HttpAsyncStatus> progress)
+        {
+            return (IDssEnumerable<TResult>)await this.ExecuteAsync<TResult>(requestUri, "GET", false, null, null, cancellationToken, progress).ConfigureAwait(false);
         }
 
         /// <summary>

@@ -41,22 +41,6 @@ namespace ValvaTo.Select.Api.Search {
             var resultSet = ((ValvaTo.Select.Core.RestApi.IDssEnumerable<ValvaTo.Select.Api.Content.InstrumentSubType>)(System.Collections.Generic.IEnumerable<ValvaTo.Select.Api.Content.InstrumentSubType>)result);
             return resultSet;
         }
-        
-        public System.Threading.Tasks.Task<ValvaTo.Select.Core.RestApi.IDssEnumerable<Api.Content.FixedIncome.GovCorp.GovCorpAssetStatus>> GetGovCorpAssetStatusesAsync(System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken), System.IProgress<ValvaTo.Select.Api.Core.HttpAsyncStatus> progress = null) {
-            return this.GetGovCorpAssetStatuses(cancellationToken, progress);
-        }
-        
-        public System.Threading.Tasks.Task<ValvaTo.Select.Core.RestApi.IDssEnumerable<Api.Content.FuturesAndOptionsExchange>> GetFuturesAndOptionsExchangeTypesAsync(System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken), System.IProgress<ValvaTo.Select.Api.Core.HttpAsyncStatus> progress = null) {
-            return this.GetFuturesAndOptionsExchangeTypes(cancellationToken, progress);
-        }
-        
-        public System.Threading.Tasks.Task<ValvaTo.Select.Core.RestApi.IDssEnumerable<Api.Content.FixedIncome.GovCorp.GovCorpSubGroup>> GetGovCorpSubGroupsAsync(System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken), System.IProgress<ValvaTo.Select.Api.Core.HttpAsyncStatus> progress = null) {
-            return this.GetGovCorpSubGroups(cancellationToken, progress);
-        }
-        
-        public System.Threading.Tasks.Task<ValvaTo.Select.Core.RestApi.IDssEnumerable<ValvaTo.Select.Api.Content.InstrumentSubType>> GetInstrumentSubTypesAsync(System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken), System.IProgress<ValvaTo.Select.Api.Core.HttpAsyncStatus> progress = null) {
-            return this.GetInstrumentSubTypes(cancellationToken, progress);
-        }
     }
     /// <summary>
     /// There are no comments for AllInstrumentSearchRequest in the schema.
