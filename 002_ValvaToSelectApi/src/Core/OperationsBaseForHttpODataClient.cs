@@ -308,6 +308,18 @@ namespace ValvaTo.Select.Api.Core
         }
 
         /// <summary>
+        /// Posts <paramref name="content"/> as it is to <paramref name="path"/>, relative to the
+        /// context's service root, and returns the body of the response.
+        /// </summary>
+        protected async Task<string> PostRawAsync(DssDataServiceContext context, string path, System.Net.Http.HttpContent content, CancellationToken cancellationToken, IProgress<HttpAsyncStatus> progress)
+        {
+            return await Helper.ReAuthenticateIfNecessaryAsync(context, async () =>
+            {
+                return await CallOnHttpODataClient(context, async client => await client.PostRawAsync(path, content, cancellationToken, progress), false);
+            }, cancellationToken);
+        }
+
+        /// <summary>
         /// The total count of the collection that the last counted read (a GET sent through the
         /// overload below, with $count=true) handed back; 0 when it carried none.
         /// </summary>

@@ -107,7 +107,7 @@ namespace ValvaTo.Select.Api.Extractions {
         /// <summary>Valid fields applicable to the ReportTemplateType of the underlying report template. Returned as a debugging aid and for determining which fields are supported for a template.</summary>
         System.Threading.Tasks.Task<IDssEnumerable<ContentFieldType>> GetValidFieldsAsync(string reportTemplateId, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken), System.IProgress<ValvaTo.Select.Api.Core.HttpAsyncStatus> progress = null);
         /// <summary>Import operation for ReportTemplate</summary>
-        System.Threading.Tasks.Task<ReportTemplatesImportResult> ReportTemplateImportAsync(byte[] fileBytes, ReportTemplateImportSettings settings, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken), System.IProgress<ValvaTo.Select.Api.Core.HttpAsyncStatus> progress = null);
+        System.Threading.Tasks.Task<ReportTemplatesImportResult> ImportAsync(byte[] fileBytes, ReportTemplateImportSettings settings, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken), System.IProgress<ValvaTo.Select.Api.Core.HttpAsyncStatus> progress = null);
         /// <summary>Gets all of the content fields associated with this report</summary>
         System.Threading.Tasks.Task<IDssEnumerable<ContentField>> GetContentFieldsByReportTemplateIdAsync(string reportTemplateId, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken), System.IProgress<ValvaTo.Select.Api.Core.HttpAsyncStatus> progress = null);
         /// <summary>Gets a report by it's given name. The name is case-insensitive.</summary>

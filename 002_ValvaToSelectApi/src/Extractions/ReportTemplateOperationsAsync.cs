@@ -166,5 +166,48 @@ namespace ValvaTo.Select.Api.Extractions
     {
       return DeleteAsync(_context, reportTemplate, cancellationToken, progress);
     }
+
+    /// <inheritdoc cref="IReportTemplateOperationsAsync.ImportAsync"/> 
+    public async Task<ReportTemplatesImportResult> ImportAsync(
+      byte[] fileBytes,
+      ReportTemplateImportSettings settings,
+      CancellationToken cancellationToken = default,
+      IProgress<HttpAsyncStatus> progress = null)
+    {
+      // Import is the only operation here that builds its own request body. It posts multipart
+      // form data through the raw POST helper instead of the OData entity pipeline, because the
+      // payload is a file plus a settings object and not an entity.
+      var multipartContent = new MultipartFormDataContent();
+
+      var byteArrayContent = new ByteArrayContent(fileBytes);
+      // The settings travel as a JSON string in a second form field named "settings", serialized
+      // with the same JsonHelper that reads the response, so both directions share one JSON
+      // convention.
+      var stringContent = new StringContent(JsonHelper.SerializeObject(settings));
+
+      // The default Content-Type header of ByteArrayContent is removed so the file part goes out
+      // with only its Content-Disposition. Keep this step ahead of adding the part to the
+      // multipart body if the server rejects typed file parts.
+      byteArrayContent.Headers.Remove("Content-Type");
+      // The form field must be named "file", and "webconfig" is sent as the part's file name. The
+      // server locates the upload by this field name, so renaming it breaks the import.
+      multipartContent.Add(byteArrayContent, "file", "webconfig");
+      multipartContent.Add(stringContent, "settings");
+
+      // The path is the unbound-looking collection action on ReportTemplates, written out by hand.
+      // It must match the service's namespace-qualified action name exactly, since no entity set
+      // lookup is involved here.
+      var response = await PostRawAsync(
+                        _context,
+                        "ReportTemplates/ValvaTo.Select.Extractions.Import",
+                        multipartContent,
+                        cancellationToken,
+                        progress)
+                      .ConfigureAwait(false);
+
+      // The raw response is deserialized here rather than by the OData client, so the result type
+      // must match the JSON the service returns for the import.
+      return JsonHelper.DeserializeObject<ReportTemplatesImportResult>(response);
+    }
   }
 }

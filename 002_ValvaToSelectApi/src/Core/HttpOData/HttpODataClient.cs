@@ -625,6 +625,16 @@ namespace ValvaTo.Select.Api.Core.HttpOData
             return result;
         }
 
+        /// <summary>
+        /// Posts <paramref name="content"/> as it is to <paramref name="path"/>, relative to the
+        /// service root, and returns the body of the response.
+        /// </summary>
+        public async Task<string> PostRawAsync(string path, HttpContent content, CancellationToken cancellationToken = default(CancellationToken), IProgress<HttpAsyncStatus> progress = null)
+        {
+            var response = await _asyncJobClient.PostAsync(_serviceRoot.Combine(path), () => content, null, cancellationToken, progress);
+            return await response.Content.ReadAsStringAsync();
+        }
+
         private async Task<HttpResponseMessage> InternalExecuteAsync(IHttpClient httpClient, Type resultEntityType, Uri uri, string httpMethod, OperationParameter[] parameters, string queryOptions = null, int? waitOverride = null, CancellationToken cancellationToken = default(CancellationToken), IProgress<HttpAsyncStatus> progress = null)
         {
             bool? hasComplexOrEnityTypeAsReturnValue = null;

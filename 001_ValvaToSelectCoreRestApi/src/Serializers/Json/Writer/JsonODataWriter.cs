@@ -73,38 +73,6 @@ namespace ValvaTo.Select.Core.RestApi.Serializers.Json.Writer
             };
         }
 
-        /// <summary>
-        /// True when output is indented.
-        /// </summary>
-        public bool Indent
-        {
-            get { return _json.Formatting == Formatting.Indented; }
-        }
-
-        /// <summary>
-        /// The most objects and arrays that may be open at once.
-        /// </summary>
-        public int MaxDepth
-        {
-            get { return _maxDepth; }
-        }
-
-        /// <summary>
-        /// True when binary values are written in the URL-safe base64 form.
-        /// </summary>
-        public bool SafeBase64Encoding
-        {
-            get { return _safeBase64Encoding; }
-        }
-
-        /// <summary>
-        /// Flushes the underlying text writer.
-        /// </summary>
-        public void Flush()
-        {
-            _json.Flush();
-        }
-
         #region values
 
         public void Null()
