@@ -6,6 +6,119 @@ namespace ValvaTo.Select.Api.Search
 
 	public sealed partial class SearchContext : DssDataServiceContext, ISearchContext
 	{
+		public async System.Threading.Tasks.Task<IDssEnumerable<ValvaTo.Select.Api.Search.SelectionItem>> GetLoanSearchIndustriesAsync(System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken), IProgress<ValvaTo.Select.Api.Core.HttpAsyncStatus> progress = default(IProgress<ValvaTo.Select.Api.Core.HttpAsyncStatus>))
+		{
+			// The method is looked up by its name without the Async suffix, so a public method
+			// with exactly this name must be reachable from the runtime type. GetMethod throws
+			// AmbiguousMatchException if that name is overloaded, so adding an overload under this
+			// name would break every call here.
+			var methodInfo = this.GetType().GetMethod("GetLoanSearchIndustries", System.Type.EmptyTypes);
+			// The attributes are collected before the request is sent, so they exist when the
+			// catch block adds failure details to them.
+			var attributeDataCollection = this.GetExodusEventAttributes(methodInfo);
+			// The path comes from the service base address and not from the function name, so
+			// every operation on this context reports the same path. The method name below is what
+			// tells the operations apart.
+			attributeDataCollection.Add(MetricName.Path, this.BaseUri.AbsolutePath);
+			// This string must match the name used in the GetMethod lookup above and the function
+			// name passed to the invoke call, so that the telemetry and the request refer to the
+			// same operation.
+			attributeDataCollection.Add(MetricName.Method, "GetLoanSearchIndustries");
+
+			System.Net.Http.HttpResponseMessage response = null;
+			// Cancellation and transport failures both surface as exceptions here. They are
+			// recorded and then rethrown, so a caller never gets a partial result from this
+			// method.
+			try
+			{
+				// The empty dictionary means the function takes no typed parameters. The null
+				// argument means no extra query parameters are applied to the request.
+				return await this.InvokeFunctionAsync<ValvaTo.Select.Api.Search.SelectionItem>("GetLoanSearchIndustries", new System.Collections.Generic.Dictionary<string, System.Type> { }, null, cancellationToken, progress);
+			}
+			catch (Exception exception)
+			{
+				// The exception is added before the response details, so the telemetry for a
+				// failure always carries the exception even when there is no response to describe.
+				attributeDataCollection.Add(MetricName.Exception, exception);
+				ExodusHelper.AddResponse(attributeDataCollection, response);
+				// A bare throw keeps the original stack trace, so the caller sees where the call
+				// actually failed and not this wrapper.
+				throw;
+			}
+			finally
+			{
+				// The check runs in finally, so it applies on success, on failure and on
+				// cancellation alike. Disposing only a non-null response makes this block safe to
+				// run in every one of those cases.
+				if (null != response)
+				{
+					response.Dispose();
+				}
+			}
+		}
+
+		public async System.Threading.Tasks.Task<IDssEnumerable<ValvaTo.Select.Api.Search.SelectionItem>> GetLoanSearchDomicilesAsync(System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken), IProgress<ValvaTo.Select.Api.Core.HttpAsyncStatus> progress = default(IProgress<ValvaTo.Select.Api.Core.HttpAsyncStatus>))
+		{
+			var methodInfo = this.GetType().GetMethod("GetLoanSearchDomiciles", System.Type.EmptyTypes);
+			var attributeDataCollection = this.GetExodusEventAttributes(methodInfo);
+			attributeDataCollection.Add(MetricName.Path, this.BaseUri.AbsolutePath);
+			attributeDataCollection.Add(MetricName.Method, "GetLoanSearchDomiciles");
+
+			System.Net.Http.HttpResponseMessage response = null;
+			try
+			{
+				return await this.InvokeFunctionAsync<ValvaTo.Select.Api.Search.SelectionItem>("GetLoanSearchDomiciles", new System.Collections.Generic.Dictionary<string, System.Type> { }, null, cancellationToken, progress);
+			}
+			catch (Exception exception)
+			{
+				attributeDataCollection.Add(MetricName.Exception, exception);
+				ExodusHelper.AddResponse(attributeDataCollection, response);
+				throw;
+			}
+			finally
+			{
+				if (null != response)
+				{
+					response.Dispose();
+				}
+			}
+		}
+
+		/// <summary>
+		/// This sends a new search request and returns the first set of results. To get later
+		/// results, pass the link carried by the returned collection to the overload that takes a
+		/// link.
+		/// </summary>
+		public async System.Threading.Tasks.Task<IDssEnumerable<ValvaTo.Select.Api.Content.ValidatedInstrument>> GovCorpSearchAsync(ValvaTo.Select.Api.Search.GovCorpSearchRequest searchRequest, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken), IProgress<ValvaTo.Select.Api.Core.HttpAsyncStatus> progress = default(IProgress<ValvaTo.Select.Api.Core.HttpAsyncStatus>))
+		{
+			var methodInfo = this.GetType().GetMethod("GovCorpSearch", new[] { typeof(ValvaTo.Select.Api.Search.GovCorpSearchRequest) });
+			var attributeDataCollection = this.GetExodusEventAttributes(methodInfo);
+			attributeDataCollection.Add(MetricName.Path, this.BaseUri.AbsolutePath);
+			attributeDataCollection.Add(MetricName.Method, "GovCorpSearch");
+
+			System.Net.Http.HttpResponseMessage response = null;
+			try
+			{
+				// The request object travels as the collection parameter of the function. Its type
+				// is the first type argument and the result element type is the second, so the two
+				// must stay in that order.
+				return await this.InvokeFunctionWithCollectionParameterAsync<ValvaTo.Select.Api.Search.GovCorpSearchRequest, ValvaTo.Select.Api.Content.ValidatedInstrument>("GovCorpSearch", searchRequest, new System.Collections.Generic.Dictionary<string, System.Type> { }, null, cancellationToken, progress);
+			}
+			catch (Exception exception)
+			{
+				attributeDataCollection.Add(MetricName.Exception, exception);
+				ExodusHelper.AddResponse(attributeDataCollection, response);
+				throw;
+			}
+			finally
+			{
+				if (null != response)
+				{
+					response.Dispose();
+				}
+			}
+		}
+
 		/// <summary>
 		/// This follows a next or delta link from an earlier GovCorpSearch result. If the link
 		/// defaults to null, what happens depends entirely on InvokeLinkAsync.
@@ -25,6 +138,37 @@ namespace ValvaTo.Select.Api.Search
 				// The link already holds the complete follow-up address. That is why no function
 				// name, parameters or request object are sent with it.
 				return await this.InvokeLinkAsync<ValvaTo.Select.Api.Content.ValidatedInstrument>(nextOrDeltaLink, cancellationToken, progress);
+			}
+			catch (Exception exception)
+			{
+				attributeDataCollection.Add(MetricName.Exception, exception);
+				ExodusHelper.AddResponse(attributeDataCollection, response);
+				throw;
+			}
+			finally
+			{
+				if (null != response)
+				{
+					response.Dispose();
+				}
+			}
+		}
+
+		/// <summary>
+		/// This starts an entity search. Later results are fetched through the link overload that
+		/// follows.
+		/// </summary>
+		public async System.Threading.Tasks.Task<IDssEnumerable<ValvaTo.Select.Api.Content.ValidatedEntity>> EntitySearchAsync(ValvaTo.Select.Api.Search.EntitySearchRequest searchRequest, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken), IProgress<ValvaTo.Select.Api.Core.HttpAsyncStatus> progress = default(IProgress<ValvaTo.Select.Api.Core.HttpAsyncStatus>))
+		{
+			var methodInfo = this.GetType().GetMethod("EntitySearch", new[] { typeof(ValvaTo.Select.Api.Search.EntitySearchRequest) });
+			var attributeDataCollection = this.GetExodusEventAttributes(methodInfo);
+			attributeDataCollection.Add(MetricName.Path, this.BaseUri.AbsolutePath);
+			attributeDataCollection.Add(MetricName.Method, "EntitySearch");
+
+			System.Net.Http.HttpResponseMessage response = null;
+			try
+			{
+				return await this.InvokeFunctionWithCollectionParameterAsync<ValvaTo.Select.Api.Search.EntitySearchRequest, ValvaTo.Select.Api.Content.ValidatedEntity>("EntitySearch", searchRequest, new System.Collections.Generic.Dictionary<string, System.Type> { }, null, cancellationToken, progress);
 			}
 			catch (Exception exception)
 			{

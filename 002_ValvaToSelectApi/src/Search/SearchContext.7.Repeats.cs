@@ -1,6 +1,7 @@
 // Members moved out of SearchContext.7.cs: repeats kept out of the build. The built copies are
 // the sync members in Search.Context.cs (LoanSearch, the GetLoanSearch... lookups, GovCorpSearch and
-// EntitySearch with a request) and LoanSearchAsync in SearchContext.6.cs.
+// EntitySearch with a request), LoanSearchAsync in SearchContext.6.cs, and GetLoanSearchIndustriesAsync,
+// GetLoanSearchDomicilesAsync and the GovCorp and Entity request overloads in SearchContext.2.cs.
 namespace ValvaTo.Select.Api.Search
 {
     using Microsoft.OData.Client;
@@ -137,6 +138,94 @@ namespace ValvaTo.Select.Api.Search
         {
             // Uses the default retry strategy. Pass RetryOptions explicitly to change it.
             return this.EntitySearch(searchRequest, Util.DefaultRetryStrategy);
+        }
+
+        /// <summary>
+        /// There are no comments for Search.GetLoanSearchIndustries in the schema.
+        /// </summary>
+        /// <param name="cancellationToken">Token which can be used for canceling the async job</param>
+        /// <param name="progress">Gives information about the http request progress</param>
+        /// <returns>
+        /// An async job with an enumerable of the results of the invocation as result.
+        /// </returns>
+        public async Task<IDssEnumerable<SelectionItem>> GetLoanSearchIndustriesAsync(CancellationToken cancellationToken, IProgress<HttpAsyncStatus> progress = null)
+        {
+            // A plain GET with no body parameters.
+            Uri uri = new Uri("GetLoanSearchIndustries", UriKind.Relative);
+            return (IDssEnumerable<SelectionItem>)await this.ExecuteAsync<SelectionItem>(
+                uri,
+                "GET",
+                false,
+                null, null, cancellationToken, progress);
+        }
+
+        /// <summary>
+        /// There are no comments for Search.GetLoanSearchDomiciles in the schema.
+        /// </summary>
+        /// <param name="cancellationToken">Token which can be used for canceling the async job</param>
+        /// <param name="progress">Gives information about the http request progress</param>
+        /// <returns>
+        /// An async job with an enumerable of the results of the invocation as result.
+        /// </returns>
+        public async Task<IDssEnumerable<SelectionItem>> GetLoanSearchDomicilesAsync(CancellationToken cancellationToken, IProgress<HttpAsyncStatus> progress = null)
+        {
+            // A plain GET with no body parameters.
+            Uri uri = new Uri("GetLoanSearchDomiciles", UriKind.Relative);
+            return (IDssEnumerable<SelectionItem>)await this.ExecuteAsync<SelectionItem>(
+                uri,
+                "GET",
+                false,
+                null, null, cancellationToken, progress);
+        }
+
+        /// <summary>
+        /// There are no comments for Search.GovCorpSearch in the schema.
+        /// </summary>
+        /// <param name="searchRequest">The value for the searchRequest parameter.</param>
+        /// <param name="cancellationToken">Token which can be used for canceling the async job</param>
+        /// <param name="progress">Gives information about the http request progress</param>
+        /// <returns>
+        /// An async job with an enumerable of the results of the invocation as result.
+        /// </returns>
+        public async Task<IDssEnumerable<ValidatedInstrument>> GovCorpSearchAsync(GovCorpSearchRequest searchRequest, CancellationToken cancellationToken, IProgress<HttpAsyncStatus> progress = null)
+        {
+            Microsoft.OData.Client.OperationParameter[] operationParameters = new Microsoft.OData.Client.OperationParameter[1];
+            // The body key "SearchRequest" must stay as written, as in LoanSearch. It is the name
+            // the request object is sent under.
+            operationParameters[0] = new Microsoft.OData.Client.BodyOperationParameter("SearchRequest", searchRequest);
+            Uri uri = new Uri("GovCorpSearch", UriKind.Relative);
+            // POST with the request as the only body parameter. Further pages go through
+            // GovCorpSearchNextAsync with the link from a result, not through this method.
+            return (IDssEnumerable<ValidatedInstrument>)await this.ExecuteAsync<ValidatedInstrument>(
+                uri,
+                "POST",
+                false,
+                operationParameters, null, cancellationToken, progress);
+        }
+
+        /// <summary>
+        /// There are no comments for Search.EntitySearch in the schema.
+        /// </summary>
+        /// <param name="searchRequest">The value for the searchRequest parameter.</param>
+        /// <param name="cancellationToken">Token which can be used for canceling the async job</param>
+        /// <param name="progress">Gives information about the http request progress</param>
+        /// <returns>
+        /// An async job with an enumerable of the results of the invocation as result.
+        /// </returns>
+        public async Task<IDssEnumerable<ValidatedEntity>> EntitySearchAsync(EntitySearchRequest searchRequest, CancellationToken cancellationToken, IProgress<HttpAsyncStatus> progress = null)
+        {
+            Microsoft.OData.Client.OperationParameter[] operationParameters = new Microsoft.OData.Client.OperationParameter[1];
+            // The body key "SearchRequest" is shared with the other searches. Changing it alters
+            // the payload sent.
+            operationParameters[0] = new Microsoft.OData.Client.BodyOperationParameter("SearchRequest", searchRequest);
+            Uri uri = new Uri("EntitySearch", UriKind.Relative);
+            // Further pages are fetched through EntitySearchNextAsync with a link rather than by
+            // repeating this call.
+            return (IDssEnumerable<ValidatedEntity>)await this.ExecuteAsync<ValidatedEntity>(
+                uri,
+                "POST",
+                false,
+                operationParameters, null, cancellationToken, progress);
         }
     }
 }

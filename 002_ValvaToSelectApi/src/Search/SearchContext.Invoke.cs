@@ -78,6 +78,21 @@ namespace ValvaTo.Select.Api.Search
         }
 
         /// <summary>
+        /// Calls the function <paramref name="functionName"/>, which takes no request object, with a
+        /// GET and reads the collection it returns.
+        /// </summary>
+        private async Task<IDssEnumerable<TResult>> InvokeFunctionAsync<TResult>(string functionName, Dictionary<string, Type> parameterTypes, Action<List<OperationParameter>> applyParameters, CancellationToken cancellationToken, IProgress<HttpAsyncStatus> progress)
+        {
+            var operationParameters = new List<OperationParameter>();
+            if (applyParameters != null)
+            {
+                applyParameters(operationParameters);
+            }
+
+            return (IDssEnumerable<TResult>)await this.ExecuteAsync<TResult>(new Uri(functionName, UriKind.Relative), "GET", false, operationParameters.ToArray(), null, cancellationToken, progress).ConfigureAwait(false);
+        }
+
+        /// <summary>
         /// Posts <paramref name="request"/> to the function <paramref name="functionName"/> and reads
         /// the collection it returns.
         /// </summary>
