@@ -1,7 +1,7 @@
 // Members moved out of SearchContext.2.cs: repeats kept out of the build. The built copies are
-// the CmoAbs, MifidSubclass, Otcs and Historical searches in SearchContext.8.cs, and
-// HistoricalChainResolutionAsync, ReferenceHistoryAsync and GetHistoricalBondTypesAsync in
-// SearchContext.9.cs.
+// the CmoAbs, MifidSubclass and Otcs request overloads and the Historical searches in
+// SearchContext.8.cs, and HistoricalChainResolutionAsync, ReferenceHistoryAsync and
+// GetHistoricalBondTypesAsync in SearchContext.9.cs.
 namespace ValvaTo.Select.Api.Search
 {
 	using System;
@@ -25,36 +25,6 @@ namespace ValvaTo.Select.Api.Search
 			try
 			{
 				return await this.InvokeFunctionWithCollectionParameterAsync<ValvaTo.Select.Api.Search.CmoAbsSearchRequest, ValvaTo.Select.Api.Content.ValidatedInstrument>("CmoAbsSearch", searchRequest, new System.Collections.Generic.Dictionary<string, System.Type> { }, null, cancellationToken, progress);
-			}
-			catch (Exception exception)
-			{
-				attributeDataCollection.Add(MetricName.Exception, exception);
-				ExodusHelper.AddResponse(attributeDataCollection, response);
-				throw;
-			}
-			finally
-			{
-				if (null != response)
-				{
-					response.Dispose();
-				}
-			}
-		}
-
-		/// <summary>
-		/// This follows a paging link from an earlier CmoAbsSearch result.
-		/// </summary>
-		public async System.Threading.Tasks.Task<IDssEnumerable<ValvaTo.Select.Api.Content.ValidatedInstrument>> CmoAbsSearchAsync(ValvaTo.Select.Core.RestApi.ResourceLink<ValvaTo.Select.Api.Content.ValidatedInstrument> nextOrDeltaLink = default(ValvaTo.Select.Core.RestApi.ResourceLink<ValvaTo.Select.Api.Content.ValidatedInstrument>), System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken), IProgress<ValvaTo.Select.Api.Core.HttpAsyncStatus> progress = default(IProgress<ValvaTo.Select.Api.Core.HttpAsyncStatus>))
-		{
-			var methodInfo = this.GetType().GetMethod("CmoAbsSearch");
-			var attributeDataCollection = this.GetExodusEventAttributes(methodInfo);
-			attributeDataCollection.Add(MetricName.Path, this.BaseUri.AbsolutePath);
-			attributeDataCollection.Add(MetricName.Method, "CmoAbsSearch");
-
-			System.Net.Http.HttpResponseMessage response = null;
-			try
-			{
-				return await this.InvokeLinkAsync<ValvaTo.Select.Api.Content.ValidatedInstrument>(nextOrDeltaLink, cancellationToken, progress);
 			}
 			catch (Exception exception)
 			{
@@ -103,36 +73,6 @@ namespace ValvaTo.Select.Api.Search
 		}
 
 		/// <summary>
-		/// This follows a paging link from an earlier MifidSubclassSearch result.
-		/// </summary>
-		public async System.Threading.Tasks.Task<IDssEnumerable<ValvaTo.Select.Api.Search.MifidSubclassSearchResult>> MifidSubclassSearchAsync(ValvaTo.Select.Core.RestApi.ResourceLink<ValvaTo.Select.Api.Search.MifidSubclassSearchResult> nextOrDeltaLink = default(ValvaTo.Select.Core.RestApi.ResourceLink<ValvaTo.Select.Api.Search.MifidSubclassSearchResult>), System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken), IProgress<ValvaTo.Select.Api.Core.HttpAsyncStatus> progress = default(IProgress<ValvaTo.Select.Api.Core.HttpAsyncStatus>))
-		{
-			var methodInfo = this.GetType().GetMethod("MifidSubclassSearch");
-			var attributeDataCollection = this.GetExodusEventAttributes(methodInfo);
-			attributeDataCollection.Add(MetricName.Path, this.BaseUri.AbsolutePath);
-			attributeDataCollection.Add(MetricName.Method, "MifidSubclassSearch");
-
-			System.Net.Http.HttpResponseMessage response = null;
-			try
-			{
-				return await this.InvokeLinkAsync<ValvaTo.Select.Api.Search.MifidSubclassSearchResult>(nextOrDeltaLink, cancellationToken, progress);
-			}
-			catch (Exception exception)
-			{
-				attributeDataCollection.Add(MetricName.Exception, exception);
-				ExodusHelper.AddResponse(attributeDataCollection, response);
-				throw;
-			}
-			finally
-			{
-				if (null != response)
-				{
-					response.Dispose();
-				}
-			}
-		}
-
-		/// <summary>
 		/// This starts an OTC instrument search. Later results are fetched through the link
 		/// overload.
 		/// </summary>
@@ -147,36 +87,6 @@ namespace ValvaTo.Select.Api.Search
 			try
 			{
 				return await this.InvokeFunctionWithCollectionParameterAsync<ValvaTo.Select.Api.Search.OtcsSearchRequest, ValvaTo.Select.Api.Search.OtcsSearchResult>("OtcsSearch", searchRequest, new System.Collections.Generic.Dictionary<string, System.Type> { }, null, cancellationToken, progress);
-			}
-			catch (Exception exception)
-			{
-				attributeDataCollection.Add(MetricName.Exception, exception);
-				ExodusHelper.AddResponse(attributeDataCollection, response);
-				throw;
-			}
-			finally
-			{
-				if (null != response)
-				{
-					response.Dispose();
-				}
-			}
-		}
-
-		/// <summary>
-		/// This follows a paging link from an earlier OtcsSearch result.
-		/// </summary>
-		public async System.Threading.Tasks.Task<IDssEnumerable<ValvaTo.Select.Api.Search.OtcsSearchResult>> OtcsSearchAsync(ValvaTo.Select.Core.RestApi.ResourceLink<ValvaTo.Select.Api.Search.OtcsSearchResult> nextOrDeltaLink = default(ValvaTo.Select.Core.RestApi.ResourceLink<ValvaTo.Select.Api.Search.OtcsSearchResult>), System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken), IProgress<ValvaTo.Select.Api.Core.HttpAsyncStatus> progress = default(IProgress<ValvaTo.Select.Api.Core.HttpAsyncStatus>))
-		{
-			var methodInfo = this.GetType().GetMethod("OtcsSearch");
-			var attributeDataCollection = this.GetExodusEventAttributes(methodInfo);
-			attributeDataCollection.Add(MetricName.Path, this.BaseUri.AbsolutePath);
-			attributeDataCollection.Add(MetricName.Method, "OtcsSearch");
-
-			System.Net.Http.HttpResponseMessage response = null;
-			try
-			{
-				return await this.InvokeLinkAsync<ValvaTo.Select.Api.Search.OtcsSearchResult>(nextOrDeltaLink, cancellationToken, progress);
 			}
 			catch (Exception exception)
 			{

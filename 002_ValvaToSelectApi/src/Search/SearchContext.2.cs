@@ -460,5 +460,95 @@ namespace ValvaTo.Select.Api.Search
 				}
 			}
 		}
+
+		/// <summary>
+		/// This follows a paging link from an earlier CmoAbsSearch result.
+		/// </summary>
+		public async System.Threading.Tasks.Task<IDssEnumerable<ValvaTo.Select.Api.Content.ValidatedInstrument>> CmoAbsSearchAsync(ValvaTo.Select.Core.RestApi.ResourceLink<ValvaTo.Select.Api.Content.ValidatedInstrument> nextOrDeltaLink = default(ValvaTo.Select.Core.RestApi.ResourceLink<ValvaTo.Select.Api.Content.ValidatedInstrument>), System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken), IProgress<ValvaTo.Select.Api.Core.HttpAsyncStatus> progress = default(IProgress<ValvaTo.Select.Api.Core.HttpAsyncStatus>))
+		{
+			var methodInfo = this.GetType().GetMethod("CmoAbsSearch", new[] { typeof(ValvaTo.Select.Core.RestApi.ResourceLink<ValvaTo.Select.Api.Content.ValidatedInstrument>) });
+			var attributeDataCollection = this.GetExodusEventAttributes(methodInfo);
+			attributeDataCollection.Add(MetricName.Path, this.BaseUri.AbsolutePath);
+			attributeDataCollection.Add(MetricName.Method, "CmoAbsSearch");
+
+			System.Net.Http.HttpResponseMessage response = null;
+			try
+			{
+				return await this.InvokeLinkAsync<ValvaTo.Select.Api.Content.ValidatedInstrument>(nextOrDeltaLink, cancellationToken, progress);
+			}
+			catch (Exception exception)
+			{
+				attributeDataCollection.Add(MetricName.Exception, exception);
+				ExodusHelper.AddResponse(attributeDataCollection, response);
+				throw;
+			}
+			finally
+			{
+				if (null != response)
+				{
+					response.Dispose();
+				}
+			}
+		}
+
+		/// <summary>
+		/// This follows a paging link from an earlier MifidSubclassSearch result.
+		/// </summary>
+		public async System.Threading.Tasks.Task<IDssEnumerable<ValvaTo.Select.Api.Search.MifidSubclassSearchResult>> MifidSubclassSearchAsync(ValvaTo.Select.Core.RestApi.ResourceLink<ValvaTo.Select.Api.Search.MifidSubclassSearchResult> nextOrDeltaLink = default(ValvaTo.Select.Core.RestApi.ResourceLink<ValvaTo.Select.Api.Search.MifidSubclassSearchResult>), System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken), IProgress<ValvaTo.Select.Api.Core.HttpAsyncStatus> progress = default(IProgress<ValvaTo.Select.Api.Core.HttpAsyncStatus>))
+		{
+			var methodInfo = this.GetType().GetMethod("MifidSubclassSearch", new[] { typeof(ValvaTo.Select.Core.RestApi.ResourceLink<ValvaTo.Select.Api.Search.MifidSubclassSearchResult>) });
+			var attributeDataCollection = this.GetExodusEventAttributes(methodInfo);
+			attributeDataCollection.Add(MetricName.Path, this.BaseUri.AbsolutePath);
+			attributeDataCollection.Add(MetricName.Method, "MifidSubclassSearch");
+
+			System.Net.Http.HttpResponseMessage response = null;
+			try
+			{
+				return await this.InvokeLinkAsync<ValvaTo.Select.Api.Search.MifidSubclassSearchResult>(nextOrDeltaLink, cancellationToken, progress);
+			}
+			catch (Exception exception)
+			{
+				attributeDataCollection.Add(MetricName.Exception, exception);
+				ExodusHelper.AddResponse(attributeDataCollection, response);
+				throw;
+			}
+			finally
+			{
+				if (null != response)
+				{
+					response.Dispose();
+				}
+			}
+		}
+
+		/// <summary>
+		/// This follows a paging link from an earlier OtcsSearch result.
+		/// </summary>
+		public async System.Threading.Tasks.Task<IDssEnumerable<ValvaTo.Select.Api.Search.OtcsSearchResult>> OtcsSearchAsync(ValvaTo.Select.Core.RestApi.ResourceLink<ValvaTo.Select.Api.Search.OtcsSearchResult> nextOrDeltaLink = default(ValvaTo.Select.Core.RestApi.ResourceLink<ValvaTo.Select.Api.Search.OtcsSearchResult>), System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken), IProgress<ValvaTo.Select.Api.Core.HttpAsyncStatus> progress = default(IProgress<ValvaTo.Select.Api.Core.HttpAsyncStatus>))
+		{
+			var methodInfo = this.GetType().GetMethod("OtcsSearch", new[] { typeof(ValvaTo.Select.Core.RestApi.ResourceLink<ValvaTo.Select.Api.Search.OtcsSearchResult>) });
+			var attributeDataCollection = this.GetExodusEventAttributes(methodInfo);
+			attributeDataCollection.Add(MetricName.Path, this.BaseUri.AbsolutePath);
+			attributeDataCollection.Add(MetricName.Method, "OtcsSearch");
+
+			System.Net.Http.HttpResponseMessage response = null;
+			try
+			{
+				return await this.InvokeLinkAsync<ValvaTo.Select.Api.Search.OtcsSearchResult>(nextOrDeltaLink, cancellationToken, progress);
+			}
+			catch (Exception exception)
+			{
+				attributeDataCollection.Add(MetricName.Exception, exception);
+				ExodusHelper.AddResponse(attributeDataCollection, response);
+				throw;
+			}
+			finally
+			{
+				if (null != response)
+				{
+					response.Dispose();
+				}
+			}
+		}
 	}
 }

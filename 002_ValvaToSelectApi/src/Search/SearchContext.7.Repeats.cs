@@ -1,7 +1,9 @@
 // Members moved out of SearchContext.7.cs: repeats kept out of the build. The built copies are
 // the sync members in Search.Context.cs (LoanSearch, the GetLoanSearch... lookups, GovCorpSearch and
-// EntitySearch with a request), LoanSearchAsync in SearchContext.6.cs, and GetLoanSearchIndustriesAsync,
-// GetLoanSearchDomicilesAsync and the GovCorp and Entity request overloads in SearchContext.2.cs.
+// EntitySearch with a request), LoanSearchAsync in SearchContext.6.cs, GetLoanSearchFacilityTypesAsync,
+// GetLoanSearchBaseRatesAsync and GetLoanSearchCurrenciesAsync in SearchContext.cs, and
+// GetLoanSearchIndustriesAsync, GetLoanSearchDomicilesAsync and the GovCorp and Entity request
+// overloads in SearchContext.2.cs.
 namespace ValvaTo.Select.Api.Search
 {
     using Microsoft.OData.Client;
@@ -226,6 +228,64 @@ namespace ValvaTo.Select.Api.Search
                 "POST",
                 false,
                 operationParameters, null, cancellationToken, progress);
+        }
+
+        /// <summary>
+        /// There are no comments for Search.GetLoanSearchFacilityTypes in the schema.
+        /// </summary>
+        /// <param name="cancellationToken">Token which can be used for canceling the async job</param>
+        /// <param name="progress">Gives information about the http request progress</param>
+        /// <returns>
+        /// An async job with an enumerable of the results of the invocation as result.
+        /// </returns>
+        public async Task<IDssEnumerable<SelectionItem>> GetLoanSearchFacilityTypesAsync(CancellationToken cancellationToken, IProgress<HttpAsyncStatus> progress = null)
+        {
+            // No operation parameters are built for this lookup. It is a plain GET on a relative
+            // name.
+            Uri uri = new Uri("GetLoanSearchFacilityTypes", UriKind.Relative);
+            return (IDssEnumerable<SelectionItem>)await this.ExecuteAsync<SelectionItem>(
+                uri,
+                "GET",
+                false,
+                null, null, cancellationToken, progress);
+        }
+
+        /// <summary>
+        /// There are no comments for Search.GetLoanSearchBaseRates in the schema.
+        /// </summary>
+        /// <param name="cancellationToken">Token which can be used for canceling the async job</param>
+        /// <param name="progress">Gives information about the http request progress</param>
+        /// <returns>
+        /// An async job with an enumerable of the results of the invocation as result.
+        /// </returns>
+        public async Task<IDssEnumerable<SelectionItem>> GetLoanSearchBaseRatesAsync(CancellationToken cancellationToken, IProgress<HttpAsyncStatus> progress = null)
+        {
+            // A plain GET with no body parameters.
+            Uri uri = new Uri("GetLoanSearchBaseRates", UriKind.Relative);
+            return (IDssEnumerable<SelectionItem>)await this.ExecuteAsync<SelectionItem>(
+                uri,
+                "GET",
+                false,
+                null, null, cancellationToken, progress);
+        }
+
+        /// <summary>
+        /// There are no comments for Search.GetLoanSearchCurrencies in the schema.
+        /// </summary>
+        /// <param name="cancellationToken">Token which can be used for canceling the async job</param>
+        /// <param name="progress">Gives information about the http request progress</param>
+        /// <returns>
+        /// An async job with an enumerable of the results of the invocation as result.
+        /// </returns>
+        public async Task<IDssEnumerable<SelectionItem>> GetLoanSearchCurrenciesAsync(CancellationToken cancellationToken, IProgress<HttpAsyncStatus> progress = null)
+        {
+            // A plain GET with no body parameters.
+            Uri uri = new Uri("GetLoanSearchCurrencies", UriKind.Relative);
+            return (IDssEnumerable<SelectionItem>)await this.ExecuteAsync<SelectionItem>(
+                uri,
+                "GET",
+                false,
+                null, null, cancellationToken, progress);
         }
     }
 }

@@ -15,63 +15,6 @@ namespace ValvaTo.Select.Api.Search
     /// </summary>
     public sealed partial class SearchContext : DssDataServiceContext, ISearchContext, IDssDataServiceContext
     {
-        /// <summary>
-        /// There are no comments for Search.GetLoanSearchFacilityTypes in the schema.
-        /// </summary>
-        /// <param name="cancellationToken">Token which can be used for canceling the async job</param>
-        /// <param name="progress">Gives information about the http request progress</param>
-        /// <returns>
-        /// An async job with an enumerable of the results of the invocation as result.
-        /// </returns>
-        public async Task<IDssEnumerable<SelectionItem>> GetLoanSearchFacilityTypesAsync(CancellationToken cancellationToken = default(CancellationToken), IProgress<HttpAsyncStatus> progress = null)
-        {
-            // No operation parameters are built for this lookup. It is a plain GET on a relative
-            // name.
-            Uri uri = new Uri("GetLoanSearchFacilityTypes", UriKind.Relative);
-            return (IDssEnumerable<SelectionItem>)await this.ExecuteAsync<SelectionItem>(
-                uri,
-                "GET",
-                false,
-                null, null, cancellationToken, progress);
-        }
-
-        /// <summary>
-        /// There are no comments for Search.GetLoanSearchBaseRates in the schema.
-        /// </summary>
-        /// <param name="cancellationToken">Token which can be used for canceling the async job</param>
-        /// <param name="progress">Gives information about the http request progress</param>
-        /// <returns>
-        /// An async job with an enumerable of the results of the invocation as result.
-        /// </returns>
-        public async Task<IDssEnumerable<SelectionItem>> GetLoanSearchBaseRatesAsync(CancellationToken cancellationToken = default(CancellationToken), IProgress<HttpAsyncStatus> progress = null)
-        {
-            // A plain GET with no body parameters.
-            Uri uri = new Uri("GetLoanSearchBaseRates", UriKind.Relative);
-            return (IDssEnumerable<SelectionItem>)await this.ExecuteAsync<SelectionItem>(
-                uri,
-                "GET",
-                false,
-                null, null, cancellationToken, progress);
-        }
-
-        /// <summary>
-        /// There are no comments for Search.GetLoanSearchCurrencies in the schema.
-        /// </summary>
-        /// <param name="cancellationToken">Token which can be used for canceling the async job</param>
-        /// <param name="progress">Gives information about the http request progress</param>
-        /// <returns>
-        /// An async job with an enumerable of the results of the invocation as result.
-        /// </returns>
-        public async Task<IDssEnumerable<SelectionItem>> GetLoanSearchCurrenciesAsync(CancellationToken cancellationToken = default(CancellationToken), IProgress<HttpAsyncStatus> progress = null)
-        {
-            // A plain GET with no body parameters.
-            Uri uri = new Uri("GetLoanSearchCurrencies", UriKind.Relative);
-            return (IDssEnumerable<SelectionItem>)await this.ExecuteAsync<SelectionItem>(
-                uri,
-                "GET",
-                false,
-                null, null, cancellationToken, progress);
-        }
 
         /// <summary>
         /// There are no comments for Search.GovCorpSearch in the schema.

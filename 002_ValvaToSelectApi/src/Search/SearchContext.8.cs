@@ -47,32 +47,6 @@ namespace ValvaTo.Select.Api.Search
         }
 
         /// <summary>
-        /// Get the next or delta link of CmoAbsSearchAsync async method.
-        /// </summary>
-        /// <param name="nextOrDeltaLink">
-        /// The <see cref="ResourceLink{ValidatedInstrument}" /> object containing next or delta link in the object result of
-        /// <see cref="ValvaTo.Select.Api.Search.SearchContext.CmoAbsSearchAsync" />.
-        /// </param>
-        /// <param name="cancellationToken">Cancellation token for the asynchronous call.</param>
-        /// <param name="progress">The progress initial response and subsequent status updates.</param>
-        public async Task<IDssEnumerable<ValidatedInstrument>> CmoAbsSearchAsync(
-            ResourceLink<ValidatedInstrument> nextOrDeltaLink = null,
-            CancellationToken cancellationToken = default(CancellationToken),
-            IProgress<HttpAsyncStatus> progress = null)
-        {
-            // The continuation link is taken as an absolute URL, unlike the relative action name
-            // used for the first request. A relative or malformed Url makes the Uri constructor
-            // throw UriFormatException. A null link or Url throws before any request is sent.
-            var uri = new Uri(nextOrDeltaLink.Url);
-            // Paging repeats the POST to the link with no body parameters; the link alone selects
-            // the next page. The search criteria must not be sent again here.
-            var result = await this.ExecuteAsync<ValidatedInstrument>(uri, WebRequestMethods.Http.Post, false, null, null, cancellationToken, progress)
-                .ConfigureAwait(false);
-
-            return (IDssEnumerable<ValidatedInstrument>)result;
-        }
-
-        /// <summary>
         /// Get the validated instruments satisfying the search criteria.
         /// </summary>
         /// <param name="searchRequest">The search request.</param>
@@ -95,30 +69,6 @@ namespace ValvaTo.Select.Api.Search
         }
 
         /// <summary>
-        /// Get the next or delta link of MifidSubclassSearchAsync async method.
-        /// </summary>
-        /// <param name="nextOrDeltaLink">
-        /// The <see cref="ResourceLink{T}" /> object containing next or delta link in the object result of
-        /// <see cref="ValvaTo.Select.Api.Search.SearchContext.MifidSubclassSearchAsync" />.
-        /// </param>
-        /// <param name="cancellationToken">Cancellation token for the asynchronous call.</param>
-        /// <param name="progress">The progress initial response and subsequent status updates.</param>
-        public async Task<IDssEnumerable<MifidSubclassSearchResult>> MifidSubclassSearchAsync(
-            ResourceLink<MifidSubclassSearchResult> nextOrDeltaLink = null,
-            CancellationToken cancellationToken = default(CancellationToken),
-            IProgress<HttpAsyncStatus> progress = null)
-        {
-            // Follows a link returned by an earlier MifidSubclassSearchAsync call. The link type
-            // fixes the element type, so a link from another search type will not compile here.
-            var uri = new Uri(nextOrDeltaLink.Url);
-            // No body is sent, only the URL from the link, which matches the CmoAbs paging
-            // overload.
-            var result = await this.ExecuteAsync<MifidSubclassSearchResult>(uri, WebRequestMethods.Http.Post, false, null, null, cancellationToken, progress)
-                .ConfigureAwait(false);
-            return (IDssEnumerable<MifidSubclassSearchResult>)result;
-        }
-
-        /// <summary>
         /// Get the validated instruments satisfying the search criteria.
         /// </summary>
         /// <param name="searchRequest">The criteria for searching.</param>
@@ -135,28 +85,6 @@ namespace ValvaTo.Select.Api.Search
             var uri = new Uri("OtcsSearch", UriKind.Relative);
 
             var result = await this.ExecuteAsync<OtcsSearchResult>(uri, WebRequestMethods.Http.Post, false, parameters, null, cancellationToken, progress)
-                .ConfigureAwait(false);
-
-            return (IDssEnumerable<OtcsSearchResult>)result;
-        }
-
-        /// <summary>
-        /// Get the next or delta link of OtcsSearchAsync async method.
-        /// </summary>
-        /// <param name="nextOrDeltaLink">
-        /// The <see cref="ResourceLink{T}" /> object containing next or delta link in the object result of
-        /// <see cref="ValvaTo.Select.Api.Search.SearchContext.OtcsSearchAsync" />.
-        /// </param>
-        /// <param name="cancellationToken">Cancellation token for the asynchronous call.</param>
-        /// <param name="progress">The progress initial response and subsequent status updates.</param>
-        public async Task<IDssEnumerable<OtcsSearchResult>> OtcsSearchAsync(
-            ResourceLink<OtcsSearchResult> nextOrDeltaLink = null,
-            CancellationToken cancellationToken = default(CancellationToken),
-            IProgress<HttpAsyncStatus> progress = null)
-        {
-            // An absolute URL is required here, just as in the other paging overloads.
-            var uri = new Uri(nextOrDeltaLink.Url);
-            var result = await this.ExecuteAsync<OtcsSearchResult>(uri, WebRequestMethods.Http.Post, false, null, null, cancellationToken, progress)
                 .ConfigureAwait(false);
 
             return (IDssEnumerable<OtcsSearchResult>)result;

@@ -248,5 +248,45 @@ namespace ValvaTo.Select.Api.Search
         {
             return await Task<IDssEnumerable<BenchmarkSearchResult>>.Factory.StartNew(() => this.Execute(nextOrDeltaLink, SearchContext.Get3));
         }
+        /// <summary>
+        /// Loan search selection list fetched with GET and no body. Like the other async members,
+        /// it wraps the blocking Execute call in a queued task.
+        /// </summary>
+        public async Task<global::ValvaTo.Select.Core.RestApi.IDssEnumerable<global::ValvaTo.Select.Api.Search.SelectionItem>> GetLoanSearchFacilityTypesAsync(System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken), IProgress<HttpAsyncStatus> progress = null)
+        {
+            return await Task<IDssEnumerable<global::ValvaTo.Select.Api.Search.SelectionItem>>.Factory.StartNew(() => 
+            {
+                global::System.Uri requestUri = new System.Uri("GetLoanSearchFacilityTypes", System.UriKind.Relative);
+                global::ValvaTo.Select.Core.RestApi.IDssEnumerable<global::ValvaTo.Select.Api.Search.SelectionItem> result = ((global::ValvaTo.Select.Core.RestApi.IDssEnumerable<global::ValvaTo.Select.Api.Search.SelectionItem>)(this.Execute<global::ValvaTo.Select.Api.Search.SelectionItem>(requestUri, "GET", false)));
+                return result;
+            });
+        }
+        
+        /// <summary>
+        /// Same GET pattern as GetLoanSearchFacilityTypesAsync. Only the operation name differs.
+        /// </summary>
+        public async Task<global::ValvaTo.Select.Core.RestApi.IDssEnumerable<global::ValvaTo.Select.Api.Search.SelectionItem>> GetLoanSearchBaseRatesAsync(System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken), IProgress<HttpAsyncStatus> progress = null)
+        {
+            return await Task<IDssEnumerable<global::ValvaTo.Select.Api.Search.SelectionItem>>.Factory.StartNew(() => 
+            {
+                global::System.Uri requestUri = new System.Uri("GetLoanSearchBaseRates", System.UriKind.Relative);
+                global::ValvaTo.Select.Core.RestApi.IDssEnumerable<global::ValvaTo.Select.Api.Search.SelectionItem> result = ((global::ValvaTo.Select.Core.RestApi.IDssEnumerable<global::ValvaTo.Select.Api.Search.SelectionItem>)(this.Execute<global::ValvaTo.Select.Api.Search.SelectionItem>(requestUri, "GET", false)));
+                return result;
+            });
+        }
+        
+        /// <summary>
+        /// Same GET pattern as the other loan selection lists. The items are SelectionItem, not the
+        /// Currency type that GetCurrencies returns.
+        /// </summary>
+        public async Task<global::ValvaTo.Select.Core.RestApi.IDssEnumerable<global::ValvaTo.Select.Api.Search.SelectionItem>> GetLoanSearchCurrenciesAsync(System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken), IProgress<HttpAsyncStatus> progress = null)
+        {
+            return await Task<IDssEnumerable<global::ValvaTo.Select.Api.Search.SelectionItem>>.Factory.StartNew(() => 
+            {
+                global::System.Uri requestUri = new System.Uri("GetLoanSearchCurrencies", System.UriKind.Relative);
+                global::ValvaTo.Select.Core.RestApi.IDssEnumerable<global::ValvaTo.Select.Api.Search.SelectionItem> result = ((global::ValvaTo.Select.Core.RestApi.IDssEnumerable<global::ValvaTo.Select.Api.Search.SelectionItem>)(this.Execute<global::ValvaTo.Select.Api.Search.SelectionItem>(requestUri, "GET", false)));
+                return result;
+            });
+        }
     }
 }
