@@ -12,7 +12,7 @@ namespace ValvaTo.Select.Api.Search
 			// with exactly this name must be reachable from the runtime type. GetMethod throws
 			// AmbiguousMatchException if that name is overloaded, so adding an overload under this
 			// name would break every call here.
-			var methodInfo = this.GetType().GetMethod("GetLoanSearchIndustries");
+			var methodInfo = this.GetType().GetMethod("GetLoanSearchIndustries", System.Type.EmptyTypes);
 			// The attributes are collected before the request is sent, so they exist when the
 			// catch block adds failure details to them.
 			var attributeDataCollection = this.GetExodusEventAttributes(methodInfo);
@@ -59,7 +59,7 @@ namespace ValvaTo.Select.Api.Search
 
 		public async System.Threading.Tasks.Task<IDssEnumerable<ValvaTo.Select.Api.Search.SelectionItem>> GetLoanSearchDomicilesAsync(System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken), IProgress<ValvaTo.Select.Api.Core.HttpAsyncStatus> progress = default(IProgress<ValvaTo.Select.Api.Core.HttpAsyncStatus>))
 		{
-			var methodInfo = this.GetType().GetMethod("GetLoanSearchDomiciles");
+			var methodInfo = this.GetType().GetMethod("GetLoanSearchDomiciles", System.Type.EmptyTypes);
 			var attributeDataCollection = this.GetExodusEventAttributes(methodInfo);
 			attributeDataCollection.Add(MetricName.Path, this.BaseUri.AbsolutePath);
 			attributeDataCollection.Add(MetricName.Method, "GetLoanSearchDomiciles");
@@ -91,7 +91,7 @@ namespace ValvaTo.Select.Api.Search
 		/// </summary>
 		public async System.Threading.Tasks.Task<IDssEnumerable<ValvaTo.Select.Api.Content.ValidatedInstrument>> GovCorpSearchAsync(ValvaTo.Select.Api.Search.GovCorpSearchRequest searchRequest, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken), IProgress<ValvaTo.Select.Api.Core.HttpAsyncStatus> progress = default(IProgress<ValvaTo.Select.Api.Core.HttpAsyncStatus>))
 		{
-			var methodInfo = this.GetType().GetMethod("GovCorpSearch");
+			var methodInfo = this.GetType().GetMethod("GovCorpSearch", new[] { typeof(ValvaTo.Select.Api.Search.GovCorpSearchRequest) });
 			var attributeDataCollection = this.GetExodusEventAttributes(methodInfo);
 			attributeDataCollection.Add(MetricName.Path, this.BaseUri.AbsolutePath);
 			attributeDataCollection.Add(MetricName.Method, "GovCorpSearch");
@@ -127,7 +127,7 @@ namespace ValvaTo.Select.Api.Search
 		{
 			// This overload records its telemetry under the same method name as the request
 			// overload, so the first page and later pages of one search are reported together.
-			var methodInfo = this.GetType().GetMethod("GovCorpSearch");
+			var methodInfo = this.GetType().GetMethod("GovCorpSearch", new[] { typeof(ValvaTo.Select.Core.RestApi.ResourceLink<ValvaTo.Select.Api.Content.ValidatedInstrument>) });
 			var attributeDataCollection = this.GetExodusEventAttributes(methodInfo);
 			attributeDataCollection.Add(MetricName.Path, this.BaseUri.AbsolutePath);
 			attributeDataCollection.Add(MetricName.Method, "GovCorpSearch");
@@ -160,7 +160,7 @@ namespace ValvaTo.Select.Api.Search
 		/// </summary>
 		public async System.Threading.Tasks.Task<IDssEnumerable<ValvaTo.Select.Api.Content.ValidatedEntity>> EntitySearchAsync(ValvaTo.Select.Api.Search.EntitySearchRequest searchRequest, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken), IProgress<ValvaTo.Select.Api.Core.HttpAsyncStatus> progress = default(IProgress<ValvaTo.Select.Api.Core.HttpAsyncStatus>))
 		{
-			var methodInfo = this.GetType().GetMethod("EntitySearch");
+			var methodInfo = this.GetType().GetMethod("EntitySearch", new[] { typeof(ValvaTo.Select.Api.Search.EntitySearchRequest) });
 			var attributeDataCollection = this.GetExodusEventAttributes(methodInfo);
 			attributeDataCollection.Add(MetricName.Path, this.BaseUri.AbsolutePath);
 			attributeDataCollection.Add(MetricName.Method, "EntitySearch");
@@ -191,7 +191,7 @@ namespace ValvaTo.Select.Api.Search
 		/// </summary>
 		public async System.Threading.Tasks.Task<IDssEnumerable<ValvaTo.Select.Api.Content.ValidatedEntity>> EntitySearchAsync(ValvaTo.Select.Core.RestApi.ResourceLink<ValvaTo.Select.Api.Content.ValidatedEntity> nextOrDeltaLink = default(ValvaTo.Select.Core.RestApi.ResourceLink<ValvaTo.Select.Api.Content.ValidatedEntity>), System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken), IProgress<ValvaTo.Select.Api.Core.HttpAsyncStatus> progress = default(IProgress<ValvaTo.Select.Api.Core.HttpAsyncStatus>))
 		{
-			var methodInfo = this.GetType().GetMethod("EntitySearch");
+			var methodInfo = this.GetType().GetMethod("EntitySearch", new[] { typeof(ValvaTo.Select.Core.RestApi.ResourceLink<ValvaTo.Select.Api.Content.ValidatedEntity>) });
 			var attributeDataCollection = this.GetExodusEventAttributes(methodInfo);
 			attributeDataCollection.Add(MetricName.Path, this.BaseUri.AbsolutePath);
 			attributeDataCollection.Add(MetricName.Method, "EntitySearch");
@@ -222,7 +222,7 @@ namespace ValvaTo.Select.Api.Search
 		/// </summary>
 		public async System.Threading.Tasks.Task<IDssEnumerable<ValvaTo.Select.Api.Search.FundSearchResult>> FundSearchAsync(ValvaTo.Select.Api.Search.FundSearchRequest searchRequest, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken), IProgress<ValvaTo.Select.Api.Core.HttpAsyncStatus> progress = default(IProgress<ValvaTo.Select.Api.Core.HttpAsyncStatus>))
 		{
-			var methodInfo = this.GetType().GetMethod("FundSearch");
+			var methodInfo = this.GetType().GetMethod("FundSearch", new[] { typeof(ValvaTo.Select.Api.Search.FundSearchRequest) });
 			var attributeDataCollection = this.GetExodusEventAttributes(methodInfo);
 			attributeDataCollection.Add(MetricName.Path, this.BaseUri.AbsolutePath);
 			attributeDataCollection.Add(MetricName.Method, "FundSearch");
@@ -252,7 +252,7 @@ namespace ValvaTo.Select.Api.Search
 		/// </summary>
 		public async System.Threading.Tasks.Task<IDssEnumerable<ValvaTo.Select.Api.Search.FundSearchResult>> FundSearchAsync(ValvaTo.Select.Core.RestApi.ResourceLink<ValvaTo.Select.Api.Search.FundSearchResult> nextOrDeltaLink = default(ValvaTo.Select.Core.RestApi.ResourceLink<ValvaTo.Select.Api.Search.FundSearchResult>), System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken), IProgress<ValvaTo.Select.Api.Core.HttpAsyncStatus> progress = default(IProgress<ValvaTo.Select.Api.Core.HttpAsyncStatus>))
 		{
-			var methodInfo = this.GetType().GetMethod("FundSearch");
+			var methodInfo = this.GetType().GetMethod("FundSearch", new[] { typeof(ValvaTo.Select.Core.RestApi.ResourceLink<ValvaTo.Select.Api.Search.FundSearchResult>) });
 			var attributeDataCollection = this.GetExodusEventAttributes(methodInfo);
 			attributeDataCollection.Add(MetricName.Path, this.BaseUri.AbsolutePath);
 			attributeDataCollection.Add(MetricName.Method, "FundSearch");
@@ -282,7 +282,7 @@ namespace ValvaTo.Select.Api.Search
 		/// </summary>
 		public async System.Threading.Tasks.Task<IDssEnumerable<ValvaTo.Select.Api.Search.CommoditySearchResult>> CommoditySearchAsync(ValvaTo.Select.Api.Search.CommoditySearchRequest searchRequest, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken), IProgress<ValvaTo.Select.Api.Core.HttpAsyncStatus> progress = default(IProgress<ValvaTo.Select.Api.Core.HttpAsyncStatus>))
 		{
-			var methodInfo = this.GetType().GetMethod("CommoditySearch");
+			var methodInfo = this.GetType().GetMethod("CommoditySearch", new[] { typeof(ValvaTo.Select.Api.Search.CommoditySearchRequest) });
 			var attributeDataCollection = this.GetExodusEventAttributes(methodInfo);
 			attributeDataCollection.Add(MetricName.Path, this.BaseUri.AbsolutePath);
 			attributeDataCollection.Add(MetricName.Method, "CommoditySearch");
@@ -312,7 +312,7 @@ namespace ValvaTo.Select.Api.Search
 		/// </summary>
 		public async System.Threading.Tasks.Task<IDssEnumerable<ValvaTo.Select.Api.Search.CommoditySearchResult>> CommoditySearchAsync(ValvaTo.Select.Core.RestApi.ResourceLink<ValvaTo.Select.Api.Search.CommoditySearchResult> nextOrDeltaLink = default(ValvaTo.Select.Core.RestApi.ResourceLink<ValvaTo.Select.Api.Search.CommoditySearchResult>), System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken), IProgress<ValvaTo.Select.Api.Core.HttpAsyncStatus> progress = default(IProgress<ValvaTo.Select.Api.Core.HttpAsyncStatus>))
 		{
-			var methodInfo = this.GetType().GetMethod("CommoditySearch");
+			var methodInfo = this.GetType().GetMethod("CommoditySearch", new[] { typeof(ValvaTo.Select.Core.RestApi.ResourceLink<ValvaTo.Select.Api.Search.CommoditySearchResult>) });
 			var attributeDataCollection = this.GetExodusEventAttributes(methodInfo);
 			attributeDataCollection.Add(MetricName.Path, this.BaseUri.AbsolutePath);
 			attributeDataCollection.Add(MetricName.Method, "CommoditySearch");
@@ -343,7 +343,7 @@ namespace ValvaTo.Select.Api.Search
 		/// </summary>
 		public async System.Threading.Tasks.Task<IDssEnumerable<ValvaTo.Select.Api.Content.ValidatedInstrument>> MortgageSearchAsync(ValvaTo.Select.Api.Search.MortgageSearchRequest searchRequest, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken), IProgress<ValvaTo.Select.Api.Core.HttpAsyncStatus> progress = default(IProgress<ValvaTo.Select.Api.Core.HttpAsyncStatus>))
 		{
-			var methodInfo = this.GetType().GetMethod("MortgageSearch");
+			var methodInfo = this.GetType().GetMethod("MortgageSearch", new[] { typeof(ValvaTo.Select.Api.Search.MortgageSearchRequest) });
 			var attributeDataCollection = this.GetExodusEventAttributes(methodInfo);
 			attributeDataCollection.Add(MetricName.Path, this.BaseUri.AbsolutePath);
 			attributeDataCollection.Add(MetricName.Method, "MortgageSearch");
@@ -375,7 +375,7 @@ namespace ValvaTo.Select.Api.Search
 		/// </summary>
 		public async System.Threading.Tasks.Task<IDssEnumerable<ValvaTo.Select.Api.Content.ValidatedInstrument>> MortgageSearchAsync(ValvaTo.Select.Core.RestApi.ResourceLink<ValvaTo.Select.Api.Content.ValidatedInstrument> nextOrDeltaLink = default(ValvaTo.Select.Core.RestApi.ResourceLink<ValvaTo.Select.Api.Content.ValidatedInstrument>), System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken), IProgress<ValvaTo.Select.Api.Core.HttpAsyncStatus> progress = default(IProgress<ValvaTo.Select.Api.Core.HttpAsyncStatus>))
 		{
-			var methodInfo = this.GetType().GetMethod("MortgageSearch");
+			var methodInfo = this.GetType().GetMethod("MortgageSearch", new[] { typeof(ValvaTo.Select.Core.RestApi.ResourceLink<ValvaTo.Select.Api.Content.ValidatedInstrument>) });
 			var attributeDataCollection = this.GetExodusEventAttributes(methodInfo);
 			attributeDataCollection.Add(MetricName.Path, this.BaseUri.AbsolutePath);
 			attributeDataCollection.Add(MetricName.Method, "MortgageSearch");
@@ -406,7 +406,7 @@ namespace ValvaTo.Select.Api.Search
 		/// </summary>
 		public async System.Threading.Tasks.Task<IDssEnumerable<ValvaTo.Select.Api.Content.ValidatedInstrument>> UsMunicipalSearchAsync(ValvaTo.Select.Api.Search.UsMunicipalSearchRequest searchRequest, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken), IProgress<ValvaTo.Select.Api.Core.HttpAsyncStatus> progress = default(IProgress<ValvaTo.Select.Api.Core.HttpAsyncStatus>))
 		{
-			var methodInfo = this.GetType().GetMethod("UsMunicipalSearch");
+			var methodInfo = this.GetType().GetMethod("UsMunicipalSearch", new[] { typeof(ValvaTo.Select.Api.Search.UsMunicipalSearchRequest) });
 			var attributeDataCollection = this.GetExodusEventAttributes(methodInfo);
 			attributeDataCollection.Add(MetricName.Path, this.BaseUri.AbsolutePath);
 			attributeDataCollection.Add(MetricName.Method, "UsMunicipalSearch");
@@ -436,7 +436,7 @@ namespace ValvaTo.Select.Api.Search
 		/// </summary>
 		public async System.Threading.Tasks.Task<IDssEnumerable<ValvaTo.Select.Api.Content.ValidatedInstrument>> UsMunicipalSearchAsync(ValvaTo.Select.Core.RestApi.ResourceLink<ValvaTo.Select.Api.Content.ValidatedInstrument> nextOrDeltaLink = default(ValvaTo.Select.Core.RestApi.ResourceLink<ValvaTo.Select.Api.Content.ValidatedInstrument>), System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken), IProgress<ValvaTo.Select.Api.Core.HttpAsyncStatus> progress = default(IProgress<ValvaTo.Select.Api.Core.HttpAsyncStatus>))
 		{
-			var methodInfo = this.GetType().GetMethod("UsMunicipalSearch");
+			var methodInfo = this.GetType().GetMethod("UsMunicipalSearch", new[] { typeof(ValvaTo.Select.Core.RestApi.ResourceLink<ValvaTo.Select.Api.Content.ValidatedInstrument>) });
 			var attributeDataCollection = this.GetExodusEventAttributes(methodInfo);
 			attributeDataCollection.Add(MetricName.Path, this.BaseUri.AbsolutePath);
 			attributeDataCollection.Add(MetricName.Method, "UsMunicipalSearch");
@@ -462,42 +462,11 @@ namespace ValvaTo.Select.Api.Search
 		}
 
 		/// <summary>
-		/// This starts an asset-backed securities search. Later results are fetched through the
-		/// link overload.
-		/// </summary>
-		public async System.Threading.Tasks.Task<IDssEnumerable<ValvaTo.Select.Api.Content.ValidatedInstrument>> CmoAbsSearchAsync(ValvaTo.Select.Api.Search.CmoAbsSearchRequest searchRequest, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken), IProgress<ValvaTo.Select.Api.Core.HttpAsyncStatus> progress = default(IProgress<ValvaTo.Select.Api.Core.HttpAsyncStatus>))
-		{
-			var methodInfo = this.GetType().GetMethod("CmoAbsSearch");
-			var attributeDataCollection = this.GetExodusEventAttributes(methodInfo);
-			attributeDataCollection.Add(MetricName.Path, this.BaseUri.AbsolutePath);
-			attributeDataCollection.Add(MetricName.Method, "CmoAbsSearch");
-
-			System.Net.Http.HttpResponseMessage response = null;
-			try
-			{
-				return await this.InvokeFunctionWithCollectionParameterAsync<ValvaTo.Select.Api.Search.CmoAbsSearchRequest, ValvaTo.Select.Api.Content.ValidatedInstrument>("CmoAbsSearch", searchRequest, new System.Collections.Generic.Dictionary<string, System.Type> { }, null, cancellationToken, progress);
-			}
-			catch (Exception exception)
-			{
-				attributeDataCollection.Add(MetricName.Exception, exception);
-				ExodusHelper.AddResponse(attributeDataCollection, response);
-				throw;
-			}
-			finally
-			{
-				if (null != response)
-				{
-					response.Dispose();
-				}
-			}
-		}
-
-		/// <summary>
 		/// This follows a paging link from an earlier CmoAbsSearch result.
 		/// </summary>
 		public async System.Threading.Tasks.Task<IDssEnumerable<ValvaTo.Select.Api.Content.ValidatedInstrument>> CmoAbsSearchAsync(ValvaTo.Select.Core.RestApi.ResourceLink<ValvaTo.Select.Api.Content.ValidatedInstrument> nextOrDeltaLink = default(ValvaTo.Select.Core.RestApi.ResourceLink<ValvaTo.Select.Api.Content.ValidatedInstrument>), System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken), IProgress<ValvaTo.Select.Api.Core.HttpAsyncStatus> progress = default(IProgress<ValvaTo.Select.Api.Core.HttpAsyncStatus>))
 		{
-			var methodInfo = this.GetType().GetMethod("CmoAbsSearch");
+			var methodInfo = this.GetType().GetMethod("CmoAbsSearch", new[] { typeof(ValvaTo.Select.Core.RestApi.ResourceLink<ValvaTo.Select.Api.Content.ValidatedInstrument>) });
 			var attributeDataCollection = this.GetExodusEventAttributes(methodInfo);
 			attributeDataCollection.Add(MetricName.Path, this.BaseUri.AbsolutePath);
 			attributeDataCollection.Add(MetricName.Method, "CmoAbsSearch");
@@ -523,42 +492,11 @@ namespace ValvaTo.Select.Api.Search
 		}
 
 		/// <summary>
-		/// This starts a regulatory subclass search. Later results are fetched through the link
-		/// overload.
-		/// </summary>
-		public async System.Threading.Tasks.Task<IDssEnumerable<ValvaTo.Select.Api.Search.MifidSubclassSearchResult>> MifidSubclassSearchAsync(ValvaTo.Select.Api.Search.MifidSubclassSearchRequest searchRequest, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken), IProgress<ValvaTo.Select.Api.Core.HttpAsyncStatus> progress = default(IProgress<ValvaTo.Select.Api.Core.HttpAsyncStatus>))
-		{
-			var methodInfo = this.GetType().GetMethod("MifidSubclassSearch");
-			var attributeDataCollection = this.GetExodusEventAttributes(methodInfo);
-			attributeDataCollection.Add(MetricName.Path, this.BaseUri.AbsolutePath);
-			attributeDataCollection.Add(MetricName.Method, "MifidSubclassSearch");
-
-			System.Net.Http.HttpResponseMessage response = null;
-			try
-			{
-				return await this.InvokeFunctionWithCollectionParameterAsync<ValvaTo.Select.Api.Search.MifidSubclassSearchRequest, ValvaTo.Select.Api.Search.MifidSubclassSearchResult>("MifidSubclassSearch", searchRequest, new System.Collections.Generic.Dictionary<string, System.Type> { }, null, cancellationToken, progress);
-			}
-			catch (Exception exception)
-			{
-				attributeDataCollection.Add(MetricName.Exception, exception);
-				ExodusHelper.AddResponse(attributeDataCollection, response);
-				throw;
-			}
-			finally
-			{
-				if (null != response)
-				{
-					response.Dispose();
-				}
-			}
-		}
-
-		/// <summary>
 		/// This follows a paging link from an earlier MifidSubclassSearch result.
 		/// </summary>
 		public async System.Threading.Tasks.Task<IDssEnumerable<ValvaTo.Select.Api.Search.MifidSubclassSearchResult>> MifidSubclassSearchAsync(ValvaTo.Select.Core.RestApi.ResourceLink<ValvaTo.Select.Api.Search.MifidSubclassSearchResult> nextOrDeltaLink = default(ValvaTo.Select.Core.RestApi.ResourceLink<ValvaTo.Select.Api.Search.MifidSubclassSearchResult>), System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken), IProgress<ValvaTo.Select.Api.Core.HttpAsyncStatus> progress = default(IProgress<ValvaTo.Select.Api.Core.HttpAsyncStatus>))
 		{
-			var methodInfo = this.GetType().GetMethod("MifidSubclassSearch");
+			var methodInfo = this.GetType().GetMethod("MifidSubclassSearch", new[] { typeof(ValvaTo.Select.Core.RestApi.ResourceLink<ValvaTo.Select.Api.Search.MifidSubclassSearchResult>) });
 			var attributeDataCollection = this.GetExodusEventAttributes(methodInfo);
 			attributeDataCollection.Add(MetricName.Path, this.BaseUri.AbsolutePath);
 			attributeDataCollection.Add(MetricName.Method, "MifidSubclassSearch");
@@ -584,42 +522,11 @@ namespace ValvaTo.Select.Api.Search
 		}
 
 		/// <summary>
-		/// This starts an OTC instrument search. Later results are fetched through the link
-		/// overload.
-		/// </summary>
-		public async System.Threading.Tasks.Task<IDssEnumerable<ValvaTo.Select.Api.Search.OtcsSearchResult>> OtcsSearchAsync(ValvaTo.Select.Api.Search.OtcsSearchRequest searchRequest, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken), IProgress<ValvaTo.Select.Api.Core.HttpAsyncStatus> progress = default(IProgress<ValvaTo.Select.Api.Core.HttpAsyncStatus>))
-		{
-			var methodInfo = this.GetType().GetMethod("OtcsSearch");
-			var attributeDataCollection = this.GetExodusEventAttributes(methodInfo);
-			attributeDataCollection.Add(MetricName.Path, this.BaseUri.AbsolutePath);
-			attributeDataCollection.Add(MetricName.Method, "OtcsSearch");
-
-			System.Net.Http.HttpResponseMessage response = null;
-			try
-			{
-				return await this.InvokeFunctionWithCollectionParameterAsync<ValvaTo.Select.Api.Search.OtcsSearchRequest, ValvaTo.Select.Api.Search.OtcsSearchResult>("OtcsSearch", searchRequest, new System.Collections.Generic.Dictionary<string, System.Type> { }, null, cancellationToken, progress);
-			}
-			catch (Exception exception)
-			{
-				attributeDataCollection.Add(MetricName.Exception, exception);
-				ExodusHelper.AddResponse(attributeDataCollection, response);
-				throw;
-			}
-			finally
-			{
-				if (null != response)
-				{
-					response.Dispose();
-				}
-			}
-		}
-
-		/// <summary>
 		/// This follows a paging link from an earlier OtcsSearch result.
 		/// </summary>
 		public async System.Threading.Tasks.Task<IDssEnumerable<ValvaTo.Select.Api.Search.OtcsSearchResult>> OtcsSearchAsync(ValvaTo.Select.Core.RestApi.ResourceLink<ValvaTo.Select.Api.Search.OtcsSearchResult> nextOrDeltaLink = default(ValvaTo.Select.Core.RestApi.ResourceLink<ValvaTo.Select.Api.Search.OtcsSearchResult>), System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken), IProgress<ValvaTo.Select.Api.Core.HttpAsyncStatus> progress = default(IProgress<ValvaTo.Select.Api.Core.HttpAsyncStatus>))
 		{
-			var methodInfo = this.GetType().GetMethod("OtcsSearch");
+			var methodInfo = this.GetType().GetMethod("OtcsSearch", new[] { typeof(ValvaTo.Select.Core.RestApi.ResourceLink<ValvaTo.Select.Api.Search.OtcsSearchResult>) });
 			var attributeDataCollection = this.GetExodusEventAttributes(methodInfo);
 			attributeDataCollection.Add(MetricName.Path, this.BaseUri.AbsolutePath);
 			attributeDataCollection.Add(MetricName.Method, "OtcsSearch");
@@ -628,195 +535,6 @@ namespace ValvaTo.Select.Api.Search
 			try
 			{
 				return await this.InvokeLinkAsync<ValvaTo.Select.Api.Search.OtcsSearchResult>(nextOrDeltaLink, cancellationToken, progress);
-			}
-			catch (Exception exception)
-			{
-				attributeDataCollection.Add(MetricName.Exception, exception);
-				ExodusHelper.AddResponse(attributeDataCollection, response);
-				throw;
-			}
-			finally
-			{
-				if (null != response)
-				{
-					response.Dispose();
-				}
-			}
-		}
-
-		/// <summary>
-		/// Unlike the plain searches, this one has no link overload in this class.
-		/// </summary>
-		public async System.Threading.Tasks.Task<IDssEnumerable<ValvaTo.Select.Api.Search.HistoricalSearchResult>> HistoricalSearchAsync(ValvaTo.Select.Api.Search.HistoricalSearchRequest request, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken), IProgress<ValvaTo.Select.Api.Core.HttpAsyncStatus> progress = default(IProgress<ValvaTo.Select.Api.Core.HttpAsyncStatus>))
-		{
-			var methodInfo = this.GetType().GetMethod("HistoricalSearch");
-			var attributeDataCollection = this.GetExodusEventAttributes(methodInfo);
-			attributeDataCollection.Add(MetricName.Path, this.BaseUri.AbsolutePath);
-			attributeDataCollection.Add(MetricName.Method, "HistoricalSearch");
-
-			System.Net.Http.HttpResponseMessage response = null;
-			try
-			{
-				// The callback lets the request write its own function parameters onto the
-				// outgoing call. The lambda captures the request, so the request must not be null
-				// when the call is built.
-				return await this.InvokeFunctionWithCollectionParameterAsync<ValvaTo.Select.Api.Search.HistoricalSearchRequest, ValvaTo.Select.Api.Search.HistoricalSearchResult>("HistoricalSearch", request, new System.Collections.Generic.Dictionary<string, System.Type> { }, (x) => request.ApplyFunctionParameters(x), cancellationToken, progress);
-			}
-			catch (Exception exception)
-			{
-				attributeDataCollection.Add(MetricName.Exception, exception);
-				ExodusHelper.AddResponse(attributeDataCollection, response);
-				throw;
-			}
-			finally
-			{
-				if (null != response)
-				{
-					response.Dispose();
-				}
-			}
-		}
-
-		/// <summary>
-		/// This returns a single result object instead of an enumerable, so there is nothing to
-		/// page through.
-		/// </summary>
-		public async System.Threading.Tasks.Task<ValvaTo.Select.Api.Search.HistoricalBulkSearchResult> HistoricalBulkSearchAsync(ValvaTo.Select.Api.Search.HistoricalBulkSearchRequest request, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken), IProgress<ValvaTo.Select.Api.Core.HttpAsyncStatus> progress = default(IProgress<ValvaTo.Select.Api.Core.HttpAsyncStatus>))
-		{
-			var methodInfo = this.GetType().GetMethod("HistoricalBulkSearch");
-			var attributeDataCollection = this.GetExodusEventAttributes(methodInfo);
-			attributeDataCollection.Add(MetricName.Path, this.BaseUri.AbsolutePath);
-			attributeDataCollection.Add(MetricName.Method, "HistoricalBulkSearch");
-
-			System.Net.Http.HttpResponseMessage response = null;
-			try
-			{
-				// No parameter callback is passed here, even though the other historical searches
-				// pass one. The request is sent only as the collection parameter.
-				return await this.InvokeFunctionWithCollectionParameterAsync<ValvaTo.Select.Api.Search.HistoricalBulkSearchRequest, ValvaTo.Select.Api.Search.HistoricalBulkSearchResult>("HistoricalBulkSearch", request, new System.Collections.Generic.Dictionary<string, System.Type> { }, null, cancellationToken, progress);
-			}
-			catch (Exception exception)
-			{
-				attributeDataCollection.Add(MetricName.Exception, exception);
-				ExodusHelper.AddResponse(attributeDataCollection, response);
-				throw;
-			}
-			finally
-			{
-				if (null != response)
-				{
-					response.Dispose();
-				}
-			}
-		}
-
-		/// <summary>
-		/// This builds on the same function parameter callback as HistoricalSearch and returns the
-		/// same result type.
-		/// </summary>
-		public async System.Threading.Tasks.Task<IDssEnumerable<ValvaTo.Select.Api.Search.HistoricalSearchResult>> HistoricalCriteriaSearchAsync(ValvaTo.Select.Api.Search.HistoricalCriteriaSearchRequest request, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken), IProgress<ValvaTo.Select.Api.Core.HttpAsyncStatus> progress = default(IProgress<ValvaTo.Select.Api.Core.HttpAsyncStatus>))
-		{
-			var methodInfo = this.GetType().GetMethod("HistoricalCriteriaSearch");
-			var attributeDataCollection = this.GetExodusEventAttributes(methodInfo);
-			attributeDataCollection.Add(MetricName.Path, this.BaseUri.AbsolutePath);
-			attributeDataCollection.Add(MetricName.Method, "HistoricalCriteriaSearch");
-
-			System.Net.Http.HttpResponseMessage response = null;
-			try
-			{
-				return await this.InvokeFunctionWithCollectionParameterAsync<ValvaTo.Select.Api.Search.HistoricalCriteriaSearchRequest, ValvaTo.Select.Api.Search.HistoricalSearchResult>("HistoricalCriteriaSearch", request, new System.Collections.Generic.Dictionary<string, System.Type> { }, (x) => request.ApplyFunctionParameters(x), cancellationToken, progress);
-			}
-			catch (Exception exception)
-			{
-				attributeDataCollection.Add(MetricName.Exception, exception);
-				ExodusHelper.AddResponse(attributeDataCollection, response);
-				throw;
-			}
-			finally
-			{
-				if (null != response)
-				{
-					response.Dispose();
-				}
-			}
-		}
-
-		/// <summary>
-		/// This resolves a chain through the request's own function parameters. The results are
-		/// chain instruments.
-		/// </summary>
-		public async System.Threading.Tasks.Task<IDssEnumerable<ValvaTo.Select.Api.Search.HistoricalChainInstrument>> HistoricalChainResolutionAsync(ValvaTo.Select.Api.Search.HistoricalChainResolutionRequest request, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken), IProgress<ValvaTo.Select.Api.Core.HttpAsyncStatus> progress = default(IProgress<ValvaTo.Select.Api.Core.HttpAsyncStatus>))
-		{
-			var methodInfo = this.GetType().GetMethod("HistoricalChainResolution");
-			var attributeDataCollection = this.GetExodusEventAttributes(methodInfo);
-			attributeDataCollection.Add(MetricName.Path, this.BaseUri.AbsolutePath);
-			attributeDataCollection.Add(MetricName.Method, "HistoricalChainResolution");
-
-			System.Net.Http.HttpResponseMessage response = null;
-			try
-			{
-				return await this.InvokeFunctionWithCollectionParameterAsync<ValvaTo.Select.Api.Search.HistoricalChainResolutionRequest, ValvaTo.Select.Api.Search.HistoricalChainInstrument>("HistoricalChainResolution", request, new System.Collections.Generic.Dictionary<string, System.Type> { }, (x) => request.ApplyFunctionParameters(x), cancellationToken, progress);
-			}
-			catch (Exception exception)
-			{
-				attributeDataCollection.Add(MetricName.Exception, exception);
-				ExodusHelper.AddResponse(attributeDataCollection, response);
-				throw;
-			}
-			finally
-			{
-				if (null != response)
-				{
-					response.Dispose();
-				}
-			}
-		}
-
-		/// <summary>
-		/// This asks for reference history. The request applies its own function parameters through
-		/// the callback.
-		/// </summary>
-		public async System.Threading.Tasks.Task<IDssEnumerable<ValvaTo.Select.Api.Search.ReferenceHistoryResult>> ReferenceHistoryAsync(ValvaTo.Select.Api.Search.ReferenceHistoryRequest request, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken), IProgress<ValvaTo.Select.Api.Core.HttpAsyncStatus> progress = default(IProgress<ValvaTo.Select.Api.Core.HttpAsyncStatus>))
-		{
-			var methodInfo = this.GetType().GetMethod("ReferenceHistory");
-			var attributeDataCollection = this.GetExodusEventAttributes(methodInfo);
-			attributeDataCollection.Add(MetricName.Path, this.BaseUri.AbsolutePath);
-			attributeDataCollection.Add(MetricName.Method, "ReferenceHistory");
-
-			System.Net.Http.HttpResponseMessage response = null;
-			try
-			{
-				return await this.InvokeFunctionWithCollectionParameterAsync<ValvaTo.Select.Api.Search.ReferenceHistoryRequest, ValvaTo.Select.Api.Search.ReferenceHistoryResult>("ReferenceHistory", request, new System.Collections.Generic.Dictionary<string, System.Type> { }, (x) => request.ApplyFunctionParameters(x), cancellationToken, progress);
-			}
-			catch (Exception exception)
-			{
-				attributeDataCollection.Add(MetricName.Exception, exception);
-				ExodusHelper.AddResponse(attributeDataCollection, response);
-				throw;
-			}
-			finally
-			{
-				if (null != response)
-				{
-					response.Dispose();
-				}
-			}
-		}
-
-		/// <summary>
-		/// This is a lookup list call with no input, like the loan industry and domicile calls.
-		/// </summary>
-		public async System.Threading.Tasks.Task<IDssEnumerable<ValvaTo.Select.Api.Search.HistoricalLookupEntry>> GetHistoricalBondTypesAsync(System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken), IProgress<ValvaTo.Select.Api.Core.HttpAsyncStatus> progress = default(IProgress<ValvaTo.Select.Api.Core.HttpAsyncStatus>))
-		{
-			var methodInfo = this.GetType().GetMethod("GetHistoricalBondTypes");
-			var attributeDataCollection = this.GetExodusEventAttributes(methodInfo);
-			attributeDataCollection.Add(MetricName.Path, this.BaseUri.AbsolutePath);
-			attributeDataCollection.Add(MetricName.Method, "GetHistoricalBondTypes");
-
-			System.Net.Http.HttpResponseMessage response = null;
-			try
-			{
-				return await this.InvokeFunctionAsync<ValvaTo.Select.Api.Search.HistoricalLookupEntry>("GetHistoricalBondTypes", new System.Collections.Generic.Dictionary<string, System.Type> { }, null, cancellationToken, progress);
 			}
 			catch (Exception exception)
 			{
