@@ -2,6 +2,7 @@ namespace ValvaTo.Select.Stubs
 {
     using System;
     using System.Collections.Generic;
+    using System.IO;
     using System.Linq;
     using System.Text;
     using System.Text.Json.Nodes;
@@ -21,14 +22,16 @@ namespace ValvaTo.Select.Stubs
     ///   POST ReportTemplates('id')/ValvaTo.Select.Api.Extractions.ReportTemplateAddContentField
     ///        (…RemoveContentField, …UpdateContentField) {ContentField:{FieldName, …}} → 204
     ///   POST ReportTemplates('id')/…ReportTemplateCopy {NameOfCopy} → the new template (a checked copy)
-    ///   GET  ReportTemplates('id')/…ReportTemplateGetContentFields, ReportTemplateGetContentFieldsByReportTemplateId(ReportTemplateId='id')
+    ///   GET  ReportTemplates('id')/…ReportTemplateGetContentFields, ReportTemplateGetContentFieldsByReportTemplateId(ReportTemplateId='id'),
+    ///        ReportTemplates('id')/ContentFields (with $count=true: @odata.count)
     ///        → its ContentFields; …ReportTemplateGetValidFields → the content field types of its kind
     ///   GET  ReportTemplates('id')/…ReportTemplateGetValidReportTemplateTypes → [its ReportTemplateType];
     ///        …ReportTemplateGetMax{Entities,Instruments,InstrumentsPostExpansion}Limit → that member of the type's Limit
     ///        (ReportTemplateType rows: data.json tables.extractions.referenceSets.ReportTemplateTypes)
     ///   GET  ReportTemplates('id')/…ReportTemplateExport(IncludeHeader=true) → Edm.Binary: lines "Name,ReportTemplateType,FieldName"
     ///   POST ReportTemplateImport {FileBytes, Settings:{Replace}} → {ErrorMessages, WarningMessages}: creates a template per
-    ///        Name of those lines (or, with Replace, sets the content fields of the template of that name)
+    ///        Name of those lines (or, with Replace, sets the content fields of the template of that name);
+    ///        POST ReportTemplates/ValvaTo.Select.Extractions.Import (multipart: "file", "settings" {Replace}) does the same
     ///   GET  BondScheduleReportTemplateGetBondScheduleTypes, CorporateActionsIpoReportTemplateGetExchangeTypes,
     ///        TimeSeriesReportTemplateGetLookBackPeriods, RatingsReportTemplateGetRatingsSourceTypes → tables.extractions
     ///        referenceSets.BondScheduleTypes, .ExchangeTypes, .RatingSourceTypes, and lookBackPeriods
@@ -116,6 +119,8 @@ namespace ValvaTo.Select.Stubs
             });
             api.MapGet(Context + "/ReportTemplates({key})/" + ActionPrefix + "ReportTemplateGetContentFields", (HttpContext ctx, string key) =>
                 ContentFields(ctx, templates.GetOrThrow(OData.ParseKey(key))));
+            api.MapGet(Context + "/ReportTemplates({key})/ContentFields", (HttpContext ctx, string key) =>
+                ContentFields(ctx, templates.GetOrThrow(OData.ParseKey(key))));
             api.MapGet(Context + "/ReportTemplateGetContentFieldsByReportTemplateId({args})", (HttpContext ctx) =>
                 ContentFields(ctx, templates.GetOrThrow(OData.Arg(OData.Args(ctx), "ReportTemplateId"))));
             api.MapGet(Context + "/ReportTemplates({key})/" + ActionPrefix + "ReportTemplateGetValidFields", (HttpContext ctx, string key) =>
@@ -140,13 +145,12 @@ namespace ValvaTo.Select.Stubs
                 return OData.Value(ctx, Convert.ToBase64String(Encoding.UTF8.GetBytes(string.Join("\n", lines) + "\n")), "Edm.Binary");
             });
 
-            // ReportTemplateOperations.Import: the lines of Export (Name,Type,FieldName), one template per Name.
-            api.MapPost(Context + "/ReportTemplateImport", async (HttpContext ctx) =>
+            // ReportTemplateOperations.Import: the lines of Export (Name,Type,FieldName), one template per Name;
+            // ImportAsync posts the same file as the multipart form fields "file" and "settings" (JSON).
+            Func<HttpContext, byte[], bool, IResult> import = (ctx, file, replace) =>
             {
-                var body = await OData.ReadBody(ctx);
-                var replace = OData.Flag(body, "Settings/Replace");
                 var errors = new JsonArray();
-                var rows = Encoding.UTF8.GetString(Convert.FromBase64String(OData.Text(body, "FileBytes") ?? ""))
+                var rows = Encoding.UTF8.GetString(file)
                     .Split('\n').Select(l => l.Trim()).Where(l => l.Length > 0 && l != ExportHeader).Select(l => l.Split(','));
                 foreach (var group in rows.GroupBy(r => r[0]))
                 {
@@ -171,6 +175,25 @@ namespace ValvaTo.Select.Stubs
                     }
                 }
                 return OData.Entity(ctx, new JsonObject { ["ErrorMessages"] = errors, ["WarningMessages"] = new JsonArray() }, "ValvaTo.Select.Api.Extractions.ReportTemplates.ReportTemplatesImportResult");
+            };
+            api.MapPost(Context + "/ReportTemplateImport", async (HttpContext ctx) =>
+            {
+                var body = await OData.ReadBody(ctx);
+                return import(ctx, Convert.FromBase64String(OData.Text(body, "FileBytes") ?? ""), OData.Flag(body, "Settings/Replace"));
+            });
+            api.MapPost(Context + "/ReportTemplates/ValvaTo.Select.Extractions.Import", async (HttpContext ctx) =>
+            {
+                var form = await ctx.Request.ReadFormAsync();
+                var file = form.Files.GetFile("file");
+                using (var bytes = new MemoryStream())
+                {
+                    if (file != null)
+                    {
+                        await file.CopyToAsync(bytes);
+                    }
+                    var settings = JsonNode.Parse(form["settings"].ToString()) as JsonObject;
+                    return import(ctx, bytes.ToArray(), OData.Flag(settings, "Replace"));
+                }
             });
 
             // Lookups of some template kinds (data.json tables.extractions).

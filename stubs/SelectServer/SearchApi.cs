@@ -104,32 +104,37 @@ namespace ValvaTo.Select.Stubs
             });
 
             // Not "Search/Get{name}": its match looks for the last "Get" (in any case), as in GetFuturesAndOptionsExchan-geT-ypes.
-            api.MapGet("Search/{function}", (HttpContext ctx, string function) =>
+            // Search/Get<Set> (and Search/<Set>, a query on the set) and SearchApi/V25/<Set> give the same rows.
+            api.MapGet("Search/{function}", (HttpContext ctx, string function) => Lookup(ctx, store, function));
+            api.MapGet("SearchApi/V25/{set}", (HttpContext ctx, string set) => Lookup(ctx, store, set));
+        }
+
+        /// <summary>GET of a lookup: Get&lt;Name&gt; or &lt;Name&gt;, from tables.search's lookups or tables.content.</summary>
+        private static IResult Lookup(HttpContext ctx, Store store, string function)
+        {
+            var name = function.StartsWith("Get", StringComparison.Ordinal) ? function.Substring(3) : function;
+            JsonArray rows;
+            string type;
+            if (name.StartsWith("Historical", StringComparison.Ordinal))
             {
-                var name = function.StartsWith("Get", StringComparison.Ordinal) ? function.Substring(3) : "";
-                JsonArray rows;
-                string type;
-                if (name.StartsWith("Historical", StringComparison.Ordinal))
-                {
-                    rows = OData.Resolve(store.TableNode("search"), "HistoricalLookups/" + name.Substring("Historical".Length)) as JsonArray;
-                    type = "Search.HistoricalLookupEntry";
-                }
-                else if (name.StartsWith("LoanSearch", StringComparison.Ordinal))
-                {
-                    rows = OData.Resolve(store.TableNode("search"), "LoanSearchLookups/" + name.Substring("LoanSearch".Length)) as JsonArray;
-                    type = "Search.SelectionItem";
-                }
-                else
-                {
-                    rows = OData.Resolve(store.TableNode("content"), OData.Text(store.TableNode("search"), "ContentLookups/" + name) ?? name) as JsonArray;
-                    type = "Content." + (name.EndsWith("ies", StringComparison.Ordinal) ? name.Substring(0, name.Length - 3) + "y" : name.TrimEnd('s'));
-                }
-                if (rows == null)
-                {
-                    throw OData.NotFound("No HTTP resource was found that matches the request URI '" + OData.RequestUrl(ctx) + "'.");
-                }
-                return OData.Collection(ctx, rows.Select(r => r == null ? null : r.DeepClone()), "Collection(" + ApiNamespace + type + ")");
-            });
+                rows = OData.Resolve(store.TableNode("search"), "HistoricalLookups/" + name.Substring("Historical".Length)) as JsonArray;
+                type = "Search.HistoricalLookupEntry";
+            }
+            else if (name.StartsWith("LoanSearch", StringComparison.Ordinal))
+            {
+                rows = OData.Resolve(store.TableNode("search"), "LoanSearchLookups/" + name.Substring("LoanSearch".Length)) as JsonArray;
+                type = "Search.SelectionItem";
+            }
+            else
+            {
+                rows = OData.Resolve(store.TableNode("content"), OData.Text(store.TableNode("search"), "ContentLookups/" + name) ?? name) as JsonArray;
+                type = "Content." + (name.EndsWith("ies", StringComparison.Ordinal) ? name.Substring(0, name.Length - 3) + "y" : name.TrimEnd('s'));
+            }
+            if (rows == null)
+            {
+                throw OData.NotFound("No HTTP resource was found that matches the request URI '" + OData.RequestUrl(ctx) + "'.");
+            }
+            return OData.Collection(ctx, rows.Select(r => r == null ? null : r.DeepClone()), "Collection(" + ApiNamespace + type + ")");
         }
 
         /// <summary>
