@@ -644,11 +644,11 @@ namespace ValvaTo.Select.Stubs
             return copy;
         }
 
-        /// <summary>A file's bytes: those saved by PUT …/$value (ContentBytes, base64), else its text.</summary>
-        private static byte[] ContentsOf(JsonObject file)
+        /// <summary>A file's bytes: those saved by PUT …/$value (ContentBytes, base64), else its text (<paramref name="textMember"/>).</summary>
+        internal static byte[] ContentsOf(JsonObject file, string textMember = "Contents")
         {
             var saved = OData.AsString(file["ContentBytes"]);
-            return saved != null ? Convert.FromBase64String(saved) : Encoding.UTF8.GetBytes(OData.AsString(file["Contents"]) ?? "");
+            return saved != null ? Convert.FromBase64String(saved) : Encoding.UTF8.GetBytes(OData.AsString(file[textMember]) ?? "");
         }
 
         /// <summary>The raw request body (a stream saved by PUT …/$value).</summary>

@@ -243,11 +243,10 @@ namespace ValvaTo.Select.Stubs
             return delivery;
         }
 
-        /// <summary>A delivery's file: the bytes saved by PUT …/$value (ContentBytes, base64), else its text (Content).</summary>
+        /// <summary>A delivery's file: the bytes saved by PUT …/$value, else its text (Content).</summary>
         private static byte[] FileOf(JsonObject delivery)
         {
-            var saved = OData.AsString(delivery["ContentBytes"]);
-            return saved != null ? Convert.FromBase64String(saved) : Encoding.UTF8.GetBytes(OData.AsString(delivery["Content"]) ?? "");
+            return SchedulesApi.ContentsOf(delivery, "Content");
         }
 
         /// <summary>A stored delivery as the SDK reads it: FileSizeBytes and ContentMd5 of its file, not the file.</summary>
