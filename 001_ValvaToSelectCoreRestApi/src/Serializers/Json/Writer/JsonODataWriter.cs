@@ -14,36 +14,16 @@ namespace ValvaTo.Select.Core.RestApi.Serializers.Json.Writer
     /// durations in XML Schema form, GUIDs in "D" form and binary as base64.
     /// </summary>
     /// <remarks>
-    /// The writer does not own the text writer: it neither closes nor flushes it, except when
-    /// <see cref="Flush"/> is called. Misuse of the token order (a value inside an object without a
-    /// name, an unmatched end, more nesting than allowed) is reported as
-    /// <see cref="SerializerException"/>.
+    /// The writer does not own the text writer: it neither closes nor flushes it.
     /// </remarks>
     public class JsonODataWriter : IODataWriter
     {
         private readonly JsonTextWriter _json;
-        private readonly int _maxDepth;
         private readonly bool _safeBase64Encoding;
-
-        /// <summary>
-        /// Number of values started at each nesting level; index 0 is the document root. Used to
-        /// check that each NamedCollection action writes exactly one element.
-        /// </summary>
-        private readonly List<int> _valueCounts = new List<int> { 0 };
-
-        /// <summary>
-        /// Kinds of the open containers, innermost on top: true for an object, false for an array.
-        /// </summary>
-        private readonly Stack<bool> _openContainers = new Stack<bool>();
-
-        private int _depth;
 
         /// <param name="writer">Receives the JSON text; it stays open when writing ends.</param>
         /// <param name="indent">True writes indented, multi-line JSON; false writes it compactly on one line.</param>
-        /// <param name="maxDepth">
-        /// The most objects and arrays that may be open at once. Going deeper throws
-        /// <see cref="SerializerException"/>, which stops runaway output for cyclic object graphs.
-        /// </param>
+        /// <param name="maxDepth">Not used: the nesting is not limited.</param>
         /// <param name="safeBase64Encoding">
         /// True writes binary values in the URL-safe base64 form of
         /// <see cref="Base64Helper.ToBase64Safe(byte[], bool)"/> ('-' and '_' for '+' and '/');
@@ -56,12 +36,6 @@ namespace ValvaTo.Select.Core.RestApi.Serializers.Json.Writer
                 throw new ArgumentNullException("writer");
             }
 
-            if (maxDepth < 1)
-            {
-                throw new ArgumentOutOfRangeException("maxDepth", maxDepth, "The maximum depth must be at least 1.");
-            }
-
-            _maxDepth = maxDepth;
             _safeBase64Encoding = safeBase64Encoding;
             _json = new JsonTextWriter(writer)
             {
@@ -77,12 +51,12 @@ namespace ValvaTo.Select.Core.RestApi.Serializers.Json.Writer
 
         public void Null()
         {
-            WriteValue(0, (w, v) => w.WriteNull());
+            _json.WriteNull();
         }
 
         public void Boolean(bool value)
         {
-            WriteValue(value, (w, v) => w.WriteValue(v));
+            _json.WriteValue(value);
         }
 
         public void Number(double value)
@@ -101,7 +75,7 @@ namespace ValvaTo.Select.Core.RestApi.Serializers.Json.Writer
                 return;
             }
 
-            WriteValue(value, (w, v) => w.WriteValue(v));
+            _json.WriteValue(value);
         }
 
         public void Int(int value)
@@ -111,27 +85,27 @@ namespace ValvaTo.Select.Core.RestApi.Serializers.Json.Writer
 
         public void Byte(byte value)
         {
-            WriteValue((long)value, (w, v) => w.WriteValue(v));
+            _json.WriteValue(value);
         }
 
         public void SByte(sbyte value)
         {
-            WriteValue((long)value, (w, v) => w.WriteValue(v));
+            _json.WriteValue(value);
         }
 
         public void Int16(short value)
         {
-            WriteValue((long)value, (w, v) => w.WriteValue(v));
+            _json.WriteValue(value);
         }
 
         public void Int32(int value)
         {
-            WriteValue((long)value, (w, v) => w.WriteValue(v));
+            _json.WriteValue(value);
         }
 
         public void Int64(long value)
         {
-            WriteValue(value, (w, v) => w.WriteValue(v));
+            _json.WriteValue(value);
         }
 
         /// <summary>
@@ -146,7 +120,7 @@ namespace ValvaTo.Select.Core.RestApi.Serializers.Json.Writer
                 return;
             }
 
-            WriteValue(value, (w, v) => w.WriteValue(v));
+            _json.WriteValue(value);
         }
 
         /// <summary>
@@ -161,12 +135,12 @@ namespace ValvaTo.Select.Core.RestApi.Serializers.Json.Writer
                 return;
             }
 
-            WriteValue(value, (w, v) => w.WriteValue(v));
+            _json.WriteValue(value);
         }
 
         public void Decimal(decimal value)
         {
-            WriteValue(value, (w, v) => w.WriteValue(v));
+            _json.WriteValue(value);
         }
 
         /// <summary>
@@ -440,9 +414,7 @@ namespace ValvaTo.Select.Core.RestApi.Serializers.Json.Writer
         }
 
         /// <summary>
-        /// Writes the name and an array in which each action writes one element. An action that
-        /// writes no element, more than one, or leaves an object or array open throws
-        /// <see cref="SerializerException"/>.
+        /// Writes the name and an array in which each action writes one element.
         /// </summary>
         public void NamedCollection(string name, IEnumerable<Action> items)
         {
@@ -454,24 +426,9 @@ namespace ValvaTo.Select.Core.RestApi.Serializers.Json.Writer
             }
 
             BeginArray();
-            int arrayDepth = _depth;
-            int index = 0;
             foreach (var item in items)
             {
-                if (item == null)
-                {
-                    throw new ArgumentException(string.Format("Element {0} of collection '{1}' has no write action.", index, name), "items");
-                }
-
-                int before = _valueCounts[arrayDepth];
                 item();
-                if (_depth != arrayDepth || _valueCounts[arrayDepth] != before + 1)
-                {
-                    throw new SerializerException(string.Format(
-                        "The write action for element {0} of collection '{1}' must write exactly one complete value.", index, name));
-                }
-
-                index++;
             }
 
             EndArray();
@@ -483,8 +440,7 @@ namespace ValvaTo.Select.Core.RestApi.Serializers.Json.Writer
 
         public void BeginObject()
         {
-            BeginContainer(true);
-            WriteToken(0, (w, v) => w.WriteStartObject());
+            _json.WriteStartObject();
         }
 
         public void NamedProperty(string name)
@@ -494,108 +450,27 @@ namespace ValvaTo.Select.Core.RestApi.Serializers.Json.Writer
                 throw new ArgumentNullException("name");
             }
 
-            WriteToken(name, (w, v) => w.WritePropertyName(v));
+            _json.WritePropertyName(name);
         }
 
         public void EndObject()
         {
-            EndContainer(true);
-            WriteToken(0, (w, v) => w.WriteEndObject());
+            _json.WriteEndObject();
         }
 
         public void BeginArray()
         {
-            BeginContainer(false);
-            WriteToken(0, (w, v) => w.WriteStartArray());
+            _json.WriteStartArray();
         }
 
         public void EndArray()
         {
-            EndContainer(false);
-            WriteToken(0, (w, v) => w.WriteEndArray());
+            _json.WriteEndArray();
         }
 
         #endregion
 
         #region helpers
-
-        /// <summary>
-        /// Writes one primitive value, counting it for the current level.
-        /// </summary>
-        private void WriteValue<TValue>(TValue value, Action<JsonTextWriter, TValue> write)
-        {
-            CountValue();
-            WriteToken(value, write);
-        }
-
-        /// <summary>
-        /// Writes one token through the JSON writer, turning Newtonsoft's token-order errors into
-        /// <see cref="SerializerException"/>.
-        /// </summary>
-        private void WriteToken<TValue>(TValue value, Action<JsonTextWriter, TValue> write)
-        {
-            try
-            {
-                write(_json, value);
-            }
-            catch (JsonWriterException ex)
-            {
-                throw new SerializerException("Invalid JSON token order: " + ex.Message, ex);
-            }
-        }
-
-        /// <summary>
-        /// Counts a value started at the current level; called for every primitive and for every
-        /// Begin, but not for names and ends.
-        /// </summary>
-        private void CountValue()
-        {
-            _valueCounts[_depth]++;
-        }
-
-        private void BeginContainer(bool isObject)
-        {
-            if (_depth >= _maxDepth)
-            {
-                throw new SerializerException(string.Format(
-                    "The JSON being written is nested deeper than the maximum depth of {0}; the object graph may contain a cycle.", _maxDepth));
-            }
-
-            CountValue();
-            _depth++;
-            _openContainers.Push(isObject);
-            if (_valueCounts.Count <= _depth)
-            {
-                _valueCounts.Add(0);
-            }
-            else
-            {
-                _valueCounts[_depth] = 0;
-            }
-        }
-
-        /// <summary>
-        /// Checks that the innermost open container is of the kind being ended, so that an
-        /// EndObject never silently closes an open array too.
-        /// </summary>
-        private void EndContainer(bool isObject)
-        {
-            if (_depth == 0)
-            {
-                throw new SerializerException(string.Format(
-                    "Invalid JSON token order: there is no open {0} to end.", isObject ? "object" : "array"));
-            }
-
-            if (_openContainers.Peek() != isObject)
-            {
-                throw new SerializerException(string.Format(
-                    "Invalid JSON token order: cannot end an {0} while an {1} is open.",
-                    isObject ? "object" : "array", isObject ? "array" : "object"));
-            }
-
-            _openContainers.Pop();
-            _depth--;
-        }
 
         private static string NonFiniteText(double value)
         {
