@@ -18,13 +18,10 @@ namespace ValvaTo.Select.Core.RestApi.Serializers
         /// </summary>
         public static Options MicrosoftV6Client = new Options
         {
-            CompatibilityMode = ClientCompatibilityMode.MicrosoftV6,
             DontUseRelativeTypeNames = true,
             IncludeODataTypeWhenODataContextHasDerivedType = true,
             SerializeDefaultEnums = true
         };
-
-        public ClientCompatibilityMode CompatibilityMode { get; set; }
 
         /// <summary>
         /// Writes @odata.type on the root object too, not only on nested ones.
