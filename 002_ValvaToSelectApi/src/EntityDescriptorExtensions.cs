@@ -10,12 +10,12 @@ namespace ValvaTo.Select.Api
     internal static class EntityDescriptorExtensions
     {
         /// <summary>
-        /// The link that a save stream is sent to: the descriptor's own edit-media link, else the
-        /// entity's URI under the service root followed by "/$value".
+        /// Sets the link that a save stream is sent to, the entity's URI under the service root
+        /// followed by "/$value", on the descriptor and returns it.
         /// </summary>
         public static Uri SetEditStreamLink(this EntityDescriptor entityDescriptor, Uri serviceRoot, object entity)
         {
-            return entityDescriptor.EditStreamUri ?? Helper.SetEditStreamLink(entityDescriptor, serviceRoot, entity);
+            return Helper.SetEditStreamLink(entityDescriptor, serviceRoot, entity);
         }
     }
 }
