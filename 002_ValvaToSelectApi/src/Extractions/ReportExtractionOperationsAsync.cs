@@ -415,7 +415,7 @@ namespace ValvaTo.Select.Api.Extractions
                  tempEntity => {
                         // The cancellation token and progress reporter are handed on unchanged to
                         // the entity overload.
-                        RequestCancellationAsync(tempEntity, cancellationToken, progress);
+                        return RequestCancellationAsync(tempEntity, cancellationToken, progress);
                  }
             );
         }
