@@ -87,7 +87,7 @@ namespace ValvaTo.Select.Example
             Run("J3 lookups", () =>
             {
                 Console.WriteLine("  countries: " + string.Join(", ", search.GetCountries().Select(c => c.Code)));
-                Console.WriteLine("  exchanges: " + string.Join(", ", search.GetExchangesAsync().Result.Select(e => e.Code)));
+                Console.WriteLine("  exchanges: " + string.Join(", ", search.GetExchangesAsync(default, null).Result.Select(e => e.Code)));
                 Console.WriteLine("  historical domains: " + string.Join(", ", search.GetHistoricalDomains().Select(d => d.Code + " " + d.Name)));
             });
             Run("J3 no criteria, an unknown identifier", () =>

@@ -16,7 +16,7 @@ namespace ValvaTo.Select.Api.Search
 		/// URI, resolved against this context's service root. Cancellation and progress are passed
 		/// straight through to ExecuteAsync; every method in this class follows the same pattern.
 		/// </summary>
-		public async Task<IDssEnumerable<HistoricalLookupEntry>> GetHistoricalOptionMonthsAsync(System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken), IProgress<HttpAsyncStatus> progress = null)
+		public async Task<IDssEnumerable<HistoricalLookupEntry>> GetHistoricalOptionMonthsAsync(System.Threading.CancellationToken cancellationToken, IProgress<HttpAsyncStatus> progress)
 		{
 			// generate the uri
 			var uri = new Uri("GetHistoricalOptionMonths", UriKind.Relative);
@@ -35,7 +35,7 @@ namespace ValvaTo.Select.Api.Search
 		/// operation names exactly, since they are sent as written with no parameters or query
 		/// options.
 		/// </summary>
-		public async Task<IDssEnumerable<ValvaTo.Select.Api.Content.GicsIndustryClassification>> GetGicsIndustryClassificationsAsync(System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken), IProgress<HttpAsyncStatus> progress = null)
+		public async Task<IDssEnumerable<ValvaTo.Select.Api.Content.GicsIndustryClassification>> GetGicsIndustryClassificationsAsync(System.Threading.CancellationToken cancellationToken, IProgress<HttpAsyncStatus> progress)
 		{
 			// generate the uri
 			var uri = new Uri("GetGicsIndustryClassifications", UriKind.Relative);
@@ -51,7 +51,7 @@ namespace ValvaTo.Select.Api.Search
 		/// passed unchanged in every method, so any change to them should be applied consistently
 		/// across this class.
 		/// </summary>
-		public async Task<IDssEnumerable<ValvaTo.Select.Api.Content.Exchange>> GetExchangesAsync(System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken), IProgress<HttpAsyncStatus> progress = null)
+		public async Task<IDssEnumerable<ValvaTo.Select.Api.Content.Exchange>> GetExchangesAsync(System.Threading.CancellationToken cancellationToken, IProgress<HttpAsyncStatus> progress)
 		{
 			// generate the uri
 			var uri = new Uri("GetExchanges", UriKind.Relative);
@@ -66,7 +66,7 @@ namespace ValvaTo.Select.Api.Search
 		/// Returns the country lookup list; the result is whatever the service returns, cast to
 		/// IDssEnumerable with no filtering or null check here.
 		/// </summary>
-		public async Task<IDssEnumerable<ValvaTo.Select.Api.Content.Country>> GetCountriesAsync(System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken), IProgress<HttpAsyncStatus> progress = null)
+		public async Task<IDssEnumerable<ValvaTo.Select.Api.Content.Country>> GetCountriesAsync(System.Threading.CancellationToken cancellationToken, IProgress<HttpAsyncStatus> progress)
 		{
 			// generate the uri
 			var uri = new Uri("GetCountries", UriKind.Relative);
@@ -80,7 +80,7 @@ namespace ValvaTo.Select.Api.Search
 		/// <summary>
 		/// Returns the state lookup list using the same parameterless GET as the methods above.
 		/// </summary>
-		public async Task<IDssEnumerable<ValvaTo.Select.Api.Content.State>> GetStatesAsync(System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken), IProgress<HttpAsyncStatus> progress = null)
+		public async Task<IDssEnumerable<ValvaTo.Select.Api.Content.State>> GetStatesAsync(System.Threading.CancellationToken cancellationToken, IProgress<HttpAsyncStatus> progress)
 		{
 			// generate the uri
 			var uri = new Uri("GetStates", UriKind.Relative);
@@ -95,7 +95,7 @@ namespace ValvaTo.Select.Api.Search
 		/// Returns the currency lookup list; cancellation passed here can end the awaited request
 		/// before any result is cast.
 		/// </summary>
-		public async Task<IDssEnumerable<ValvaTo.Select.Api.Content.Currency>> GetCurrenciesAsync(System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken), IProgress<HttpAsyncStatus> progress = null)
+		public async Task<IDssEnumerable<ValvaTo.Select.Api.Content.Currency>> GetCurrenciesAsync(System.Threading.CancellationToken cancellationToken, IProgress<HttpAsyncStatus> progress)
 		{
 			// generate the uri
 			var uri = new Uri("GetCurrencies", UriKind.Relative);
@@ -110,7 +110,7 @@ namespace ValvaTo.Select.Api.Search
 		///  Gets List of File Codes.
 		/// </summary>
 		/// <returns>Returns a list of FileCode</returns>
-		public async Task<IDssEnumerable<ValvaTo.Select.Api.Content.FileCode>> GetFileCodesAsync(System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken), IProgress<HttpAsyncStatus> progress = null)
+		public async Task<IDssEnumerable<ValvaTo.Select.Api.Content.FileCode>> GetFileCodesAsync(System.Threading.CancellationToken cancellationToken, IProgress<HttpAsyncStatus> progress)
 		{
 			// build the uri
 			var uri = new Uri("GetFileCodes", UriKind.Relative);
@@ -125,7 +125,7 @@ namespace ValvaTo.Select.Api.Search
 		/// The element type is the class named TAG, used as declared; the operation segment is
 		/// "GetTags".
 		/// </summary>
-		public async Task<IDssEnumerable<ValvaTo.Select.Api.Content.TAG>> GetTagsAsync(System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken), IProgress<HttpAsyncStatus> progress = null)
+		public async Task<IDssEnumerable<ValvaTo.Select.Api.Content.TAG>> GetTagsAsync(System.Threading.CancellationToken cancellationToken, IProgress<HttpAsyncStatus> progress)
 		{
 			// generate the uri
 			var uri = new Uri("GetTags", UriKind.Relative);
@@ -139,7 +139,7 @@ namespace ValvaTo.Select.Api.Search
 		/// <summary>
 		/// Returns the business classification list with the shared GET pattern.
 		/// </summary>
-		public async Task<IDssEnumerable<ValvaTo.Select.Api.Content.TrBusinessClassification>> GetTrBusinessClassificationsAsync(System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken), IProgress<HttpAsyncStatus> progress = null)
+		public async Task<IDssEnumerable<ValvaTo.Select.Api.Content.TrBusinessClassification>> GetTrBusinessClassificationsAsync(System.Threading.CancellationToken cancellationToken, IProgress<HttpAsyncStatus> progress)
 		{
 			// generate the uri
 			var uri = new Uri("GetTrBusinessClassifications", UriKind.Relative);
@@ -154,7 +154,7 @@ namespace ValvaTo.Select.Api.Search
 		/// Bond contributors come from the GovCorp namespace; the fully qualified type name keeps
 		/// the type argument and the cast target identical.
 		/// </summary>
-		public async Task<IDssEnumerable<ValvaTo.Select.Api.Content.FixedIncome.GovCorp.GovCorpContributor>> GetGovCorpContributorsAsync(System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken), IProgress<HttpAsyncStatus> progress = null)
+		public async Task<IDssEnumerable<ValvaTo.Select.Api.Content.FixedIncome.GovCorp.GovCorpContributor>> GetGovCorpContributorsAsync(System.Threading.CancellationToken cancellationToken, IProgress<HttpAsyncStatus> progress)
 		{
 			// generate the uri
 			var uri = new Uri("GetGovCorpContributors", UriKind.Relative);

@@ -76,7 +76,7 @@ namespace ValvaTo.Select.Tests.Jobs
             Assert.Equal("ESM4", history.History.Single().Ric);
 
             Assert.Contains(search.GetCountries(), c => c.Code == "DE" && c.Name == "Germany");
-            Assert.Contains(await search.GetExchangesAsync(), e => e.Code == "TYO");
+            Assert.Contains(await search.GetExchangesAsync(default, null), e => e.Code == "TYO");
 
             // No criteria, or an identifier nobody knows: an empty result, not an error.
             Assert.Empty(search.EquitySearch(new EquitySearchRequest()));
