@@ -130,7 +130,7 @@ namespace ValvaTo.Select.Api.Search
             }
             if (trackableValue == null || trackableValue.HasPropertyChanged("CurrencyCodesOperator"))
             {
-                // Same default rule as the other operators: Equals is written only when default
+                // Same default rule as the other operators: Include is written only when default
                 // enums are requested.
                 if (value.CurrencyCodesOperator == default(SetMembershipOperator))
                 {
@@ -163,7 +163,7 @@ namespace ValvaTo.Select.Api.Search
             }
             if (trackableValue == null || trackableValue.HasPropertyChanged("ExchangeCodesOperator"))
             {
-                // Same default rule: Equals is written only when default enums are requested.
+                // Same default rule: Include is written only when default enums are requested.
                 if (value.ExchangeCodesOperator == default(SetMembershipOperator))
                 {
                     if (serializerContext.Options.SerializeDefaultEnums)
@@ -195,7 +195,7 @@ namespace ValvaTo.Select.Api.Search
             }
             if (trackableValue == null || trackableValue.HasPropertyChanged("FileCodesOperator"))
             {
-                // Same default rule: Equals is written only when default enums are requested.
+                // Same default rule: Include is written only when default enums are requested.
                 if (value.FileCodesOperator == default(SetMembershipOperator))
                 {
                     if (serializerContext.Options.SerializeDefaultEnums)
@@ -227,7 +227,7 @@ namespace ValvaTo.Select.Api.Search
             }
             if (trackableValue == null || trackableValue.HasPropertyChanged("FrequenciesOfUpdateOperator"))
             {
-                // Same default rule: Equals is written only when default enums are requested.
+                // Same default rule: Include is written only when default enums are requested.
                 if (value.FrequenciesOfUpdateOperator == default(SetMembershipOperator))
                 {
                     if (serializerContext.Options.SerializeDefaultEnums)
@@ -259,7 +259,7 @@ namespace ValvaTo.Select.Api.Search
             }
             if (trackableValue == null || trackableValue.HasPropertyChanged("LotUnitsOperator"))
             {
-                // Same default rule: Equals is written only when default enums are requested.
+                // Same default rule: Include is written only when default enums are requested.
                 if (value.LotUnitsOperator == default(SetMembershipOperator))
                 {
                     if (serializerContext.Options.SerializeDefaultEnums)
@@ -291,7 +291,7 @@ namespace ValvaTo.Select.Api.Search
             }
             if (trackableValue == null || trackableValue.HasPropertyChanged("RcsUnderlyingProductsOperator"))
             {
-                // Same default rule: Equals is written only when default enums are requested.
+                // Same default rule: Include is written only when default enums are requested.
                 if (value.RcsUnderlyingProductsOperator == default(SetMembershipOperator))
                 {
                     if (serializerContext.Options.SerializeDefaultEnums)
@@ -323,7 +323,7 @@ namespace ValvaTo.Select.Api.Search
             }
             if (trackableValue == null || trackableValue.HasPropertyChanged("SourceNamesOperator"))
             {
-                // Same default rule: Equals is written only when default enums are requested.
+                // Same default rule: Include is written only when default enums are requested.
                 if (value.SourceNamesOperator == default(SetMembershipOperator))
                 {
                     if (serializerContext.Options.SerializeDefaultEnums)
@@ -355,7 +355,7 @@ namespace ValvaTo.Select.Api.Search
             }
             if (trackableValue == null || trackableValue.HasPropertyChanged("SourceTypesOperator"))
             {
-                // Same default rule: Equals is written only when default enums are requested.
+                // Same default rule: Include is written only when default enums are requested.
                 if (value.SourceTypesOperator == default(SetMembershipOperator))
                 {
                     if (serializerContext.Options.SerializeDefaultEnums)
@@ -387,7 +387,7 @@ namespace ValvaTo.Select.Api.Search
             }
             if (trackableValue == null || trackableValue.HasPropertyChanged("TrClassificationSchemesOperator"))
             {
-                // Same default rule: Equals is written only when default enums are requested.
+                // Same default rule: Include is written only when default enums are requested.
                 if (value.TrClassificationSchemesOperator == default(SetMembershipOperator))
                 {
                     if (serializerContext.Options.SerializeDefaultEnums)
@@ -419,7 +419,7 @@ namespace ValvaTo.Select.Api.Search
             }
             if (trackableValue == null || trackableValue.HasPropertyChanged("CommoditiesUnderlyingAssetsOperator"))
             {
-                // Same default rule: Equals is written only when default enums are requested.
+                // Same default rule: Include is written only when default enums are requested.
                 if (value.CommoditiesUnderlyingAssetsOperator == default(SetMembershipOperator))
                 {
                     if (serializerContext.Options.SerializeDefaultEnums)
@@ -451,7 +451,7 @@ namespace ValvaTo.Select.Api.Search
             }
             if (trackableValue == null || trackableValue.HasPropertyChanged("PdpCodesOperator"))
             {
-                // Same default rule: Equals is written only when default enums are requested.
+                // Same default rule: Include is written only when default enums are requested.
                 if (value.PdpCodesOperator == default(SetMembershipOperator))
                 {
                     if (serializerContext.Options.SerializeDefaultEnums)
@@ -483,7 +483,7 @@ namespace ValvaTo.Select.Api.Search
             }
             if (trackableValue == null || trackableValue.HasPropertyChanged("TagsOperator"))
             {
-                // Same default rule: Equals is written only when default enums are requested.
+                // Same default rule: Include is written only when default enums are requested.
                 if (value.TagsOperator == default(SetMembershipOperator))
                 {
                     if (serializerContext.Options.SerializeDefaultEnums)

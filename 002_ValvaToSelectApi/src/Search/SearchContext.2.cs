@@ -8,10 +8,10 @@ namespace ValvaTo.Select.Api.Search
 	{
 		public async System.Threading.Tasks.Task<IDssEnumerable<ValvaTo.Select.Api.Search.SelectionItem>> GetLoanSearchIndustriesAsync(System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken), IProgress<ValvaTo.Select.Api.Core.HttpAsyncStatus> progress = default(IProgress<ValvaTo.Select.Api.Core.HttpAsyncStatus>))
 		{
-			// The method is looked up by its name without the Async suffix, so a public method
-			// with exactly this name must be reachable from the runtime type. GetMethod throws
-			// AmbiguousMatchException if that name is overloaded, so adding an overload under this
-			// name would break every call here.
+			// The method is looked up by its name without the Async suffix and its parameter
+			// types (none), so a public method with exactly this name and no parameters must be
+			// reachable from the runtime type. Other overloads under this name do not disturb the
+			// lookup.
 			var methodInfo = this.GetType().GetMethod("GetLoanSearchIndustries", System.Type.EmptyTypes);
 			// The attributes are collected before the request is sent, so they exist when the
 			// catch block adds failure details to them.

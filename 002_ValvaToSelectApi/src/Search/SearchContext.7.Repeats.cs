@@ -197,7 +197,7 @@ namespace ValvaTo.Select.Api.Search
             operationParameters[0] = new Microsoft.OData.Client.BodyOperationParameter("SearchRequest", searchRequest);
             Uri uri = new Uri("GovCorpSearch", UriKind.Relative);
             // POST with the request as the only body parameter. Further pages go through
-            // GovCorpSearchNextAsync with the link from a result, not through this method.
+            // GovCorpSearchNext with the link from a result, not through this method.
             return (IDssEnumerable<ValidatedInstrument>)await this.ExecuteAsync<ValidatedInstrument>(
                 uri,
                 "POST",
@@ -221,7 +221,7 @@ namespace ValvaTo.Select.Api.Search
             // the payload sent.
             operationParameters[0] = new Microsoft.OData.Client.BodyOperationParameter("SearchRequest", searchRequest);
             Uri uri = new Uri("EntitySearch", UriKind.Relative);
-            // Further pages are fetched through EntitySearchNextAsync with a link rather than by
+            // Further pages are fetched through EntitySearchNext with a link rather than by
             // repeating this call.
             return (IDssEnumerable<ValidatedEntity>)await this.ExecuteAsync<ValidatedEntity>(
                 uri,
