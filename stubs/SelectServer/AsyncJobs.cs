@@ -1,3 +1,4 @@
+// SelectServer, part of the stand-in for the Select REST API server: the async pattern (202 + Location monitor, the store's job rows).
 namespace ValvaTo.Select.Stubs
 {
     using System;

@@ -1,3 +1,4 @@
+// SelectServer, part of the stand-in for the Select REST API server: J2 reference content (Content/...).
 namespace ValvaTo.Select.Stubs
 {
     using System.Linq;

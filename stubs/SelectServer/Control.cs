@@ -1,3 +1,4 @@
+// SelectServer, part of the stand-in for the Select REST API server: the test-only control requests (/_control/...) and the request log.
 namespace ValvaTo.Select.Stubs
 {
     using System;

@@ -1,3 +1,4 @@
+// SelectServer, part of the stand-in for the Select REST API server: the generic CRUD routes of one entity set.
 namespace ValvaTo.Select.Stubs
 {
     using System;

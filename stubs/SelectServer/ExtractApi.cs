@@ -1,3 +1,4 @@
+// SelectServer, part of the stand-in for the Select REST API server: J11 on-demand extractions (Extractions/Extract...).
 namespace ValvaTo.Select.Stubs
 {
     using System;

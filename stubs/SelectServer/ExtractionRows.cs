@@ -1,3 +1,4 @@
+// SelectServer, part of the stand-in for the Select REST API server: the extraction rows shared by on-demand extractions and schedules.
 namespace ValvaTo.Select.Stubs
 {
     using System;

@@ -1,3 +1,4 @@
+// SelectServer, part of the stand-in for the Select REST API server: the reference sets and lookups of the Extractions context.
 namespace ValvaTo.Select.Stubs
 {
     using System;

@@ -1,3 +1,4 @@
+// SelectServer, part of the stand-in for the Select REST API server: J17 jobs (Jobs/Jobs).
 namespace ValvaTo.Select.Stubs
 {
     using System;

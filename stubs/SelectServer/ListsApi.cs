@@ -1,3 +1,4 @@
+// SelectServer, part of the stand-in for the Select REST API server: J4-J7 subject lists (validation, instrument, entity and criteria lists).
 namespace ValvaTo.Select.Stubs
 {
     using System;

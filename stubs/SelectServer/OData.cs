@@ -1,3 +1,4 @@
+// SelectServer, part of the stand-in for the Select REST API server: the OData helpers (keys, arguments, query options, replies, errors).
 namespace ValvaTo.Select.Stubs
 {
     using System;

@@ -1,3 +1,4 @@
+// SelectServer, part of the stand-in for the Select REST API server: J8 report templates (Extractions/ReportTemplates...).
 namespace ValvaTo.Select.Stubs
 {
     using System;

@@ -1,3 +1,4 @@
+// SelectServer, part of the stand-in for the Select REST API server: J9/J10 schedules, their extractions and files.
 namespace ValvaTo.Select.Stubs
 {
     using System;

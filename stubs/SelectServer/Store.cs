@@ -1,3 +1,4 @@
+// SelectServer, part of the stand-in for the Select REST API server: the in-memory store (data.json, users, tokens, entity sets).
 namespace ValvaTo.Select.Stubs
 {
     using System;

@@ -1,3 +1,4 @@
+// SelectServer, part of the stand-in for the Select REST API server: J14 users (Users/...).
 namespace ValvaTo.Select.Stubs
 {
     using System;
