@@ -24,12 +24,19 @@ namespace ValvaTo.Select.Stubs
     ///   POST InstrumentListValidateIdentifiersWithOptions {InputsForValidation,Options:{AllowDuplicateInstruments,…}}
     ///        → {ValidatedInstruments:[ValidatedInstrument],ValidationResult:{ValidInstrumentCount,OpenAccessSegments,
     ///           StandardSegments:[{Code,Description,Count}],ValidationDuplicates:[{Index,Duplicate}],Messages:[{Severity,Message}]}}
+    ///        (the valid instruments by InstrumentType: those of Search/AssetStatus OpenAccess in OpenAccessSegments, the others
+    ///        in StandardSegments)
     ///   POST EntityListValidateIdentifiers {InputsForValidation,KeepDuplicates,IncludeParentAndUltimateParent}
-    ///        → {ValidatedEntities,ValidationResult:{ValidEntityCount,ValidationDuplicates,Messages}}
+    ///        → {ValidatedEntities,ValidationResult:{ValidEntityCount,ValidationDuplicates,Messages}}; with
+    ///        IncludeParentAndUltimateParent (or Options/IncludeParentAndUltimateParent) each valid entity brings the entities
+    ///        of its Fields "Immediate Parent Org ID" and "Ultimate Parent Org ID" (other than itself), once each, also to a list
+    ///        (EntityListAppendIdentifiers…, …ReplaceAllWithIdentifiers…); one already there comes again only with KeepDuplicates.
     ///   POST InstrumentSearch {IdentifierType,Identifier ('*' wildcards),InstrumentTypeGroups,PreferredIdentifierType,MaxSearchResult}
     ///        → {"value":[ValidatedInstrument]}
     ///   InstrumentLists / EntityLists: GET, GET('id'), POST (Name required and unique → else 400), PUT, DELETE;
     ///        the items are the store sets Extractions/InstrumentListItems / Extractions/EntityListItems (ListId, Order).
+    ///        A list (criteria lists too) belongs to the user who made, imported or copied it: the store keeps its UserId
+    ///        (lists seeded in data.json name theirs), which is not sent.
     ///   GET  InstrumentListGetByName(ListName='n') / EntityListGetByName(ListName='n') → the list, or 404
     ///   POST InstrumentLists('id')/ValvaTo.Select.Api.Extractions.InstrumentListAppendIdentifiers {Identifiers,KeepDuplicates}
     ///        (…InstrumentListReplaceAllWithIdentifiers, …EntityListAppendIdentifiers, …EntityListReplaceAllWithIdentifiers)
@@ -47,7 +54,8 @@ namespace ValvaTo.Select.Stubs
     ///        actions …WithOptions): Options/AllowDuplicateInstruments keeps duplicates; an instrument whose
     ///        Search/AssetStatus is Inactive, Historical, OpenAccess or Unsupported is an Error message unless
     ///        the option AllowInactiveInstruments, AllowHistoricalInstruments, AllowOpenAccessInstruments or
-    ///        AllowUnsupportedInstruments is true.
+    ///        AllowUnsupportedInstruments is true; an entity whose Search/Verified is false likewise needs
+    ///        AllowUnmanagedOrUnverifiedEntities.
     ///   InstrumentLists('id')/… (EntityLists('id')/… alike): InstrumentListCopy {NameOfCopy} → the new list with the
     ///        same items; …AppendValidated / …ReplaceAllWithValidated {ValidatedInstruments|ValidatedEntities,KeepDuplicates}
     ///        → {AppendedInstrumentCount|AppendedEntityCount,AppendDuplicates}; …Revalidate {KeepDuplicates} (…RevalidateWithOptions
@@ -56,7 +64,7 @@ namespace ValvaTo.Select.Stubs
     ///        GET …InstrumentListExport(Format=…,IncludeSource=…) / …EntityListExport(Format=…) → Edm.Binary: Csv lines
     ///        "IdentifierType,Identifier[,Source]" or Xml; GET …GetMaxInstrumentsAllowed / …GetMaxEntitiesAllowed → Edm.Int32
     ///        of tables.subjectLists.MaxItems.
-    ///   POST InstrumentListDeleteAllForUser, InstrumentListDeleteMultiple {ListIds} (EntityList…: {EntityListIds}): each list
+    ///   POST InstrumentListDeleteAllForUser (the caller's), InstrumentListDeleteMultiple {ListIds} (EntityList…: {EntityListIds}): each list
     ///        and its items (an unknown id → 404, nothing deleted); POST InstrumentListImportFromBytes {FileName,FileBytes,
     ///        Settings:{PredefinedName,PredefinedAction,AllowDuplicateInstruments}} → the bytes (as Export writes them) appended
     ///        to the list named PredefinedName (or the file name), made if missing or for Add, emptied first for Replace;
@@ -64,7 +72,7 @@ namespace ValvaTo.Select.Stubs
     ///   GET/PUT/PATCH/DELETE InstrumentListItems('key') / EntityListItems('key'): one item (ListId, the instrument key and
     ///        Order stay).
     ///   CriteriaLists('id')/…CriteriaListCopy {NameOfCopy} → the copy; …CriteriaListRename {NewListName};
-    ///        POST CriteriaListUpdateFilters {ListId,Filters,PreferredIdentifierType}; CriteriaListDeleteAllForUser,
+    ///        POST CriteriaListUpdateFilters {ListId,Filters,PreferredIdentifierType}; CriteriaListDeleteAllForUser (the caller's),
     ///        CriteriaListDeleteMultiple {ListIds}; GET CriteriaListExists(ListId='id') → Edm.Boolean.
     ///   ResolveIdentifierList gives ExtractApi the identifiers of a stored list named by an extraction's IdentifierList.
     /// </summary>
@@ -78,13 +86,14 @@ namespace ValvaTo.Select.Stubs
 
         private static readonly ListKind Entities = new ListKind("Entity", "EntityLists", "EntityListItems", "EntityListItemKey", "EntityKey", "GetAllEntities", true);
 
-        /// <summary>The validation option that lets in an instrument of each Search/AssetStatus (other statuses need none).</summary>
+        /// <summary>The validation option that lets in an instrument of each Search/AssetStatus, or an Unverified entity (other statuses need none).</summary>
         private static readonly Dictionary<string, string> StatusOptions = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase)
         {
             { "Inactive", "AllowInactiveInstruments" },
             { "Historical", "AllowHistoricalInstruments" },
             { "OpenAccess", "AllowOpenAccessInstruments" },
             { "Unsupported", "AllowUnsupportedInstruments" },
+            { "Unverified", "AllowUnmanagedOrUnverifiedEntities" },
         };
 
         public static void Map(RouteGroupBuilder api, Store store)
@@ -144,14 +153,14 @@ namespace ValvaTo.Select.Stubs
             api.MapPost("Extractions/EntityListValidateIdentifiers", async (HttpContext ctx) =>
             {
                 var body = await OData.ReadBody(ctx);
-                var validation = Validate(store, Array(body, "InputsForValidation"), true, OData.Flag(body, "KeepDuplicates"));
+                var validation = Validate(store, Array(body, "InputsForValidation"), true, OData.Flag(body, "KeepDuplicates"), null, OData.Flag(body, "IncludeParentAndUltimateParent"));
                 return OData.Entity(ctx, ValidateReply(validation, true), SubjectLists + "EntitiesValidateIdentifiersResult");
             });
 
             api.MapPost("Extractions/EntityListValidateIdentifiersWitOptions", async (HttpContext ctx) =>
             {
                 var body = await OData.ReadBody(ctx);
-                var validation = Validate(store, Array(body, "InputsForValidation"), true, OData.Flag(body, "Options/AllowDuplicateInstruments"), body["Options"] as JsonObject);
+                var validation = Validate(store, Array(body, "InputsForValidation"), true, OData.Flag(body, "Options/AllowDuplicateInstruments"), body["Options"] as JsonObject, OData.Flag(body, "Options/IncludeParentAndUltimateParent"));
                 return OData.Entity(ctx, ValidateReply(validation, true), SubjectLists + "EntitiesValidateIdentifiersResult");
             });
 
@@ -181,6 +190,7 @@ namespace ValvaTo.Select.Stubs
         private sealed class Validation
         {
             public List<JsonObject> Valid = new List<JsonObject>();
+            public HashSet<string> OpenAccess = new HashSet<string>();
             public JsonArray Duplicates = new JsonArray();
             public JsonArray Messages = new JsonArray();
             public bool Entities;
@@ -189,9 +199,10 @@ namespace ValvaTo.Select.Stubs
         /// <summary>
         /// Looks each input up; unknown ones give an Error message, repeats (unless kept) a
         /// validation duplicate {Index, Duplicate}. With <paramref name="options"/>, an instrument
-        /// whose status needs an option (StatusOptions) that is not true gives an Error message.
+        /// whose status needs an option (StatusOptions) that is not true gives an Error message. With
+        /// <paramref name="parents"/>, each valid entity brings its parent and ultimate parent.
         /// </summary>
-        private static Validation Validate(Store store, JsonArray inputs, bool entities, bool keepDuplicates, JsonObject options = null)
+        private static Validation Validate(Store store, JsonArray inputs, bool entities, bool keepDuplicates, JsonObject options = null, bool parents = false)
         {
             var rows = Rows(store, entities);
             var result = new Validation { Entities = entities };
@@ -205,7 +216,7 @@ namespace ValvaTo.Select.Stubs
                         (type == null || string.Equals(p.Key, type, StringComparison.OrdinalIgnoreCase))
                         && string.Equals(OData.AsString(p.Value), identifier, StringComparison.OrdinalIgnoreCase))
                     && (string.IsNullOrEmpty(source) || string.Equals(OData.Text(i, "Source"), source, StringComparison.OrdinalIgnoreCase)));
-                var status = row == null ? null : OData.Text(row, "Search/AssetStatus");
+                var status = row == null ? null : OData.Text(row, "Search/AssetStatus") ?? (OData.Text(row, "Search/Verified") == "false" ? "Unverified" : null);
                 string option;
                 if (row == null)
                 {
@@ -220,7 +231,7 @@ namespace ValvaTo.Select.Stubs
                     result.Messages.Add(new JsonObject
                     {
                         ["Severity"] = "Error",
-                        ["Message"] = (type ?? "Identifier") + ", " + identifier + " (" + status + " instrument not allowed: " + option + " is false)",
+                        ["Message"] = (type ?? "Identifier") + ", " + identifier + " (" + status + (entities ? " entity" : " instrument") + " not allowed: " + option + " is false)",
                     });
                 }
                 else if (!keepDuplicates && result.Valid.Any(v => OData.Text(v, "Key") == OData.Text(row, "Key")))
@@ -231,6 +242,19 @@ namespace ValvaTo.Select.Stubs
                 else
                 {
                     result.Valid.Add(Validated(row, input, type, entities));
+                    if (status == "OpenAccess")
+                    {
+                        result.OpenAccess.Add(OData.Text(row, "Key"));
+                    }
+                    var orgIds = parents ? new[] { "Immediate Parent Org ID", "Ultimate Parent Org ID" }.Select(f => OData.Text(row, "Fields/" + f)) : Enumerable.Empty<string>();
+                    foreach (var parent in orgIds.Where(id => id != null && id != OData.Text(row, "Identifiers/OrgId")).Distinct()
+                        .Select(id => rows.FirstOrDefault(i => OData.Text(i, "Identifiers/OrgId") == id)).Where(p => p != null))
+                    {
+                        if (keepDuplicates || !result.Valid.Any(v => OData.Text(v, "Key") == OData.Text(parent, "Key")))
+                        {
+                            result.Valid.Add(Validated(parent, null, type, entities));
+                        }
+                    }
                 }
                 index++;
             }
@@ -247,11 +271,13 @@ namespace ValvaTo.Select.Stubs
             else
             {
                 result["ValidInstrumentCount"] = validation.Valid.Count;
-                result["OpenAccessSegments"] = new JsonArray();
-                result["StandardSegments"] = new JsonArray(validation.Valid
+                Func<bool, JsonArray> segments = openAccess => new JsonArray(validation.Valid
+                    .Where(v => validation.OpenAccess.Contains(OData.Text(v, "Key")) == openAccess)
                     .GroupBy(v => OData.Text(v, "InstrumentType"))
                     .Select(g => (JsonNode)new JsonObject { ["Code"] = g.Key, ["Description"] = g.Key, ["Count"] = g.Count() })
                     .ToArray());
+                result["OpenAccessSegments"] = segments(true);
+                result["StandardSegments"] = segments(false);
             }
             result["ValidationDuplicates"] = validation.Duplicates.DeepClone();
             result["Messages"] = validation.Messages.DeepClone();
@@ -338,6 +364,7 @@ namespace ValvaTo.Select.Stubs
             Func<JsonObject, JsonObject> shape = list =>
             {
                 list.Remove("@odata.type");
+                WithoutOwner(list);
                 list["Count"] = items.Where(i => OData.Text(i, "ListId") == OData.Text(list, "ListId")).Count;
                 return list;
             };
@@ -353,6 +380,7 @@ namespace ValvaTo.Select.Stubs
                     body["Count"] = 0;
                     body["Created"] = now;
                     body["Modified"] = now;
+                    body["UserId"] = Owner(ctx);
                     return body;
                 },
                 OnUpdate = (ctx, set, key, body) =>
@@ -362,6 +390,7 @@ namespace ValvaTo.Select.Stubs
                     body.Remove("Items");
                     body["Created"] = stored["Created"] == null ? null : stored["Created"].DeepClone();
                     body["Modified"] = OData.Date(DateTimeOffset.UtcNow);
+                    body["UserId"] = stored["UserId"] == null ? null : stored["UserId"].DeepClone();
                     return body;
                 },
                 OnDelete = (ctx, set, key) => ClearItems(items, key),
@@ -419,7 +448,7 @@ namespace ValvaTo.Select.Stubs
                 var id = lists.GetOrThrow(OData.ParseKey(key))["ListId"].ToString();
                 var name = OData.Text(await OData.ReadBody(ctx), "NameOfCopy");
                 CheckName(lists, name, null, kind.Prefix);
-                var copy = NewList(lists, name);
+                var copy = NewList(ctx, lists, name);
                 foreach (var item in Items(items, id))
                 {
                     item.Remove(kind.ItemKey);
@@ -498,7 +527,7 @@ namespace ValvaTo.Select.Stubs
 
             api.MapPost(unbound + "DeleteAllForUser", (HttpContext ctx) =>
             {
-                DeleteLists(lists, items, lists.All().Select(lists.KeyOf));
+                DeleteLists(lists, items, lists.Where(l => OData.AsString(l["UserId"]) == OData.AsString(Owner(ctx))).Select(lists.KeyOf));
                 return OData.NoContent();
             });
 
@@ -522,7 +551,7 @@ namespace ValvaTo.Select.Stubs
                 if (list == null || importAction == "Add")
                 {
                     CheckName(lists, name, null, kind.Prefix);
-                    list = NewList(lists, name);
+                    list = NewList(ctx, lists, name);
                 }
                 var request = new JsonObject
                 {
@@ -547,11 +576,25 @@ namespace ValvaTo.Select.Stubs
             });
         }
 
-        /// <summary>A new empty list of this name (the name checked by the caller).</summary>
-        private static JsonObject NewList(EntitySet lists, string name)
+        /// <summary>A new empty list of this name (the name checked by the caller), the caller's.</summary>
+        private static JsonObject NewList(HttpContext ctx, EntitySet lists, string name)
         {
             var now = OData.Date(DateTimeOffset.UtcNow);
-            return lists.Create(new JsonObject { ["Name"] = name, ["Count"] = 0, ["Created"] = now, ["Modified"] = now });
+            return lists.Create(new JsonObject { ["Name"] = name, ["Count"] = 0, ["Created"] = now, ["Modified"] = now, ["UserId"] = Owner(ctx) });
+        }
+
+        /// <summary>The UserId of the signed-in caller, who owns the lists it makes.</summary>
+        private static JsonNode Owner(HttpContext ctx)
+        {
+            var user = OData.User(ctx);
+            return user == null || user["UserId"] == null ? 0 : user["UserId"].DeepClone();
+        }
+
+        /// <summary>A list as sent: without the UserId that the store keeps.</summary>
+        private static JsonObject WithoutOwner(JsonObject list)
+        {
+            list.Remove("UserId");
+            return list;
         }
 
         /// <summary>The items of a list, in order.</summary>
@@ -630,7 +673,8 @@ namespace ValvaTo.Select.Stubs
         {
             listId = lists.GetOrThrow(listId)["ListId"].ToString();
             var keep = OData.Flag(body, "KeepDuplicates") || OData.Flag(body, "Options/AllowDuplicateInstruments");
-            var validation = Validate(store, Array(body, "Identifiers"), kind.Entities, keep, body["Options"] as JsonObject);
+            var parents = OData.Flag(body, "IncludeParentAndUltimateParent") || OData.Flag(body, "Options/IncludeParentAndUltimateParent");
+            var validation = Validate(store, Array(body, "Identifiers"), kind.Entities, keep, body["Options"] as JsonObject, parents);
             if (replace)
             {
                 ClearItems(items, listId);
@@ -701,7 +745,7 @@ namespace ValvaTo.Select.Stubs
 
         private static void MapCriteriaLists(RouteGroupBuilder api, Store store)
         {
-            var lists = EntitySetApi.Map(api, store, new EntitySetOptions("Extractions", "CriteriaLists", "ListId") { AllowCreate = false, AllowUpdate = false });
+            var lists = EntitySetApi.Map(api, store, new EntitySetOptions("Extractions", "CriteriaLists", "ListId") { AllowCreate = false, AllowUpdate = false, OnRead = (ctx, list) => WithoutOwner(list) });
 
             api.MapGet("Extractions/CriteriaListGetAvailableFilters({args})", (HttpContext ctx) =>
             {
@@ -735,8 +779,9 @@ namespace ValvaTo.Select.Stubs
                     ["Created"] = now,
                     ["Modified"] = now,
                     ["Filters"] = Array(body, "Filters").DeepClone(),
+                    ["UserId"] = Owner(ctx),
                 });
-                return OData.Entity(ctx, created, "CriteriaLists/$entity");
+                return OData.Entity(ctx, WithoutOwner(created), "CriteriaLists/$entity");
             });
 
             api.MapGet("Extractions/CriteriaListGetByName({args})", (HttpContext ctx) =>
@@ -747,7 +792,7 @@ namespace ValvaTo.Select.Stubs
                 {
                     throw OData.NotFound("No criteria list named '" + name + "' exists.");
                 }
-                return OData.Entity(ctx, list, "CriteriaLists/$entity");
+                return OData.Entity(ctx, WithoutOwner(list), "CriteriaLists/$entity");
             });
 
             api.MapPost("Extractions/CriteriaLists({key})" + Bound + "CriteriaListAddToInstrumentList", async (HttpContext ctx, string key) =>
@@ -767,7 +812,7 @@ namespace ValvaTo.Select.Stubs
                     if (made)
                     {
                         var now = OData.Date(DateTimeOffset.UtcNow);
-                        target = instrumentLists.Create(new JsonObject { ["Name"] = listName, ["Count"] = 0, ["Created"] = now, ["Modified"] = now });
+                        target = instrumentLists.Create(new JsonObject { ["Name"] = listName, ["Count"] = 0, ["Created"] = now, ["Modified"] = now, ["UserId"] = Owner(ctx) });
                     }
                     var appended = AppendValidated(items, kind, OData.Text(target, "ListId"), matching, false);
                     results.Add(new JsonObject
@@ -791,7 +836,8 @@ namespace ValvaTo.Select.Stubs
                 list["Name"] = name;
                 list["Created"] = now;
                 list["Modified"] = now;
-                return OData.Entity(ctx, lists.Create(list), "CriteriaLists/$entity");
+                list["UserId"] = Owner(ctx);
+                return OData.Entity(ctx, WithoutOwner(lists.Create(list)), "CriteriaLists/$entity");
             });
 
             api.MapPost("Extractions/CriteriaLists({key})" + Bound + "CriteriaListRename", async (HttpContext ctx, string key) =>
@@ -823,7 +869,7 @@ namespace ValvaTo.Select.Stubs
 
             api.MapPost("Extractions/CriteriaListDeleteAllForUser", (HttpContext ctx) =>
             {
-                DeleteLists(lists, null, lists.All().Select(lists.KeyOf));
+                DeleteLists(lists, null, lists.Where(l => OData.AsString(l["UserId"]) == OData.AsString(Owner(ctx))).Select(lists.KeyOf));
                 return OData.NoContent();
             });
 
