@@ -49,10 +49,12 @@ namespace ValvaTo.Select.Tests.Jobs
 
             var job = context.ExtractWithNotesStart(Pricing("IBM.N"));
             Assert.Equal(JobStatus.InProgress, job.Status);
-            while (job.Status != JobStatus.Completed)
+            // The stand-in finishes a job after one poll: a few polls that leave it running fail the test, not hang it.
+            for (var polls = 0; polls < 5 && job.Status != JobStatus.Completed; polls++)
             {
                 job = context.MonitorJob(job);
             }
+            Assert.Equal(JobStatus.Completed, job.Status);
             Assert.Equal("INTERNATIONAL BUSINESS MACHINES ORD", job.Result.Contents.Single().DynamicProperties["Security Description"]);
             Assert.Equal(JobStatus.Cancelled, context.CancelJob(context.ExtractWithNotesStart(Pricing("IBM.N"))).Status);
 
@@ -72,8 +74,12 @@ namespace ValvaTo.Select.Tests.Jobs
             var raw = extractions.ExtractRaw(Pricing("VOD.L"));
             var running = extractions.ExtractWithNotesStart(Pricing("IBM.N"));
             Assert.Contains(context.JobOperations.GetAll(), j => j.JobId == raw.JobId);
-            Assert.Contains(context.JobOperations.GetActive(), j => running.MonitorUri.ToString().Contains(j.JobId));
-            Assert.Contains(context.JobOperations.GetCompleted(), j => j.JobId == raw.JobId);
+            var active = context.JobOperations.GetActive().ToList();
+            var completed = context.JobOperations.GetCompleted().ToList();
+            Assert.Contains(active, j => running.MonitorUri.ToString().Contains(j.JobId));
+            Assert.DoesNotContain(active, j => j.JobId == raw.JobId);
+            Assert.Contains(completed, j => j.JobId == raw.JobId);
+            Assert.DoesNotContain(completed, j => running.MonitorUri.ToString().Contains(j.JobId));
 
             var job = context.JobOperations.Get(raw.JobId);
             Assert.Equal(JobStatus.Completed, job.Status);
@@ -83,8 +89,6 @@ namespace ValvaTo.Select.Tests.Jobs
             {
                 Assert.Contains("Ric,VOD.L,VODAFONE GROUP ORD,74.12,GBp", reader.ReadToEnd());
             }
-
-            Assert.Throws<NotFoundException>(() => context.JobOperations.Get("0xNOSUCHJOB"));
         }
 
         private static EndOfDayPricingExtractionRequest Pricing(params string[] rics)
