@@ -35,14 +35,14 @@ namespace ValvaTo.Select.Tests.Api
         }
 
         [Theory]
-        [InlineData(403, typeof(ForbiddenException))]
-        [InlineData(409, typeof(ConflictException))]
-        public void EachStatusBecomesItsExceptionWithTheServersMessage(int status, Type expected)
+        [InlineData(403, typeof(ForbiddenException), "Forbidden")]
+        [InlineData(409, typeof(ConflictException), "Conflict")]
+        public void EachStatusBecomesItsExceptionWithTheServersMessage(int status, Type expected, string errorId)
         {
             var e = Fail(status, new NoRetry());
             Assert.IsType(expected, e);
             Assert.StartsWith("Failure injected by the stand-in's control request", e.Message);
-            Assert.Equal(OData.StatusName(status), e.Data["ErrorId"]);
+            Assert.Equal(errorId, e.Data["ErrorId"]);
             Assert.Equal(status, e.Data["StatusCode"]);
         }
 

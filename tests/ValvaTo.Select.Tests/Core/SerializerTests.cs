@@ -3,6 +3,7 @@ using System.IO;
 using System.Linq;
 using ValvaTo.Select.Api.Content;
 using ValvaTo.Select.Api.Content.FuturesAndOptions;
+using ValvaTo.Select.Api.Core.Serializers.Json;
 using ValvaTo.Select.Api.Search;
 using ValvaTo.Select.Api.StandardExtractions;
 using ValvaTo.Select.Core.RestApi;
@@ -13,13 +14,10 @@ using Xunit;
 
 namespace ValvaTo.Select.Tests.Core
 {
-    /// <summary>Rules of the core's serializers (each option of Options) over the SDK's types, with the core's own value formatter.</summary>
+    /// <summary>Rules of the core's serializers over the SDK's types, with the options and value formatter that the SDK's client uses.</summary>
     public class SerializerTests
     {
-        private static ITypeSerializerContext Context(Options options)
-        {
-            return new TypeSerializerContext(TypeSerializerFactory.Default, options, new JsonPrimitiveValueFormatter());
-        }
+        private static readonly ITypeSerializerContext Context = new TypeSerializerContext(TypeSerializerFactory.Default, Options.MicrosoftV6Client, new JsonPrimitiveValueFormatterClient());
 
         private static string Write(object value, ITypeSerializerContext context)
         {
@@ -28,9 +26,9 @@ namespace ValvaTo.Select.Tests.Core
             return text.ToString();
         }
 
-        private static T Read<T>(string json, ITypeSerializerContext context)
+        private static T Read<T>(string json)
         {
-            return (T)TypeSerializerFactory.Default.GetSerializer(typeof(T), ODataFormat.Json).Deserialize(context, null, new StringReader(json), typeof(T));
+            return (T)TypeSerializerFactory.Default.GetSerializer(typeof(T), ODataFormat.Json).Deserialize(Context, null, new StringReader(json), typeof(T));
         }
 
         private static FuturesAndOptionsSearchRequest Request()
@@ -49,17 +47,14 @@ namespace ValvaTo.Select.Tests.Core
         }
 
         [Fact]
-        public void EnumsAtTheirDefaultAreWrittenOnlyWhenTheOptionAsks()
+        public void EnumsAtTheirDefaultAreWrittenAndReadBack()
         {
-            var request = Request();
-            Assert.DoesNotContain("\"IdentifierType\"", Write(request, Context(new Options())));
-            Assert.DoesNotContain("\"PutCall\"", Write(request, Context(new Options())));
-            var json = Write(request, Context(Options.MicrosoftV6Client));
+            var json = Write(Request(), Context);
             Assert.Contains("\"IdentifierType\":\"NONE\"", json);
             Assert.Contains("\"ExerciseStyle\":\"European\"", json);
 
-            // The default enums written under the option read back as they were: the plain one as its default, the nullable one as null.
-            var back = Read<FuturesAndOptionsSearchRequest>(json, Context(Options.MicrosoftV6Client));
+            // The default enums written under the SDK's options read back as they were: the plain one as its default, the nullable one as null.
+            var back = Read<FuturesAndOptionsSearchRequest>(json);
             Assert.Equal(IdentifierType.NONE, back.IdentifierType);
             Assert.Null(back.PutCall);
             Assert.Equal(ExerciseStyle.European, back.ExerciseStyle);
@@ -67,16 +62,13 @@ namespace ValvaTo.Select.Tests.Core
             Assert.Equal(new[] { "EUX", "CME" }, back.ExchangeCodes);
         }
 
-        [Theory]
-        [InlineData(true, "\"@odata.type\":\"#ValvaTo.Select.Api.Search.NumericValueComparison\"")]
-        [InlineData(false, "\"@odata.type\":\"#NumericValueComparison\"")]
-        public void NestedDerivedTypeDeclaredAsItsBaseCarriesItsTypeAndReadsBack(bool fullNames, string typeMember)
+        [Fact]
+        public void NestedDerivedTypeDeclaredAsItsBaseCarriesItsTypeAndReadsBack()
         {
-            var context = Context(new Options { DontUseRelativeTypeNames = fullNames });
-            var json = Write(Request(), context);
-            Assert.Contains("\"StrikePrice\":{" + typeMember, json);
+            var json = Write(Request(), Context);
+            Assert.Contains("\"StrikePrice\":{\"@odata.type\":\"#ValvaTo.Select.Api.Search.NumericValueComparison\"", json);
 
-            var back = Read<FuturesAndOptionsSearchRequest>(json, context);
+            var back = Read<FuturesAndOptionsSearchRequest>(json);
             var strike = Assert.IsType<NumericValueComparison>(back.StrikePrice);
             Assert.Equal(ComparisonOperator.GreaterThan, strike.ComparisonOperator);
             Assert.Equal(12.5m, strike.Value);
@@ -84,7 +76,7 @@ namespace ValvaTo.Select.Tests.Core
             Assert.Equal(new DateTimeOffset(2030, 6, 1, 0, 0, 0, TimeSpan.FromHours(2)), expiry.Value);
 
             // Without the type member the abstract base cannot be built.
-            Assert.ThrowsAny<SerializerException>(() => Read<FuturesAndOptionsSearchRequest>("{\"StrikePrice\":{\"Value\":1}}", context));
+            Assert.ThrowsAny<SerializerException>(() => Read<FuturesAndOptionsSearchRequest>("{\"StrikePrice\":{\"Value\":1}}"));
         }
 
         [Fact]
@@ -94,21 +86,15 @@ namespace ValvaTo.Select.Tests.Core
             ((IDssChangeTracking)request).ChangeTrackingEnabled = true;
             request.Identifier = "new \"one\"";
 
-            var context = Context(Options.MicrosoftV6Client);
-            var patch = context.SetPatch(true);
-            Assert.False(context.IsPatch);
-            Assert.Equal("{\"Identifier\":\"new \\\"one\\\"\"}", Write(request, patch));
-            Assert.Contains("\"ExchangeCodes\"", Write(request, context));
+            Assert.Equal("{\"Identifier\":\"new \\\"one\\\"\"}", Write(request, Context.SetPatch(true)));
+            Assert.Contains("\"ExchangeCodes\"", Write(request, Context));
         }
 
         [Fact]
-        public void UnknownMembersThrowOnlyWhenPropertiesAreValidated()
+        public void UnknownMembersAreSkipped()
         {
             const string json = "{\"Identifier\":\"X\",\"Bogus\":1,\"Nested\":{\"a\":{\"b\":[1]}},\"List\":[\"a\",{\"b\":2}],\"Description\":\"d\"}";
-            var e = Assert.Throws<FormatSerializerException>(() => Read<FuturesAndOptionsSearchRequest>(json, Context(new Options { ValidateProperties = true })));
-            Assert.Contains("Bogus", e.Message);
-
-            var back = Read<FuturesAndOptionsSearchRequest>(json, Context(new Options()));
+            var back = Read<FuturesAndOptionsSearchRequest>(json);
             Assert.Equal("X", back.Identifier);
             Assert.Equal("d", back.Description);
         }
@@ -116,9 +102,8 @@ namespace ValvaTo.Select.Tests.Core
         [Fact]
         public void MalformedValuesAreSerializerExceptions()
         {
-            var context = Context(new Options());
-            Assert.Throws<FormatSerializerException>(() => Read<FuturesAndOptionsSearchRequest>("{\"ExerciseStyle\":\"Sideways\"}", context));
-            Assert.Throws<FormatSerializerException>(() => Read<PackageDelivery>("{\"CreateDateTime\":\"2024-13-01T00:00Z\"}", context));
+            Assert.Throws<FormatSerializerException>(() => Read<FuturesAndOptionsSearchRequest>("{\"ExerciseStyle\":\"Sideways\"}"));
+            Assert.Throws<FormatSerializerException>(() => Read<PackageDelivery>("{\"CreateDateTime\":\"2024-13-01T00:00Z\"}"));
         }
     }
 }

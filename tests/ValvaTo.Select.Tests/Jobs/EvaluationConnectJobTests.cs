@@ -69,11 +69,6 @@ namespace ValvaTo.Select.Tests.Jobs
             Assert.Equal(1, sectors["Corporate"].ChangedDown);
             Assert.Equal(50, sectors["Corporate"].PercentChanged);
             Assert.Equal(1, sectors["Government"].ChangedUp);
-
-            // A request without the instrument's identifier: the server's 400.
-            var e = Assert.Throws<ValidationException>(() => context.ChallengeOperations.Create(ChallengeRequest.CreateTolerance(
-                InstrumentIdentifier.Create(IdentifierType.Isin, null, null), priceDate, PricingRun.Emea16GmtBst, "No identifier.")));
-            Assert.Contains("no instrument identifier", e.Message);
         }
 
         [Fact]

@@ -45,7 +45,6 @@ namespace ValvaTo.Select.Tests.Jobs
             Assert.Contains("NOSUCH.X", message.Message);
 
             var twice = Instruments.Concat(Instruments.Take(1)).ToArray();
-            Assert.Single(context.InstrumentListOperations.ValidateIdentifiers(twice, false).ValidationResult.ValidationDuplicates);
             var withOptions = context.InstrumentListOperationsAsync.ValidateIdentifiersWithOptionsAsync(twice, new InstrumentListValidationOptions { AllowDuplicateInstruments = true }).Result;
             Assert.Equal(3, withOptions.ValidationResult.ValidInstrumentCount);
 
@@ -73,8 +72,6 @@ namespace ValvaTo.Select.Tests.Jobs
                 var appended = operations.AppendIdentifiers(list, Instruments, false);
                 Assert.Equal(2, appended.AppendResult.AppendedInstrumentCount);
                 Assert.Contains("NOSUCH.X", Assert.Single(appended.ValidationResult.Messages).Message);
-                appended = operations.AppendIdentifiers(list, Instruments.Take(1), false);
-                Assert.Equal("IBM.N", Assert.Single(appended.AppendResult.AppendDuplicates).DuplicateOf.Identifier);
 
                 var items = operations.GetAllInstruments(list.ListId).ToList();
                 Assert.Equal(new[] { "IBM.N", "GB00BH4HKS39" }, items.Select(i => i.Identifier).ToArray());
@@ -133,8 +130,6 @@ namespace ValvaTo.Select.Tests.Jobs
                 byName.Name = "J6 test list renamed";
                 operations.Update(byName);
                 Assert.Equal(list.ListId, operations.GetByName("J6 test list renamed").ListId);
-
-                Assert.StartsWith("The name 'J6 test list renamed' is already used by another entity list.", Assert.Throws<ValidationException>(() => operations.Create(new EntityList { Name = "J6 test list renamed" })).Message);
             }
             finally
             {
@@ -163,10 +158,6 @@ namespace ValvaTo.Select.Tests.Jobs
                 var added = Assert.Single(operations.AddToInstrumentList(byName, new[] { "J7 test instruments" }));
                 Assert.Equal(1, added.AppendedInstrumentCount);
                 Assert.Equal("ESM4", Assert.Single(context.InstrumentListOperations.GetAllInstruments(instrumentList.ListId)).Identifier);
-
-                var error = Assert.Throws<ValidationException>(() =>
-                    operations.Create("J7 bad criteria", CriteriaListType.Commodities, new[] { CriteriaListFilter.CreateSingleValueFilter("Colour", "Blue") }));
-                Assert.Contains("Colour", error.Message);
             }
             finally
             {

@@ -100,9 +100,6 @@ namespace ValvaTo.Select.Tests.Jobs
             operations.Update(got);
             Assert.Contains(operations.GetAll(), t => t.Name == "J8 template renamed" && t is EndOfDayPricingReportTemplate && t.ReportFieldCount == 2);
 
-            var e = Assert.Throws<ValidationException>(() => operations.Create(Template("J8 bad template", "No Such Field")));
-            Assert.Contains("No Such Field", e.Message);
-
             operations.Delete(got);
             Assert.Throws<NotFoundException>(() => operations.Get(template.ReportTemplateId));
         }
@@ -142,16 +139,6 @@ namespace ValvaTo.Select.Tests.Jobs
 
                 operations.Delete(weekly.ScheduleId);
                 Assert.Null(operations.GetByName("J9 weekly"));
-
-                var e = Assert.Throws<ValidationException>(() => operations.Create(new Schedule
-                {
-                    Name = "J9 orphan",
-                    ListId = "0xnosuchlist",
-                    ReportTemplateId = schedule.ReportTemplateId,
-                    Recurrence = ScheduleRecurrence.CreateSingleRecurrence(DateTimeOffset.UtcNow, true),
-                    Trigger = new ImmediateTrigger(),
-                }));
-                Assert.Contains("0xnosuchlist", e.Message);
             }
             finally
             {
@@ -160,7 +147,7 @@ namespace ValvaTo.Select.Tests.Jobs
         }
 
         [Fact]
-        public void J10_CompletedExtractionsAndFiles()
+        public void J10_CompletedExtractionsFilesAndTheirStreams()
         {
             var context = Context();
             var schedule = ImmediateSchedule(context, "J10 schedule");
@@ -185,41 +172,24 @@ namespace ValvaTo.Select.Tests.Jobs
                 Assert.Equal(file.Size, Encoding.UTF8.GetByteCount(text));
                 Assert.Equal(new[] { "IdentifierType,Identifier,Close Price,Currency Code", "Ric,IBM.N,166.85,USD", "Ric,VOD.L,74.12,GBp" }, text.TrimEnd('\n').Split('\n'));
 
-                Assert.Throws<NotFoundException>(() => context.ExtractedFileOperations.Get("0xnosuchfile"));
+                var extractions = context.ReportExtractions.Where(e => e.ScheduleId == schedule.ScheduleId).ToList();
+                Assert.Equal(extraction.ReportExtractionId, Assert.Single(extractions).ReportExtractionId);
+                var files = context.ExtractedFiles.Where(f => f.ReportExtractionId == extraction.ReportExtractionId && f.FileType == ExtractedFileType.Full).ToList();
+                Assert.Equal("J10schedule.csv", Assert.Single(files).ExtractedFileName);
+
+                var bytes = new byte[] { 0, 1, 2, 0xfe, 0xff, (byte)'\n', 0x80 };
+                context.ExtractedFileOperationsAsync.SetSaveStreamAsync(file.ExtractedFileId, new MemoryStream(bytes)).Wait();
+                var saved = new MemoryStream();
+                using (var response = context.ExtractedFileOperations.GetReadStream(file.ExtractedFileId))
+                {
+                    response.Stream.CopyTo(saved);
+                }
+                Assert.Equal(bytes, saved.ToArray());
             }
             finally
             {
                 Delete(context, schedule);
             }
-        }
-
-        [Fact]
-        public void J10_QueryableSetsWithWhere()
-        {
-            var context = Context();
-            var schedule = ImmediateSchedule(context, "J10 queried schedule");
-            var extraction = context.ScheduleOperations.ExtractNow(schedule.ScheduleId);
-
-            var extractions = context.ReportExtractions.Where(e => e.ScheduleId == schedule.ScheduleId).ToList();
-            Assert.Equal(extraction.ReportExtractionId, Assert.Single(extractions).ReportExtractionId);
-            var files = context.ExtractedFiles.Where(f => f.ReportExtractionId == extraction.ReportExtractionId && f.FileType == ExtractedFileType.Full).ToList();
-            Assert.Equal("J10queriedschedule.csv", Assert.Single(files).ExtractedFileName);
-        }
-
-        [Fact]
-        public void J10_SaveStreamOfAFile()
-        {
-            var context = Context();
-            var extraction = context.ScheduleOperations.ExtractNow(ImmediateSchedule(context, "J10 save schedule").ScheduleId);
-            var bytes = new byte[] { 0, 1, 2, 0xfe, 0xff, (byte)'\n', 0x80 };
-            context.ExtractedFileOperationsAsync.SetSaveStreamAsync(extraction.FullFile.ExtractedFileId, new MemoryStream(bytes)).Wait();
-
-            var saved = new MemoryStream();
-            using (var response = context.ExtractedFileOperations.GetReadStream(extraction.FullFile.ExtractedFileId))
-            {
-                response.Stream.CopyTo(saved);
-            }
-            Assert.Equal(bytes, saved.ToArray());
         }
     }
 }

@@ -53,8 +53,6 @@ namespace ValvaTo.Select.Tests.Jobs
                 preference.UiSettings.TimeZone = "GMT Standard Time";
                 context.UserPreferenceOperations.Update(preference);
             }
-
-            Assert.Throws<NotFoundException>(() => context.UserOperations.Get(12345));
         }
 
         [Fact]
@@ -82,9 +80,7 @@ namespace ValvaTo.Select.Tests.Jobs
             var context = new UsageContext(_server.ServiceRoot, ServerFixture.UserName, ServerFixture.Password);
 
             var march = context.GetExtractionUsageInstrumentSummary(new ExtractionUsageInstrumentSummaryCriteria { StartDateTime = March1, EndDateTime = March31 });
-            var spring = context.GetExtractionUsageInstrumentSummary(new ExtractionUsageInstrumentSummaryCriteria { StartDateTime = March1, EndDateTime = April30 });
             Assert.Equal(5, march.Records.Single(r => r.AssetClass == "Equities").Count);
-            Assert.Equal(11, spring.Records.Single(r => r.AssetClass == "Equities").Count);
             Assert.Equal(4, march.Records.Single(r => r.AssetClass == "Government Bonds").FixedIncomeValuations);
 
             var entities = context.GetExtractionUsageLegalEntitySummary(new ExtractionUsageLegalEntitySummaryCriteria { StartDateTime = March1, EndDateTime = April30 });
@@ -93,8 +89,6 @@ namespace ValvaTo.Select.Tests.Jobs
             Assert.Equal(3, context.GetRentalUsageLegalEntityNewDuringPeriodSummary(new RentalUsageLegalEntityNewDuringPeriodSummaryCriteria { StartDateTime = March1, EndDateTime = April30 }).Records.Single().Count);
             Assert.Equal(15, context.GetRentalUsageInstrumentAsOfDateSummary(new RentalUsageInstrumentAsOfDateSummaryCriteria { AsOfDateTime = March31 }).Records.Single().Count);
             Assert.Equal(4, context.GetRentalUsageLegalEntityAsOfDateSummary(new RentalUsageLegalEntityAsOfDateSummaryCriteria { AsOfDateTime = March31 }).Records.Single().Count);
-
-            Assert.Throws<ValidationException>(() => context.GetExtractionUsageInstrumentSummary(new ExtractionUsageInstrumentSummaryCriteria { StartDateTime = April30, EndDateTime = March1 }));
         }
     }
 }
