@@ -49,7 +49,7 @@ namespace ValvaTo.Select.Core.RestApi.IO
         {
             if (headers == null) return;
             if (headers.ContentType != null) this.ContentType = headers.ContentType.MediaType;
-            if (headers.ContentEncoding != null) this.ContentEncoding = headers.ContentEncoding.ToString();
+            if (headers.ContentEncoding.Count > 0) this.ContentEncoding = headers.ContentEncoding.ToString();
             IEnumerable<string> md5;
             // Several Content-MD5 header values are joined with ';'.
             if (headers.TryGetValues("Content-MD5", out md5)) this.ContentMd5 = string.Join(";", md5);
