@@ -137,9 +137,15 @@ namespace ValvaTo.Select.Core.RestApi.IO
 
 #if PORTABLE || PORTABLE40 || NETFX_CORE
 #else
-        public override Task CopyToAsync(Stream destination, int bufferSize, CancellationToken cancellationToken)
+        public override async Task CopyToAsync(Stream destination, int bufferSize, CancellationToken cancellationToken)
         {
-            return InnerStream.CopyToAsync(destination, bufferSize, cancellationToken);
+            var buffer = new byte[bufferSize];
+            int read;
+            while ((read = await RetryOnErrorAsync(() => InnerStream.ReadAsync(buffer, 0, buffer.Length, cancellationToken))) > 0)
+            {
+                _position += read;
+                await destination.WriteAsync(buffer, 0, read, cancellationToken);
+            }
         }
 #endif
 
