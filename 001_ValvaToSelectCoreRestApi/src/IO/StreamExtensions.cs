@@ -60,16 +60,16 @@ namespace ValvaTo.Select.Core.RestApi.IO
                 throw new ArgumentNullException("contentStream");
             }
 
-            // Null if no content stream sits in the adapter chain, and then the property reads
-            // below throw.
+            // Null if no content stream sits in the adapter chain, and then only this stream's
+            // own values are used.
             var otherContentStream = contentStream.GetContentStream();
 
             // Values found in contentStream win; this stream's own values only fill gaps left
             // null.
-            var contentType = otherContentStream.ContentType;
-            var contentEncoding = otherContentStream.ContentEncoding;
-            var contentMd5 = otherContentStream.ContentMd5;
-            var contentDisposition = otherContentStream.ContentDisposition;
+            var contentType = otherContentStream != null ? otherContentStream.ContentType : null;
+            var contentEncoding = otherContentStream != null ? otherContentStream.ContentEncoding : null;
+            var contentMd5 = otherContentStream != null ? otherContentStream.ContentMd5 : null;
+            var contentDisposition = otherContentStream != null ? otherContentStream.ContentDisposition : null;
 
             var thisContentStream = @this as IContentStream;
             if (thisContentStream != null)
