@@ -55,10 +55,21 @@ namespace ValvaTo.Select.Core.RestApi
             var className = value.Substring(0, seperatorIndex);
             var url = value.Substring(seperatorIndex+1);
 
-            // A name that is not assembly-qualified is searched only in the calling assembly and
-            // mscorlib. This overload returns null rather than throwing when the type is not
-            // found.
+            // A name that is not assembly-qualified is searched first in the calling assembly and
+            // mscorlib, then in the assemblies loaded into the current domain. This overload
+            // returns null rather than throwing when the type is not found.
             var type = Type.GetType(className);
+            if (type == null)
+            {
+                foreach (var assembly in AppDomain.CurrentDomain.GetAssemblies())
+                {
+                    type = assembly.GetType(className);
+                    if (type != null)
+                    {
+                        break;
+                    }
+                }
+            }
 
             if (type == null)
             {
