@@ -109,7 +109,7 @@ namespace ValvaTo.Select.Core.RestApi.Serializers.Json {
 		public DateTime ConvertToTimeOfDay(object value, string name = null)
 		{
 			string val = PrimitiveValueCastHelper.Convert(() => Convert.ToString(value), name);
-			return DateTime.ParseExact(val, "hh:mm:ss.zzz", CultureInfo.InvariantCulture);
+			return DateTime.ParseExact(val, "HH:mm:ss.FFFFFFF", CultureInfo.InvariantCulture);
 		}
 
 		public TimeSpan ConvertToDuration(object value, string name = null)
