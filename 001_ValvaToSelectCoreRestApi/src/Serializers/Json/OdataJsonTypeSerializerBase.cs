@@ -230,7 +230,12 @@ namespace ValvaTo.Select.Core.RestApi.Serializers.Json
                     {
                         foreach (var item in enumerable)
                         {
-                            WritePropertyValue(writer, serializerContext, valueType, item);
+                            if (item == null)
+                            {
+                                writer.Null();
+                                continue;
+                            }
+                            WritePropertyValue(writer, serializerContext, item.GetType(), item);
                         }
                     }
                     writer.EndArray();
