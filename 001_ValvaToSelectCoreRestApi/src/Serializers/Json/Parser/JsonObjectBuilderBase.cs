@@ -86,11 +86,13 @@ namespace ValvaTo.Select.Core.RestApi.Serializers.Json.Parser
                     return true;
 
                 case "@odata.nextlink":
+                case "@odata.nextLink":
                     Metadata = Metadata ?? new PayloadMetadata();
                     Metadata.NextLink = SerializerContext.PrimitiveValueFormatter.ConvertToString(value, null);
                     return true;
 
                 case "@odata.deltalink":
+                case "@odata.deltaLink":
                     Metadata = Metadata ?? new PayloadMetadata();
                     Metadata.DeltaLink = SerializerContext.PrimitiveValueFormatter.ConvertToString(value, null);
                     return true;
