@@ -27,10 +27,10 @@ namespace ValvaTo.Select.Core.RestApi.Serializers {
         public static class NextLink
         {
             /// <summary>
-            /// Each pattern also consumes the '?' or '&amp;' in front of the token.
+            /// Each pattern also consumes one separator: the '&amp;' after the token, or else the '?' or '&amp;' in front of it.
             /// </summary>
-            static readonly Regex _removeSkipToken = new Regex(@"(&|\?)\$skiptoken='[^']*'", RegexOptions.Compiled);
-            static readonly Regex _removeDeltaToken = new Regex(@"(&|\?)\$deltatoken='[^']*'", RegexOptions.Compiled);
+            static readonly Regex _removeSkipToken = new Regex(@"[&?]\$skiptoken='[^']*'(?!&)|\$skiptoken='[^']*'&", RegexOptions.Compiled);
+            static readonly Regex _removeDeltaToken = new Regex(@"[&?]\$deltatoken='[^']*'(?!&)|\$deltatoken='[^']*'&", RegexOptions.Compiled);
 
             /// <summary>
             /// If the payload contains a next link, there should also be a skip token. For more details, see http://www.odata.org/developers/protocols/json-format#queryingwithsdata.
