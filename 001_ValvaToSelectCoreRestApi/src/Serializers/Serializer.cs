@@ -241,7 +241,7 @@ namespace ValvaTo.Select.Core.RestApi.Serializers {
 
 		public Func<object, string> KeyProvider { get; set; }
 
-	    public System.Collections.Generic.IReadOnlyDictionary<string, Type> EntitySetTypes { get; private set; }
+	    public System.Collections.Generic.IReadOnlyDictionary<string, Type> EntitySetTypes { get; internal set; }
     }
 
     public static class TypeSerializerContextBuilder {
@@ -250,9 +250,8 @@ namespace ValvaTo.Select.Core.RestApi.Serializers {
             // The same instance is returned when the flag already matches. Otherwise a copy is
             // built and the original is left unchanged.
             if (@this.IsPatch == isPatch) return @this;
-            // The copy comes from the URI constructor, so its EntitySetTypes is empty even if the
-            // source had entries.
-            return new TypeSerializerContext(@this.TypeSerializerFactory, @this.PrimitiveValueFormatter, @this.RequestUri, @this.ContextUri, @this.ResultIsNotMemberOfContext, @this.QueryOptions, @this.MetadataDetails, @this.Format, @this.Options, isPatch);
+            // The copy comes from the URI constructor and takes the source's EntitySetTypes.
+            return new TypeSerializerContext(@this.TypeSerializerFactory, @this.PrimitiveValueFormatter, @this.RequestUri, @this.ContextUri, @this.ResultIsNotMemberOfContext, @this.QueryOptions, @this.MetadataDetails, @this.Format, @this.Options, isPatch) { EntitySetTypes = @this.EntitySetTypes };
         }
     }
 }
