@@ -170,7 +170,7 @@ namespace ValvaTo.Select.Core.RestApi.Serializers
 
             // A thrown exception is not stored, so an unresolvable type is looked up again and
             // throws on every call.
-            return _cachedSerializers.GetOrAdd(type, t =>
+            var cached = _cachedSerializers.GetOrAdd(type, t =>
             {
                 var requestedType = t;
                 // A non-null element type means t is a collection, and its element type picks the
@@ -223,6 +223,12 @@ namespace ValvaTo.Select.Core.RestApi.Serializers
 
                 throw new SerializerException(string.Format("No serializer for type.  '{0}' could not be serialized.  Entities and complex types must have a TypeSerializerAttribute which determines the serializer to use for each format.  Primitives and enums are handled internally.  Supported primitives (including collections of) include: string, char, byte, SByte, Int16, Int32, Int64, Single, Double, Decimal, bool, DateTimeOffset, DateTime, TimeSpan, Guid and Byte[]", type.FullName));
             });
+            if (cached == null)
+            {
+                ITypeSerializer removed;
+                _cachedSerializers.TryRemove(type, out removed);
+            }
+            return cached;
         }
 
         /// <summary>
@@ -291,14 +297,17 @@ namespace ValvaTo.Select.Core.RestApi.Serializers
 
             if (type == null)
             {
+                Type removedType;
+                _types.TryRemove(key, out removedType);
                 return null;
             }
 
-            _lastTypeName = fullTypeName;
-            _lastReferenceType = referenceType;
             // Always passes false, so a resolved type with no serializer throws whatever
             // ignoreResourceNotFoundException says.
-            return _lastSerializer = GetSerializer(type, format, false);
+            var serializer = GetSerializer(type, format, false);
+            _lastTypeName = fullTypeName;
+            _lastReferenceType = referenceType;
+            return _lastSerializer = serializer;
         }
 
         /// <summary>
