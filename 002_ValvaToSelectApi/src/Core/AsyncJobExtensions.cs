@@ -26,9 +26,8 @@ namespace ValvaTo.Select.Api.Core
                 throw new ArgumentNullException("this");
             }
 
-            // A null Result is checked before Exception, so a failed job with no result set
-            // returns the status with a default value and drops the exception.
-            if (@this.Result == null)
+            // A null Result with no exception recorded returns the status with a default value.
+            if (@this.Result == null && @this.Exception == null)
             {
                 return new AsyncJob<TResult>(@this.MonitorUri, @this.Status, @this.Progress, default(TResult));
             }
