@@ -610,7 +610,7 @@ namespace ValvaTo.Select.Api.Core
 
             if (id is string)
             {
-                return string.Format("'{0}'", id);
+                return string.Format("'{0}'", Uri.EscapeDataString(((string)id).Replace("'", "''")));
             }
 
             if (id is Guid)
@@ -751,7 +751,7 @@ namespace ValvaTo.Select.Api.Core
                 else if (param.Value is string)
                 {
                     // AtomPubSerializer does UrlEncode_WriteOnlyReplaceEncode so we need to replicate it here
-                    strVal = "'" + Uri.EscapeDataString(param.Value.ToString()) + "'";
+                    strVal = "'" + Uri.EscapeDataString(param.Value.ToString().Replace("'", "''")) + "'";
                 }
                 else if (param.Value is byte[])
                 {
@@ -761,17 +761,17 @@ namespace ValvaTo.Select.Api.Core
                 }
                 else if (param.Value is double)
                 {
-                    // double, decimal and float use the current culture. A culture with a comma
-                    // decimal separator writes 1,5 instead of 1.5.
-                    strVal = ((double)param.Value).ToString();
+                    // double, decimal and float use the invariant culture, so 1.5 is always
+                    // written with a period.
+                    strVal = ((double)param.Value).ToString(CultureInfo.InvariantCulture);
                 }
                 else if (param.Value is decimal)
                 {
-                    strVal = ((decimal)param.Value).ToString();
+                    strVal = ((decimal)param.Value).ToString(CultureInfo.InvariantCulture);
                 }
                 else if (param.Value is float)
                 {
-                    strVal = ((float)param.Value).ToString();
+                    strVal = ((float)param.Value).ToString(CultureInfo.InvariantCulture);
                 }
                 else if (param.Value is DateTime)
                 {
@@ -876,8 +876,13 @@ namespace ValvaTo.Select.Api.Core
             Type entityType = entity.GetType();
             string entityIdName = GetEntityIdName(entityType);
 
-            // GetEntityIdName returns null for types without exactly one key. GetProperty(null)
-            // then throws ArgumentNullException rather than this method returning null.
+            // GetEntityIdName returns null for types without exactly one key, and this method
+            // then returns null.
+            if (entityIdName == null)
+            {
+                return null;
+            }
+
             var idProperty = entityType.GetProperty(entityIdName);
 
             return idProperty.GetValue(entity);
