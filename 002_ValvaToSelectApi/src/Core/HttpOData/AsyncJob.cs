@@ -127,7 +127,7 @@ namespace ValvaTo.Select.Api.Core.HttpOData
                     t = typeof(AsyncJob<>).MakeGenericType(resultType);
                 }
                 
-                var monitorUri = string.IsNullOrEmpty(bits[1]) ? null : new Uri(bits[1]);
+                var monitorUri = string.IsNullOrEmpty(bits[1]) ? null : new Uri(bits[1], UriKind.RelativeOrAbsolute);
                 var status = (JobStatus)Enum.Parse(typeof(JobStatus), bits[2]);
                 var progress = string.IsNullOrEmpty(bits[3]) ? 0 : double.Parse(bits[3], CultureInfo.InvariantCulture); 
                 // The four arguments match the (Uri, JobStatus, double, result) constructor.
