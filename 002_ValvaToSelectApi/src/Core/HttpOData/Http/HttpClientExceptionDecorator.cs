@@ -93,6 +93,10 @@ namespace ValvaTo.Select.Api.Core.HttpOData.Http
                     if (_responseReceivedHandler != null)
                     {
                         _responseReceivedHandler -= value;
+                        if (_responseReceivedHandler == null)
+                        {
+                            _adaptee.ResponseReceived -= AdapteeOnResponseReceived;
+                        }
                     }
                 }
             }
