@@ -218,10 +218,10 @@ namespace ValvaTo.Select.Api.Core.HttpOData
             // parsed entity is not attached again.
             var response = await _asyncJobClient.GetAsync(uri, false, null, cancellationToken, progress);
             bool existsInSpace = _objectSpace.TryGetEntity(uri, out var entity);
-            // The entity found in the space is overwritten here and never passed to the parser, so
-            // a new instance is always returned. A 404 gives null, and null is then passed to
+            // The entity found in the space is passed to the parser, so a tracked instance is
+            // filled in place. A 404 gives null, and null is then passed to
             // Attach.
-            entity = await ParseResponse(typeof(T), info, response);
+            entity = await ParseResponse(typeof(T), info, response, entity);
             if (!existsInSpace)
             {
                 _objectSpace.Attach(entity);
@@ -318,13 +318,13 @@ namespace ValvaTo.Select.Api.Core.HttpOData
             Uri uri = Helper.GetEntityPropertyUri(entity, propertyInfo.Name, _serviceRoot);
 
             HttpResponseMessage response = await _asyncJobClient.GetAsync(uri, false, null, cancellationToken, progress);
-            // This call overwrites the entity parameter with whatever the object space holds for
-            // the property URI. Attach receives that value, not the parent entity.
-            bool existsInSpace = _objectSpace.TryGetEntity(uri, out entity);
+            // The object space is checked for the property URI. When it is not tracked yet, the
+            // fetched value is attached, not the parent entity.
+            bool existsInSpace = _objectSpace.TryGetEntity(uri, out _);
             object result = await ParseResponse(propertyInfo.PropertyType, info, response);
             if (!existsInSpace)
             {
-                _objectSpace.Attach(entity);
+                _objectSpace.Attach(result);
             }
             return result;
         }
@@ -375,9 +375,9 @@ namespace ValvaTo.Select.Api.Core.HttpOData
             HttpResponseMessage response = await _asyncJobClient.GetAsync(uri, false, null, cancellationToken, progress);
             var result = await ParseResponse(propertyInfo.PropertyType, info, response);
 
-            // A string property counts as IEnumerable, so it would take the collection branch and
-            // the cast to IList would fail. Only non-enumerable results are assigned directly.
-            var entities = result as IEnumerable;
+            // A string counts as IEnumerable, so it is excluded here and assigned directly, like
+            // any other non-enumerable result.
+            var entities = result is string ? null : result as IEnumerable;
 
             if (entities == null)
             {
@@ -873,9 +873,9 @@ namespace ValvaTo.Select.Api.Core.HttpOData
                 preference.Add("wait=" + wait);
             }
 
-            // Example: TrackChanges, MaxPageSize 100 and wait 0 give "odata.track-changes;
-            // odata.maxpagesize=100; wait=0".
-            if (preference.Any()) return string.Join("; ", preference);
+            // Example: TrackChanges, MaxPageSize 100 and wait 0 give "odata.track-changes,
+            // odata.maxpagesize=100, wait=0".
+            if (preference.Any()) return string.Join(", ", preference);
             return null;
         }
 
