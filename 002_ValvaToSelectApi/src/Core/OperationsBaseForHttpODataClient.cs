@@ -395,7 +395,7 @@ namespace ValvaTo.Select.Api.Core
         {
             return Helper.InvokeSynchronously(() =>
             {
-                return CallOnHttpODataClient(context, (client) => client.MonitorJobAsync(asyncJob), false);
+                return MonitorJobAsync(context, asyncJob);
             });
         }
 
