@@ -254,6 +254,11 @@ namespace ValvaTo.Select.Api.Core
             // the context does not know about.
             Helper.CheckEntityState(context, entity, true, out isAttached, requestInfo);
 
+            if (!isAttached)
+            {
+                context.Attach(entity);
+            }
+
             context.DeleteObject(entity);
             context.SaveChanges();
         }
