@@ -111,7 +111,8 @@ namespace ValvaTo.Select.Api.Core.Serializers.Json
             public override IODataBuilderProvider GetObjectValueBuilderProvider(string key)
             {
                 // This runs before the object is created if "details" or "innererror" is the first
-                // key, so Value can still be null here and reading its members would throw.
+                // key, so the error is created here when Value is still null.
+                this.Value = this.Value ?? new ODataError();
                 var odataError = (ODataError)this.Value;
 
                 switch (key)
