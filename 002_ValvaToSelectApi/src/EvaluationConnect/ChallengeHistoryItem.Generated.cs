@@ -31,11 +31,13 @@ namespace ValvaTo.Select.Api.EvaluationConnect
             if (serializerContext.Options.SerializeReadOnlyProperties)
             {
                 if (oDataChangeTracking == null || oDataChangeTracking.HasPropertyChanged(@"By"))
+                {
                     writer.NamedProperty("By");
-                // The serializer is picked from the runtime type of By so a subclass uses its own
-                // writer; when By is null the UserInfo serializer is used, since null has no type
-                // of its own.
-                serializerContext.TypeSerializerFactory.GetSerializer(value.By != null ? value.By.GetType() : typeof(global::ValvaTo.Select.Api.EvaluationConnect.UserInfo), "json").Serialize(serializerContext, value.By, writer, typeof(global::ValvaTo.Select.Api.EvaluationConnect.UserInfo), null, false);
+                    // The serializer is picked from the runtime type of By so a subclass uses its own
+                    // writer; when By is null the UserInfo serializer is used, since null has no type
+                    // of its own.
+                    serializerContext.TypeSerializerFactory.GetSerializer(value.By != null ? value.By.GetType() : typeof(global::ValvaTo.Select.Api.EvaluationConnect.UserInfo), "json").Serialize(serializerContext, value.By, writer, typeof(global::ValvaTo.Select.Api.EvaluationConnect.UserInfo), null, false);
+                }
             }
 
             if (serializerContext.Options.SerializeReadOnlyProperties)
