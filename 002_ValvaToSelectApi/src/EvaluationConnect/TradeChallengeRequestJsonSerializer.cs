@@ -24,11 +24,11 @@ namespace ValvaTo.Select.Api.EvaluationConnect
 			// Only a patch with a change-tracking value limits output to changed properties.
 			// Otherwise change stays null and every guarded property below is written.
 			var change = serializerContext.IsPatch ? value as IDssChangeTracking : null;
-			if (change == null || change.HasPropertyChanged("Instrument")) { writer.NamedProperty("Instrument"); }
+			if (change == null || change.HasPropertyChanged("Instrument")) { writer.NamedProperty("Instrument");
 			// The serializer is picked from the runtime type, so a subclass of
 			// InstrumentIdentifier is written with its own fields. A null instrument falls back to
 			// the declared type, which still needs a serializer to resolve.
-			serializerContext.TypeSerializerFactory.GetSerializer((value.Instrument == null ? typeof(ValvaTo.Select.Api.Content.InstrumentIdentifier) : value.Instrument.GetType()), "json", false).Serialize(serializerContext, value.Instrument, writer, typeof(ValvaTo.Select.Api.Content.InstrumentIdentifier), null, false);
+			serializerContext.TypeSerializerFactory.GetSerializer((value.Instrument == null ? typeof(ValvaTo.Select.Api.Content.InstrumentIdentifier) : value.Instrument.GetType()), "json", false).Serialize(serializerContext, value.Instrument, writer, typeof(ValvaTo.Select.Api.Content.InstrumentIdentifier), null, false); }
 			if (change == null || change.HasPropertyChanged("ChallengedPriceDate"))
 			{
 				writer.NamedDateTimeOffset("ChallengedPriceDate", value.ChallengedPriceDate);
@@ -101,10 +101,10 @@ namespace ValvaTo.Select.Api.EvaluationConnect
 					writer.NamedString("ChallengedPriceType", value.ChallengedPriceType.ToString());
 				}
 			}
-			if (change == null || change.HasPropertyChanged("Broker")) { writer.NamedProperty("Broker"); }
-			serializerContext.TypeSerializerFactory.GetSerializer((value.Broker == null ? typeof(BrokerInfo) : value.Broker.GetType()), "json", false).Serialize(serializerContext, value.Broker, writer, typeof(BrokerInfo), null, false);
-			if (change == null || change.HasPropertyChanged("Price")) { writer.NamedProperty("Price"); }
-			serializerContext.TypeSerializerFactory.GetSerializer((value.Price == null ? typeof(PricePoint) : value.Price.GetType()), "json", false).Serialize(serializerContext, value.Price, writer, typeof(PricePoint), null, false);
+			if (change == null || change.HasPropertyChanged("Broker")) { writer.NamedProperty("Broker");
+			serializerContext.TypeSerializerFactory.GetSerializer((value.Broker == null ? typeof(BrokerInfo) : value.Broker.GetType()), "json", false).Serialize(serializerContext, value.Broker, writer, typeof(BrokerInfo), null, false); }
+			if (change == null || change.HasPropertyChanged("Price")) { writer.NamedProperty("Price");
+			serializerContext.TypeSerializerFactory.GetSerializer((value.Price == null ? typeof(PricePoint) : value.Price.GetType()), "json", false).Serialize(serializerContext, value.Price, writer, typeof(PricePoint), null, false); }
 			if (change == null || change.HasPropertyChanged("PriceType"))
 			{
 				if (value.PriceType == default(PriceType))
