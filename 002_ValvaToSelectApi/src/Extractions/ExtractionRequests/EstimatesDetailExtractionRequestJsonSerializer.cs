@@ -47,24 +47,24 @@ namespace ValvaTo.Select.Api.Extractions.ExtractionRequests
             if (tracker == null || tracker.HasPropertyChanged("IdentifierList"))
             {
                 writer.NamedProperty("IdentifierList");
-            }
 
-            // The serializer is chosen from the runtime type, so a derived identifier list keeps
-            // its own fields; a null value falls back to the base type.
-            serializerContext.TypeSerializerFactory.GetSerializer
-                (value.IdentifierList == null ? typeof(InstrumentIdentifierListBase) : value.IdentifierList.GetType(), "json", false).Serialize(
-                serializerContext, value.IdentifierList, writer, typeof(InstrumentIdentifierListBase), null, false);
+                // The serializer is chosen from the runtime type, so a derived identifier list keeps
+                // its own fields; a null value falls back to the base type.
+                serializerContext.TypeSerializerFactory.GetSerializer
+                    (value.IdentifierList == null ? typeof(InstrumentIdentifierListBase) : value.IdentifierList.GetType(), "json", false).Serialize(
+                    serializerContext, value.IdentifierList, writer, typeof(InstrumentIdentifierListBase), null, false);
+            }
 
             if (tracker == null || tracker.HasPropertyChanged("Condition"))
             {
                 writer.NamedProperty("Condition");
-            }
 
-            // As with the identifier list, the concrete condition type picks the serializer, and
-            // null falls back to the declared type.
-            serializerContext.TypeSerializerFactory.GetSerializer
-                (value.Condition == null ? typeof(ValvaTo.Select.Api.Extractions.ReportTemplates.EstimatesDetailCondition) : value.Condition.GetType(), "json", false).Serialize(
-                serializerContext, value.Condition, writer, typeof(ValvaTo.Select.Api.Extractions.ReportTemplates.EstimatesDetailCondition), null, false);
+                // As with the identifier list, the concrete condition type picks the serializer, and
+                // null falls back to the declared type.
+                serializerContext.TypeSerializerFactory.GetSerializer
+                    (value.Condition == null ? typeof(ValvaTo.Select.Api.Extractions.ReportTemplates.EstimatesDetailCondition) : value.Condition.GetType(), "json", false).Serialize(
+                    serializerContext, value.Condition, writer, typeof(ValvaTo.Select.Api.Extractions.ReportTemplates.EstimatesDetailCondition), null, false);
+            }
         }
 
         public override IODataBuilderProvider GetBuilderProvider(ITypeSerializerContext serializerContext, object existingObject)
@@ -109,7 +109,7 @@ namespace ValvaTo.Select.Api.Extractions.ExtractionRequests
 
                 // Names not handled here go to the base builder, which decides how to treat
                 // unknown properties.
-                return base.Add(name, value, ref oDataObjectBuilder);
+                return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
 
             public override IODataBuilderProvider GetObjectValueBuilderProvider(string key)
