@@ -96,7 +96,7 @@ namespace ValvaTo.Select.Api.Extractions.ExtractionRequests
 
             /// <summary>
             /// Converts the parsed value to a string through the context's formatter. Unknown names
-            /// go to the base builder with throwing forced on.
+            /// go to the base builder with the caller's throwOnException setting.
             /// </summary>
             public override bool Add(string name, object value, ref IODataObjectBuilder oDataObjectBuilder, bool throwOnException = true)
             {
@@ -109,7 +109,7 @@ namespace ValvaTo.Select.Api.Extractions.ExtractionRequests
                         oDataObjectBuilder = this;
                         return true;
                     default:
-                        return base.Add(name, value, ref oDataObjectBuilder, true);
+                        return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
                 }
             }
 
