@@ -120,11 +120,15 @@ namespace ValvaTo.Select.Api.Extractions.ExtractionRequests {
                 }
             }
             if (dssDomainObj == null || dssDomainObj.HasPropertyChanged("IdentifierList"))
+            {
                 writer.NamedProperty("IdentifierList");
-            serializerContext.TypeSerializerFactory.GetSerializer((value.IdentifierList != null) ? value.IdentifierList.GetType() : typeof(SubjectIdentifierList), "json", false).Serialize(serializerContext, value.IdentifierList, writer, typeof(SubjectIdentifierList), (ISelectExpandAdapter)null, false);
+                serializerContext.TypeSerializerFactory.GetSerializer((value.IdentifierList != null) ? value.IdentifierList.GetType() : typeof(SubjectIdentifierList), "json", false).Serialize(serializerContext, value.IdentifierList, writer, typeof(SubjectIdentifierList), (ISelectExpandAdapter)null, false);
+            }
             if (dssDomainObj == null || dssDomainObj.HasPropertyChanged("Condition"))
+            {
                 writer.NamedProperty("Condition");
-            serializerContext.TypeSerializerFactory.GetSerializer((value.Condition != null) ? value.Condition.GetType() : typeof(RatingsCondition), "json", false).Serialize(serializerContext, value.Condition, writer, typeof(RatingsCondition), (ISelectExpandAdapter)null, false);
+                serializerContext.TypeSerializerFactory.GetSerializer((value.Condition != null) ? value.Condition.GetType() : typeof(RatingsCondition), "json", false).Serialize(serializerContext, value.Condition, writer, typeof(RatingsCondition), (ISelectExpandAdapter)null, false);
+            }
         }
 
         /// <summary>
