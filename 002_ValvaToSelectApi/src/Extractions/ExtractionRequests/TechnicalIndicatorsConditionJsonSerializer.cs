@@ -140,9 +140,8 @@ namespace ValvaTo.Select.Api.Extractions.ExtractionRequests
 						oDataObjectBuilder = this;
 						return true;
 				}
-				// Unknown keys go to the base builder with throwing forced on, which ignores the
-				// caller's throwOnException.
-				return base.Add(name, value, ref oDataObjectBuilder, true);
+				// Unknown keys go to the base builder with the caller's throwOnException.
+				return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
 			}
 			
 			/// <summary>
