@@ -76,9 +76,9 @@ namespace ValvaTo.Select.Api.Extractions.ExtractionRequests
                         return true;
                     }
                 default:
-                    // Unknown names go to the base builder, but throwOnException is not forwarded,
-                    // so the base default applies.
-                    return base.Add(name, value, ref oDataObjectBuilder);
+                    // Unknown names go to the base builder together with the caller's
+                    // throwOnException flag.
+                    return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
 	}
 	
