@@ -107,9 +107,8 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
                         return true;
                 }
 
-                // throwOnException is not passed on, so the base call always uses its default
-                // behaviour.
-                return base.Add(name, value, ref oDataObjectBuilder);
+                // throwOnException is passed on, so the base call honours the caller's choice.
+                return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
 
             /// <summary>Gets the property value builder provider for properties of the object being built.</summary>
