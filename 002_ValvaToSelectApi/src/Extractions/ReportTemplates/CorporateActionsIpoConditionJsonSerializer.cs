@@ -130,8 +130,8 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
                         oDataObjectBuilder = this;
                         return true;
                 }
-                // Unknown names go to the base builder with throwing forced on.
-                return base.Add(name, value, ref oDataObjectBuilder, true);
+                // Unknown names go to the base builder with the caller's throwing choice.
+                return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
             public override IODataBuilderProvider GetObjectValueBuilderProvider(string key)
             {
