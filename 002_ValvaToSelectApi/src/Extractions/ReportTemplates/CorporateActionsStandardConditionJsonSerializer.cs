@@ -379,9 +379,9 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
                         oDataObjectBuilder = this;
                         return true;
                 }
-                // Names not listed above go to the base builder. Its throwOnException default is
-                // used here, not the value passed in by the caller.
-                return base.Add(name, value, ref oDataObjectBuilder);
+                // Names not listed above go to the base builder, with the throwOnException value
+                // passed in by the caller.
+                return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
 
             /// <summary>
