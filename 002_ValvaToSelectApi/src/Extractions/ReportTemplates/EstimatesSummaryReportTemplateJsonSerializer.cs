@@ -388,7 +388,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
                         return true;
                     default:
                         // Unlisted names are handed to the base builder.
-                        return base.Add(name, value, ref oDataObjectBuilder);
+                        return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
                 }
             }
 
