@@ -82,9 +82,9 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
                         return true;
                 }
 
-                // Names other than the three known ones go to the base builder. Note that
-                // throwOnException is not passed on, so the base default applies.
-                return base.Add(name, value, ref oDataObjectBuilder);
+                // Names other than the three known ones go to the base builder, together with
+                // the caller's throwOnException.
+                return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
 
             public override IODataBuilderProvider GetObjectValueBuilderProvider(string key)
