@@ -305,7 +305,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
                         return true;
                     default:
                         // Unknown names are left to the base builder.
-                        return base.Add(name, value, ref oDataObjectBuilder);
+                        return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
                 }
             }
 
