@@ -73,8 +73,8 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
                         return true;
                 }
 
-                // Unknown names go to the base builder, and throwOnException is not passed on.
-                return base.Add(name, value, ref oDataObjectBuilder);
+                // Unknown names go to the base builder, and throwOnException is passed on.
+                return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
 
             public override global::ValvaTo.Select.Core.RestApi.Serializers.IODataBuilderProvider GetObjectValueBuilderProvider(string key)
