@@ -49,7 +49,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
 			
 			/// <summary>
 			/// Each known flag is converted with ConvertToBoolean onto the condition, which is
-			/// created on first use. Unknown names go to the base builder without throwOnException.
+			/// created on first use. Unknown names go to the base builder with throwOnException.
 			/// </summary>
 			public override bool Add(string name, object value, ref IODataObjectBuilder oDataObjectBuilder, bool throwOnException = true)
 			{
@@ -72,7 +72,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
 					oDataObjectBuilder = this;
 					return true;
 				}
-				return base.Add(name, value, ref oDataObjectBuilder);
+				return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
 			}
 			
 			/// <summary>
