@@ -155,7 +155,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates {
                         }
                 }
                 // Any name not matched above is handed to the base builder to decide.
-                return base.Add(name, value, ref oDataObjectBuilder);
+                return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
 
             /// <summary>
