@@ -353,7 +353,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
 
                 // Names not listed above are handed to the base builder, which decides how to
                 // treat them.
-                return base.Add(name, value, ref oDataObjectBuilder);
+                return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
 
             /// <summary>
