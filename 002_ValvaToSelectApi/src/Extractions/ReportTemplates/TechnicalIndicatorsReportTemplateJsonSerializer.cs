@@ -305,8 +305,8 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
                     oDataObjectBuilder = this;
                     return true;
             }
-            // throwOnException is not forwarded here, so the base call runs with its own default.
-            return base.Add(name, value, ref oDataObjectBuilder);
+            // throwOnException is forwarded so the base call honours the caller's choice.
+            return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
 
             /// <summary>
