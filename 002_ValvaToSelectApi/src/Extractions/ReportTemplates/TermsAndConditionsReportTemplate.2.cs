@@ -12,7 +12,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates {
     /// <KeyProperties>
     /// ReportTemplateId (type: Edm.String)
     /// </KeyProperties>
-    [EntitySetAttribute("TimeSeriesReportTemplates")]
+    [EntitySetAttribute("TermsAndConditionsReportTemplates")]
     [KeyAttribute("ReportTemplateId")]
     [TypeSerializerAttribute(typeof(TermsAndConditionsReportTemplateJsonSerializer), "json")]
     public class TermsAndConditionsReportTemplate : ReportTemplate {
