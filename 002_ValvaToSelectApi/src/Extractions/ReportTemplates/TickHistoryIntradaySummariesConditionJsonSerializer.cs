@@ -403,9 +403,9 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
                             }
 
                     default:
-                        // throwOnException is not passed on, so the base call always uses its
-                        // default of true, even while parsing.
-                        return base.Add(name, value, ref oDataObjectBuilder);
+                        // throwOnException is passed on, so the base call follows the same
+                        // deserialization or parsing behaviour as this builder.
+                        return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
                 }
             }
 
