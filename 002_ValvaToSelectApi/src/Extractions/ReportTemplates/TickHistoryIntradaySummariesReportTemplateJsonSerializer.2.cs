@@ -342,9 +342,8 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates {
                         oDataObjectBuilder = this;
                         return true;
                 }
-                // Unknown names always reach the base with throwOnException set to true, whatever
-                // the caller passed.
-                return base.Add(name, value, ref oDataObjectBuilder, true);
+                // Unknown names reach the base with the throwOnException value the caller passed.
+                return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
             
             /// <summary>
