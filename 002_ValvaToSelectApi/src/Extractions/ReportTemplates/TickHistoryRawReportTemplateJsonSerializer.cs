@@ -451,9 +451,8 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
                             }
 
                     default:
-                        // As in the condition builder, throwOnException is not passed on to the
-                        // base call.
-                        return base.Add(name, value, ref oDataObjectBuilder);
+                        // throwOnException is passed on to the base call.
+                        return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
                 }
             }
 
