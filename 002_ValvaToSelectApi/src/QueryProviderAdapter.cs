@@ -139,9 +139,9 @@ namespace ValvaTo.Select.Api
             {
                 throw new ArgumentNullException("expression");
             }
-            // Forwards to the static helper with this provider, so the element type is worked out
+            // Forwards to the static helper with the adaptee, so the element type is worked out
             // from the expression itself rather than passed in.
-            return Execute(this, expression);
+            return Execute(Adaptee, expression);
         }
         
         /// <summary>
