@@ -160,9 +160,9 @@ namespace ValvaTo.Select.Api.Search
                         return true;
                 }
 
-                // throwOnException is not forwarded, so the base call runs with its own default
+                // throwOnException is forwarded, so the base call uses the caller's choice
                 // for that flag.
-                return base.Add(name, value, ref oDataObjectBuilder);
+                return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
 
             /// <summary>
