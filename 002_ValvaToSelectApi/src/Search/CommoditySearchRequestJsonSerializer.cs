@@ -713,9 +713,9 @@ namespace ValvaTo.Select.Api.Search
                         oDataObjectBuilder = this;
                         return true;
                 }
-                // Names not listed above are handed to the base class; the caller's
-                // throwOnException argument is not forwarded, and true is passed in its place.
-                return base.Add(name, value, ref oDataObjectBuilder, throwOnException: true);
+                // Names not listed above are handed to the base class together with the caller's
+                // throwOnException argument.
+                return base.Add(name, value, ref oDataObjectBuilder, throwOnException: throwOnException);
             }
             /// <summary>
             /// Supplies the nested builder for properties whose JSON value is an object or array
