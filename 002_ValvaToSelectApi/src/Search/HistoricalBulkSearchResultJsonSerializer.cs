@@ -124,9 +124,9 @@ namespace ValvaTo.Select.Api.Search
                         return true;
 
                 }
-                // Names not matched above are left to the base builder, which always receives
-                // throwOnException as true, whatever the caller passed.
-                return base.Add(name, value, ref oDataObjectBuilder, true);
+                // Names not matched above are left to the base builder, which receives
+                // throwOnException as the caller passed it.
+                return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
             public override IODataBuilderProvider GetObjectValueBuilderProvider(string key)
             {
