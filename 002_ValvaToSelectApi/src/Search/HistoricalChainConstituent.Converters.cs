@@ -209,8 +209,8 @@ namespace ValvaTo.Select.Api.Search
                         oDataObjectBuilder = this;
                         return true;
                     default:
-                        // Names not listed here go to the base builder with throwing forced on.
-                        return base.Add(name, value, ref oDataObjectBuilder, true);
+                        // Names not listed here go to the base builder with the caller's throwing choice.
+                        return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
                 }
             }
 
