@@ -95,9 +95,9 @@ namespace ValvaTo.Select.Api.Search
                         oDataObjectBuilder = this;
                         return true;
                     default:
-                        // Unrecognised names go to the base builder, which is always told to
-                        // throw.
-                        return base.Add(name, value, ref oDataObjectBuilder, true);
+                        // Unrecognised names go to the base builder, which is told whether to
+                        // throw by the caller.
+                        return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
                 }
             }
 
