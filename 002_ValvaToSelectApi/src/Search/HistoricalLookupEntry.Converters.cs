@@ -72,8 +72,8 @@ namespace ValvaTo.Select.Api.Search
                         return true;
                     default:
                         // Names other than Code and Name are passed to the base builder with
-                        // throwOnException forced to true.
-                        return base.Add(name, value, ref oDataObjectBuilder, true);
+                        // the caller's throwOnException.
+                        return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
                 }
             }
 
