@@ -135,8 +135,8 @@ namespace ValvaTo.Select.Api.Search
 
                     default:
 
-                        // throwOnException is not forwarded, so the base call uses its default.
-                        return base.Add(name, value, ref oDataObjectBuilder);
+                        // throwOnException is forwarded, so the base call honours the caller's choice.
+                        return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
                 }
 
 	        }
