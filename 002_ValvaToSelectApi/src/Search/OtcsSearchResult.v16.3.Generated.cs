@@ -240,8 +240,8 @@ namespace ValvaTo.Select.Api.Search
 
                     default:
 
-                        // throwOnException is not forwarded, so the base call uses its default.
-                        return base.Add(name, value, ref oDataObjectBuilder);
+                        // throwOnException is forwarded to the base call.
+                        return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
                 }
 
 	        }
