@@ -118,9 +118,9 @@ namespace ValvaTo.Select.Api.Usage
                         oDataObjectBuilder = this;
                         return true;
                 }
-                // Anything not matched above is passed to the base builder with its default error
-                // behaviour, not the caller's throwOnException value.
-                return base.Add(name, value, ref oDataObjectBuilder);
+                // Anything not matched above is passed to the base builder with the caller's
+                // throwOnException value.
+                return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
             public override IODataBuilderProvider GetObjectValueBuilderProvider(string key)
             {
