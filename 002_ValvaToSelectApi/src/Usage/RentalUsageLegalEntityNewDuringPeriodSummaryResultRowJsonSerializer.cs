@@ -41,8 +41,8 @@ namespace ValvaTo.Select.Api.Usage {
                         return true;
                     }
                 }
-                // Names other than Count go to the base builder, which is told to throw.
-                return base.Add(name, value, ref oDataObjectBuilder, true);
+                // Names other than Count go to the base builder, which is passed the caller's throw flag.
+                return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
             public override ValvaTo.Select.Core.RestApi.Serializers.IODataBuilderProvider GetObjectValueBuilderProvider(string key) {
                 return base.GetObjectValueBuilderProvider(key);
