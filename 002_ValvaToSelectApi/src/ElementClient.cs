@@ -113,7 +113,7 @@ namespace ValvaTo.Select.Api
             			return true;
             		}
             	}
-            	return base.Add(name, value, ref oDataObjectBuilder);
+            	return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
             
             public override global::ValvaTo.Select.Core.RestApi.Serializers.IODataBuilderProvider GetObjectValueBuilderProvider(string key)

@@ -280,7 +280,7 @@ namespace ValvaTo.Select.Api.Authentication
                         ((ValvaTo.Select.Api.Authentication.Credentials)this.Value).Password = this.SerializerContext.PrimitiveValueFormatter.ConvertToString(value);
                         oDataObjectBuilder = this;
                         return true;
-                    default: return base.Add(name, value, ref oDataObjectBuilder);
+                    default: return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
                 }
             }
 
@@ -393,7 +393,7 @@ namespace ValvaTo.Select.Api.Authentication
                         ((ValvaTo.Select.Api.Authentication.ValidateTokenResult)this.Value).Expires = this.SerializerContext.PrimitiveValueFormatter.ConvertToDateTimeOffset(value);
                         oDataObjectBuilder = this;
                         return true;
-                    default: return base.Add(name, value, ref oDataObjectBuilder);
+                    default: return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
                 }
             }
 

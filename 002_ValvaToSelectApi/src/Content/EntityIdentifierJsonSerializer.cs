@@ -143,7 +143,7 @@ namespace ValvaTo.Select.Api.Content
 				}
 				// Names not listed above, such as ValidatedEntity or InstrumentIdentifier fields,
 				// are left to the base builder.
-				return base.Add(name, value, ref oDataObjectBuilder);
+				return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
 			}
 
 			/// <summary>

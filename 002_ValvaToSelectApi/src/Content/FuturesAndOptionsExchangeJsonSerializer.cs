@@ -83,7 +83,7 @@ namespace ValvaTo.Select.Api.Content
                     default:
                         // The caller's throwOnException is not passed on, so the base call uses
                         // its own default.
-                        return base.Add(name, value, ref oDataObjectBuilder);
+                        return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
                 }
             }
 

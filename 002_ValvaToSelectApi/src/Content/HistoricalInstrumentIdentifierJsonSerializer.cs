@@ -203,7 +203,7 @@ namespace ValvaTo.Select.Api.Content
                     // its default of true.
                     default:
                     {
-                        return base.Add(name, value, ref oDataObjectBuilder);
+                        return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
                     }
                 }
             }

@@ -146,7 +146,7 @@ namespace ValvaTo.Select.Api.Content
 
 				}
 				// Names not listed above go to the base builder.
-				return base.Add(name, value, ref oDataObjectBuilder);
+				return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
 			}
 
 			/// <summary>

@@ -234,7 +234,7 @@ namespace ValvaTo.Select.Api.Content
                     // is not forwarded.
                     default:
                     {
-                        return base.Add(name, value, ref oDataObjectBuilder);
+                        return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
                     }
                 }
             }

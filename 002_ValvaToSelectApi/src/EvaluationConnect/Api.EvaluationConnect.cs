@@ -218,7 +218,7 @@ namespace ValvaTo.Select.Api.EvaluationConnect
                         oDataObjectBuilder = this;
                         return true;
                     default:
-                        return base.Add(name, value, ref oDataObjectBuilder);
+                        return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
                 }
             }
 
@@ -430,7 +430,7 @@ namespace ValvaTo.Select.Api.EvaluationConnect
                         oDataObjectBuilder = this;
                         return true;
                     default:
-                        return base.Add(name, value, ref oDataObjectBuilder);
+                        return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
                 }
             }
 
@@ -615,7 +615,7 @@ namespace ValvaTo.Select.Api.EvaluationConnect
             /// <returns><c>true</c> if the property could be set.</returns>
             public override bool Add(string name, object value, ref ValvaTo.Select.Core.RestApi.Serializers.IODataObjectBuilder oDataObjectBuilder, bool throwOnException = true)
             {
-                return base.Add(name, value, ref oDataObjectBuilder);
+                return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
 
             /// <summary>

@@ -124,7 +124,7 @@ namespace ValvaTo.Select.Api.EvaluationConnect
     
                 // Unmatched names, such as annotations or unknown fields, are handled by the base
                 // class. throwOnException is not passed on, so the base call gets its own default.
-                return base.Add(name, value, ref oDataObjectBuilder);
+                return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
     
             public override IODataBuilderProvider GetObjectValueBuilderProvider(string key)

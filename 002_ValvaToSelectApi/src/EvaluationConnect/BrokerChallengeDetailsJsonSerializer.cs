@@ -127,7 +127,7 @@ namespace ValvaTo.Select.Api.EvaluationConnect
                 }
 
                 // throwOnException is not forwarded, so the base uses its own default.
-                return base.Add(name, value, ref oDataObjectBuilder);
+                return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
 
 

@@ -207,7 +207,7 @@ namespace ValvaTo.Select.Api.EvaluationConnect
                         oDataObjectBuilder = this;
                         return true;
                 }
-                return base.Add(name, value, ref oDataObjectBuilder);
+                return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
             /// <summary>
             /// Only Instrument, Attachments and Broker hold nested objects; Price is a decimal here

@@ -103,7 +103,7 @@ namespace ValvaTo.Select.Api.EvaluationConnect
                         }
                 }
     
-                return base.Add(name, value, ref oDataObjectBuilder);
+                return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
     
             public override IODataBuilderProvider GetObjectValueBuilderProvider(string key)

@@ -131,7 +131,7 @@ namespace ValvaTo.Select.Api.EvaluationConnect
                     default:
                         // Names not listed here, such as annotations or unknown fields, go to the
                         // base class.
-                        return base.Add(name, value, ref oDataObjectBuilder);
+                        return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
                 }
             }
 

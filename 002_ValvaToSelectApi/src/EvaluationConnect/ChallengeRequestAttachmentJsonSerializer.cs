@@ -54,7 +54,7 @@ namespace ValvaTo.Select.Api.EvaluationConnect
                         return true;
                 }
                 // Unknown names go to the base class, again without the throwOnException argument.
-                return base.Add(name, value, ref oDataObjectBuilder);
+                return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
 
             public override IODataBuilderProvider GetObjectValueBuilderProvider(string key)

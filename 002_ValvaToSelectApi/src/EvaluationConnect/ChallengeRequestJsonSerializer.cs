@@ -144,7 +144,7 @@ namespace ValvaTo.Select.Api.EvaluationConnect
                         return true;
                 }
                 // throwOnException is not passed on, so the base call runs with its own default.
-                return base.Add(name, value, ref oDataObjectBuilder);
+                return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
 
             /// <summary>

@@ -81,7 +81,7 @@ namespace ValvaTo.Select.Api.EvaluationConnect
                         ((DeepDiveChallengeDetails)Value).ClientPreferredPrice = SerializerContext.PrimitiveValueFormatter.ConvertToDecimal(value);
                         return true;
                     default:
-                        return base.Add(name, value, ref oDataObjectBuilder);
+                        return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
                 }
             }
 

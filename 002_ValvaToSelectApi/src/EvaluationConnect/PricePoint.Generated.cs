@@ -108,7 +108,7 @@ namespace ValvaTo.Select.Api.EvaluationConnect
                         ((PricePoint)Value).At = SerializerContext.PrimitiveValueFormatter.ConvertToDateTimeOffset(value);
                         return true;
                     default:
-                        return base.Add(name, value, ref oDataObjectBuilder);
+                        return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
                 }
             }
 

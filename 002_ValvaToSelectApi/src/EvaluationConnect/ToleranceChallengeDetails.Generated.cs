@@ -108,7 +108,7 @@ namespace ValvaTo.Select.Api.EvaluationConnect
                         ((ToleranceChallengeDetails)Value).PreviousValuationPrice = SerializerContext.PrimitiveValueFormatter.ConvertToDecimal(value);
                         return true;
                     default:
-                        return base.Add(name, value, ref oDataObjectBuilder);
+                        return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
                 }
             }
 

@@ -134,7 +134,7 @@ namespace ValvaTo.Select.Api.EvaluationConnect
                     {
                         // Names not listed above go to the base builder, which decides whether an
                         // unknown property is kept, ignored or rejected.
-                        return base.Add(name, value, ref oDataObjectBuilder);
+                        return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
                     }
                 }
             }

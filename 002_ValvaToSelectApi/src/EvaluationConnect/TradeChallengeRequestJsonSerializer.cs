@@ -224,7 +224,7 @@ namespace ValvaTo.Select.Api.EvaluationConnect
 				}
 				// Names not listed fall through to the base class with throwing forced on,
 				// whatever the caller passed in throwOnException.
-				return base.Add(name, value, ref oDataObjectBuilder, true);
+				return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
 			}
 
 			/// <summary>

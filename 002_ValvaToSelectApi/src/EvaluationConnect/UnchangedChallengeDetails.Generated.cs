@@ -108,7 +108,7 @@ namespace ValvaTo.Select.Api.EvaluationConnect
                         ((UnchangedChallengeDetails)Value).TradingDaysUnchanged = SerializerContext.PrimitiveValueFormatter.ConvertToInt32(value);
                         return true;
                     default:
-                        return base.Add(name, value, ref oDataObjectBuilder);
+                        return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
                 }
             }
 

@@ -161,7 +161,7 @@ namespace ValvaTo.Select.Api.EvaluationConnect
 
                 // Names not listed here go to the base builder, which covers members this type
                 // does not declare.
-                return base.Add(name, value, ref oDataObjectBuilder);
+                return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
 
             /// <summary>

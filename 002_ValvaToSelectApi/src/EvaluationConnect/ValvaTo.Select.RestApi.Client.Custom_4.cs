@@ -111,7 +111,7 @@ namespace ValvaTo.Select.Api.EvaluationConnect {
                         // Names not listed above go to the base builder. The throwOnException
                         // argument received here is not passed on, so the base call uses its own
                         // default.
-                        return base.Add(name, value, ref oDataObjectBuilder);
+                        return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
                 }
             }
 
@@ -307,7 +307,7 @@ namespace ValvaTo.Select.Api.EvaluationConnect {
                     default:
                         // Unknown names are delegated without the throwOnException flag, so the
                         // base default decides whether they throw.
-                        return base.Add(name, value, ref oDataObjectBuilder);
+                        return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
                 }
             }
 

@@ -224,7 +224,7 @@ namespace ValvaTo.Select.Api.EvaluationConnect
                     {
                         // Names not handled above fall through to the base builder, which decides
                         // what an unknown property does.
-                        return base.Add(name, value, ref oDataObjectBuilder);
+                        return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
                     }
                 }
             }

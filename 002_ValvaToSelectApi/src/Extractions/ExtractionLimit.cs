@@ -136,7 +136,7 @@ namespace ValvaTo.Select.Api.Extractions
                         oDataObjectBuilder = this;
                         return true;
                     default:
-                        return base.Add(name, value, ref oDataObjectBuilder);
+                        return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
                 }
             }
             

@@ -131,7 +131,7 @@ namespace ValvaTo.Select.Api.Jobs
                     default:
                         // Names not listed here fall to the base builder with throwOnException
                         // forced to true, whatever the caller passed.
-                        return base.Add(name, value, ref oDataObjectBuilder, true);
+                        return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
                 }
             }
 

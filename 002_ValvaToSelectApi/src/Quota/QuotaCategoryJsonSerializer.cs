@@ -63,7 +63,7 @@ namespace ValvaTo.Select.Api.Quota
                         return true;
                     default:
                         // Unknown property names fall through to the base builder.
-                        return base.Add(name, value, ref oDataObjectBuilder);
+                        return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
                 }
             }
 

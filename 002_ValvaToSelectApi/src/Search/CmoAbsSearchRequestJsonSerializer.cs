@@ -233,7 +233,7 @@ namespace ValvaTo.Select.Api.Search
 
                 // Names not listed here fall through to the base builder; throwOnException is not
                 // passed on, so the base default applies.
-                return base.Add(name, value, ref oDataObjectBuilder);
+                return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
 
             /// <summary>

@@ -227,7 +227,7 @@ namespace ValvaTo.Select.Api.Search
 				     oDataObjectBuilder = this;
 				    return true;
 				}
-                return base.Add(name, value, ref oDataObjectBuilder);
+                return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
            
         

@@ -407,7 +407,7 @@ namespace ValvaTo.Select.Api.Search
                 // forced to true, whatever the caller passed in. Any handling of unknown or
                 // inherited names therefore rests on the base class, and the caller's choice not
                 // to throw does not reach it.
-                return base.Add(name, value, ref oDataObjectBuilder, true);
+                return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
         
             /// <summary>

@@ -235,7 +235,7 @@ namespace ValvaTo.Select.Api.Search
 				}
                 // Unknown property names fall through to the base builder. The throwOnException
                 // argument is not forwarded, so the base default applies.
-                return base.Add(name, value, ref oDataObjectBuilder);
+                return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
            
         

@@ -247,7 +247,7 @@ namespace ValvaTo.Select.Api.Search
 				// Names not matched above go to the base builder. So a property string misspelled
 				// here or in SerializeProperties is not assigned by this switch, and its value
 				// never reaches the matching field.
-				return base.Add(name, value, ref oDataObjectBuilder);
+				return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
 			}
 		
 			public override IODataBuilderProvider GetObjectValueBuilderProvider(string key)

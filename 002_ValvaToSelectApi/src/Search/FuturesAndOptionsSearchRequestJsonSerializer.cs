@@ -356,7 +356,7 @@ namespace ValvaTo.Select.Api.Search
                 }
 
                 // throwOnException is not passed on, so the base call always uses its default.
-                return base.Add(name, value, ref oDataObjectBuilder);
+                return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
 
             // Summary:

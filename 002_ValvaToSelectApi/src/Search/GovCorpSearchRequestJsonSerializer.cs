@@ -392,7 +392,7 @@ namespace ValvaTo.Select.Api.Search
 
                 // Names not listed above go to the base builder, with throwOnException always
                 // true, whatever the caller passed.
-                return base.Add(name, value, ref oDataObjectBuilder, true);
+                return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
 
             /// <summary>

@@ -363,7 +363,7 @@ namespace ValvaTo.Select.Api.Search
 
                 // Names not listed above go to the base builder, which always throws on failure
                 // here because true is passed, whatever the caller asked for.
-                return base.Add(name, value, ref oDataObjectBuilder, true);
+                return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
 
             public override IODataBuilderProvider GetObjectValueBuilderProvider(string key)

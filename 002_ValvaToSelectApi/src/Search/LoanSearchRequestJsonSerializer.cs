@@ -297,7 +297,7 @@ namespace ValvaTo.Select.Api.Search
 
                 // Names not listed here go to the base builder. The base is called without
                 // throwOnException, so its default of true applies whatever this call was given.
-                return base.Add(name, value, ref oDataObjectBuilder);
+                return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
 
             /// <summary>

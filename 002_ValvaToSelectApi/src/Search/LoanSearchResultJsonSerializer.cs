@@ -338,7 +338,7 @@ namespace ValvaTo.Select.Api.Search
                 }
                 // Names that are not listed above, including any metadata annotations, are handled
                 // by the base builder.
-                return base.Add(name, value, ref oDataObjectBuilder, true);
+                return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
             
             /// <summary>

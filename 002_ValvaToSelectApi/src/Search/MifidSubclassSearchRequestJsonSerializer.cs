@@ -115,7 +115,7 @@ namespace ValvaTo.Select.Api.Search
 
                 // Property names not handled here are passed to the base builder, without the
                 // throwOnException flag.
-                return base.Add(name, value, ref oDataObjectBuilder);
+                return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
 
             /// <summary>

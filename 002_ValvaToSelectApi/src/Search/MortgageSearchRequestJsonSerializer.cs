@@ -210,7 +210,7 @@ namespace ValvaTo.Select.Api.Search
                         return true;
                 }
 
-                return base.Add(name, value, ref oDataObjectBuilder);
+                return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
 
             /// <summary>

@@ -55,7 +55,7 @@ namespace ValvaTo.Select.Api.Search
                     default:
                         // The base builder is always called with throwOnException true, whatever
                         // the caller passed.
-                        return base.Add(name, value, ref oDataObjectBuilder, true);
+                        return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
                 }
             }
 

@@ -112,7 +112,7 @@ namespace ValvaTo.Select.Api.Search
 
                         // The throwOnException argument is not passed on, so the base call always
                         // uses its default.
-                        return base.Add(name, value, ref oDataObjectBuilder);
+                        return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
                 }
 
 	        }

@@ -91,7 +91,7 @@ namespace ValvaTo.Select.Api.Search
                     default:
                         // Unknown names go to the base builder with throwing forced on, whatever
                         // throwOnException says.
-                        return base.Add(name, value, ref oDataObjectBuilder, true);
+                        return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
                 }
             }
 

@@ -133,7 +133,7 @@ namespace ValvaTo.Select.Api.Search
             	}
             	// Names not listed here go to the base builder. That covers annotations and
             	// properties this type does not declare.
-            	return base.Add(name, value, ref oDataObjectBuilder);
+            	return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
             
             /// <summary>
@@ -295,7 +295,7 @@ namespace ValvaTo.Select.Api.Search
             			return true;
             		}
             	}
-            	return base.Add(name, value, ref oDataObjectBuilder);
+            	return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
             
             public override global::ValvaTo.Select.Core.RestApi.Serializers.IODataBuilderProvider GetObjectValueBuilderProvider(string key)
@@ -445,7 +445,7 @@ namespace ValvaTo.Select.Api.Search
             			return true;
             		}
             	}
-            	return base.Add(name, value, ref oDataObjectBuilder);
+            	return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
             
             public override global::ValvaTo.Select.Core.RestApi.Serializers.IODataBuilderProvider GetObjectValueBuilderProvider(string key)

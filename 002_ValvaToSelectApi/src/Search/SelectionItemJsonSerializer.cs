@@ -109,7 +109,7 @@ namespace ValvaTo.Select.Api.Search
                         return true;
                     }
                 }
-                return base.Add(name, value, ref oDataObjectBuilder, true);
+                return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
             
             public override IODataBuilderProvider GetObjectValueBuilderProvider(string key)

@@ -304,7 +304,7 @@ namespace ValvaTo.Select.Api.Search
 
                 // Names not listed above go to the base class, which decides whether they are kept
                 // as extended properties or rejected.
-                return base.Add(name, value, ref oDataObjectBuilder);
+                return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
 
             /// <summary>

@@ -580,7 +580,7 @@ namespace ValvaTo.Select.Api.Search
 						}
 					default:
 					{
-						return base.Add(name, value, ref oDataObjectBuilder);
+						return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
 					}
 				}
 			}

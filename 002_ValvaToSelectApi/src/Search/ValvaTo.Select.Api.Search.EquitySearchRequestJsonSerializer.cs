@@ -369,7 +369,7 @@ namespace ValvaTo.Select.Api.Search
                     // reject them. The throwOnException argument is not passed on, so the base
                     // default applies.
                     default:
-                        return base.Add(name, value, ref oDataObjectBuilder);
+                        return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
                 }
             }
 

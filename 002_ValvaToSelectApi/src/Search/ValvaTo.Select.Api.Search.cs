@@ -270,7 +270,7 @@ namespace ValvaTo.Select.Api.Search
                 // Names not matched above go to the base builder with throwOnException forced to
                 // true, whatever the caller passed. Whether an unknown name is ignored or rejected
                 // is decided there.
-                return base.Add(name, value, ref oDataObjectBuilder, true);
+                return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
 
             public override ValvaTo.Select.Core.RestApi.Serializers.IODataBuilderProvider GetObjectValueBuilderProvider(string key)

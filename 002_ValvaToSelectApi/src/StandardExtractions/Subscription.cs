@@ -161,7 +161,7 @@ namespace ValvaTo.Select.Api.StandardExtractions
                             oDataObjectBuilder = this; return true;
                         }
                     default:
-                        return base.Add(name, value, ref oDataObjectBuilder, true);
+                        return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
                 }
             }
             

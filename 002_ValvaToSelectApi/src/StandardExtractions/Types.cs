@@ -706,7 +706,7 @@ namespace ValvaTo.Select.Api.StandardExtractions
                             oDataObjectBuilder = this; return true;
                         }
                     default:
-                        return base.Add(name, value, ref oDataObjectBuilder, true);
+                        return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
                 }
             }
             
@@ -817,7 +817,7 @@ namespace ValvaTo.Select.Api.StandardExtractions
                             oDataObjectBuilder = this; return true;
                         }
                     default:
-                        return base.Add(name, value, ref oDataObjectBuilder, true);
+                        return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
                 }
             }
             

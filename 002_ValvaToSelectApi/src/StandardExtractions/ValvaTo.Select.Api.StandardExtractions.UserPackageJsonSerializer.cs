@@ -119,7 +119,7 @@ namespace ValvaTo.Select.Api.StandardExtractions
                     default:
                         // Unmatched names are handed on with throwOnException set to true,
                         // whatever the caller passed.
-                        return base.Add(name, value, ref oDataObjectBuilder, true);
+                        return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
                 }
             }
 

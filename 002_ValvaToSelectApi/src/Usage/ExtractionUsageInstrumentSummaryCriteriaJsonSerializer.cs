@@ -72,7 +72,7 @@ namespace ValvaTo.Select.Api.Usage
 
                 // Names not listed here go to the base builder, which decides how unknown
                 // properties are handled.
-                return base.Add(name, value, ref oDataObjectBuilder);
+                return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
 
             public override IODataBuilderProvider GetObjectValueBuilderProvider(string key)

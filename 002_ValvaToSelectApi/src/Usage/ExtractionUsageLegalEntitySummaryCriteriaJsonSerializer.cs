@@ -68,7 +68,7 @@ namespace ValvaTo.Select.Api.Usage
                 }
 
                 // Unrecognised names are handled by the base builder.
-                return base.Add(name, value, ref oDataObjectBuilder);
+                return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
 
             public override IODataBuilderProvider GetObjectValueBuilderProvider(string key)

@@ -79,7 +79,7 @@ namespace ValvaTo.Select.Api.Usage
                 }
                 // Unmatched names go to the base builder without the caller's throwOnException
                 // value.
-                return base.Add(name, value, ref oDataObjectBuilder);
+                return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
             public override IODataBuilderProvider GetObjectValueBuilderProvider(string key)
             {

@@ -67,7 +67,7 @@ namespace ValvaTo.Select.Api.Usage
                 }
                 // Names not handled here go to the base builder, which is told to throw on failure
                 // whatever the caller passed.
-                return base.Add(name, value, ref oDataObjectBuilder, true);
+                return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
             public override IODataBuilderProvider GetObjectValueBuilderProvider(string key)
             {

@@ -58,7 +58,7 @@ namespace ValvaTo.Select.Api.Usage
                 }
 
                 // Any other name goes to the base builder.
-                return base.Add(name, value, ref oDataObjectBuilder);
+                return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
 
             public override IODataBuilderProvider GetObjectValueBuilderProvider(string key)

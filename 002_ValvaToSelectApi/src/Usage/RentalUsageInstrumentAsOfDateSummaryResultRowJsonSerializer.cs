@@ -63,7 +63,7 @@ namespace ValvaTo.Select.Api.Usage {
                 }
                 // Names not handled above go to the base builder, which is also called with
                 // throwOnException set to true whatever the caller passed.
-                return base.Add(name, value, ref oDataObjectBuilder, true);
+                return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
             public override ValvaTo.Select.Core.RestApi.Serializers.IODataBuilderProvider GetObjectValueBuilderProvider(string key) {
                 return base.GetObjectValueBuilderProvider(key);

@@ -60,7 +60,7 @@ namespace ValvaTo.Select.Api.Usage
                 }
                 // Unknown property names go to the base builder, which is forced to throw on
                 // failure.
-                return base.Add(name, value, ref oDataObjectBuilder, true);
+                return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
             public override IODataBuilderProvider GetObjectValueBuilderProvider(string key)
             {

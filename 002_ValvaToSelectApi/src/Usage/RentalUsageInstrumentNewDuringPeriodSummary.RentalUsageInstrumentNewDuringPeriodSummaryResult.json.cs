@@ -65,7 +65,7 @@ namespace ValvaTo.Select.Api.Usage
                         return true;
                 }
                 // Other names are passed to the base builder, which is always told to throw.
-                return base.Add(name, value, ref oDataObjectBuilder, true);
+                return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
             public override IODataBuilderProvider GetObjectValueBuilderProvider(string key)
             {

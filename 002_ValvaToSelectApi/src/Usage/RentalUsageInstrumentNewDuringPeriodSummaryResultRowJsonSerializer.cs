@@ -64,7 +64,7 @@ namespace ValvaTo.Select.Api.Usage {
                 }
                 // Unknown names fall through to the base builder, always with throwOnException set
                 // to true.
-                return base.Add(name, value, ref oDataObjectBuilder, true);
+                return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
             public override ValvaTo.Select.Core.RestApi.Serializers.IODataBuilderProvider GetObjectValueBuilderProvider(string key) {
                 return base.GetObjectValueBuilderProvider(key);

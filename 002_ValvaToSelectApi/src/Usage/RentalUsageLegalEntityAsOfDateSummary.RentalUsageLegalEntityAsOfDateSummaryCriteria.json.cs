@@ -48,7 +48,7 @@ namespace ValvaTo.Select.Api.Usage
                         return true;
                 }
                 // Unrecognised names go to the base builder, which is forced to throw.
-                return base.Add(name, value, ref oDataObjectBuilder, true);
+                return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
             public override IODataBuilderProvider GetObjectValueBuilderProvider(string key)
             {

@@ -62,7 +62,7 @@ namespace ValvaTo.Select.Api.Usage
                         return true;
                 }
                 // Any other name goes to the base builder, which always throws on failure.
-                return base.Add(name, value, ref oDataObjectBuilder, true);
+                return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
             public override IODataBuilderProvider GetObjectValueBuilderProvider(string key)
             {

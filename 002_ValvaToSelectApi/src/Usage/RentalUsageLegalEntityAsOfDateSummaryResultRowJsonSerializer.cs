@@ -43,7 +43,7 @@ namespace ValvaTo.Select.Api.Usage {
                 }
                 // Every other name is handed to the base builder with throwOnException fixed to
                 // true.
-                return base.Add(name, value, ref oDataObjectBuilder, true);
+                return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
             public override ValvaTo.Select.Core.RestApi.Serializers.IODataBuilderProvider GetObjectValueBuilderProvider(string key) {
                 return base.GetObjectValueBuilderProvider(key);

@@ -69,7 +69,7 @@ namespace ValvaTo.Select.Api.Usage
                 }
                 // Names not listed here fall to the base builder, which decides how unknown
                 // properties are handled.
-                return base.Add(name, value, ref oDataObjectBuilder);
+                return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
             public override IODataBuilderProvider GetObjectValueBuilderProvider(string key)
             {

@@ -289,7 +289,7 @@ namespace ValvaTo.Select.Api.Users
                 }
                 // The base call does not pass throwOnException, so it runs with the default of
                 // true whatever the caller asked for.
-                return base.Add(name, value, ref oDataObjectBuilder);
+                return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
             
             /// <summary>

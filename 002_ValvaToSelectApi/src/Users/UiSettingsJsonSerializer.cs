@@ -134,7 +134,7 @@ namespace ValvaTo.Select.Api.Users
                 }
                 // The caller's throwOnException is not forwarded to the base call, which uses its
                 // default.
-                return base.Add(name, value, ref oDataObjectBuilder);
+                return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
             
             public override IODataBuilderProvider GetObjectValueBuilderProvider(string key)

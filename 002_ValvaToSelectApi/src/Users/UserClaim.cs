@@ -187,7 +187,7 @@ namespace ValvaTo.Select.Api.Users
                     // and throwOnException is not passed on to it.
                     default:
                     {
-                        return base.Add(name, value, ref oDataObjectBuilder);
+                        return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
                     }
                 }
             }

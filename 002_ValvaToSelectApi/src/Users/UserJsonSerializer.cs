@@ -105,7 +105,7 @@ namespace ValvaTo.Select.Api.Users
                 }
                 // Unknown names go to the base builder without passing throwOnException, so the
                 // base default applies.
-                return base.Add(name, value, ref oDataObjectBuilder);
+                return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
 
             /// <summary>

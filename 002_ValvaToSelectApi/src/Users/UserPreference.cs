@@ -144,7 +144,7 @@ namespace ValvaTo.Select.Api.Users
                     }
                     default:
                     {
-                        return base.Add(name, value, ref oDataObjectBuilder);
+                        return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
                     }
                 }
             }

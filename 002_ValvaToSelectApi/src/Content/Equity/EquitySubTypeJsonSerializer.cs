@@ -71,7 +71,7 @@ namespace ValvaTo.Select.Api.Content.Equity
                     // is not passed on.
                     default:
                     {
-                        return base.Add(name, value, ref oDataObjectBuilder);
+                        return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
                     }
                 }
             }

@@ -107,7 +107,7 @@ namespace ValvaTo.Select.Api.EvaluationConnect.Reports
                 }
                 // The caller's throwOnException is not forwarded, so the base call always uses its
                 // default of true.
-                return base.Add(name, value, ref oDataObjectBuilder);
+                return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
             public override global::ValvaTo.Select.Core.RestApi.Serializers.IODataBuilderProvider GetObjectValueBuilderProvider(string key)
             {

@@ -64,7 +64,7 @@ namespace ValvaTo.Select.Api.Extractions.ExtractionConditions
                         oDataObjectBuilder = this;
                         return true;
                     default:
-                        return base.Add(name, value, ref oDataObjectBuilder);
+                        return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
                 }
             }
             

@@ -123,7 +123,7 @@ namespace ValvaTo.Select.Api.Extractions.ExtractionRequests
                     default:
                         // Names not handled here go to the base builder, which is always called
                         // with throwOnException set to true, whatever the caller passed.
-                        return base.Add(name, value, ref oDataObjectBuilder, true);
+                        return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
                 }
             }
             /// <summary>
@@ -314,7 +314,7 @@ namespace ValvaTo.Select.Api.Extractions.ExtractionRequests
                         oDataObjectBuilder = this;
                         return true;
                     default:
-                        return base.Add(name, value, ref oDataObjectBuilder, true);
+                        return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
                 }
             }
             public override ValvaTo.Select.Core.RestApi.Serializers.IODataBuilderProvider GetObjectValueBuilderProvider(string key) => key switch
@@ -363,7 +363,7 @@ namespace ValvaTo.Select.Api.Extractions.ExtractionRequests
             {
                 // Every property name is delegated to the base builder, because this type declares
                 // none of its own.
-                return base.Add(name, value, ref oDataObjectBuilder, true);
+                return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
             public override ValvaTo.Select.Core.RestApi.Serializers.IODataBuilderProvider GetObjectValueBuilderProvider(string key) => base.GetObjectValueBuilderProvider(key);
         }
@@ -438,7 +438,7 @@ namespace ValvaTo.Select.Api.Extractions.ExtractionRequests
             }
             public override bool Add(string name, object value, ref ValvaTo.Select.Core.RestApi.Serializers.IODataObjectBuilder oDataObjectBuilder, bool throwOnException = true)
             {
-                return base.Add(name, value, ref oDataObjectBuilder, true);
+                return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
             public override ValvaTo.Select.Core.RestApi.Serializers.IODataBuilderProvider GetObjectValueBuilderProvider(string key) => base.GetObjectValueBuilderProvider(key);
         }
@@ -555,7 +555,7 @@ namespace ValvaTo.Select.Api.Extractions.ExtractionRequests
                         oDataObjectBuilder = this;
                         return true;
                     default:
-                        return base.Add(name, value, ref oDataObjectBuilder, true);
+                        return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
                 }
             }
             public override ValvaTo.Select.Core.RestApi.Serializers.IODataBuilderProvider GetObjectValueBuilderProvider(string key) => key switch

@@ -196,7 +196,7 @@ namespace ValvaTo.Select.Api.Extractions.ExtractionRequests
                         oDataObjectBuilder = this;
                         return true;
                     default:
-                        return base.Add(name, value, ref oDataObjectBuilder, true);
+                        return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
                 }
             }
 

@@ -149,7 +149,7 @@ namespace ValvaTo.Select.Api.Extractions.ExtractionRequests
                     default:
                         // Names not listed above, such as those declared on the base request type,
                         // are handled by the base builder.
-                        return base.Add(name, value, ref oDataObjectBuilder);
+                        return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
                 }
             }
         }

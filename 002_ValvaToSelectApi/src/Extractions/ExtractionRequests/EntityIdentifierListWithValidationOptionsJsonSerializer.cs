@@ -92,7 +92,7 @@ namespace ValvaTo.Select.Api.Extractions.ExtractionRequests
 
                 // Unknown names go to the base builder; the throwOnException argument is not
                 // passed on, so the base default applies.
-                return base.Add(name, value, ref oDataObjectBuilder);
+                return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
 
             public override IODataBuilderProvider GetObjectValueBuilderProvider(string key)

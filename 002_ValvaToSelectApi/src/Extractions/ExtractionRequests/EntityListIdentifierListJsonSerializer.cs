@@ -51,7 +51,7 @@ namespace ValvaTo.Select.Api.Extractions.ExtractionRequests
                 }
 
                 // Names other than EntityListId are handled by the base builder.
-                return base.Add(name, value, ref oDataObjectBuilder);
+                return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
 
             public override IODataBuilderProvider GetObjectValueBuilderProvider(string key)

@@ -108,7 +108,7 @@ namespace ValvaTo.Select.Api.Extractions.ExtractionRequests
 
                 // Unrecognised names go to the base builder, which decides how unknown properties
                 // are handled.
-                return base.Add(name, value, ref oDataObjectBuilder);
+                return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
 
             public override IODataBuilderProvider GetObjectValueBuilderProvider(string key)

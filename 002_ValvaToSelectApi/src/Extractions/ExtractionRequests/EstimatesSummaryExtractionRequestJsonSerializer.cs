@@ -103,7 +103,7 @@ namespace ValvaTo.Select.Api.Extractions.ExtractionRequests
                         oDataObjectBuilder = this;
                         return true;
                 }
-                return base.Add(name, value, ref oDataObjectBuilder);
+                return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
 
             /// <summary>

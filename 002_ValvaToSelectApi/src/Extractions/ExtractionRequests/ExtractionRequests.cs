@@ -139,7 +139,7 @@ namespace ValvaTo.Select.Api.Extractions.ExtractionRequests
                         return true;
                     }
                 default:
-                    return base.Add(name, value, ref oDataObjectBuilder);
+                    return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
 	}
 	

@@ -89,7 +89,7 @@ namespace ValvaTo.Select.Api.Extractions.ExtractionRequests {
                 }
                 // Names this type doesn't know go to the base builder, with throwOnException
                 // forced to true whatever the caller passed.
-                return base.Add(name, value, ref oDataObjectBuilder, true);
+                return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
             
             /// <summary>

@@ -108,7 +108,7 @@ namespace ValvaTo.Select.Api.Extractions.ExtractionRequests
 							return true;
                 }
 
-                return base.Add(name, value, ref oDataObjectBuilder);
+                return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
 
             public override IODataBuilderProvider GetObjectValueBuilderProvider(string key)

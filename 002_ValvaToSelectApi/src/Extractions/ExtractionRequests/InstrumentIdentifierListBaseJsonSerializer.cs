@@ -36,7 +36,7 @@ namespace ValvaTo.Select.Api.Extractions.ExtractionRequests
             public override bool Add(string name, object value, ref IODataObjectBuilder oDataObjectBuilder, bool throwOnException = true)
             {
                 // With no own properties, every name is passed to the base builder.
-                return base.Add(name, value, ref oDataObjectBuilder);
+                return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
 
             public override IODataBuilderProvider GetObjectValueBuilderProvider(string key)

@@ -114,7 +114,7 @@ namespace ValvaTo.Select.Api.Extractions.ExtractionRequests
                     // Names not known here go to the base builder, which is always called with
                     // throwing enabled, whatever throwOnException was.
                     default:
-                        return base.Add(name, value, ref oDataObjectBuilder, true);
+                        return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
                 }
             }
 

@@ -179,7 +179,7 @@ namespace ValvaTo.Select.Api.Extractions.ExtractionRequests {
                         oDataObjectBuilder = this;
                         return true;
                 }
-                return base.Add(name, value, ref oDataObjectBuilder, true);
+                return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
 
             /// <summary>

@@ -115,7 +115,7 @@ namespace ValvaTo.Select.Api.Extractions.ExtractionRequests
 
                 // Unknown names go to the base builder, which handles inherited or unrecognised
                 // properties.
-                return base.Add(name, value, ref oDataObjectBuilder);
+                return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
 
             /// <summary>

@@ -101,7 +101,7 @@ namespace ValvaTo.Select.Api.Extractions.ExtractionRequests
                 }
 
                 // Properties not declared on this type are passed to the base builder.
-                return base.Add(name, value, ref oDataObjectBuilder);
+                return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
 
             public override IODataBuilderProvider GetObjectValueBuilderProvider(string key)

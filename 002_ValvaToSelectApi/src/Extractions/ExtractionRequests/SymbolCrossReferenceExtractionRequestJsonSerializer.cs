@@ -111,7 +111,7 @@ namespace ValvaTo.Select.Api.Extractions.ExtractionRequests
                 }
 
                 // Any name not handled above is delegated to the base builder.
-                return base.Add(name, value, ref oDataObjectBuilder);
+                return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
 
             /// <summary>

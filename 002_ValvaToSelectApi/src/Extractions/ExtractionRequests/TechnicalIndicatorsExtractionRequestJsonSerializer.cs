@@ -128,7 +128,7 @@ namespace ValvaTo.Select.Api.Extractions.ExtractionRequests
 				// Keys not handled here, such as those of the base class, fall through to the base
 				// builder, which is always asked to throw on failure whatever throwOnException
 				// says.
-				return base.Add(name, value, ref oDataObjectBuilder, true);
+				return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
 			}
 			
 			/// <summary>

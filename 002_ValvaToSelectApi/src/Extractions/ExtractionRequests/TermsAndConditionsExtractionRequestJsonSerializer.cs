@@ -124,7 +124,7 @@ namespace ValvaTo.Select.Api.Extractions.ExtractionRequests
 				}
 				// Other keys are passed to the base builder with throwing always enabled, whatever
 				// the caller passed.
-				return base.Add(name, value, ref oDataObjectBuilder, true);
+				return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
 			}
 			
 			/// <summary>

@@ -86,7 +86,7 @@ namespace ValvaTo.Select.Api.Extractions.ExtractionRequests {
                 }
                 // Unrecognised names are delegated to the base builder with throwOnException
                 // always true.
-                return base.Add(name, value, ref oDataObjectBuilder, true);
+                return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
             
             /// <summary>

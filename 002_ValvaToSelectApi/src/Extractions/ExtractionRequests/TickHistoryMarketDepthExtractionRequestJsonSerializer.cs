@@ -87,7 +87,7 @@ namespace ValvaTo.Select.Api.Extractions.ExtractionRequests {
                 }
                 // Unknown names fall through to the base builder, which is always called with
                 // throwOnException true.
-                return base.Add(name, value, ref oDataObjectBuilder, true);
+                return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
             
             /// <summary>

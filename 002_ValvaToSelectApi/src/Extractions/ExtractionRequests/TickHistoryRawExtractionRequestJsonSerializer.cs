@@ -156,7 +156,7 @@ namespace ValvaTo.Select.Api.Extractions.ExtractionRequests
                 }
                 // Unknown names go to the base builder, and throwOnException is not passed on, so
                 // the base default applies.
-                return base.Add(name, value, ref oDataObjectBuilder);
+                return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
             
             /// <summary>

@@ -84,7 +84,7 @@ namespace ValvaTo.Select.Api.Extractions.ExtractionRequests
 						oDataObjectBuilder = this;
 						return true;
 				}
-				return base.Add(name, value, ref oDataObjectBuilder);
+				return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
 			}
 
 			public override IODataBuilderProvider GetObjectValueBuilderProvider(string key)
@@ -206,7 +206,7 @@ namespace ValvaTo.Select.Api.Extractions.ExtractionRequests
 						oDataObjectBuilder = this;
 						return true;
 				}
-				return base.Add(name, value, ref oDataObjectBuilder);
+				return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
 			}
 
 			public override IODataBuilderProvider GetObjectValueBuilderProvider(string key)
@@ -350,7 +350,7 @@ namespace ValvaTo.Select.Api.Extractions.ExtractionRequests
 						oDataObjectBuilder = this;
 						return true;
 				}
-				return base.Add(name, value, ref oDataObjectBuilder);
+				return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
 			}
 
 			public override IODataBuilderProvider GetObjectValueBuilderProvider(string key)

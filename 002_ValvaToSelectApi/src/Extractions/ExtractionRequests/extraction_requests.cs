@@ -116,7 +116,7 @@ namespace ValvaTo.Select.Api.Extractions.ExtractionRequests {
 
                 }
 
-                return base.Add(name, value, ref oDataObjectBuilder);
+                return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
         
             /// <summary>

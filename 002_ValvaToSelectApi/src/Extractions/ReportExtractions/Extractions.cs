@@ -117,7 +117,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportExtractions
                         oDataObjectBuilder = this;
                         return true;
                 }
-                return base.Add(name, value, ref oDataObjectBuilder);
+                return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
             public override IODataBuilderProvider GetObjectValueBuilderProvider(string key)
             {
@@ -466,7 +466,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportExtractions
                         oDataObjectBuilder = this;
                         return true;
                 }
-                return base.Add(name, value, ref oDataObjectBuilder);
+                return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
             public override IODataBuilderProvider GetObjectValueBuilderProvider(string key)
             {
@@ -615,7 +615,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportExtractions
                         oDataObjectBuilder = this;
                         return true;
                 }
-                return base.Add(name, value, ref oDataObjectBuilder);
+                return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
             public override IODataBuilderProvider GetObjectValueBuilderProvider(string key)
             {

@@ -208,7 +208,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportExtractions
                         return true;
                     }
                 default:
-                    return base.Add(name, value, ref oDataObjectBuilder);
+                    return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
 	}
 	

@@ -114,7 +114,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
                 }
                 // Unknown names go to the base class. throwOnException is not passed on, so the
                 // base always uses its own default.
-                return base.Add(name, value, ref oDataObjectBuilder);
+                return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
             
             /// <summary>

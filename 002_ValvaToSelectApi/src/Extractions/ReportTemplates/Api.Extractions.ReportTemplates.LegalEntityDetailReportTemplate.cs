@@ -424,7 +424,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
                         }
                     }
                 }
-                return base.Add(name, value, ref oDataObjectBuilder);
+                return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
             
             /// <summary>

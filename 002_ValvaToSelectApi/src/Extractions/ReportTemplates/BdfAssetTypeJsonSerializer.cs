@@ -77,7 +77,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
                 }
 
                 // The base builder handles unknown names with its own throwOnException default.
-                return base.Add(name, value, ref oDataObjectBuilder);
+                return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
 
             public override IODataBuilderProvider GetObjectValueBuilderProvider(string key)

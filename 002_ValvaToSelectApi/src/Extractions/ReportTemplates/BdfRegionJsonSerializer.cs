@@ -83,7 +83,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
 
                 // Unknown names are handled by the base. The throwOnException argument is dropped,
                 // so the base default governs failures.
-                return base.Add(name, value, ref oDataObjectBuilder);
+                return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
 
             public override IODataBuilderProvider GetObjectValueBuilderProvider(string key)

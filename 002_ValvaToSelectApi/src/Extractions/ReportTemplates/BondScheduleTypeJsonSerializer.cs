@@ -69,7 +69,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
 						oDataObjectBuilder = this; return true;
 					default:
 						// Names not handled here go to the base builder.
-						return base.Add(name, value, ref oDataObjectBuilder);
+						return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
 				}
 			}
  

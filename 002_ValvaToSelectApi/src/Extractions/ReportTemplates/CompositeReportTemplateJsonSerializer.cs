@@ -362,7 +362,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
 
             // The throwOnException argument is not forwarded, so the base call always runs with
             // its default value.
-            return base.Add(name, value, ref oDataObjectBuilder);
+            return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
         }
 
             /// <summary>Gets the property value builder provider for properties of the object being built.</summary>

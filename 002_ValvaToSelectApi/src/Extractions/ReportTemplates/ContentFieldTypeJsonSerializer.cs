@@ -99,7 +99,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
 						oDataObjectBuilder = this; return true;
 					default:
 						// Names not listed are passed to the base builder.
-						return base.Add(name, value, ref oDataObjectBuilder);
+						return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
 				}
 			}
  

@@ -82,7 +82,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
 						oDataObjectBuilder = this; return true;
 					default:
 						// Unknown names fall through to the base builder.
-						return base.Add(name, value, ref oDataObjectBuilder);
+						return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
 				}
 			}
  

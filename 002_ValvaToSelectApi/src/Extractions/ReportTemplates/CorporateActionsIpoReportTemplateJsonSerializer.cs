@@ -303,7 +303,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
                 }
                 // Names not listed here fall through to the base builder with throwing forced on,
                 // regardless of the caller's throwOnException.
-                return base.Add(name, value, ref oDataObjectBuilder, true);
+                return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
             /// <summary>
             /// Provides nested builders for properties whose values are objects or arrays. Keys not

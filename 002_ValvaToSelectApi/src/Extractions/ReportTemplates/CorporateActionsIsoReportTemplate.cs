@@ -312,7 +312,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
                         return true;
                 }
 				
-                return base.Add(name, value, ref oDataObjectBuilder);
+                return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
 
             

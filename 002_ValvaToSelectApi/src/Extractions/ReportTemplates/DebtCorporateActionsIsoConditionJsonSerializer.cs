@@ -1088,7 +1088,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
 
                 // Names not handled above go to the base builder. Note that this call always uses
                 // the default throwOnException argument.
-                return base.Add(name, value, ref oDataObjectBuilder);
+                return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
 
             /// <summary>

@@ -123,7 +123,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
 				}
 
 				// throwOnException is not forwarded, so the base call always uses its own default.
-				return base.Add(name, value, ref oDataObjectBuilder);
+				return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
 			}
 
 			/// <summary>

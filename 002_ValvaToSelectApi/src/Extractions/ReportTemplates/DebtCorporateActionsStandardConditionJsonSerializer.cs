@@ -230,7 +230,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
 					default:
 						// Names not listed here, such as base-class or annotation properties, go
 						// to the base builder, which decides whether an unknown name is accepted.
-						return base.Add(name, value, ref oDataObjectBuilder);
+						return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
 				}
 			}
 

@@ -310,7 +310,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
                     default:
                         // Unknown names go to the base class without throwOnException, so the base
                         // class's default applies whatever the caller passed.
-                        return base.Add(name, value, ref oDataObjectBuilder);
+                        return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
                 }
             }
             

@@ -319,7 +319,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
 						return true;
 					}											
 					default:
-						return base.Add(name, value, ref oDataObjectBuilder);
+						return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
 				}
 			}
 

@@ -132,7 +132,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
                             oDataObjectBuilder = this;
                             return true;
                     }
-                    return base.Add(name, value, ref oDataObjectBuilder);
+                    return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
                 }
 
                 /// <summary>

@@ -280,7 +280,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
                     // Names that are not handled fall through to the base class. It decides
                     // whether an unknown member is ignored or rejected; throwOnException is not
                     // passed on.
-                    return base.Add(name, value, ref oDataObjectBuilder);
+                    return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
                 }
 
                 /// <summary>

@@ -91,7 +91,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
                     default:
                         // Unknown names, including any the base type handles, are passed to the
                         // base builder.
-                        return base.Add(name, value, ref oDataObjectBuilder);
+                        return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
                 }
             }
             /// <inheritdoc />

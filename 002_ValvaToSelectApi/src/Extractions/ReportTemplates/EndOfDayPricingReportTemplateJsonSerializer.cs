@@ -353,7 +353,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
                     default:
                         // Names not handled here go to the base builder; throwOnException is not
                         // forwarded, so the base call uses its own default.
-                        return base.Add(name, value, ref oDataObjectBuilder);
+                        return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
                 }
             }
             /// <inheritdoc />

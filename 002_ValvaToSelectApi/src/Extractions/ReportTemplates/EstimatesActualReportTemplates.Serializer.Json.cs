@@ -354,7 +354,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
 					}
 					// Names not handled above go to the base builder, which also decides how
 					// unknown names are treated.
-					return base.Add(name, value, ref oDataObjectBuilder);
+					return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
 				}
 
 				/// <summary>

@@ -401,7 +401,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
                         return true;
                 }
                 
-                return base.Add(name, value, ref oDataObjectBuilder);
+                return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
 
             public override IODataBuilderProvider GetObjectValueBuilderProvider(string key)

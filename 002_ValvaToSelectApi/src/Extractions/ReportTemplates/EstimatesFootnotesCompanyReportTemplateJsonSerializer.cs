@@ -358,7 +358,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
                         return true;
                     default:
                         // Names not listed here are left to the base builder.
-                        return base.Add(name, value, ref oDataObjectBuilder);
+                        return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
                 }
             }
         }

@@ -282,7 +282,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
                     default:
                         // Names not listed here, including unknown ones, are left to the base
                         // builder.
-                        return base.Add(name, value, ref oDataObjectBuilder);
+                        return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
                 }
             }
 

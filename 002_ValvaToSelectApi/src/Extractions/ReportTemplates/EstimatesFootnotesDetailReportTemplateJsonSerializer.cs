@@ -347,7 +347,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
                 // An unknown property name falls through to the base builder, which decides
                 // whether to ignore it or fail. The throw flag is always passed as true here,
                 // whatever the caller passed in.
-                return base.Add(name, value, ref oDataObjectBuilder, true);
+                return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
             /// <summary>
             /// Picks the nested builder for properties whose values are objects or arrays of

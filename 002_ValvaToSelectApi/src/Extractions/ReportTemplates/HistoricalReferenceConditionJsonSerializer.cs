@@ -141,7 +141,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
                         return true;
                     default:
                         // Names not listed are handled by the base builder.
-                        return base.Add(name, value, ref oDataObjectBuilder);
+                        return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
                 }
             }
 

@@ -299,7 +299,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
 
                 // Names not listed here are handed to the base builder. throwOnException is not
                 // forwarded, so the base call uses its own default.
-                return base.Add(name, value, ref oDataObjectBuilder);
+                return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
 
             /// <summary>

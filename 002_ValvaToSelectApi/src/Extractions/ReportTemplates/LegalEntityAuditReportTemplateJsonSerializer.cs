@@ -317,7 +317,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
                 }
                 // Names not listed here are handed to the base builder, which decides whether
                 // unknown properties are accepted.
-                return base.Add(name, value, ref oDataObjectBuilder);
+                return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
 
             /// <summary>

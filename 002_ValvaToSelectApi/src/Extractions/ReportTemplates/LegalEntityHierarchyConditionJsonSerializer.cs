@@ -57,7 +57,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
                         return true;
                 }
                 // Unknown names fall to the base builder, without forwarding throwOnException.
-                return base.Add(name, value, ref oDataObjectBuilder);
+                return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
             public override IODataBuilderProvider GetObjectValueBuilderProvider(string key)
             {

@@ -313,7 +313,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
                 }
                 // The override's throwOnException argument is not forwarded; the base call uses
                 // its own default.
-                return base.Add(name, value, ref oDataObjectBuilder);
+                return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
             /// <summary>
             /// Picks the builder for nested objects and collection elements by property name; the

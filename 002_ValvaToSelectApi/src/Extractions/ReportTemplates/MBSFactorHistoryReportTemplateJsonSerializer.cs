@@ -247,7 +247,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
 						return true;
 				}
 				// throwOnException is not forwarded, so the base call uses its own default.
-				return base.Add(name, value, ref oDataObjectBuilder);
+				return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
 			}
 			public override IODataBuilderProvider GetObjectValueBuilderProvider(string key)
 			{

@@ -485,7 +485,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
                 // Names not matched above, such as OData annotations or unknown fields, go to the
                 // base class, which decides whether to accept them. throwOnException is not
                 // forwarded, so the base call always uses its own default.
-                return base.Add(name, value, ref oDataObjectBuilder);
+                return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
             /// <summary>
             /// No nested objects exist on this type, so lookup is deferred entirely to the base

@@ -79,7 +79,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
                 }
 
                 // Property names that are not handled here fall through to the base builder.
-                return base.Add(name, value, ref oDataObjectBuilder);
+                return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
 
             public override IODataBuilderProvider GetObjectValueBuilderProvider(string key)

@@ -80,7 +80,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
 
                 // Unknown properties are deferred to the base, which uses its own throwOnException
                 // default.
-                return base.Add(name, value, ref oDataObjectBuilder);
+                return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
 
             public override IODataBuilderProvider GetObjectValueBuilderProvider(string key)

@@ -77,7 +77,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
                 }
 
                 // The base builder receives unhandled names without the throwOnException flag.
-                return base.Add(name, value, ref oDataObjectBuilder);
+                return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
 
             public override IODataBuilderProvider GetObjectValueBuilderProvider(string key)

@@ -79,7 +79,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
 
                 // Unknown properties go to the base builder, which uses its default
                 // throwOnException.
-                return base.Add(name, value, ref oDataObjectBuilder);
+                return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
 
             public override IODataBuilderProvider GetObjectValueBuilderProvider(string key)

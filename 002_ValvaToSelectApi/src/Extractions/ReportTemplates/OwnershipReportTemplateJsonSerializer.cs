@@ -378,7 +378,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
                     // Unknown names go to the base builder; the throwOnException flag is not
                     // passed on, so the base uses its own default.
                     default:
-                        return base.Add(name, value, ref oDataObjectBuilder);
+                        return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
                 }
             }
 

@@ -35,7 +35,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
                 // Creates the condition on the first property when no existing instance was
                 // supplied; every name goes to the base builder.
                 this.Value = this.Value ?? new PremiumPricingCondition();
-                return base.Add(name, value, ref oDataObjectBuilder);
+                return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
 
             public override IODataBuilderProvider GetObjectValueBuilderProvider(string key)

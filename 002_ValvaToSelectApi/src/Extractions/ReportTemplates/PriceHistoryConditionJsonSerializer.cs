@@ -142,7 +142,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
 						return true;
                     default:
                         // Unknown names go to the base class without forwarding throwOnException.
-                        return base.Add(name, value, ref oDataObjectBuilder);
+                        return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
                 }
             }
 

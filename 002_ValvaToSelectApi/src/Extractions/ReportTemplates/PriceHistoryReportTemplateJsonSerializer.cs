@@ -305,7 +305,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
                     default:
                         // throwOnException is not forwarded, so the base call always uses its
                         // default.
-                        return base.Add(name, value, ref oDataObjectBuilder);
+                        return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
                 }
             }
 

@@ -79,7 +79,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
 
                 // Unhandled names are delegated to the base, and throwOnException is not
                 // forwarded.
-                return base.Add(name, value, ref oDataObjectBuilder);
+                return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
 
             public override IODataBuilderProvider GetObjectValueBuilderProvider(string key)

@@ -147,7 +147,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
                     }
                 }
                 // Unknown or null names fall through to the base class.
-                return base.Add(name, value, ref oDataObjectBuilder, true);
+                return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
 
             public override IODataBuilderProvider GetObjectValueBuilderProvider(string key)

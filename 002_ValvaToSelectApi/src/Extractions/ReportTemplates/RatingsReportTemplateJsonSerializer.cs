@@ -296,7 +296,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
                     }
                 }
                 // This also handles a null name and any property the switch does not cover.
-                return base.Add(name, value, ref oDataObjectBuilder, true);
+                return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
 
             /// <summary>

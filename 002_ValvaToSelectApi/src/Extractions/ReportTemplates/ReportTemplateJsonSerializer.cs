@@ -293,7 +293,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
 				}
 				// Names not listed here go to the base builder, which is called without
 				// throwOnException and so always gets its default.
-				return base.Add(name, value, ref oDataObjectBuilder);
+				return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
 			}
 
 			/// <summary>

@@ -111,7 +111,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
 							null);
 						oDataObjectBuilder = this; return true;
 					default:
-						return base.Add(name, value, ref oDataObjectBuilder);
+						return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
 				}
 			}
  

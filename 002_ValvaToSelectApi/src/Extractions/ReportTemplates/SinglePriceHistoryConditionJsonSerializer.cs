@@ -91,7 +91,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
                 }
                 // Unknown names go to the base builder, which decides whether to ignore them or
                 // fail.
-                return base.Add(name, value, ref oDataObjectBuilder);
+                return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
 
             public override IODataBuilderProvider GetObjectValueBuilderProvider(string key)

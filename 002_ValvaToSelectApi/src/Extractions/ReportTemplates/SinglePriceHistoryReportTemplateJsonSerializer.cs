@@ -292,7 +292,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
                 }
                 // Names not listed here fall back to the base builder without throwOnException, so
                 // the base default applies.
-                return base.Add(name, value, ref oDataObjectBuilder);
+                return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
 
             /// <summary>

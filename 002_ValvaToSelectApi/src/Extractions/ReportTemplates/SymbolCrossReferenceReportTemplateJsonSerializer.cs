@@ -316,7 +316,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
                         oDataObjectBuilder = this;
                         return true;
                     default:
-                        return base.Add(name, value, ref oDataObjectBuilder, true);
+                        return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
                 }
             }
             /// <summary>

@@ -323,7 +323,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
                     default:
                         // Unknown names go to the base builder, which decides whether they are
                         // ignored or rejected.
-                        return base.Add(name, value, ref oDataObjectBuilder);
+                        return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
                 }
             }
 

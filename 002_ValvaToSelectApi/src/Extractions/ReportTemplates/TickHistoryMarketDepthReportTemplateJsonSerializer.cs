@@ -304,7 +304,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
                     // Names not listed here go to the base builder, which is always told to throw
                     // on failure.
                     default:
-                        return base.Add(name, value, ref oDataObjectBuilder, true);
+                        return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
                 }
             }
 

@@ -282,7 +282,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
                     default:
                         // Names not listed here go to the base builder, which decides about
                         // anything this type does not know.
-                        return base.Add(name, value, ref oDataObjectBuilder);
+                        return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
                 }
             }
             

@@ -265,7 +265,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
                     // Unknown names go to the base builder with throwOnException forced to true,
                     // whatever the caller passed.
                     default:
-                        return base.Add(name, value, ref oDataObjectBuilder, true);
+                        return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
                 }
             }
 

@@ -169,7 +169,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
                         return true;
                     default:
                         // Unknown names go to the base with throwOnException forced to true.
-                        return base.Add(name, value, ref oDataObjectBuilder, true);
+                        return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
                 }
             }
             
@@ -256,7 +256,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
                         return true;
                     default:
                         // Other names go to the base with throwOnException forced to true.
-                        return base.Add(name, value, ref oDataObjectBuilder, true);
+                        return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
                 }
             }
             

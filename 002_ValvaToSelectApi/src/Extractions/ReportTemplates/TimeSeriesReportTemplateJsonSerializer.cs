@@ -298,7 +298,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
                     default:
                         // Names not listed here go to the base builder with throwOnException
                         // forced to true, whatever the caller passed.
-                        return base.Add(name, value, ref oDataObjectBuilder, true);
+                        return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
                 }
             }
             

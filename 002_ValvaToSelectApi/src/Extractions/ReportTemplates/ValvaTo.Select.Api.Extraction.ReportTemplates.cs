@@ -722,7 +722,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
                         return true;
                     }
                     // Names not listed above go to the base builder.
-                    default: return base.Add(name, value, ref oDataObjectBuilder, true);                }
+                    default: return base.Add(name, value, ref oDataObjectBuilder, throwOnException);                }
             }
 
             /// <summary>

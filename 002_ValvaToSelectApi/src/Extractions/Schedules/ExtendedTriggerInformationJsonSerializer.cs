@@ -34,7 +34,7 @@ namespace ValvaTo.Select.Api.Extractions.Schedules
             {
                 // Every property is left to the base builder, because this type cannot be created
                 // and has no fields to set.
-                return base.Add(name, value, ref oDataObjectBuilder, true);
+                return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
             
             /// <summary>

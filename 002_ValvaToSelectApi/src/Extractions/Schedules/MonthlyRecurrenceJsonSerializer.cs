@@ -49,7 +49,7 @@ namespace ValvaTo.Select.Api.Extractions.Schedules
                         return true;
                 }
                 // Names this builder does not handle go to the base builder.
-                return base.Add(name, value, ref oDataObjectBuilder, true);
+                return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
             
             public override ValvaTo.Select.Core.RestApi.Serializers.IODataBuilderProvider GetObjectValueBuilderProvider(string key)

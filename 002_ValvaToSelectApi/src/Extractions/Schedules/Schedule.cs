@@ -598,7 +598,7 @@ namespace ValvaTo.Select.Api.Extractions.Schedules {
                 }
                 // Names not listed above, including any unknown to this type, are handed to the
                 // base builder.
-                return base.Add(name, value, ref oDataObjectBuilder);
+                return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
 
             /// <summary>

@@ -59,7 +59,7 @@ namespace ValvaTo.Select.Api.Extractions.Schedules
                         oDataObjectBuilder = this;
                         return true;
                     default:
-                        return base.Add(name, value, ref oDataObjectBuilder, true); 
+                        return base.Add(name, value, ref oDataObjectBuilder, throwOnException); 
                 }
             }
 
@@ -235,7 +235,7 @@ namespace ValvaTo.Select.Api.Extractions.Schedules
                         oDataObjectBuilder = this;
                         return true;
                     default:
-                        return base.Add(name, value, ref oDataObjectBuilder, true); 
+                        return base.Add(name, value, ref oDataObjectBuilder, throwOnException); 
                 }
             }
 
@@ -377,7 +377,7 @@ namespace ValvaTo.Select.Api.Extractions.Schedules
                         oDataObjectBuilder = this;
                         return true;
                     default:
-                        return base.Add(name, value, ref oDataObjectBuilder, true); 
+                        return base.Add(name, value, ref oDataObjectBuilder, throwOnException); 
                 }
             }
 
@@ -491,7 +491,7 @@ namespace ValvaTo.Select.Api.Extractions.Schedules
                         oDataObjectBuilder = this;
                         return true;
                     default:
-                        return base.Add(name, value, ref oDataObjectBuilder, true); 
+                        return base.Add(name, value, ref oDataObjectBuilder, throwOnException); 
                 }
             }
 
@@ -605,7 +605,7 @@ namespace ValvaTo.Select.Api.Extractions.Schedules
                         oDataObjectBuilder = this;
                         return true;
                     default:
-                        return base.Add(name, value, ref oDataObjectBuilder, true); 
+                        return base.Add(name, value, ref oDataObjectBuilder, throwOnException); 
                 }
             }
 
@@ -748,7 +748,7 @@ namespace ValvaTo.Select.Api.Extractions.Schedules
                         oDataObjectBuilder = this;
                         return true;
                     default:
-                        return base.Add(name, value, ref oDataObjectBuilder, true); 
+                        return base.Add(name, value, ref oDataObjectBuilder, throwOnException); 
                 }
             }
 
@@ -850,7 +850,7 @@ namespace ValvaTo.Select.Api.Extractions.Schedules
                         oDataObjectBuilder = this;
                         return true;
                     default:
-                        return base.Add(name, value, ref oDataObjectBuilder, true); 
+                        return base.Add(name, value, ref oDataObjectBuilder, throwOnException); 
                 }
             }
 

@@ -61,7 +61,7 @@ namespace ValvaTo.Select.Api.Extractions.Schedules
                 }
                 // Names not handled here go to the base builder, which always throws on failure
                 // because true is passed.
-                return base.Add(name, value, ref oDataObjectBuilder, true);
+                return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
             
             public override ValvaTo.Select.Core.RestApi.Serializers.IODataBuilderProvider GetObjectValueBuilderProvider(string key)

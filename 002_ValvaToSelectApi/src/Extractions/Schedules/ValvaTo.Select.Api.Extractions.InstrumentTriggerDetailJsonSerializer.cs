@@ -113,7 +113,7 @@ namespace ValvaTo.Select.Api.Extractions.Schedules
                     default:
                         // Names not listed above are sent to the base builder, with throwing
                         // forced on.
-                        return base.Add(name, value, ref oDataObjectBuilder, throwOnException: true);
+                        return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
                 }
                 return true;
             }

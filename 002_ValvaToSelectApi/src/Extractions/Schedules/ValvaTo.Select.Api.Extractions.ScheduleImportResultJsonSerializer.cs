@@ -85,7 +85,7 @@ namespace ValvaTo.Select.Api.Extractions.Schedules
                         oDataObjectBuilder = this;
                         break;
                     default:
-                        return base.Add(name, value, ref oDataObjectBuilder, throwOnException: true);
+                        return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
                 }
                 return true;
             }

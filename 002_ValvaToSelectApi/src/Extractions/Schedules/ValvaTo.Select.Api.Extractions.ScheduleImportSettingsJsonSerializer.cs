@@ -44,7 +44,7 @@ namespace ValvaTo.Select.Api.Extractions.Schedules
                     default:
                         // Any other name is passed to the base builder with throwing forced on,
                         // not with the caller's setting.
-                        return base.Add(name, value, ref oDataObjectBuilder, throwOnException: true);
+                        return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
                 }
                 return true;
             }

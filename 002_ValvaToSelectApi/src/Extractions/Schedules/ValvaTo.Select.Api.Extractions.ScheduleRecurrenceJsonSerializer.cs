@@ -35,7 +35,7 @@ namespace ValvaTo.Select.Api.Extractions.Schedules
                     default:
                         // Unknown names go to the base builder, which is always told to throw on
                         // failure whatever the caller passed.
-                        return base.Add(name, value, ref oDataObjectBuilder, throwOnException: true);
+                        return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
                 }
             }
             public override ValvaTo.Select.Core.RestApi.Serializers.IODataBuilderProvider GetObjectValueBuilderProvider(string key)

@@ -46,7 +46,7 @@ namespace ValvaTo.Select.Api.Extractions.Schedules
                     default:
                         // Names not matched above are left to the base builder, and
                         // throwOnException is forced to true here.
-                        return base.Add(name, value, ref oDataObjectBuilder, throwOnException: true);
+                        return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
                 }
                 return true;
             }

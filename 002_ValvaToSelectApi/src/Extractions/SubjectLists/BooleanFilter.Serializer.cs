@@ -62,7 +62,7 @@ namespace ValvaTo.Select.Api.Extractions.SubjectLists
                     default:
                         // The base builder handles every other name, and throwing is forced on
                         // regardless of the parameter.
-                        return base.Add(name, value, ref oDataObjectBuilder, true);
+                        return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
                 }
             }
 

@@ -92,7 +92,7 @@ namespace ValvaTo.Select.Api.Extractions.SubjectLists
                     default:
                         // Unrecognised names go to the base builder with throwing forced on,
                         // whatever the caller passed as throwOnException.
-                        return base.Add(name, value, ref oDataObjectBuilder, true);
+                        return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
                 }
             }
 

@@ -50,7 +50,7 @@ namespace ValvaTo.Select.Api.Extractions.SubjectLists
                         oDataObjectBuilder = this;
                         return true;
                     default:
-                        return base.Add(name, value, ref oDataObjectBuilder, true);
+                        return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
                 }
             }
 

@@ -54,7 +54,7 @@ namespace ValvaTo.Select.Api.Extractions.SubjectLists
                 // Names other than Severity and Message fall through to the base builder, which
                 // decides whether unknown properties are accepted; throwOnException is not passed
                 // on, so the base default applies.
-                return base.Add(name, value, ref oDataObjectBuilder);
+                return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
 
             /// <summary>

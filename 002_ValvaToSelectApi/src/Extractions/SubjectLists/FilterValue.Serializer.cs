@@ -50,7 +50,7 @@ namespace ValvaTo.Select.Api.Extractions.SubjectLists
                     default:
                         // Names other than Code and Description fall back to the base builder,
                         // which is always told to throw.
-                        return base.Add(name, value, ref oDataObjectBuilder, true);
+                        return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
                 }
             }
 

@@ -53,7 +53,7 @@ namespace ValvaTo.Select.Api.Extractions.SubjectLists
 	                    break;
 	                default:
 	                    // Unknown names are left to the base builder.
-	                    return base.Add(name, value, ref oDataObjectBuilder);
+	                    return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
 	            }
 	            oDataObjectBuilder = this;
 	            return true;

@@ -112,7 +112,7 @@ namespace ValvaTo.Select.Api.Extractions.SubjectLists
                 }
 
                 // Unrecognised property names are delegated to the base builder.
-                return base.Add(name, value, ref oDataObjectBuilder);
+                return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
             
             public override IODataBuilderProvider GetObjectValueBuilderProvider(string key)

@@ -109,7 +109,7 @@ namespace ValvaTo.Select.Api.Extractions.SubjectLists
                 }
 
                 // Names not listed here fall through to the base builder.
-                return base.Add(name, value, ref oDataObjectBuilder);
+                return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
             
             public override IODataBuilderProvider GetObjectValueBuilderProvider(string key)

@@ -195,7 +195,7 @@ namespace ValvaTo.Select.Api.Extractions.SubjectLists
                 // Names not matched above, such as OData annotations or unknown fields, are left
                 // to the base class; the throwOnException argument is not passed on, so the base
                 // default applies.
-                return base.Add(name, value, ref oDataObjectBuilder);
+                return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
 
             /// <summary>

@@ -55,7 +55,7 @@ namespace ValvaTo.Select.Api.Extractions.SubjectLists
                 }
 
                 // Other names are left to the base builder.
-                return base.Add(name, value, ref oDataObjectBuilder);
+                return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
 
             /// <summary>

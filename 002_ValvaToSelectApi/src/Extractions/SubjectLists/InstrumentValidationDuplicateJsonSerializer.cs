@@ -62,7 +62,7 @@ namespace ValvaTo.Select.Api.Extractions.SubjectLists
 	                default:
 	                    // Names not listed here go to the base builder, and its result is returned
 	                    // without making this the current builder.
-	                    return base.Add(name, value, ref oDataObjectBuilder);
+	                    return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
 	            }
 	            // Returning this builder lets the parser go on adding sibling properties to the
 	            // same object.

@@ -64,7 +64,7 @@ namespace ValvaTo.Select.Api.Extractions.SubjectLists
 	                default:
 	                    // Unknown names are passed to the base builder and its result is returned
 	                    // as is.
-	                    return base.Add(name, value, ref oDataObjectBuilder);
+	                    return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
 	            }
 	            // Keeps this builder current so that later properties go into the same object.
 	            oDataObjectBuilder = this;

@@ -481,7 +481,7 @@ namespace ValvaTo.Select.Api.Extractions.SubjectLists
                         oDataObjectBuilder = this;
                         return true;
                     default:
-                        return base.Add(name, value, ref oDataObjectBuilder);
+                        return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
                 }
             }
 

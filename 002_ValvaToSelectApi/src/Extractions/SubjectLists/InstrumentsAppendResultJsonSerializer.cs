@@ -80,7 +80,7 @@ namespace ValvaTo.Select.Api.Extractions.SubjectLists
 
                 // Unknown names go to the base builder, which decides whether they are ignored or
                 // rejected.
-                return base.Add(name, value, ref oDataObjectBuilder);
+                return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
             
             public override IODataBuilderProvider GetObjectValueBuilderProvider(string key)

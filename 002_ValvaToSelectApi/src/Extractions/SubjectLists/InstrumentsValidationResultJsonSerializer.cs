@@ -171,7 +171,7 @@ namespace ValvaTo.Select.Api.Extractions.SubjectLists
                 }
 
                 // Unrecognised names are left to the base builder.
-                return base.Add(name, value, ref oDataObjectBuilder);
+                return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
 
             /// <summary>

@@ -426,7 +426,7 @@ namespace ValvaTo.Select.Api.Extractions.SubjectLists
                         return true;
                 }
     
-                return base.Add(name, value, ref oDataObjectBuilder);
+                return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
     
             public override IODataBuilderProvider GetObjectValueBuilderProvider(string key)
@@ -547,7 +547,7 @@ namespace ValvaTo.Select.Api.Extractions.SubjectLists
                         return true;
                 }
     
-                return base.Add(name, value, ref oDataObjectBuilder);
+                return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
     
             public override IODataBuilderProvider GetObjectValueBuilderProvider(string key)

@@ -50,7 +50,7 @@ namespace ValvaTo.Select.Api.Extractions.SubjectLists
     
                 // Unknown names go to the base builder, which decides whether to accept them or
                 // throw.
-                return base.Add(name, value, ref oDataObjectBuilder);
+                return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
 
             /// <summary>

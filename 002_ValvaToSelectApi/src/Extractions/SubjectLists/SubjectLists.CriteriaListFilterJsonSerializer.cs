@@ -40,7 +40,7 @@ namespace ValvaTo.Select.Api.Extractions.SubjectLists
                         return true;
                 }
     
-                return base.Add(name, value, ref oDataObjectBuilder);
+                return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
         }
 

@@ -95,7 +95,7 @@ namespace ValvaTo.Select.Api.Extractions.SubjectLists
                     }
                     // Names not listed above go to the base builder. The throwOnException argument
                     // is not forwarded, so the base receives its own default.
-                    return base.Add(name, value, ref oDataObjectBuilder);
+                    return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
                 }
                 
                 public override ValvaTo.Select.Core.RestApi.Serializers.IODataBuilderProvider GetObjectValueBuilderProvider(string key)
@@ -319,7 +319,7 @@ namespace ValvaTo.Select.Api.Extractions.SubjectLists
                             oDataObjectBuilder = this;
                             return true;
                     }
-                    return base.Add(name, value, ref oDataObjectBuilder);
+                    return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
                 }
                 
                 public override ValvaTo.Select.Core.RestApi.Serializers.IODataBuilderProvider GetObjectValueBuilderProvider(string key)
@@ -466,7 +466,7 @@ namespace ValvaTo.Select.Api.Extractions.SubjectLists
                             oDataObjectBuilder = this;
                             return true;
                     }
-                    return base.Add(name, value, ref oDataObjectBuilder);
+                    return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
                 }
                 
                 public override ValvaTo.Select.Core.RestApi.Serializers.IODataBuilderProvider GetObjectValueBuilderProvider(string key)
@@ -640,7 +640,7 @@ namespace ValvaTo.Select.Api.Extractions.SubjectLists
                             oDataObjectBuilder = this;
                             return true;
                     }
-                    return base.Add(name, value, ref oDataObjectBuilder);
+                    return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
                 }
                 
                 public override ValvaTo.Select.Core.RestApi.Serializers.IODataBuilderProvider GetObjectValueBuilderProvider(string key)

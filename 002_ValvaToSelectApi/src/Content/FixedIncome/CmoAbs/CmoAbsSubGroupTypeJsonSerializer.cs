@@ -70,7 +70,7 @@ namespace ValvaTo.Select.Api.Content.FixedIncome.CmoAbs
                     // flag.
                     default:
                     {
-                        return base.Add(name, value, ref oDataObjectBuilder);
+                        return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
                     }
                 }
             }

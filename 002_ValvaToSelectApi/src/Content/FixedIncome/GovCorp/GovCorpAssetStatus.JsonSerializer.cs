@@ -60,7 +60,7 @@ namespace ValvaTo.Select.Api.Content.FixedIncome.GovCorp
                         return true;
                     default:
                         // Every other property name is passed to the base builder unchanged.
-                        return base.Add(name, value, ref oDataObjectBuilder);
+                        return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
                 }
             }
 

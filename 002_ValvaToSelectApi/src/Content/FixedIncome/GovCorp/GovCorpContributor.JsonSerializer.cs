@@ -60,7 +60,7 @@ namespace ValvaTo.Select.Api.Content.FixedIncome.GovCorp
                     default:
                         // Names not matched here, for example metadata, are left to the base
                         // builder.
-                        return base.Add(name, value, ref oDataObjectBuilder);
+                        return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
                 }
             }
 

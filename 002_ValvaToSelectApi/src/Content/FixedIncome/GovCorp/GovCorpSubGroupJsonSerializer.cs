@@ -62,7 +62,7 @@ namespace ValvaTo.Select.Api.Content.FixedIncome.GovCorp
                     default:
                         // Names other than Code and Name go to the base builder, so unknown or
                         // shared properties are handled there.
-                        return base.Add(name, value, ref oDataObjectBuilder);
+                        return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
                 }
             }
 

@@ -56,7 +56,7 @@ namespace ValvaTo.Select.Api.Content.FixedIncome.Mortgage
                         return true;
                     default:
                         // Unknown names are passed to the base builder.
-                        return base.Add(name, value, ref oDataObjectBuilder);
+                        return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
                 }
             }
 

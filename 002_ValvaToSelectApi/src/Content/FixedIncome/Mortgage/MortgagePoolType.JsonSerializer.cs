@@ -60,7 +60,7 @@ namespace ValvaTo.Select.Api.Content.FixedIncome.Mortgage
                     default:
                         // Only Code and Name are handled here; every other name goes to the base
                         // builder.
-                        return base.Add(name, value, ref oDataObjectBuilder);
+                        return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
                 }
             }
 

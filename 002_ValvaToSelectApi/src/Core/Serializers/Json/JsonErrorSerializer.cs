@@ -45,7 +45,7 @@ namespace ValvaTo.Select.Api.Core.Serializers.Json
                     return true;
                 }
 
-                return base.Add(name, value, ref oDataObjectBuilder);
+                return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
 
             /// <summary>
@@ -100,7 +100,7 @@ namespace ValvaTo.Select.Api.Core.Serializers.Json
                         odataError.InnerError = (Microsoft.OData.ODataInnerError)value;
                         return true;
                     default:
-                        return base.Add(name, value, ref oDataObjectBuilder);
+                        return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
                 }
             }
 
@@ -143,7 +143,7 @@ namespace ValvaTo.Select.Api.Core.Serializers.Json
                 oDataObjectBuilder = this;
                 if (name.StartsWith("odata"))
                 {
-                    return base.Add(name, value, ref oDataObjectBuilder);
+                    return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
                 }
 
                 this.Value = this.Value ?? new ODataErrorDetails();
@@ -183,7 +183,7 @@ namespace ValvaTo.Select.Api.Core.Serializers.Json
             {
                 if (name.StartsWith("odata"))
                 {
-                    return base.Add(name, value, ref oDataObjectBuilder);
+                    return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
                 }
 
                 this.Value = this.Value ?? new Microsoft.OData.ODataInnerError();
