@@ -528,7 +528,7 @@ namespace ValvaTo.Select.Api.Core
             var idAsString = id.ToString();
             if (id is string)
             {
-                idAsString = string.Format("'{0}'", id);
+                idAsString = string.Format("'{0}'", Uri.EscapeDataString(((string)id).Replace("'", "''")));
             }
 
             string uri = string.Format("{0}({1})", entitySet, idAsString);
