@@ -242,7 +242,7 @@ namespace ValvaTo.Select.Core.RestApi.Serializers
             }
 
             // One-entry memo per thread, matched on both name and reference type. Each thread
-            // starts with nulls, so no locking is needed. Line 312 reassigns the captured
+            // starts with nulls, so no locking is needed. The type lookup below reassigns the captured
             // fullTypeName, so after a namespace-relative match the memo holds the prefixed name.
             if (_lastTypeName == fullTypeName && _lastReferenceType == referenceType)
             {
