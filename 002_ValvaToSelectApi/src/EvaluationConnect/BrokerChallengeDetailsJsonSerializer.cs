@@ -29,16 +29,16 @@ namespace ValvaTo.Select.Api.EvaluationConnect
             // discarded and every property passes the checks below. A value that does not
             // implement IDssChangeTracking is also written in full.
             var changeTracking = serializerContext.IsPatch ? value as IDssChangeTracking : null;
-            // The property name is written only when Broker is new, or when it changed in a patch.
+            // Broker, name and value, is written outside a patch, or in a patch when it changed.
             if (changeTracking == null || changeTracking.HasPropertyChanged("Broker"))
             {
                 writer.NamedProperty("Broker");
+                // The serializer is chosen from the runtime type so a subclass of BrokerInfo keeps its
+                // own fields. When Broker is null, the declared type stands in, since GetType cannot
+                // be called on null.
+                serializerContext.TypeSerializerFactory.GetSerializer((value.Broker != null) ? value.Broker.GetType() : typeof(BrokerInfo), ODataFormat.Json, false).
+                    Serialize(serializerContext, value.Broker, writer, typeof(BrokerInfo), null, false);
             }
-            // The serializer is chosen from the runtime type so a subclass of BrokerInfo keeps its
-            // own fields. When Broker is null, the declared type stands in, since GetType cannot
-            // be called on null.
-            serializerContext.TypeSerializerFactory.GetSerializer((value.Broker != null) ? value.Broker.GetType() : typeof(BrokerInfo), ODataFormat.Json, false).
-                Serialize(serializerContext, value.Broker, writer, typeof(BrokerInfo), null, false);
             
             if (changeTracking == null || changeTracking.HasPropertyChanged("Price"))
             {

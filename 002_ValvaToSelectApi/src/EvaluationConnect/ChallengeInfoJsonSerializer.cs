@@ -37,17 +37,16 @@ namespace ValvaTo.Select.Api.EvaluationConnect
             if (changeTracker == null || changeTracker.HasPropertyChanged("Valuation"))
             {
                 writer.NamedProperty("Valuation");
+                // Valuation is written as a nested object by the serializer for its runtime type.
+                serializerContext.TypeSerializerFactory.GetSerializer(value.Valuation != null ? value.Valuation.GetType() : typeof(Valuation), "json" , false).Serialize(serializerContext, value.Valuation, writer, typeof(Valuation), null, false);
             }
-            // As with Instrument, this nested write runs even when a PATCH skipped the Valuation
-            // name.
-            serializerContext.TypeSerializerFactory.GetSerializer(value.Valuation != null ? value.Valuation.GetType() : typeof(Valuation), "json" , false).Serialize(serializerContext, value.Valuation, writer, typeof(Valuation), null, false);
             if (changeTracker == null || changeTracker.HasPropertyChanged("Outcome"))
             {
                 writer.NamedProperty("Outcome");
+                // Outcome is written as a nested object by the serializer for its runtime type, the
+                // same way as Valuation.
+                serializerContext.TypeSerializerFactory.GetSerializer(value.Outcome != null ? value.Outcome.GetType() : typeof(ChallengeOutcome), "json" , false).Serialize(serializerContext, value.Outcome, writer, typeof(ChallengeOutcome), null, false);
             }
-            // Outcome is written as a nested object by the serializer for its runtime type, the
-            // same way as Valuation.
-            serializerContext.TypeSerializerFactory.GetSerializer(value.Outcome != null ? value.Outcome.GetType() : typeof(ChallengeOutcome), "json" , false).Serialize(serializerContext, value.Outcome, writer, typeof(ChallengeOutcome), null, false);
             if (changeTracker == null || changeTracker.HasPropertyChanged("EvaluationTime"))
             {
                 writer.NamedDateTimeOffset("EvaluationTime", value.EvaluationTime);

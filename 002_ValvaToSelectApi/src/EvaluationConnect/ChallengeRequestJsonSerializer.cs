@@ -22,10 +22,10 @@ namespace ValvaTo.Select.Api.EvaluationConnect
             if (changeTracker == null || changeTracker.HasPropertyChanged("Instrument"))
             {
                 writer.NamedProperty("Instrument");
+                // The serializer is picked from the runtime type; a null Instrument falls back to
+                // InstrumentIdentifier.
+                serializerContext.TypeSerializerFactory.GetSerializer(value.Instrument != null ? value.Instrument.GetType() : typeof(InstrumentIdentifier), "json" , false).Serialize(serializerContext, value.Instrument, writer, typeof(InstrumentIdentifier), null, false);
             }
-            // This nested call runs even when the Instrument name was skipped, so a PATCH that
-            // leaves Instrument unchanged still writes its value with no property name before it.
-            serializerContext.TypeSerializerFactory.GetSerializer(value.Instrument != null ? value.Instrument.GetType() : typeof(InstrumentIdentifier), "json" , false).Serialize(serializerContext, value.Instrument, writer, typeof(InstrumentIdentifier), null, false);
             if (changeTracker == null || changeTracker.HasPropertyChanged("ChallengedPriceDate"))
             {
                 writer.NamedDateTimeOffset("ChallengedPriceDate", value.ChallengedPriceDate);

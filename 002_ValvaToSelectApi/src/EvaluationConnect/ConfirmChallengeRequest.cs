@@ -76,9 +76,9 @@ namespace ValvaTo.Select.Api.EvaluationConnect
             if (changeTracking == null || changeTracking.HasPropertyChanged("Instrument"))
             {
                 writer.NamedProperty("Instrument");
+                serializerContext.TypeSerializerFactory.GetSerializer((value.Instrument != null) ? value.Instrument.GetType() : typeof(global::ValvaTo.Select.Api.Content.InstrumentIdentifier), ODataFormat.Json, false).
+                    Serialize(serializerContext, value.Instrument, writer, typeof(global::ValvaTo.Select.Api.Content.InstrumentIdentifier), null, false);
             }
-            serializerContext.TypeSerializerFactory.GetSerializer((value.Instrument != null) ? value.Instrument.GetType() : typeof(global::ValvaTo.Select.Api.Content.InstrumentIdentifier), ODataFormat.Json, false).
-                Serialize(serializerContext, value.Instrument, writer, typeof(global::ValvaTo.Select.Api.Content.InstrumentIdentifier), null, false);
             
             if (changeTracking == null || changeTracking.HasPropertyChanged("ChallengedPriceDate"))
             {

@@ -18,8 +18,8 @@ namespace ValvaTo.Select.Api.EvaluationConnect
             if (changeTracking == null || changeTracking.HasPropertyChanged("Instrument"))
             {
                 writer.NamedProperty("Instrument");
+                serializerContext.TypeSerializerFactory.GetSerializer(value.Instrument?.GetType() ?? typeof(Api.Content.InstrumentIdentifier), "json", false).Serialize(serializerContext, value.Instrument, writer, typeof(Api.Content.InstrumentIdentifier), null, false);
             }
-            serializerContext.TypeSerializerFactory.GetSerializer(value.Instrument?.GetType() ?? typeof(Api.Content.InstrumentIdentifier), "json", false).Serialize(serializerContext, value.Instrument, writer, typeof(Api.Content.InstrumentIdentifier), null, false);
             if (changeTracking == null || changeTracking.HasPropertyChanged("ChallengedPriceDate"))
             {
                 writer.NamedDateTimeOffset("ChallengedPriceDate", value.ChallengedPriceDate);
