@@ -100,15 +100,15 @@ namespace ValvaTo.Select.Api.Extractions.ExtractionRequests
                     if (valueAsChangeTracking == null || valueAsChangeTracking.HasPropertyChanged("IdentifierList"))
                     {
                         writer.NamedProperty("IdentifierList");
+                        serializerContext.TypeSerializerFactory.GetSerializer(value.IdentifierList != null ? value.IdentifierList.GetType() : typeof(InstrumentIdentifierListBase), "json").Serialize(serializerContext, value.IdentifierList, writer, typeof(InstrumentIdentifierListBase), null);
                     }
-                    serializerContext.TypeSerializerFactory.GetSerializer(value.IdentifierList != null ? value.IdentifierList.GetType() : typeof(InstrumentIdentifierListBase), "json").Serialize(serializerContext, value.IdentifierList, writer, typeof(InstrumentIdentifierListBase), null);
 
                     // Condition
                     if (valueAsChangeTracking == null || valueAsChangeTracking.HasPropertyChanged("Condition"))
                     {
                         writer.NamedProperty("Condition");
+                        serializerContext.TypeSerializerFactory.GetSerializer(value.Condition != null ? value.Condition.GetType() : typeof(CompositeCondition), "json").Serialize(serializerContext, value.Condition, writer, typeof(CompositeCondition), null);
                     }
-                    serializerContext.TypeSerializerFactory.GetSerializer(value.Condition != null ? value.Condition.GetType() : typeof(CompositeCondition), "json").Serialize(serializerContext, value.Condition, writer, typeof(CompositeCondition), null);
 
         }
 

@@ -84,8 +84,8 @@ namespace ValvaTo.Select.Api.Extractions.ExtractionRequests
                     if (valueAsChangeTracking == null || valueAsChangeTracking.HasPropertyChanged("Condition"))
                     {
                         writer.NamedProperty("Condition");
+                        serializerContext.TypeSerializerFactory.GetSerializer(value.Condition != null ? value.Condition.GetType() : typeof(CorporateActionsIpoCondition), "json").Serialize(serializerContext, value.Condition, writer, typeof(CorporateActionsIpoCondition), null);
                     }
-                    serializerContext.TypeSerializerFactory.GetSerializer(value.Condition != null ? value.Condition.GetType() : typeof(CorporateActionsIpoCondition), "json").Serialize(serializerContext, value.Condition, writer, typeof(CorporateActionsIpoCondition), null);
 
         }
 

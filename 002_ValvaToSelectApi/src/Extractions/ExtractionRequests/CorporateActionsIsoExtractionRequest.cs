@@ -63,15 +63,15 @@ namespace ValvaTo.Select.Api.Extractions.ExtractionRequests
                     if (valueAsChangeTracking == null || valueAsChangeTracking.HasPropertyChanged("Condition"))
                     {
                         writer.NamedProperty("Condition");
+                        serializerContext.TypeSerializerFactory.GetSerializer(value.Condition != null ? value.Condition.GetType() : typeof(CorporateActionsIsoCondition), "json").Serialize(serializerContext, value.Condition, writer, typeof(CorporateActionsIsoCondition), null);
                     }
-                    serializerContext.TypeSerializerFactory.GetSerializer(value.Condition != null ? value.Condition.GetType() : typeof(CorporateActionsIsoCondition), "json").Serialize(serializerContext, value.Condition, writer, typeof(CorporateActionsIsoCondition), null);
 
                     // IdentifierList
                     if (valueAsChangeTracking == null || valueAsChangeTracking.HasPropertyChanged("IdentifierList"))
                     {
                         writer.NamedProperty("IdentifierList");
+                        serializerContext.TypeSerializerFactory.GetSerializer(value.IdentifierList != null ? value.IdentifierList.GetType() : typeof(InstrumentIdentifierListBase), "json").Serialize(serializerContext, value.IdentifierList, writer, typeof(InstrumentIdentifierListBase), null);
                     }
-                    serializerContext.TypeSerializerFactory.GetSerializer(value.IdentifierList != null ? value.IdentifierList.GetType() : typeof(InstrumentIdentifierListBase), "json").Serialize(serializerContext, value.IdentifierList, writer, typeof(InstrumentIdentifierListBase), null);
 
         }
 

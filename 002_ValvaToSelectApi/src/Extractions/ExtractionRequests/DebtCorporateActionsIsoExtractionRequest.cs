@@ -86,8 +86,8 @@ namespace ValvaTo.Select.Api.Extractions.ExtractionRequests
         : OdataJsonTypeSerializerBase<DebtCorporateActionsIsoExtractionRequest>
     {
         /// <summary>
-        /// Writes Condition, then IdentifierList. In a patch, the property names are gated by
-        /// HasPropertyChanged.
+        /// Writes Condition, then IdentifierList. In a patch, each property, name and value, is
+        /// gated by HasPropertyChanged.
         /// </summary>
         protected override void SerializeProperties(DebtCorporateActionsIsoExtractionRequest value, IODataWriter writer, ITypeSerializerContext serializerContext, ISelectExpandAdapter selection)
         {
@@ -96,18 +96,18 @@ namespace ValvaTo.Select.Api.Extractions.ExtractionRequests
             if (changeTracking == null || changeTracking.HasPropertyChanged("Condition"))
             {
                 writer.NamedProperty("Condition");
+                // The serializer is chosen from the runtime type of Condition. A null value falls back
+                // to the declared condition type.
+                serializerContext.TypeSerializerFactory.GetSerializer(value.Condition == null ? typeof(ValvaTo.Select.Api.Extractions.ReportTemplates.DebtCorporateActionsIsoCondition) : value.Condition.GetType(), "json").Serialize(serializerContext, value.Condition, writer, typeof(ValvaTo.Select.Api.Extractions.ReportTemplates.DebtCorporateActionsIsoCondition), null);
             }
-            // The serializer is chosen from the runtime type of Condition. A null value falls back
-            // to the declared condition type.
-            serializerContext.TypeSerializerFactory.GetSerializer(value.Condition == null ? typeof(ValvaTo.Select.Api.Extractions.ReportTemplates.DebtCorporateActionsIsoCondition) : value.Condition.GetType(), "json").Serialize(serializerContext, value.Condition, writer, typeof(ValvaTo.Select.Api.Extractions.ReportTemplates.DebtCorporateActionsIsoCondition), null);
 
             if (changeTracking == null || changeTracking.HasPropertyChanged("IdentifierList"))
             {
                 writer.NamedProperty("IdentifierList");
+                // IdentifierList is declared as the base type, so the runtime type chooses between
+                // InstrumentIdentifierList, InstrumentListIdentifierList or another subtype.
+                serializerContext.TypeSerializerFactory.GetSerializer(value.IdentifierList == null ? typeof(InstrumentIdentifierListBase) : value.IdentifierList.GetType(), "json").Serialize(serializerContext, value.IdentifierList, writer, typeof(InstrumentIdentifierListBase), null);
             }
-            // IdentifierList is declared as the base type, so the runtime type chooses between
-            // InstrumentIdentifierList, InstrumentListIdentifierList or another subtype.
-            serializerContext.TypeSerializerFactory.GetSerializer(value.IdentifierList == null ? typeof(InstrumentIdentifierListBase) : value.IdentifierList.GetType(), "json").Serialize(serializerContext, value.IdentifierList, writer, typeof(InstrumentIdentifierListBase), null);
         }
 
         public override IODataBuilderProvider GetBuilderProvider(ITypeSerializerContext serializerContext, object existingObject)

@@ -111,8 +111,8 @@ namespace ValvaTo.Select.Api.Extractions.ExtractionRequests
         : OdataJsonTypeSerializerBase<DebtCorporateActionsStandardExtractionRequest>
     {
         /// <summary>
-        /// Writes ContentFieldNames, IdentifierList and Condition in that order. A patch writes a
-        /// name only for properties reported as changed.
+        /// Writes ContentFieldNames, IdentifierList and Condition in that order. A patch writes
+        /// only the properties reported as changed.
         /// </summary>
         protected override void SerializeProperties(DebtCorporateActionsStandardExtractionRequest value, IODataWriter writer, ITypeSerializerContext serializerContext, ISelectExpandAdapter selection)
         {
@@ -143,16 +143,16 @@ namespace ValvaTo.Select.Api.Extractions.ExtractionRequests
             if (changeTracking == null || changeTracking.HasPropertyChanged("IdentifierList"))
             {
                 writer.NamedProperty("IdentifierList");
+                // The runtime type selects the serializer, so subtype-specific fields of the
+                // identifier list are written.
+                serializerContext.TypeSerializerFactory.GetSerializer(value.IdentifierList == null ? typeof(InstrumentIdentifierListBase) : value.IdentifierList.GetType(), "json").Serialize(serializerContext, value.IdentifierList, writer, typeof(InstrumentIdentifierListBase), null);
             }
-            // The runtime type selects the serializer, so subtype-specific fields of the
-            // identifier list are written.
-            serializerContext.TypeSerializerFactory.GetSerializer(value.IdentifierList == null ? typeof(InstrumentIdentifierListBase) : value.IdentifierList.GetType(), "json").Serialize(serializerContext, value.IdentifierList, writer, typeof(InstrumentIdentifierListBase), null);
 
             if (changeTracking == null || changeTracking.HasPropertyChanged("Condition"))
             {
                 writer.NamedProperty("Condition");
+                serializerContext.TypeSerializerFactory.GetSerializer(value.Condition == null ? typeof(ValvaTo.Select.Api.Extractions.ReportTemplates.DebtCorporateActionsStandardCondition) : value.Condition.GetType(), "json").Serialize(serializerContext, value.Condition, writer, typeof(ValvaTo.Select.Api.Extractions.ReportTemplates.DebtCorporateActionsStandardCondition), null);
             }
-            serializerContext.TypeSerializerFactory.GetSerializer(value.Condition == null ? typeof(ValvaTo.Select.Api.Extractions.ReportTemplates.DebtCorporateActionsStandardCondition) : value.Condition.GetType(), "json").Serialize(serializerContext, value.Condition, writer, typeof(ValvaTo.Select.Api.Extractions.ReportTemplates.DebtCorporateActionsStandardCondition), null);
         }
 
         public override IODataBuilderProvider GetBuilderProvider(ITypeSerializerContext serializerContext, object existingObject)

@@ -43,19 +43,19 @@ namespace ValvaTo.Select.Api.Extractions.ExtractionRequests
             if (valueAsDssChangeTracking == null || valueAsDssChangeTracking.HasPropertyChanged("IdentifierList"))
             {
                 writer.NamedProperty("IdentifierList");
+                // The serializer is chosen from the runtime type, so a derived identifier list writes
+                // its own shape. When the value is null, the declared base type is used instead,
+                // because GetType cannot be called on null.
+                serializerContext.TypeSerializerFactory.GetSerializer((value.IdentifierList != null) ? value.IdentifierList.GetType(): typeof(ValvaTo.Select.Api.Extractions.ExtractionRequests.InstrumentIdentifierListBase)).Serialize(serializerContext, value.IdentifierList, writer, typeof(ValvaTo.Select.Api.Extractions.ExtractionRequests.InstrumentIdentifierListBase), null, false); 
             }
-            // The serializer is chosen from the runtime type, so a derived identifier list writes
-            // its own shape. When the value is null, the declared base type is used instead,
-            // because GetType cannot be called on null.
-            serializerContext.TypeSerializerFactory.GetSerializer((value.IdentifierList != null) ? value.IdentifierList.GetType(): typeof(ValvaTo.Select.Api.Extractions.ExtractionRequests.InstrumentIdentifierListBase)).Serialize(serializerContext, value.IdentifierList, writer, typeof(ValvaTo.Select.Api.Extractions.ExtractionRequests.InstrumentIdentifierListBase), null, false); 
             if (valueAsDssChangeTracking == null || valueAsDssChangeTracking.HasPropertyChanged("Condition"))
             {
                 writer.NamedProperty("Condition");
+                // The condition is chosen the same way as the identifier list. The runtime type is
+                // used when a condition is present, and ElektronEndOfDayPricingCondition when it is
+                // null.
+                serializerContext.TypeSerializerFactory.GetSerializer((value.Condition != null) ? value.Condition.GetType(): typeof(ValvaTo.Select.Api.Extractions.ReportTemplates.ElektronEndOfDayPricingCondition)).Serialize(serializerContext, value.Condition, writer, typeof(ValvaTo.Select.Api.Extractions.ReportTemplates.ElektronEndOfDayPricingCondition), null, false); 
             }
-            // The condition is chosen the same way as the identifier list. The runtime type is
-            // used when a condition is present, and ElektronEndOfDayPricingCondition when it is
-            // null.
-            serializerContext.TypeSerializerFactory.GetSerializer((value.Condition != null) ? value.Condition.GetType(): typeof(ValvaTo.Select.Api.Extractions.ReportTemplates.ElektronEndOfDayPricingCondition)).Serialize(serializerContext, value.Condition, writer, typeof(ValvaTo.Select.Api.Extractions.ReportTemplates.ElektronEndOfDayPricingCondition), null, false); 
         }
       
         /// <summary>

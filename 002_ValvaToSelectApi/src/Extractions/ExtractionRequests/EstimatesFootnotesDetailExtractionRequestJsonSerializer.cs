@@ -20,7 +20,7 @@ namespace ValvaTo.Select.Api.Extractions.ExtractionRequests
         protected override void SerializeProperties
             (EstimatesFootnotesDetailExtractionRequest value, IODataWriter writer, ITypeSerializerContext serializerContext, ISelectExpandAdapter selection)
         {
-            // In a patch, only properties the tracker reports as changed get a name written;
+            // In a patch, only properties the tracker reports as changed are written;
             // outside a patch every property is written.
             IDssChangeTracking tracker = serializerContext.IsPatch ? value as IDssChangeTracking : null;
             if (tracker == null || tracker.HasPropertyChanged("ContentFieldNames"))
@@ -47,24 +47,24 @@ namespace ValvaTo.Select.Api.Extractions.ExtractionRequests
             if (tracker == null || tracker.HasPropertyChanged("IdentifierList"))
             {
                 writer.NamedProperty("IdentifierList");
-            }
 
-            // The serializer is picked from the runtime type so a derived identifier list keeps
-            // its own fields; a null value uses the base type.
-            serializerContext.TypeSerializerFactory.GetSerializer
-                (value.IdentifierList == null ? typeof(InstrumentIdentifierListBase) : value.IdentifierList.GetType(), "json", false).Serialize(
-                serializerContext, value.IdentifierList, writer, typeof(InstrumentIdentifierListBase), null, false);
+                // The serializer is picked from the runtime type so a derived identifier list keeps
+                // its own fields; a null value uses the base type.
+                serializerContext.TypeSerializerFactory.GetSerializer
+                    (value.IdentifierList == null ? typeof(InstrumentIdentifierListBase) : value.IdentifierList.GetType(), "json", false).Serialize(
+                    serializerContext, value.IdentifierList, writer, typeof(InstrumentIdentifierListBase), null, false);
+            }
 
             if (tracker == null || tracker.HasPropertyChanged("Condition"))
             {
                 writer.NamedProperty("Condition");
-            }
 
-            // The concrete detail footnote condition type picks the serializer; a null condition
-            // falls back to the declared type.
-            serializerContext.TypeSerializerFactory.GetSerializer
-                (value.Condition == null ? typeof(ValvaTo.Select.Api.Extractions.ReportTemplates.EstimatesFootnotesDetailCondition) : value.Condition.GetType(), "json", false).Serialize(
-                serializerContext, value.Condition, writer, typeof(ValvaTo.Select.Api.Extractions.ReportTemplates.EstimatesFootnotesDetailCondition), null, false);
+                // The concrete detail footnote condition type picks the serializer; a null condition
+                // falls back to the declared type.
+                serializerContext.TypeSerializerFactory.GetSerializer
+                    (value.Condition == null ? typeof(ValvaTo.Select.Api.Extractions.ReportTemplates.EstimatesFootnotesDetailCondition) : value.Condition.GetType(), "json", false).Serialize(
+                    serializerContext, value.Condition, writer, typeof(ValvaTo.Select.Api.Extractions.ReportTemplates.EstimatesFootnotesDetailCondition), null, false);
+            }
         }
 
         public override IODataBuilderProvider GetBuilderProvider(ITypeSerializerContext serializerContext, object existingObject)

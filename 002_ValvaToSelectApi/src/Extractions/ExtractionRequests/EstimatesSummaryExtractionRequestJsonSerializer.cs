@@ -10,8 +10,8 @@ namespace ValvaTo.Select.Api.Extractions.ExtractionRequests
 {
     /// <summary>
     /// Serializes an EstimatesSummaryExtractionRequest to JSON and supplies the builder that reads
-    /// one back. When the context is a patch, only properties the request reports as changed get
-    /// their names written.
+    /// one back. When the context is a patch, only properties the request reports as changed are
+    /// written.
     /// </summary>
     internal class EstimatesSummaryExtractionRequestJsonSerializer : OdataJsonTypeSerializerBase<EstimatesSummaryExtractionRequest>
     {
@@ -45,18 +45,18 @@ namespace ValvaTo.Select.Api.Extractions.ExtractionRequests
             if (trackingValue == null || trackingValue.HasPropertyChanged("IdentifierList")) 
             { 
                 writer.NamedProperty("IdentifierList"); 
+                // The serializer is looked up by the runtime type of the list, so the properties of a
+                // derived list type are written too. The declared base type is used only when the list
+                // is null.
+                serializerContext.TypeSerializerFactory.GetSerializer(value.IdentifierList != null ? value.IdentifierList.GetType() : typeof(InstrumentIdentifierListBase), "json", false).Serialize(serializerContext, value.IdentifierList, writer, typeof(InstrumentIdentifierListBase), null, false);
             } 
-            // The serializer is looked up by the runtime type of the list, so the properties of a
-            // derived list type are written too. The declared base type is used only when the list
-            // is null.
-            serializerContext.TypeSerializerFactory.GetSerializer(value.IdentifierList != null ? value.IdentifierList.GetType() : typeof(InstrumentIdentifierListBase), "json", false).Serialize(serializerContext, value.IdentifierList, writer, typeof(InstrumentIdentifierListBase), null, false);
             if (trackingValue == null || trackingValue.HasPropertyChanged("Condition")) 
             { 
                 writer.NamedProperty("Condition"); 
+                // As with the list, the runtime type of the condition selects the serializer, falling
+                // back to EstimatesSummaryCondition when it is null.
+                serializerContext.TypeSerializerFactory.GetSerializer(value.Condition != null ? value.Condition.GetType() : typeof(EstimatesSummaryCondition), "json", false).Serialize(serializerContext, value.Condition, writer, typeof(EstimatesSummaryCondition), null, false);
             } 
-            // As with the list, the runtime type of the condition selects the serializer, falling
-            // back to EstimatesSummaryCondition when it is null.
-            serializerContext.TypeSerializerFactory.GetSerializer(value.Condition != null ? value.Condition.GetType() : typeof(EstimatesSummaryCondition), "json", false).Serialize(serializerContext, value.Condition, writer, typeof(EstimatesSummaryCondition), null, false);
         }
 
         /// <summary>

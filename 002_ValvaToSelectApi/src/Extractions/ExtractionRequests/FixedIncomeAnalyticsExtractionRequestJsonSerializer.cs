@@ -39,10 +39,10 @@ namespace ValvaTo.Select.Api.Extractions.ExtractionRequests
             if (trackingValue == null || trackingValue.HasPropertyChanged("IdentifierList")) 
             { 
                 writer.NamedProperty("IdentifierList"); 
+                // The runtime type selects the serializer so a derived list writes its own fields.
+                // InstrumentIdentifierListBase is used when the list is null.
+                serializerContext.TypeSerializerFactory.GetSerializer(value.IdentifierList != null ? value.IdentifierList.GetType() : typeof(InstrumentIdentifierListBase), "json", false).Serialize(serializerContext, value.IdentifierList, writer, typeof(InstrumentIdentifierListBase), null, false);
             } 
-            // The runtime type selects the serializer so a derived list writes its own fields.
-            // InstrumentIdentifierListBase is used when the list is null.
-            serializerContext.TypeSerializerFactory.GetSerializer(value.IdentifierList != null ? value.IdentifierList.GetType() : typeof(InstrumentIdentifierListBase), "json", false).Serialize(serializerContext, value.IdentifierList, writer, typeof(InstrumentIdentifierListBase), null, false);
         }
 
         public override IODataBuilderProvider GetBuilderProvider(ITypeSerializerContext serializerContext, object existingObject)

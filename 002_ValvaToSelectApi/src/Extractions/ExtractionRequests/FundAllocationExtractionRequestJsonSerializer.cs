@@ -10,7 +10,7 @@ namespace ValvaTo.Select.Api.Extractions.ExtractionRequests
 {
     /// <summary>
     /// Serializes a FundAllocationExtractionRequest to JSON and supplies its builder. In a patch,
-    /// only changed property names are written.
+    /// only changed properties are written.
     /// </summary>
     internal class FundAllocationExtractionRequestJsonSerializer : OdataJsonTypeSerializerBase<FundAllocationExtractionRequest>
     {
@@ -41,16 +41,16 @@ namespace ValvaTo.Select.Api.Extractions.ExtractionRequests
             if (trackingValue == null || trackingValue.HasPropertyChanged("IdentifierList")) 
             { 
                 writer.NamedProperty("IdentifierList"); 
+                // The list's runtime type picks its serializer, and the base type is used for null.
+                serializerContext.TypeSerializerFactory.GetSerializer(value.IdentifierList != null ? value.IdentifierList.GetType() : typeof(InstrumentIdentifierListBase), "json", false).Serialize(serializerContext, value.IdentifierList, writer, typeof(InstrumentIdentifierListBase), null, false);
             } 
-            // The list's runtime type picks its serializer, and the base type is used for null.
-            serializerContext.TypeSerializerFactory.GetSerializer(value.IdentifierList != null ? value.IdentifierList.GetType() : typeof(InstrumentIdentifierListBase), "json", false).Serialize(serializerContext, value.IdentifierList, writer, typeof(InstrumentIdentifierListBase), null, false);
             if (trackingValue == null || trackingValue.HasPropertyChanged("Condition")) 
             { 
                 writer.NamedProperty("Condition"); 
+                // The condition's runtime type picks its serializer, and FundAllocationCondition is
+                // used for null.
+                serializerContext.TypeSerializerFactory.GetSerializer(value.Condition != null ? value.Condition.GetType() : typeof(FundAllocationCondition), "json", false).Serialize(serializerContext, value.Condition, writer, typeof(FundAllocationCondition), null, false);
             } 
-            // The condition's runtime type picks its serializer, and FundAllocationCondition is
-            // used for null.
-            serializerContext.TypeSerializerFactory.GetSerializer(value.Condition != null ? value.Condition.GetType() : typeof(FundAllocationCondition), "json", false).Serialize(serializerContext, value.Condition, writer, typeof(FundAllocationCondition), null, false);
         }
 
         public override IODataBuilderProvider GetBuilderProvider(ITypeSerializerContext serializerContext, object existingObject)

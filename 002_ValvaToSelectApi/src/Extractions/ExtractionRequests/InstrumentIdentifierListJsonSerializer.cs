@@ -19,8 +19,8 @@ namespace ValvaTo.Select.Api.Extractions.ExtractionRequests
     {
         /// <summary>
         /// Writes the properties of an InstrumentIdentifierList as JSON. When the context is a
-        /// patch and the value tracks changes, only properties reported as changed get a name
-        /// written; otherwise every property is written.
+        /// patch and the value tracks changes, only properties reported as changed are written;
+        /// otherwise every property is written.
         /// </summary>
         protected override void SerializeProperties(InstrumentIdentifierList value, IODataWriter writer, ITypeSerializerContext serializerContext, ISelectExpandAdapter selection)
         {
@@ -54,8 +54,8 @@ namespace ValvaTo.Select.Api.Extractions.ExtractionRequests
             if (changeTracking == null || changeTracking.HasPropertyChanged("ValidationOptions"))
             {
                 writer.NamedProperty("ValidationOptions");
+                serializerContext.TypeSerializerFactory.GetSerializer(value.ValidationOptions == null ? typeof(ValvaTo.Select.Api.Extractions.SubjectLists.InstrumentValidationOptions) : value.ValidationOptions.GetType(), "json").Serialize(serializerContext, value.ValidationOptions, writer, typeof(ValvaTo.Select.Api.Extractions.SubjectLists.InstrumentValidationOptions), null);
             }
-            serializerContext.TypeSerializerFactory.GetSerializer(value.ValidationOptions == null ? typeof(ValvaTo.Select.Api.Extractions.SubjectLists.InstrumentValidationOptions) : value.ValidationOptions.GetType(), "json").Serialize(serializerContext, value.ValidationOptions, writer, typeof(ValvaTo.Select.Api.Extractions.SubjectLists.InstrumentValidationOptions), null);
 
             // The boolean is a value type, so a full write always emits it, including when it is
             // false.

@@ -23,8 +23,8 @@ namespace ValvaTo.Select.Api.Extractions.ExtractionRequests {
 	internal class LegalEntityDetailExtractionRequestJsonSerializer : OdataJsonTypeSerializerBase<LegalEntityDetailExtractionRequest> {
 		
 		/// <summary>
-		/// In a patch, only properties the request reports as changed get a name written; in a full
-		/// write every property is named.
+		/// In a patch, only properties the request reports as changed are written; in a full
+		/// write every property is.
 		/// </summary>
 		protected override void SerializeProperties(LegalEntityDetailExtractionRequest value, IODataWriter writer, ITypeSerializerContext serializerContext, ISelectExpandAdapter selection) {
 			// A null tracker means "write everything", so outside a patch the change checks below
@@ -49,17 +49,17 @@ namespace ValvaTo.Select.Api.Extractions.ExtractionRequests {
 			}
 			if (((changeTracking == null) || changeTracking.HasPropertyChanged("IdentifierList"))) {
 				writer.NamedProperty("IdentifierList");
+				// The serializer is picked by the runtime type of the list, so a derived identifier
+				// list is written with its own shape; when the list is null, the base type picks the
+				// serializer instead.
+				serializerContext.TypeSerializerFactory.GetSerializer((((value.IdentifierList != null) ? value.IdentifierList.GetType() : typeof(EntityIdentifierListBase))), "json", false).Serialize(serializerContext, value.IdentifierList, writer, typeof(EntityIdentifierListBase), null, false);
 			}
-			// The serializer is picked by the runtime type of the list, so a derived identifier
-			// list is written with its own shape; when the list is null, the base type picks the
-			// serializer instead.
-			serializerContext.TypeSerializerFactory.GetSerializer((((value.IdentifierList != null) ? value.IdentifierList.GetType() : typeof(EntityIdentifierListBase))), "json", false).Serialize(serializerContext, value.IdentifierList, writer, typeof(EntityIdentifierListBase), null, false);
 			if (((changeTracking == null) || changeTracking.HasPropertyChanged("Condition"))) {
 				writer.NamedProperty("Condition");
+				// As with the identifier list, a null condition falls back to the
+				// LegalEntityDetailCondition serializer, and a set one uses its runtime type.
+				serializerContext.TypeSerializerFactory.GetSerializer((((value.Condition != null) ? value.Condition.GetType() : typeof(LegalEntityDetailCondition))), "json", false).Serialize(serializerContext, value.Condition, writer, typeof(LegalEntityDetailCondition), null, false);
 			}
-			// As with the identifier list, a null condition falls back to the
-			// LegalEntityDetailCondition serializer, and a set one uses its runtime type.
-			serializerContext.TypeSerializerFactory.GetSerializer((((value.Condition != null) ? value.Condition.GetType() : typeof(LegalEntityDetailCondition))), "json", false).Serialize(serializerContext, value.Condition, writer, typeof(LegalEntityDetailCondition), null, false);
 		}
 		
 		/// <summary>

@@ -46,10 +46,10 @@ namespace ValvaTo.Select.Api.Extractions.ExtractionRequests {
 			}
 			if (((changeTracking == null) || changeTracking.HasPropertyChanged("IdentifierList"))) {
 				writer.NamedProperty("IdentifierList");
+				// The serializer follows the runtime type of the list, so a subclass writes its own
+				// fields; a null list uses the base type's serializer.
+				serializerContext.TypeSerializerFactory.GetSerializer((((value.IdentifierList != null) ? value.IdentifierList.GetType() : typeof(InstrumentIdentifierListBase))), "json", false).Serialize(serializerContext, value.IdentifierList, writer, typeof(InstrumentIdentifierListBase), null, false);
 			}
-			// The serializer follows the runtime type of the list, so a subclass writes its own
-			// fields; a null list uses the base type's serializer.
-			serializerContext.TypeSerializerFactory.GetSerializer((((value.IdentifierList != null) ? value.IdentifierList.GetType() : typeof(InstrumentIdentifierListBase))), "json", false).Serialize(serializerContext, value.IdentifierList, writer, typeof(InstrumentIdentifierListBase), null, false);
 		}
 		
 		public override IODataBuilderProvider GetBuilderProvider(ITypeSerializerContext serializerContext, object existingObject) {

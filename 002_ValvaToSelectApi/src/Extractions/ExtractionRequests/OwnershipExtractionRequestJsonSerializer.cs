@@ -23,7 +23,7 @@ namespace ValvaTo.Select.Api.Extractions.ExtractionRequests {
 	internal class OwnershipExtractionRequestJsonSerializer : OdataJsonTypeSerializerBase<OwnershipExtractionRequest> {
 		
 		/// <summary>
-		/// A patch names only the properties that changed; a full write names both.
+		/// A patch writes only the properties that changed; a full write writes both.
 		/// </summary>
 		protected override void SerializeProperties(OwnershipExtractionRequest value, IODataWriter writer, ITypeSerializerContext serializerContext, ISelectExpandAdapter selection) {
 			// A null tracker, as outside a patch, lets every property through.
@@ -44,10 +44,10 @@ namespace ValvaTo.Select.Api.Extractions.ExtractionRequests {
 			}
 			if (((changeTracking == null) || changeTracking.HasPropertyChanged("IdentifierList"))) {
 				writer.NamedProperty("IdentifierList");
+				// The list's runtime type selects the serializer; when the list is null,
+				// InstrumentIdentifierListBase is used instead.
+				serializerContext.TypeSerializerFactory.GetSerializer((((value.IdentifierList != null) ? value.IdentifierList.GetType() : typeof(InstrumentIdentifierListBase))), "json", false).Serialize(serializerContext, value.IdentifierList, writer, typeof(InstrumentIdentifierListBase), null, false);
 			}
-			// The list's runtime type selects the serializer; when the list is null,
-			// InstrumentIdentifierListBase is used instead.
-			serializerContext.TypeSerializerFactory.GetSerializer((((value.IdentifierList != null) ? value.IdentifierList.GetType() : typeof(InstrumentIdentifierListBase))), "json", false).Serialize(serializerContext, value.IdentifierList, writer, typeof(InstrumentIdentifierListBase), null, false);
 		}
 		
 		public override IODataBuilderProvider GetBuilderProvider(ITypeSerializerContext serializerContext, object existingObject) {

@@ -128,11 +128,15 @@ namespace ValvaTo.Select.Api.Extractions.ExtractionRequests {
                 }
             }
             if (dssDomainObj == null || dssDomainObj.HasPropertyChanged("IdentifierList"))
+            {
                 writer.NamedProperty("IdentifierList");
-            serializerContext.TypeSerializerFactory.GetSerializer((value.IdentifierList != null) ? value.IdentifierList.GetType() : typeof(InstrumentIdentifierListBase), "json", false).Serialize(serializerContext, value.IdentifierList, writer, typeof(InstrumentIdentifierListBase), (ISelectExpandAdapter)null, false);
+                serializerContext.TypeSerializerFactory.GetSerializer((value.IdentifierList != null) ? value.IdentifierList.GetType() : typeof(InstrumentIdentifierListBase), "json", false).Serialize(serializerContext, value.IdentifierList, writer, typeof(InstrumentIdentifierListBase), (ISelectExpandAdapter)null, false);
+            }
             if (dssDomainObj == null || dssDomainObj.HasPropertyChanged("Condition"))
+            {
                 writer.NamedProperty("Condition");
-            serializerContext.TypeSerializerFactory.GetSerializer((value.Condition != null) ? value.Condition.GetType() : typeof(PremiumEndOfDayPricingCondition), "json", false).Serialize(serializerContext, value.Condition, writer, typeof(PremiumEndOfDayPricingCondition), (ISelectExpandAdapter)null, false);
+                serializerContext.TypeSerializerFactory.GetSerializer((value.Condition != null) ? value.Condition.GetType() : typeof(PremiumEndOfDayPricingCondition), "json", false).Serialize(serializerContext, value.Condition, writer, typeof(PremiumEndOfDayPricingCondition), (ISelectExpandAdapter)null, false);
+            }
         }
 
         /// <summary>

@@ -124,13 +124,13 @@ namespace ValvaTo.Select.Api.Extractions.ExtractionRequests
             if (valueAsDssChangeTracking == null || valueAsDssChangeTracking.HasPropertyChanged("IdentifierList"))
             {
                 writer.NamedProperty("IdentifierList");
+                serializerContext.TypeSerializerFactory.GetSerializer((value.IdentifierList != null) ? value.IdentifierList.GetType(): typeof(ValvaTo.Select.Api.Extractions.ExtractionRequests.InstrumentIdentifierListBase)).Serialize(serializerContext, value.IdentifierList, writer, typeof(ValvaTo.Select.Api.Extractions.ExtractionRequests.InstrumentIdentifierListBase), null, false); 
             }
-            serializerContext.TypeSerializerFactory.GetSerializer((value.IdentifierList != null) ? value.IdentifierList.GetType(): typeof(ValvaTo.Select.Api.Extractions.ExtractionRequests.InstrumentIdentifierListBase)).Serialize(serializerContext, value.IdentifierList, writer, typeof(ValvaTo.Select.Api.Extractions.ExtractionRequests.InstrumentIdentifierListBase), null, false); 
             if (valueAsDssChangeTracking == null || valueAsDssChangeTracking.HasPropertyChanged("Condition"))
             {
                 writer.NamedProperty("Condition");
+                serializerContext.TypeSerializerFactory.GetSerializer((value.Condition != null) ? value.Condition.GetType(): typeof(ValvaTo.Select.Api.Extractions.ReportTemplates.PriceHistoryCondition)).Serialize(serializerContext, value.Condition, writer, typeof(ValvaTo.Select.Api.Extractions.ReportTemplates.PriceHistoryCondition), null, false); 
             }
-            serializerContext.TypeSerializerFactory.GetSerializer((value.Condition != null) ? value.Condition.GetType(): typeof(ValvaTo.Select.Api.Extractions.ReportTemplates.PriceHistoryCondition)).Serialize(serializerContext, value.Condition, writer, typeof(ValvaTo.Select.Api.Extractions.ReportTemplates.PriceHistoryCondition), null, false); 
         }
       
         /// <summary>

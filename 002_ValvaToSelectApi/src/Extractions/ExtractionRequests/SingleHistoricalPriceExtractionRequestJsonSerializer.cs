@@ -60,19 +60,19 @@ namespace ValvaTo.Select.Api.Extractions.ExtractionRequests
             if (changeTracking == null || changeTracking.HasPropertyChanged("IdentifierList"))
             {
                 writer.NamedProperty("IdentifierList");
-            }
 
-            // The serializer is chosen by the runtime type, so a derived identifier list is
-            // written with its own members. A null value falls back to the declared base type.
-            serializerContext.TypeSerializerFactory.GetSerializer(value.IdentifierList != null ? value.IdentifierList.GetType() : typeof(InstrumentIdentifierListBase), "json").Serialize(serializerContext, value.IdentifierList, writer, typeof(InstrumentIdentifierListBase));
+                // The serializer is chosen by the runtime type, so a derived identifier list is
+                // written with its own members. A null value falls back to the declared base type.
+                serializerContext.TypeSerializerFactory.GetSerializer(value.IdentifierList != null ? value.IdentifierList.GetType() : typeof(InstrumentIdentifierListBase), "json").Serialize(serializerContext, value.IdentifierList, writer, typeof(InstrumentIdentifierListBase));
+            }
             if (changeTracking == null || changeTracking.HasPropertyChanged("Condition"))
             {
                 writer.NamedProperty("Condition");
-            }
 
-            // The condition serializer is also picked by runtime type. When the value is null, it
-            // falls back to the declared condition type.
-            serializerContext.TypeSerializerFactory.GetSerializer(value.Condition != null ? value.Condition.GetType() : typeof(Api.Extractions.ReportTemplates.SingleHistoricalPriceCondition), "json").Serialize(serializerContext, value.Condition, writer, typeof(Api.Extractions.ReportTemplates.SingleHistoricalPriceCondition));
+                // The condition serializer is also picked by runtime type. When the value is null, it
+                // falls back to the declared condition type.
+                serializerContext.TypeSerializerFactory.GetSerializer(value.Condition != null ? value.Condition.GetType() : typeof(Api.Extractions.ReportTemplates.SingleHistoricalPriceCondition), "json").Serialize(serializerContext, value.Condition, writer, typeof(Api.Extractions.ReportTemplates.SingleHistoricalPriceCondition));
+            }
         }
 
         public override IODataBuilderProvider GetBuilderProvider(ITypeSerializerContext serializerContext, object existingObject)

@@ -58,11 +58,11 @@ namespace ValvaTo.Select.Api.Extractions.ExtractionRequests
             if (changeTracking == null || changeTracking.HasPropertyChanged("IdentifierList"))
             {
                 writer.NamedProperty("IdentifierList");
-            }
 
-            // The runtime type picks the serializer, so subclasses keep their own members. A null
-            // value is serialized using SubjectIdentifierList.
-            serializerContext.TypeSerializerFactory.GetSerializer(value.IdentifierList != null ? value.IdentifierList.GetType() : typeof(SubjectIdentifierList), "json").Serialize(serializerContext, value.IdentifierList, writer, typeof(SubjectIdentifierList));
+                // The runtime type picks the serializer, so subclasses keep their own members. A null
+                // value is serialized using SubjectIdentifierList.
+                serializerContext.TypeSerializerFactory.GetSerializer(value.IdentifierList != null ? value.IdentifierList.GetType() : typeof(SubjectIdentifierList), "json").Serialize(serializerContext, value.IdentifierList, writer, typeof(SubjectIdentifierList));
+            }
         }
 
         public override IODataBuilderProvider GetBuilderProvider(ITypeSerializerContext serializerContext, object existingObject)

@@ -57,19 +57,19 @@ namespace ValvaTo.Select.Api.Extractions.ExtractionRequests
             if (changeTracking == null || changeTracking.HasPropertyChanged("IdentifierList"))
             {
                 writer.NamedProperty("IdentifierList");
-            }
 
-            // The serializer is resolved from the runtime type, so derived identifier lists keep
-            // their specific members. A null value uses InstrumentIdentifierListBase.
-            serializerContext.TypeSerializerFactory.GetSerializer(value.IdentifierList != null ? value.IdentifierList.GetType() : typeof(InstrumentIdentifierListBase), "json").Serialize(serializerContext, value.IdentifierList, writer, typeof(InstrumentIdentifierListBase));
+                // The serializer is resolved from the runtime type, so derived identifier lists keep
+                // their specific members. A null value uses InstrumentIdentifierListBase.
+                serializerContext.TypeSerializerFactory.GetSerializer(value.IdentifierList != null ? value.IdentifierList.GetType() : typeof(InstrumentIdentifierListBase), "json").Serialize(serializerContext, value.IdentifierList, writer, typeof(InstrumentIdentifierListBase));
+            }
             if (changeTracking == null || changeTracking.HasPropertyChanged("Condition"))
             {
                 writer.NamedProperty("Condition");
-            }
 
-            // The condition is resolved by its runtime type. A null value falls back to
-            // SymbolCrossReferenceCondition.
-            serializerContext.TypeSerializerFactory.GetSerializer(value.Condition != null ? value.Condition.GetType() : typeof(Api.Extractions.ReportTemplates.SymbolCrossReferenceCondition), "json").Serialize(serializerContext, value.Condition, writer, typeof(Api.Extractions.ReportTemplates.SymbolCrossReferenceCondition));
+                // The condition is resolved by its runtime type. A null value falls back to
+                // SymbolCrossReferenceCondition.
+                serializerContext.TypeSerializerFactory.GetSerializer(value.Condition != null ? value.Condition.GetType() : typeof(Api.Extractions.ReportTemplates.SymbolCrossReferenceCondition), "json").Serialize(serializerContext, value.Condition, writer, typeof(Api.Extractions.ReportTemplates.SymbolCrossReferenceCondition));
+            }
         }
 
         public override IODataBuilderProvider GetBuilderProvider(ITypeSerializerContext serializerContext, object existingObject)

@@ -36,12 +36,12 @@ namespace ValvaTo.Select.Api.Extractions.ExtractionRequests {
             }
             if ((valueChangeTracker == null || valueChangeTracker.HasPropertyChanged("IdentifierList"))) {
                 writer.NamedProperty("IdentifierList");
+                serializerContext.TypeSerializerFactory.GetSerializer(((value.IdentifierList != null) ? value.IdentifierList.GetType() : typeof(ValvaTo.Select.Api.Extractions.ExtractionRequests.InstrumentIdentifierListBase)), "json", false).Serialize(serializerContext, value.IdentifierList, writer, typeof(ValvaTo.Select.Api.Extractions.ExtractionRequests.InstrumentIdentifierListBase), null, false);
             }
-            serializerContext.TypeSerializerFactory.GetSerializer(((value.IdentifierList != null) ? value.IdentifierList.GetType() : typeof(ValvaTo.Select.Api.Extractions.ExtractionRequests.InstrumentIdentifierListBase)), "json", false).Serialize(serializerContext, value.IdentifierList, writer, typeof(ValvaTo.Select.Api.Extractions.ExtractionRequests.InstrumentIdentifierListBase), null, false);
             if ((valueChangeTracker == null || valueChangeTracker.HasPropertyChanged("Condition"))) {
                 writer.NamedProperty("Condition");
+                serializerContext.TypeSerializerFactory.GetSerializer(((value.Condition != null) ? value.Condition.GetType() : typeof(ValvaTo.Select.Api.Extractions.ReportTemplates.TickHistoryIntradaySummariesCondition)), "json", false).Serialize(serializerContext, value.Condition, writer, typeof(ValvaTo.Select.Api.Extractions.ReportTemplates.TickHistoryIntradaySummariesCondition), null, false);
             }
-            serializerContext.TypeSerializerFactory.GetSerializer(((value.Condition != null) ? value.Condition.GetType() : typeof(ValvaTo.Select.Api.Extractions.ReportTemplates.TickHistoryIntradaySummariesCondition)), "json", false).Serialize(serializerContext, value.Condition, writer, typeof(ValvaTo.Select.Api.Extractions.ReportTemplates.TickHistoryIntradaySummariesCondition), null, false);
         }
         
         /// <summary>

@@ -56,28 +56,24 @@ namespace ValvaTo.Select.Api.Extractions.ExtractionRequests
                     writer.EndArray();
                 }
             }
-            // Only the property name depends on the change check here; the value below is written
-            // on every call.
             if (((changeTracker == null) 
                         || changeTracker.HasPropertyChanged("IdentifierList")))
             {
                 writer.NamedProperty("IdentifierList");
+                // The runtime type picks the serializer, so a derived identifier list is written with
+                // its own fields; a null value falls back to the base type's serializer.
+                serializerContext.TypeSerializerFactory.GetSerializer(((value.IdentifierList != null) 
+                                ? value.IdentifierList.GetType() : typeof(ValvaTo.Select.Api.Extractions.ExtractionRequests.InstrumentIdentifierListBase)), "json", false).Serialize(serializerContext, value.IdentifierList, writer, typeof(ValvaTo.Select.Api.Extractions.ExtractionRequests.InstrumentIdentifierListBase), null, false);
             }
-            // The runtime type picks the serializer, so a derived identifier list is written with
-            // its own fields; a null value falls back to the base type's serializer.
-            serializerContext.TypeSerializerFactory.GetSerializer(((value.IdentifierList != null) 
-                            ? value.IdentifierList.GetType() : typeof(ValvaTo.Select.Api.Extractions.ExtractionRequests.InstrumentIdentifierListBase)), "json", false).Serialize(serializerContext, value.IdentifierList, writer, typeof(ValvaTo.Select.Api.Extractions.ExtractionRequests.InstrumentIdentifierListBase), null, false);
-            // As with IdentifierList, this check covers only the name, and the Condition value
-            // below is written on every call.
             if (((changeTracker == null) 
                         || changeTracker.HasPropertyChanged("Condition")))
             {
                 writer.NamedProperty("Condition");
+                // A null Condition falls back to the serializer for TickHistoryTimeAndSalesCondition,
+                // which is then given a null value to write.
+                serializerContext.TypeSerializerFactory.GetSerializer(((value.Condition != null) 
+                                ? value.Condition.GetType() : typeof(ValvaTo.Select.Api.Extractions.ReportTemplates.TickHistoryTimeAndSalesCondition)), "json", false).Serialize(serializerContext, value.Condition, writer, typeof(ValvaTo.Select.Api.Extractions.ReportTemplates.TickHistoryTimeAndSalesCondition), null, false);
             }
-            // A null Condition falls back to the serializer for TickHistoryTimeAndSalesCondition,
-            // which is then given a null value to write.
-            serializerContext.TypeSerializerFactory.GetSerializer(((value.Condition != null) 
-                            ? value.Condition.GetType() : typeof(ValvaTo.Select.Api.Extractions.ReportTemplates.TickHistoryTimeAndSalesCondition)), "json", false).Serialize(serializerContext, value.Condition, writer, typeof(ValvaTo.Select.Api.Extractions.ReportTemplates.TickHistoryTimeAndSalesCondition), null, false);
         }
         
         /// <summary>

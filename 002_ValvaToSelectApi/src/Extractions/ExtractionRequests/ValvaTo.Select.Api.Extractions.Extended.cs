@@ -44,15 +44,15 @@ namespace ValvaTo.Select.Api.Extractions.ExtractionRequests
 			if (changeTracking == null || changeTracking.HasPropertyChanged("IdentifierList"))
 			{
 				writer.NamedProperty("IdentifierList");
+				serializerContext.TypeSerializerFactory.GetSerializer(value.IdentifierList != null ? value.IdentifierList.GetType() : typeof (InstrumentIdentifierListBase), "json")
+					.Serialize(serializerContext, value.IdentifierList, writer, typeof(InstrumentIdentifierListBase), null, false);
 			}
-			serializerContext.TypeSerializerFactory.GetSerializer(value.IdentifierList != null ? value.IdentifierList.GetType() : typeof (InstrumentIdentifierListBase), "json")
-				.Serialize(serializerContext, value.IdentifierList, writer, typeof(InstrumentIdentifierListBase), null, false);
 			if (changeTracking == null || changeTracking.HasPropertyChanged("Condition"))
 			{
 				writer.NamedProperty("Condition");
+				serializerContext.TypeSerializerFactory.GetSerializer(value.Condition != null ? value.Condition.GetType() : typeof (IntradayPricingCondition), "json")
+					.Serialize(serializerContext, value.Condition, writer, typeof(IntradayPricingCondition), null, false);
 			}
-			serializerContext.TypeSerializerFactory.GetSerializer(value.Condition != null ? value.Condition.GetType() : typeof (IntradayPricingCondition), "json")
-				.Serialize(serializerContext, value.Condition, writer, typeof(IntradayPricingCondition), null, false);
 		}
 
 		public override IODataBuilderProvider GetBuilderProvider(ITypeSerializerContext serializerContext, object existingObject)
@@ -176,9 +176,9 @@ namespace ValvaTo.Select.Api.Extractions.ExtractionRequests
 			if (changeTracking == null || changeTracking.HasPropertyChanged("IdentifierList"))
 			{
 				writer.NamedProperty("IdentifierList");
+				serializerContext.TypeSerializerFactory.GetSerializer(value.IdentifierList != null ? value.IdentifierList.GetType() : typeof (EntityIdentifierListBase), "json")
+					.Serialize(serializerContext, value.IdentifierList, writer, typeof(EntityIdentifierListBase), null, false);
 			}
-			serializerContext.TypeSerializerFactory.GetSerializer(value.IdentifierList != null ? value.IdentifierList.GetType() : typeof (EntityIdentifierListBase), "json")
-				.Serialize(serializerContext, value.IdentifierList, writer, typeof(EntityIdentifierListBase), null, false);
 		}
 
 		public override IODataBuilderProvider GetBuilderProvider(ITypeSerializerContext serializerContext, object existingObject)
@@ -310,15 +310,15 @@ namespace ValvaTo.Select.Api.Extractions.ExtractionRequests
 			if (changeTracking == null || changeTracking.HasPropertyChanged("IdentifierList"))
 			{
 				writer.NamedProperty("IdentifierList");
+				serializerContext.TypeSerializerFactory.GetSerializer(value.IdentifierList != null ? value.IdentifierList.GetType() : typeof (EntityIdentifierListBase), "json")
+					.Serialize(serializerContext, value.IdentifierList, writer, typeof(EntityIdentifierListBase), null, false);
 			}
-			serializerContext.TypeSerializerFactory.GetSerializer(value.IdentifierList != null ? value.IdentifierList.GetType() : typeof (EntityIdentifierListBase), "json")
-				.Serialize(serializerContext, value.IdentifierList, writer, typeof(EntityIdentifierListBase), null, false);
 			if (changeTracking == null || changeTracking.HasPropertyChanged("Condition"))
 			{
 				writer.NamedProperty("Condition");
+				serializerContext.TypeSerializerFactory.GetSerializer(value.Condition != null ? value.Condition.GetType() : typeof (LegalEntityHierarchyCondition), "json")
+					.Serialize(serializerContext, value.Condition, writer, typeof(LegalEntityHierarchyCondition), null, false);
 			}
-			serializerContext.TypeSerializerFactory.GetSerializer(value.Condition != null ? value.Condition.GetType() : typeof (LegalEntityHierarchyCondition), "json")
-				.Serialize(serializerContext, value.Condition, writer, typeof(LegalEntityHierarchyCondition), null, false);
 		}
 
 		public override IODataBuilderProvider GetBuilderProvider(ITypeSerializerContext serializerContext, object existingObject)
