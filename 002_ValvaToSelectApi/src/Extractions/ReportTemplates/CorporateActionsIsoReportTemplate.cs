@@ -215,8 +215,8 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
             if ((changeTracking == null || changeTracking.HasPropertyChanged("Condition")))
             {
                 writer.NamedProperty("Condition");
-            }
                 serializerContext.TypeSerializerFactory.GetSerializer(value.Condition != null ? value.Condition.GetType() : typeof(CorporateActionsIsoCondition), "json", false).Serialize(serializerContext, value.Condition, writer, typeof(CorporateActionsIsoCondition), null, false);
+            }
         }
 
         public override IODataBuilderProvider GetBuilderProvider(ITypeSerializerContext serializerContext, object existingObject)

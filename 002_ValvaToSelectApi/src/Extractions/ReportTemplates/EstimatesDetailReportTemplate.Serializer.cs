@@ -191,9 +191,9 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
             if (changedMarkEntity == null || changedMarkEntity.HasPropertyChanged("Condition"))
             {
                 writer.NamedProperty("Condition");
+                serializerContext.TypeSerializerFactory.GetSerializer(((value.Condition != null) 
+                                ? value.Condition.GetType() : typeof(EstimatesDetailCondition)), "json", false).Serialize(serializerContext, value.Condition, writer, typeof(EstimatesDetailCondition));
             }
-            serializerContext.TypeSerializerFactory.GetSerializer(((value.Condition != null) 
-                            ? value.Condition.GetType() : typeof(EstimatesDetailCondition)), "json", false).Serialize(serializerContext, value.Condition, writer, typeof(EstimatesDetailCondition));
         }
         
         public override IODataBuilderProvider GetBuilderProvider(ITypeSerializerContext serializerContext, object existingObject)

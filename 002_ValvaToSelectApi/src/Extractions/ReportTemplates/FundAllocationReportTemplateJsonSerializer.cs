@@ -122,13 +122,11 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
             if ((((changeTrackedObject == null) || changeTrackedObject.HasPropertyChanged("Schedules")))) {
             }
             if ((((changeTrackedObject == null) || changeTrackedObject.HasPropertyChanged("Condition")))) {
-                // Only the property name is guarded by the change check.
                 writer.NamedProperty("Condition");
+                // A null Condition is handed to the FundAllocationCondition serializer, which is picked
+                // from the declared type.
+                serializerContext.TypeSerializerFactory.GetSerializer(((value.Condition == null) ? (typeof(FundAllocationCondition)) : (value.Condition.GetType())), "json", false).Serialize(serializerContext, value.Condition, writer, typeof(FundAllocationCondition), null, false);
             }
-            // This call is outside the guard, so the condition value is written even when its name
-            // was skipped in a patch. A null Condition is handed to the FundAllocationCondition
-            // serializer, which is picked from the declared type.
-            serializerContext.TypeSerializerFactory.GetSerializer(((value.Condition == null) ? (typeof(FundAllocationCondition)) : (value.Condition.GetType())), "json", false).Serialize(serializerContext, value.Condition, writer, typeof(FundAllocationCondition), null, false);
         }
         
         public override ValvaTo.Select.Core.RestApi.Serializers.IODataBuilderProvider GetBuilderProvider(ValvaTo.Select.Core.RestApi.Serializers.ITypeSerializerContext serializerContext, object existingObject)

@@ -22,10 +22,8 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
             IDssChangeTracking changeTracked = serializerContext.IsPatch ? value as IDssChangeTracking : null;
             if (changeTracked == null || changeTracked.HasPropertyChanged("RatingLevel")) {
                 writer.NamedProperty("RatingLevel");
+                serializerContext.TypeSerializerFactory.GetSerializer(value.RatingLevel != null ? value.RatingLevel.GetType(): typeof(RatingLevel), "json", false).Serialize(serializerContext, value.RatingLevel, writer, typeof(RatingLevel), null, false);
             }
-            // RatingLevel is always serialized, even when its name was skipped because it had not
-            // changed.
-            serializerContext.TypeSerializerFactory.GetSerializer(value.RatingLevel != null ? value.RatingLevel.GetType(): typeof(RatingLevel), "json", false).Serialize(serializerContext, value.RatingLevel, writer, typeof(RatingLevel), null, false);
             if (changeTracked == null || changeTracked.HasPropertyChanged("ReportDateRangeType")) {
                 // A NoRange date-range type is left out unless default enums are requested.
                 if(value.ReportDateRangeType == ReportDateRangeType.NoRange) {

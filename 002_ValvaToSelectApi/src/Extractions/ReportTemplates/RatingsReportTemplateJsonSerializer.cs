@@ -145,14 +145,12 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
                     writer.EndArray();
                 }
             }
-            // Only the property name depends on the change check; the Condition value below is
-            // serialized either way.
             if (changeTracked == null || changeTracked.HasPropertyChanged("Condition")) {
                 writer.NamedProperty("Condition");
+                // A null Condition is still passed to the serializer, with RatingsCondition used as
+                // the type for the lookup.
+                serializerContext.TypeSerializerFactory.GetSerializer(value.Condition != null ? value.Condition.GetType(): typeof(RatingsCondition), "json", false).Serialize(serializerContext, value.Condition, writer, typeof(RatingsCondition), null, false);
             }
-            // A null Condition is still passed to the serializer, with RatingsCondition used as
-            // the type for the lookup.
-            serializerContext.TypeSerializerFactory.GetSerializer(value.Condition != null ? value.Condition.GetType(): typeof(RatingsCondition), "json", false).Serialize(serializerContext, value.Condition, writer, typeof(RatingsCondition), null, false);
         }
 
         /// <summary>

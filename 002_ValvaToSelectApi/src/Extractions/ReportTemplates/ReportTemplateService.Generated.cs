@@ -171,8 +171,8 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
             if (isPatch == null || isPatch.HasPropertyChanged("Condition"))
             {
                 writer.NamedProperty("Condition");
+                serializerContext.TypeSerializerFactory.GetSerializer(value.Condition == null ? typeof(BondScheduleCondition) : value.Condition.GetType(), "json", false).Serialize(serializerContext, value.Condition, writer, typeof(BondScheduleCondition), null, false);
             }
-            serializerContext.TypeSerializerFactory.GetSerializer(value.Condition == null ? typeof(BondScheduleCondition) : value.Condition.GetType(), "json", false).Serialize(serializerContext, value.Condition, writer, typeof(BondScheduleCondition), null, false);
         }
         public override IODataBuilderProvider GetBuilderProvider(ITypeSerializerContext serializerContext, object existingObject)
         {

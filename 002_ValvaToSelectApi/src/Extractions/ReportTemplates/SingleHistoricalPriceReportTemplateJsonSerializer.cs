@@ -24,17 +24,15 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
 		/// <param name='selection'>The sub entries which will be serialized partially.</param>
 		protected override void SerializeProperties(global::ValvaTo.Select.Api.Extractions.ReportTemplates.SingleHistoricalPriceReportTemplate value, global::ValvaTo.Select.Core.RestApi.Serializers.Json.Writer.IODataWriter writer, global::ValvaTo.Select.Core.RestApi.Serializers.ITypeSerializerContext serializerContext, global::ValvaTo.Select.Core.RestApi.SelectExpand.ISelectExpandAdapter selection)
 		{
-			// changeTracked is null outside a patch, so the Condition name is then always written.
+			// changeTracked is null outside a patch, so Condition is then always written.
 			global::ValvaTo.Select.Core.RestApi.Domain.IDssChangeTracking changeTracked = serializerContext.IsPatch ? value as global::ValvaTo.Select.Core.RestApi.Domain.IDssChangeTracking : null;
-			// Only the property name is gated by the change check; the value is written in every
-			// case.
 			if ((changeTracked == null) || changeTracked.HasPropertyChanged("Condition"))
 			{
 				writer.NamedProperty("Condition");
+				// The serializer is chosen from the runtime type so a subclass of the condition keeps
+				// its own fields; a null Condition falls back to the declared type.
+				serializerContext.TypeSerializerFactory.GetSerializer(value.Condition != null ? value.Condition.GetType() : typeof(global::ValvaTo.Select.Api.Extractions.ReportTemplates.SingleHistoricalPriceCondition), global::ValvaTo.Select.Core.RestApi.Serializers.ODataFormat.JsonName, false).Serialize(serializerContext, value.Condition, writer, typeof(global::ValvaTo.Select.Api.Extractions.ReportTemplates.SingleHistoricalPriceCondition), null, false);
 			}
-			// The serializer is chosen from the runtime type so a subclass of the condition keeps
-			// its own fields; a null Condition falls back to the declared type.
-			serializerContext.TypeSerializerFactory.GetSerializer(value.Condition != null ? value.Condition.GetType() : typeof(global::ValvaTo.Select.Api.Extractions.ReportTemplates.SingleHistoricalPriceCondition), global::ValvaTo.Select.Core.RestApi.Serializers.ODataFormat.JsonName, false).Serialize(serializerContext, value.Condition, writer, typeof(global::ValvaTo.Select.Api.Extractions.ReportTemplates.SingleHistoricalPriceCondition), null, false);
 		}
 		
 		/// <summary>

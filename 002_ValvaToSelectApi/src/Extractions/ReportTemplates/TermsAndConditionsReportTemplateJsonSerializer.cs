@@ -159,10 +159,10 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates {
             }
             if (changeTracking == null || changeTracking.HasPropertyChanged("Condition")) {
                 writer.NamedProperty("Condition");
+                serializerContext.TypeSerializerFactory.GetSerializer(value.Condition != null ? value.Condition.GetType()
+                    : typeof (TermsAndConditionsCondition), "json")
+                    .Serialize(serializerContext, value.Condition, writer, typeof (TermsAndConditionsCondition));
             }
-            serializerContext.TypeSerializerFactory.GetSerializer(value.Condition != null ? value.Condition.GetType()
-                : typeof (TermsAndConditionsCondition), "json")
-                .Serialize(serializerContext, value.Condition, writer, typeof (TermsAndConditionsCondition));
         }
         
         /// <summary>

@@ -195,16 +195,15 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
             {
             }
 
-            // The Condition name is written only when it is included, but the value below is
-            // written every time.
+            // Condition, name and value, is written only when it is included.
             if ((dssChangeTracking == null) || dssChangeTracking.HasPropertyChanged("Condition"))
             {
                 writer.NamedProperty("Condition");
-            }
 
-            // The condition is serialized with the serializer of its runtime type, or the
-            // TickHistoryMarketDepthCondition serializer when it is null.
-            serializerContext.TypeSerializerFactory.GetSerializer(value.Condition != null ? value.Condition.GetType() : typeof(ValvaTo.Select.Api.Extractions.ReportTemplates.TickHistoryMarketDepthCondition), "json").Serialize(serializerContext, value.Condition, writer, typeof(ValvaTo.Select.Api.Extractions.ReportTemplates.TickHistoryMarketDepthCondition), null);
+                // The condition is serialized with the serializer of its runtime type, or the
+                // TickHistoryMarketDepthCondition serializer when it is null.
+                serializerContext.TypeSerializerFactory.GetSerializer(value.Condition != null ? value.Condition.GetType() : typeof(ValvaTo.Select.Api.Extractions.ReportTemplates.TickHistoryMarketDepthCondition), "json").Serialize(serializerContext, value.Condition, writer, typeof(ValvaTo.Select.Api.Extractions.ReportTemplates.TickHistoryMarketDepthCondition), null);
+            }
         }
 
         public override ValvaTo.Select.Core.RestApi.Serializers.IODataBuilderProvider GetBuilderProvider(ValvaTo.Select.Core.RestApi.Serializers.ITypeSerializerContext serializerContext, object existingObject)

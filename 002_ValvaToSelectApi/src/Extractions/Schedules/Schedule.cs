@@ -416,17 +416,17 @@ namespace ValvaTo.Select.Api.Extractions.Schedules {
             }
             if (changeTracking == null || changeTracking.HasPropertyChanged("Recurrence")) {
                 writer.NamedProperty("Recurrence");
+                // The serializer is chosen by the runtime subtype, so fields of a concrete recurrence
+                // such as WeeklyRecurrence are written. When Recurrence is null, the abstract declared
+                // type is used to find a serializer.
+                serializerContext.TypeSerializerFactory.GetSerializer((value.Recurrence != null) ? value.Recurrence.GetType() : typeof(ValvaTo.Select.Api.Extractions.Schedules.ScheduleRecurrence), "json").Serialize(serializerContext, value.Recurrence, writer, typeof(ValvaTo.Select.Api.Extractions.Schedules.ScheduleRecurrence), selection: null, false);
             }
-            // The serializer is chosen by the runtime subtype, so fields of a concrete recurrence
-            // such as WeeklyRecurrence are written. When Recurrence is null, the abstract declared
-            // type is used to find a serializer.
-            serializerContext.TypeSerializerFactory.GetSerializer((value.Recurrence != null) ? value.Recurrence.GetType() : typeof(ValvaTo.Select.Api.Extractions.Schedules.ScheduleRecurrence), "json").Serialize(serializerContext, value.Recurrence, writer, typeof(ValvaTo.Select.Api.Extractions.Schedules.ScheduleRecurrence), selection: null, false);
             if (changeTracking == null || changeTracking.HasPropertyChanged("Trigger")) {
                 writer.NamedProperty("Trigger");
+                // The trigger serializer is looked up the same way, by runtime type, falling back to
+                // ScheduleTrigger when Trigger is null.
+                serializerContext.TypeSerializerFactory.GetSerializer((value.Trigger != null) ? value.Trigger.GetType() : typeof(ValvaTo.Select.Api.Extractions.Schedules.ScheduleTrigger), "json").Serialize(serializerContext, value.Trigger, writer, typeof(ValvaTo.Select.Api.Extractions.Schedules.ScheduleTrigger), selection: null, false);
             }
-            // The trigger serializer is looked up the same way, by runtime type, falling back to
-            // ScheduleTrigger when Trigger is null.
-            serializerContext.TypeSerializerFactory.GetSerializer((value.Trigger != null) ? value.Trigger.GetType() : typeof(ValvaTo.Select.Api.Extractions.Schedules.ScheduleTrigger), "json").Serialize(serializerContext, value.Trigger, writer, typeof(ValvaTo.Select.Api.Extractions.Schedules.ScheduleTrigger), selection: null, false);
             // UserId, CreateDate and LastChangeDate are written only when the options ask for
             // read-only properties. Under a patch, they must also have changed on this object.
             if (serializerContext.Options.SerializeReadOnlyProperties) {

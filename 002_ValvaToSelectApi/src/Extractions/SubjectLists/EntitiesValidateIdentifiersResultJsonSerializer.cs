@@ -101,14 +101,11 @@ namespace ValvaTo.Select.Api.Extractions.SubjectLists
 					writer.EndArray();
 				}
 			}
-			// Only the property name depends on change tracking.
 			if (idssChangeTracking == null || idssChangeTracking.HasPropertyChanged("ValidationResult"))
 			{
 				writer.NamedProperty("ValidationResult");
+				serializerContext.TypeSerializerFactory.GetSerializer((value.ValidationResult == null) ? typeof(EntitiesValidationResult) : value.ValidationResult.GetType(), "json").Serialize(serializerContext, value.ValidationResult, writer, typeof(EntitiesValidationResult), null);
 			}
-			// This call runs whether or not the name above was written, so the value is emitted in
-			// every case.
-			serializerContext.TypeSerializerFactory.GetSerializer((value.ValidationResult == null) ? typeof(EntitiesValidationResult) : value.ValidationResult.GetType(), "json").Serialize(serializerContext, value.ValidationResult, writer, typeof(EntitiesValidationResult), null);
 		}
 
 		public override IODataBuilderProvider GetBuilderProvider(ITypeSerializerContext serializerContext, object existingObject)

@@ -15,16 +15,16 @@ namespace ValvaTo.Select.Api.Extractions.SubjectLists
 	        if ((changeTracker == null || changeTracker.HasPropertyChanged("Duplicate")))
 	        {
 	            writer.NamedProperty("Duplicate");
+	            // Uses the runtime type to keep subtype fields; a null Duplicate falls back to the
+	            // ValidatedInstrument serializer.
+	            serializerContext.TypeSerializerFactory.GetSerializer(value.Duplicate != null ? value.Duplicate.GetType() : typeof(global::ValvaTo.Select.Api.Content.ValidatedInstrument), "json").Serialize(serializerContext, value.Duplicate, writer, typeof(global::ValvaTo.Select.Api.Content.ValidatedInstrument), null);
 	        }
-	        // Uses the runtime type to keep subtype fields; a null Duplicate falls back to the
-	        // ValidatedInstrument serializer.
-	        serializerContext.TypeSerializerFactory.GetSerializer(value.Duplicate != null ? value.Duplicate.GetType() : typeof(global::ValvaTo.Select.Api.Content.ValidatedInstrument), "json").Serialize(serializerContext, value.Duplicate, writer, typeof(global::ValvaTo.Select.Api.Content.ValidatedInstrument), null);
 	        if ((changeTracker == null || changeTracker.HasPropertyChanged("DuplicateOf")))
 	        {
 	            writer.NamedProperty("DuplicateOf");
+	            // Same lookup as for Duplicate, applied to DuplicateOf.
+	            serializerContext.TypeSerializerFactory.GetSerializer(value.DuplicateOf != null ? value.DuplicateOf.GetType() : typeof(global::ValvaTo.Select.Api.Content.ValidatedInstrument), "json").Serialize(serializerContext, value.DuplicateOf, writer, typeof(global::ValvaTo.Select.Api.Content.ValidatedInstrument), null);
 	        }
-	        // Same lookup as for Duplicate, applied to DuplicateOf.
-	        serializerContext.TypeSerializerFactory.GetSerializer(value.DuplicateOf != null ? value.DuplicateOf.GetType() : typeof(global::ValvaTo.Select.Api.Content.ValidatedInstrument), "json").Serialize(serializerContext, value.DuplicateOf, writer, typeof(global::ValvaTo.Select.Api.Content.ValidatedInstrument), null);
 	    }
 
 	    public override global::ValvaTo.Select.Core.RestApi.Serializers.IODataBuilderProvider GetBuilderProvider(global::ValvaTo.Select.Core.RestApi.Serializers.ITypeSerializerContext serializerContext, object existingObject)

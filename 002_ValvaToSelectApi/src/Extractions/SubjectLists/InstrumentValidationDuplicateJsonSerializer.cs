@@ -15,15 +15,15 @@ namespace ValvaTo.Select.Api.Extractions.SubjectLists
 	        // Only a PATCH request gets a change tracker; every other request leaves it null, so
 	        // all properties are written.
 	        var changeTracker = (serializerContext.IsPatch ? value : null) as global::ValvaTo.Select.Core.RestApi.Domain.IDssChangeTracking;
-	        // In a PATCH, only properties marked as changed get their names written.
+	        // In a PATCH, only properties marked as changed are written.
 	        if ((changeTracker == null || changeTracker.HasPropertyChanged("Duplicate")))
 	        {
 	            writer.NamedProperty("Duplicate");
+	            // Picks the serializer from the runtime type so that a subtype of InstrumentIdentifier
+	            // keeps its own fields; when Duplicate is null, the serializer for the declared type
+	            // is used.
+	            serializerContext.TypeSerializerFactory.GetSerializer(value.Duplicate != null ? value.Duplicate.GetType() : typeof(global::ValvaTo.Select.Api.Content.InstrumentIdentifier), "json").Serialize(serializerContext, value.Duplicate, writer, typeof(global::ValvaTo.Select.Api.Content.InstrumentIdentifier), null);
 	        }
-	        // Picks the serializer from the runtime type so that a subtype of InstrumentIdentifier
-	        // keeps its own fields; when Duplicate is null, the serializer for the declared type
-	        // is used.
-	        serializerContext.TypeSerializerFactory.GetSerializer(value.Duplicate != null ? value.Duplicate.GetType() : typeof(global::ValvaTo.Select.Api.Content.InstrumentIdentifier), "json").Serialize(serializerContext, value.Duplicate, writer, typeof(global::ValvaTo.Select.Api.Content.InstrumentIdentifier), null);
 	        if ((changeTracker == null || changeTracker.HasPropertyChanged("Index")))
 	        {
 	            writer.NamedInt32("Index", value.Index);

@@ -72,21 +72,18 @@ namespace ValvaTo.Select.Api.Extractions.SubjectLists
 		protected override void SerializeProperties(InstrumentsAppendIdentifiersResult value, IODataWriter writer, ITypeSerializerContext serializerContext, ISelectExpandAdapter selection)
 		{
 			IDssChangeTracking idssChangeTracking = serializerContext.IsPatch ? value : null;
-			// Only the property name is subject to change tracking.
 			if (idssChangeTracking == null || idssChangeTracking.HasPropertyChanged("ValidationResult"))
 			{
 				writer.NamedProperty("ValidationResult");
+				// A null value uses the serializer for the declared type.
+				serializerContext.TypeSerializerFactory.GetSerializer((value.ValidationResult == null) ? typeof(InstrumentsValidationResult) : value.ValidationResult.GetType(), "json").Serialize(serializerContext, value.ValidationResult, writer, typeof(InstrumentsValidationResult), null);
 			}
-			// This runs unconditionally, after the name check, so the value is written even when
-			// the name was skipped. A null value uses the serializer for the declared type.
-			serializerContext.TypeSerializerFactory.GetSerializer((value.ValidationResult == null) ? typeof(InstrumentsValidationResult) : value.ValidationResult.GetType(), "json").Serialize(serializerContext, value.ValidationResult, writer, typeof(InstrumentsValidationResult), null);
-			// The same pattern as above applies to AppendResult: the name is conditional and the
-			// value below is always serialized.
+			// AppendResult follows the same pattern as ValidationResult.
 			if (idssChangeTracking == null || idssChangeTracking.HasPropertyChanged("AppendResult"))
 			{
 				writer.NamedProperty("AppendResult");
+				serializerContext.TypeSerializerFactory.GetSerializer((value.AppendResult == null) ? typeof(InstrumentsAppendResult) : value.AppendResult.GetType(), "json").Serialize(serializerContext, value.AppendResult, writer, typeof(InstrumentsAppendResult), null);
 			}
-			serializerContext.TypeSerializerFactory.GetSerializer((value.AppendResult == null) ? typeof(InstrumentsAppendResult) : value.AppendResult.GetType(), "json").Serialize(serializerContext, value.AppendResult, writer, typeof(InstrumentsAppendResult), null);
 		}
 
 		public override IODataBuilderProvider GetBuilderProvider(ITypeSerializerContext serializerContext, object existingObject)

@@ -84,12 +84,12 @@ namespace ValvaTo.Select.Api.Extractions.SubjectLists
             if (complexTypeAsDssChangeTracking == null || complexTypeAsDssChangeTracking.HasPropertyChanged("Identifier"))
             {
                 writer.NamedProperty("Identifier");
-            }
 
-            // The serializer is chosen by runtime type so a derived identifier writes its own
-            // members; null falls back to the declared type.
-            serializerContext.TypeSerializerFactory.GetSerializer(value.Identifier != null ? value.Identifier.GetType() : typeof(ValvaTo.Select.Api.Content.SubjectIdentifier), "json").
-                Serialize(serializerContext, value.Identifier, writer, typeof(ValvaTo.Select.Api.Content.SubjectIdentifier), null, false);
+                // The serializer is chosen by runtime type so a derived identifier writes its own
+                // members; null falls back to the declared type.
+                serializerContext.TypeSerializerFactory.GetSerializer(value.Identifier != null ? value.Identifier.GetType() : typeof(ValvaTo.Select.Api.Content.SubjectIdentifier), "json").
+                    Serialize(serializerContext, value.Identifier, writer, typeof(ValvaTo.Select.Api.Content.SubjectIdentifier), null, false);
+            }
 
             if (complexTypeAsDssChangeTracking == null || complexTypeAsDssChangeTracking.HasPropertyChanged("Message"))
             {
