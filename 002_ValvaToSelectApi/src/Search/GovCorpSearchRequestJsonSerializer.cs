@@ -68,12 +68,11 @@ namespace ValvaTo.Select.Api.Search
 
             if (objectTracker == null || objectTracker.HasPropertyChanged("Coupon"))
             {
-                // Coupon is a nested NumericComparison. Only the property name is emitted inside
-                // this guard.
+                // Coupon is a nested NumericComparison, written with its name inside this guard.
                 writer.NamedProperty("Coupon");
-            }
 
-            serializerContext.TypeSerializerFactory.GetSerializer((value.Coupon != null ? value.Coupon.GetType() : typeof(NumericComparison)), "json", false).Serialize(serializerContext, value.Coupon, writer, typeof(NumericComparison));
+                serializerContext.TypeSerializerFactory.GetSerializer((value.Coupon != null ? value.Coupon.GetType() : typeof(NumericComparison)), "json", false).Serialize(serializerContext, value.Coupon, writer, typeof(NumericComparison));
+            }
 
             if (objectTracker == null || objectTracker.HasPropertyChanged("CurrencyCodes"))
             {
@@ -102,9 +101,9 @@ namespace ValvaTo.Select.Api.Search
             if (objectTracker == null || objectTracker.HasPropertyChanged("Group"))
             {
                 writer.NamedProperty("Group");
-            }
 
-            serializerContext.TypeSerializerFactory.GetSerializer((value.Group != null ? value.Group.GetType() : typeof(GovCorpSecurityGroups)), "json", false).Serialize(serializerContext, value.Group, writer, typeof(GovCorpSecurityGroups));
+                serializerContext.TypeSerializerFactory.GetSerializer((value.Group != null ? value.Group.GetType() : typeof(GovCorpSecurityGroups)), "json", false).Serialize(serializerContext, value.Group, writer, typeof(GovCorpSecurityGroups));
+            }
 
             if (objectTracker == null || objectTracker.HasPropertyChanged("MoodyRatingsCodes"))
             {
@@ -176,27 +175,27 @@ namespace ValvaTo.Select.Api.Search
 
             if (objectTracker == null || objectTracker.HasPropertyChanged("IssueDate"))
             {
-                // IssueDate, MaturityDate and NextPayDate are DateComparison objects. Only the
-                // name is written here, and the value comes from the DateComparison serializer
-                // call that follows.
+                // IssueDate, MaturityDate and NextPayDate are DateComparison objects. The name is
+                // written here, and the value comes from the DateComparison serializer call that
+                // follows.
                 writer.NamedProperty("IssueDate");
-            }
 
-            serializerContext.TypeSerializerFactory.GetSerializer((value.IssueDate != null ? value.IssueDate.GetType() : typeof(DateComparison)), "json", false).Serialize(serializerContext, value.IssueDate, writer, typeof(DateComparison));
+                serializerContext.TypeSerializerFactory.GetSerializer((value.IssueDate != null ? value.IssueDate.GetType() : typeof(DateComparison)), "json", false).Serialize(serializerContext, value.IssueDate, writer, typeof(DateComparison));
+            }
 
             if (objectTracker == null || objectTracker.HasPropertyChanged("MaturityDate"))
             {
                 writer.NamedProperty("MaturityDate");
-            }
 
-            serializerContext.TypeSerializerFactory.GetSerializer((value.MaturityDate != null ? value.MaturityDate.GetType() : typeof(DateComparison)), "json", false).Serialize(serializerContext, value.MaturityDate, writer, typeof(DateComparison));
+                serializerContext.TypeSerializerFactory.GetSerializer((value.MaturityDate != null ? value.MaturityDate.GetType() : typeof(DateComparison)), "json", false).Serialize(serializerContext, value.MaturityDate, writer, typeof(DateComparison));
+            }
 
             if (objectTracker == null || objectTracker.HasPropertyChanged("NextPayDate"))
             {
                 writer.NamedProperty("NextPayDate");
-            }
 
-            serializerContext.TypeSerializerFactory.GetSerializer((value.NextPayDate != null ? value.NextPayDate.GetType() : typeof(DateComparison)), "json", false).Serialize(serializerContext, value.NextPayDate, writer, typeof(DateComparison));
+                serializerContext.TypeSerializerFactory.GetSerializer((value.NextPayDate != null ? value.NextPayDate.GetType() : typeof(DateComparison)), "json", false).Serialize(serializerContext, value.NextPayDate, writer, typeof(DateComparison));
+            }
 
             if (objectTracker == null || objectTracker.HasPropertyChanged("OrgId"))
             {

@@ -216,28 +216,28 @@ namespace ValvaTo.Select.Api.Search
 			if (tracking == null || tracking.HasPropertyChanged("CouponRate"))
 			{
 				writer.NamedProperty("CouponRate");
+				(serializerContext.TypeSerializerFactory.GetSerializer((value.CouponRate == null) ? typeof(DecimalValueRange) : value.CouponRate.GetType(), "json", false)).Serialize(serializerContext, value.CouponRate, writer, typeof(DecimalValueRange), null, false);
 			}
-			(serializerContext.TypeSerializerFactory.GetSerializer((value.CouponRate == null) ? typeof(DecimalValueRange) : value.CouponRate.GetType(), "json", false)).Serialize(serializerContext, value.CouponRate, writer, typeof(DecimalValueRange), null, false);
 			if (tracking == null || tracking.HasPropertyChanged("StrikePrice"))
 			{
 				writer.NamedProperty("StrikePrice");
+				(serializerContext.TypeSerializerFactory.GetSerializer((value.StrikePrice == null) ? typeof(DecimalValueRange) : value.StrikePrice.GetType(), "json", false)).Serialize(serializerContext, value.StrikePrice, writer, typeof(DecimalValueRange), null, false);
 			}
-			(serializerContext.TypeSerializerFactory.GetSerializer((value.StrikePrice == null) ? typeof(DecimalValueRange) : value.StrikePrice.GetType(), "json", false)).Serialize(serializerContext, value.StrikePrice, writer, typeof(DecimalValueRange), null, false);
 			if (tracking == null || tracking.HasPropertyChanged("ExpiryDate"))
 			{
 				writer.NamedProperty("ExpiryDate");
+				(serializerContext.TypeSerializerFactory.GetSerializer((value.ExpiryDate == null) ? typeof(DateTimeRange) : value.ExpiryDate.GetType(), "json", false)).Serialize(serializerContext, value.ExpiryDate, writer, typeof(DateTimeRange), null, false);
 			}
-			(serializerContext.TypeSerializerFactory.GetSerializer((value.ExpiryDate == null) ? typeof(DateTimeRange) : value.ExpiryDate.GetType(), "json", false)).Serialize(serializerContext, value.ExpiryDate, writer, typeof(DateTimeRange), null, false);
 			if (tracking == null || tracking.HasPropertyChanged("MaturityDate"))
 			{
 				writer.NamedProperty("MaturityDate");
+				(serializerContext.TypeSerializerFactory.GetSerializer((value.MaturityDate == null) ? typeof(DateTimeRange) : value.MaturityDate.GetType(), "json", false)).Serialize(serializerContext, value.MaturityDate, writer, typeof(DateTimeRange), null, false);
 			}
-			(serializerContext.TypeSerializerFactory.GetSerializer((value.MaturityDate == null) ? typeof(DateTimeRange) : value.MaturityDate.GetType(), "json", false)).Serialize(serializerContext, value.MaturityDate, writer, typeof(DateTimeRange), null, false);
 			if (tracking == null || tracking.HasPropertyChanged("Range"))
 			{
 				writer.NamedProperty("Range");
+				(serializerContext.TypeSerializerFactory.GetSerializer((value.Range == null) ? typeof(DateTimeRange) : value.Range.GetType(), "json", false)).Serialize(serializerContext, value.Range, writer, typeof(DateTimeRange), null, false);
 			}
-			(serializerContext.TypeSerializerFactory.GetSerializer((value.Range == null) ? typeof(DateTimeRange) : value.Range.GetType(), "json", false)).Serialize(serializerContext, value.Range, writer, typeof(DateTimeRange), null, false);
 			if (tracking == null || tracking.HasPropertyChanged("ResultsBy"))
 			{
 				// The default Ric is left out unless the options ask for default enums, so a
