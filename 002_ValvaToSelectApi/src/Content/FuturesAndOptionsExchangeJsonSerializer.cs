@@ -81,8 +81,7 @@ namespace ValvaTo.Select.Api.Content
                         oDataObjectBuilder = this;
                         return true;
                     default:
-                        // The caller's throwOnException is not passed on, so the base call uses
-                        // its own default.
+                        // The caller's throwOnException is passed on to the base call.
                         return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
                 }
             }

@@ -199,8 +199,8 @@ namespace ValvaTo.Select.Api.Content
                         oDataObjectBuilder = this;
                         return true;
                     }
-                    // The throwOnException argument is not passed on, so the base call always uses
-                    // its default of true.
+                    // The throwOnException argument is passed on, so the base call uses the
+                    // caller's choice.
                     default:
                     {
                         return base.Add(name, value, ref oDataObjectBuilder, throwOnException);

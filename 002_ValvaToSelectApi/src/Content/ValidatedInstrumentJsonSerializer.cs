@@ -231,7 +231,7 @@ namespace ValvaTo.Select.Api.Content
                         return true;
                     }
                     // Names not listed fall through to the base builder. The throwOnException flag
-                    // is not forwarded.
+                    // is forwarded.
                     default:
                     {
                         return base.Add(name, value, ref oDataObjectBuilder, throwOnException);

@@ -123,7 +123,7 @@ namespace ValvaTo.Select.Api.EvaluationConnect
                 }
     
                 // Unmatched names, such as annotations or unknown fields, are handled by the base
-                // class. throwOnException is not passed on, so the base call gets its own default.
+                // class. throwOnException is passed on, so the base call gets the caller's choice.
                 return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
     

@@ -126,7 +126,7 @@ namespace ValvaTo.Select.Api.EvaluationConnect
                         oDataObjectBuilder = this; return true;
                 }
 
-                // throwOnException is not forwarded, so the base uses its own default.
+                // throwOnException is forwarded, so the base uses the caller's choice.
                 return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
 

@@ -53,7 +53,7 @@ namespace ValvaTo.Select.Api.EvaluationConnect
                         oDataObjectBuilder = this;
                         return true;
                 }
-                // Unknown names go to the base class, again without the throwOnException argument.
+                // Unknown names go to the base class, with the throwOnException argument.
                 return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
 

@@ -143,7 +143,7 @@ namespace ValvaTo.Select.Api.EvaluationConnect
                         oDataObjectBuilder = this;
                         return true;
                 }
-                // throwOnException is not passed on, so the base call runs with its own default.
+                // throwOnException is passed on, so the base call runs with the caller's choice.
                 return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
 

@@ -222,8 +222,8 @@ namespace ValvaTo.Select.Api.EvaluationConnect
 					return true;
 					}
 				}
-				// Names not listed fall through to the base class with throwing forced on,
-				// whatever the caller passed in throwOnException.
+				// Names not listed fall through to the base class with the caller's
+				// throwOnException.
 				return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
 			}
 

@@ -109,8 +109,8 @@ namespace ValvaTo.Select.Api.EvaluationConnect {
                         return true;
                     default:
                         // Names not listed above go to the base builder. The throwOnException
-                        // argument received here is not passed on, so the base call uses its own
-                        // default.
+                        // argument received here is passed on, so the base call uses the caller's
+                        // choice.
                         return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
                 }
             }
@@ -305,8 +305,8 @@ namespace ValvaTo.Select.Api.EvaluationConnect {
 						oDataObjectBuilder = this;
                         return true;
                     default:
-                        // Unknown names are delegated without the throwOnException flag, so the
-                        // base default decides whether they throw.
+                        // Unknown names are delegated with the throwOnException flag, so the
+                        // caller's choice decides whether they throw.
                         return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
                 }
             }

@@ -129,8 +129,8 @@ namespace ValvaTo.Select.Api.Jobs
                         oDataObjectBuilder = this;
                         return true;
                     default:
-                        // Names not listed here fall to the base builder with throwOnException
-                        // forced to true, whatever the caller passed.
+                        // Names not listed here fall to the base builder with the caller's
+                        // throwOnException.
                         return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
                 }
             }

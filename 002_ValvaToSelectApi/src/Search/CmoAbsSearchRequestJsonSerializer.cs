@@ -231,8 +231,8 @@ namespace ValvaTo.Select.Api.Search
                         return true;
                 }
 
-                // Names not listed here fall through to the base builder; throwOnException is not
-                // passed on, so the base default applies.
+                // Names not listed here fall through to the base builder; throwOnException is
+                // passed on, so the caller's choice applies.
                 return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
 

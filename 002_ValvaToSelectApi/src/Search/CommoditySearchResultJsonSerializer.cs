@@ -403,10 +403,9 @@ namespace ValvaTo.Select.Api.Search
                         oDataObjectBuilder = this;
                         return true;
                 }
-                // Names not matched above are passed to the base builder with throwOnException
-                // forced to true, whatever the caller passed in. Any handling of unknown or
-                // inherited names therefore rests on the base class, and the caller's choice not
-                // to throw does not reach it.
+                // Names not matched above are passed to the base builder with the caller's
+                // throwOnException. Any handling of unknown or inherited names therefore rests on
+                // the base class, and the caller's choice not to throw reaches it.
                 return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
         

@@ -234,7 +234,7 @@ namespace ValvaTo.Select.Api.Search
 				    return true;
 				}
                 // Unknown property names fall through to the base builder. The throwOnException
-                // argument is not forwarded, so the base default applies.
+                // argument is forwarded, so the caller's choice applies.
                 return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
            

@@ -355,7 +355,7 @@ namespace ValvaTo.Select.Api.Search
                         return true;
                 }
 
-                // throwOnException is not passed on, so the base call always uses its default.
+                // throwOnException is passed on, so the base call uses the caller's choice.
                 return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
 

@@ -389,8 +389,8 @@ namespace ValvaTo.Select.Api.Search
                         return true;
                 }
 
-                // Names not listed above go to the base builder, with throwOnException always
-                // true, whatever the caller passed.
+                // Names not listed above go to the base builder, with the caller's
+                // throwOnException.
                 return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
 

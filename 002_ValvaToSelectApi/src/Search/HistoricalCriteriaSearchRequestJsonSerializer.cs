@@ -361,8 +361,8 @@ namespace ValvaTo.Select.Api.Search
 						return true;
 				}
 
-                // Names not listed above go to the base builder, which always throws on failure
-                // here because true is passed, whatever the caller asked for.
+                // Names not listed above go to the base builder, which is passed the caller's
+                // throwOnException.
                 return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
 

@@ -295,8 +295,8 @@ namespace ValvaTo.Select.Api.Search
                         return true;
                 }
 
-                // Names not listed here go to the base builder. The base is called without
-                // throwOnException, so its default of true applies whatever this call was given.
+                // Names not listed here go to the base builder. The base is called with
+                // throwOnException, so the caller's choice applies.
                 return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
 

@@ -113,7 +113,7 @@ namespace ValvaTo.Select.Api.Search
                         return true;
                 }
 
-                // Property names not handled here are passed to the base builder, without the
+                // Property names not handled here are passed to the base builder, with the
                 // throwOnException flag.
                 return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }

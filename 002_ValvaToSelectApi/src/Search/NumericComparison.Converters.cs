@@ -53,8 +53,7 @@ namespace ValvaTo.Select.Api.Search
                 switch (name)
                 {
                     default:
-                        // The base builder is always called with throwOnException true, whatever
-                        // the caller passed.
+                        // The base builder is called with the caller's throwOnException.
                         return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
                 }
             }

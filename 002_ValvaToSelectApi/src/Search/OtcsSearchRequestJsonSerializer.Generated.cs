@@ -110,8 +110,8 @@ namespace ValvaTo.Select.Api.Search
 
                     default:
 
-                        // The throwOnException argument is not passed on, so the base call always
-                        // uses its default.
+                        // The throwOnException argument is passed on, so the base call uses the
+                        // caller's choice.
                         return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
                 }
 

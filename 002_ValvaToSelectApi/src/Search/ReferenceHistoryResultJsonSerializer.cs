@@ -89,8 +89,8 @@ namespace ValvaTo.Select.Api.Search
                         oDataObjectBuilder = this;
                         return true;
                     default:
-                        // Unknown names go to the base builder with throwing forced on, whatever
-                        // throwOnException says.
+                        // Unknown names go to the base builder with the caller's
+                        // throwOnException.
                         return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
                 }
             }

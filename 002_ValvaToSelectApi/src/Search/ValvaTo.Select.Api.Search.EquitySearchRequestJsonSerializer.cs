@@ -366,8 +366,8 @@ namespace ValvaTo.Select.Api.Search
                         oDataObjectBuilder =this;
                         return true;
                     // Unknown names go to the base class, which decides whether to ignore them or
-                    // reject them. The throwOnException argument is not passed on, so the base
-                    // default applies.
+                    // reject them. The throwOnException argument is passed on, so the caller's
+                    // choice applies.
                     default:
                         return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
                 }

@@ -267,8 +267,8 @@ namespace ValvaTo.Select.Api.Search
                     }
                 }
 
-                // Names not matched above go to the base builder with throwOnException forced to
-                // true, whatever the caller passed. Whether an unknown name is ignored or rejected
+                // Names not matched above go to the base builder with the caller's
+                // throwOnException. Whether an unknown name is ignored or rejected
                 // is decided there.
                 return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }

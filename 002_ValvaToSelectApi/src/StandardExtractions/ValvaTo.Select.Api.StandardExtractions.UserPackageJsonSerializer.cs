@@ -117,8 +117,7 @@ namespace ValvaTo.Select.Api.StandardExtractions
                         oDataObjectBuilder = this;
                         return true;
                     default:
-                        // Unmatched names are handed on with throwOnException set to true,
-                        // whatever the caller passed.
+                        // Unmatched names are handed on with the caller's throwOnException.
                         return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
                 }
             }

@@ -77,7 +77,7 @@ namespace ValvaTo.Select.Api.Usage
                         oDataObjectBuilder = this;
                         return true;
                 }
-                // Unmatched names go to the base builder without the caller's throwOnException
+                // Unmatched names go to the base builder with the caller's throwOnException
                 // value.
                 return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }

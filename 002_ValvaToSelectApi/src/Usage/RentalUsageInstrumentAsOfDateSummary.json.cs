@@ -65,8 +65,8 @@ namespace ValvaTo.Select.Api.Usage
                         oDataObjectBuilder = this;
                         return true;
                 }
-                // Names not handled here go to the base builder, which is told to throw on failure
-                // whatever the caller passed.
+                // Names not handled here go to the base builder, which is told whether to throw on
+                // failure by the caller's throwOnException.
                 return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
             public override IODataBuilderProvider GetObjectValueBuilderProvider(string key)

@@ -61,8 +61,8 @@ namespace ValvaTo.Select.Api.Usage {
                         return true;
                     }
                 }
-                // Names not handled above go to the base builder, which is also called with
-                // throwOnException set to true whatever the caller passed.
+                // Names not handled above go to the base builder, which is called with
+                // the caller's throwOnException.
                 return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
             public override ValvaTo.Select.Core.RestApi.Serializers.IODataBuilderProvider GetObjectValueBuilderProvider(string key) {

@@ -58,8 +58,8 @@ namespace ValvaTo.Select.Api.Usage
                         oDataObjectBuilder = this;
                         return true;
                 }
-                // Unknown property names go to the base builder, which is forced to throw on
-                // failure.
+                // Unknown property names go to the base builder, which is told whether to throw on
+                // failure by the caller's throwOnException.
                 return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
             public override IODataBuilderProvider GetObjectValueBuilderProvider(string key)

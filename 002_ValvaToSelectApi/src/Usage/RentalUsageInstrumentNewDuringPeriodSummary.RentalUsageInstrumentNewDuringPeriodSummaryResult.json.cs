@@ -64,7 +64,7 @@ namespace ValvaTo.Select.Api.Usage
                         oDataObjectBuilder = this;
                         return true;
                 }
-                // Other names are passed to the base builder, which is always told to throw.
+                // Other names are passed to the base builder with the caller's throwOnException.
                 return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
             public override IODataBuilderProvider GetObjectValueBuilderProvider(string key)

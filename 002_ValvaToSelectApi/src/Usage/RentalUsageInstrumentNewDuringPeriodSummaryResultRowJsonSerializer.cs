@@ -62,8 +62,8 @@ namespace ValvaTo.Select.Api.Usage {
                         return true;
                     }
                 }
-                // Unknown names fall through to the base builder, always with throwOnException set
-                // to true.
+                // Unknown names fall through to the base builder, with the caller's
+                // throwOnException.
                 return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
             public override ValvaTo.Select.Core.RestApi.Serializers.IODataBuilderProvider GetObjectValueBuilderProvider(string key) {

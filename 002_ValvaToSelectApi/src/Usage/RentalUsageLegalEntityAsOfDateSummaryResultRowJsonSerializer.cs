@@ -41,8 +41,8 @@ namespace ValvaTo.Select.Api.Usage {
                         return true;
                     }
                 }
-                // Every other name is handed to the base builder with throwOnException fixed to
-                // true.
+                // Every other name is handed to the base builder with the caller's
+                // throwOnException.
                 return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
             public override ValvaTo.Select.Core.RestApi.Serializers.IODataBuilderProvider GetObjectValueBuilderProvider(string key) {

@@ -287,8 +287,7 @@ namespace ValvaTo.Select.Api.Users
                         oDataObjectBuilder = this;
                         return true;
                 }
-                // The base call does not pass throwOnException, so it runs with the default of
-                // true whatever the caller asked for.
+                // The base call passes throwOnException on, so it runs with the caller's choice.
                 return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
             

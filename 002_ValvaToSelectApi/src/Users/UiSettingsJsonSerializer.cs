@@ -81,8 +81,8 @@ namespace ValvaTo.Select.Api.Users
 
             /// <summary>
             /// The object is created lazily on the first property, as in the content settings
-            /// builder. An unknown name goes to the base class, which always runs with throwing
-            /// enabled.
+            /// builder. An unknown name goes to the base class, which runs with the caller's
+            /// throwOnException.
             /// </summary>
             public override bool Add(string name, object value, ref IODataObjectBuilder oDataObjectBuilder, bool throwOnException = true)
             {
@@ -132,8 +132,7 @@ namespace ValvaTo.Select.Api.Users
                         oDataObjectBuilder = this;
                         return true;
                 }
-                // The caller's throwOnException is not forwarded to the base call, which uses its
-                // default.
+                // The caller's throwOnException is forwarded to the base call.
                 return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
             

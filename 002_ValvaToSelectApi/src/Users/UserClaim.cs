@@ -184,7 +184,7 @@ namespace ValvaTo.Select.Api.Users
                         return true;
                     }
                     // Unknown property names are left to the base class rather than dropped here,
-                    // and throwOnException is not passed on to it.
+                    // and throwOnException is passed on to it.
                     default:
                     {
                         return base.Add(name, value, ref oDataObjectBuilder, throwOnException);

@@ -103,8 +103,8 @@ namespace ValvaTo.Select.Api.Users
                         oDataObjectBuilder = this;
                         return true;
                 }
-                // Unknown names go to the base builder without passing throwOnException, so the
-                // base default applies.
+                // Unknown names go to the base builder with throwOnException passed on, so the
+                // caller's choice applies.
                 return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
 

@@ -68,7 +68,7 @@ namespace ValvaTo.Select.Api.Content.Equity
                         return true;
                     }
                     // Names other than Code and Name go to the base builder, and throwOnException
-                    // is not passed on.
+                    // is passed on.
                     default:
                     {
                         return base.Add(name, value, ref oDataObjectBuilder, throwOnException);

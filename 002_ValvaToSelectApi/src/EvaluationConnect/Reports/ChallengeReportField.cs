@@ -105,8 +105,7 @@ namespace ValvaTo.Select.Api.EvaluationConnect.Reports
                         oDataObjectBuilder = this;
                         return true;
                 }
-                // The caller's throwOnException is not forwarded, so the base call always uses its
-                // default of true.
+                // The caller's throwOnException is forwarded, so the base call uses it.
                 return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
             public override global::ValvaTo.Select.Core.RestApi.Serializers.IODataBuilderProvider GetObjectValueBuilderProvider(string key)

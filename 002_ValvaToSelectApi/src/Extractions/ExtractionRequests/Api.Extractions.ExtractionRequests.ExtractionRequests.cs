@@ -121,8 +121,8 @@ namespace ValvaTo.Select.Api.Extractions.ExtractionRequests
                         oDataObjectBuilder = this;
                         return true;
                     default:
-                        // Names not handled here go to the base builder, which is always called
-                        // with throwOnException set to true, whatever the caller passed.
+                        // Names not handled here go to the base builder, which is called
+                        // with the caller's throwOnException.
                         return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
                 }
             }

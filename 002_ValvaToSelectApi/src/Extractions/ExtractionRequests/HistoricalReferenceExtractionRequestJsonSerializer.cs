@@ -87,8 +87,8 @@ namespace ValvaTo.Select.Api.Extractions.ExtractionRequests {
                         oDataObjectBuilder = this;
                         return true;
                 }
-                // Names this type doesn't know go to the base builder, with throwOnException
-                // forced to true whatever the caller passed.
+                // Names this type doesn't know go to the base builder, with the caller's
+                // throwOnException.
                 return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
             

@@ -111,8 +111,8 @@ namespace ValvaTo.Select.Api.Extractions.ExtractionRequests
                         ((InstrumentIdentifierList)this.Value).UseUserPreferencesForValidationOptions = this.SerializerContext.PrimitiveValueFormatter.ConvertToBoolean(value, null);
                         oDataObjectBuilder = this;
                         return true;
-                    // Names not known here go to the base builder, which is always called with
-                    // throwing enabled, whatever throwOnException was.
+                    // Names not known here go to the base builder, which is called with the
+                    // caller's throwOnException.
                     default:
                         return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
                 }

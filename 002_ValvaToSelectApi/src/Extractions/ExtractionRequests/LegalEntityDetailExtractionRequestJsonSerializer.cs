@@ -78,7 +78,7 @@ namespace ValvaTo.Select.Api.Extractions.ExtractionRequests {
 			
 			/// <summary>
 			/// Returns true and keeps this builder current for the three known names; any other
-			/// name goes to the base builder with throwing forced on, whatever the caller passed.
+			/// name goes to the base builder with the caller's throwOnException.
 			/// </summary>
 			public override bool Add(string name, object value, ref IODataObjectBuilder oDataObjectBuilder, bool throwOnException = true) {
 				// The request is created lazily on the first property, so an object with no

@@ -66,8 +66,7 @@ namespace ValvaTo.Select.Api.Extractions.ExtractionRequests {
 			}
 			
 			/// <summary>
-			/// Unknown names go to the base builder with throwing always on, whatever the caller
-			/// passed.
+			/// Unknown names go to the base builder with the caller's throwOnException.
 			/// </summary>
 			public override bool Add(string name, object value, ref IODataObjectBuilder oDataObjectBuilder, bool throwOnException = true) {
 				this.Value = (this.Value ?? new MBSFactorHistoryExtractionRequest());

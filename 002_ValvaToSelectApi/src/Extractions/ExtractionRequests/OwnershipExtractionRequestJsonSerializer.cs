@@ -62,7 +62,7 @@ namespace ValvaTo.Select.Api.Extractions.ExtractionRequests {
 			
 			/// <summary>
 			/// Known names return true with this builder still current; any other name goes to the
-			/// base with throwing forced on.
+			/// base with the caller's throwOnException.
 			/// </summary>
 			public override bool Add(string name, object value, ref IODataObjectBuilder oDataObjectBuilder, bool throwOnException = true) {
 				this.Value = (this.Value ?? new OwnershipExtractionRequest());

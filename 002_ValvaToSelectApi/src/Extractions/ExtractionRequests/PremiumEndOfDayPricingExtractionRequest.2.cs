@@ -161,8 +161,8 @@ namespace ValvaTo.Select.Api.Extractions.ExtractionRequests {
 
             /// <summary>
             /// Takes one parsed property. The three known names are handled here and report
-            /// success. Any other name is passed to the base builder, always with throwOnException
-            /// set to true.
+            /// success. Any other name is passed to the base builder, with the caller's
+            /// throwOnException.
             /// </summary>
             public override bool Add(string name, object value, ref IODataObjectBuilder oDataObjectBuilder, bool throwOnException = true)
             {

@@ -154,7 +154,7 @@ namespace ValvaTo.Select.Api.Extractions.ExtractionRequests {
 
             /// <summary>
             /// The known names return true. Other names go to the base builder with
-            /// throwOnException forced to true.
+            /// the caller's throwOnException.
             /// </summary>
             public override bool Add(string name, object value, ref IODataObjectBuilder oDataObjectBuilder, bool throwOnException = true)
             {

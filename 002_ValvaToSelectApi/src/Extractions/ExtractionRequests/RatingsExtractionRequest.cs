@@ -152,7 +152,7 @@ namespace ValvaTo.Select.Api.Extractions.ExtractionRequests {
 
             /// <summary>
             /// The three known names return true. Anything else is sent to the base builder with
-            /// throwOnException set to true.
+            /// the caller's throwOnException.
             /// </summary>
             public override bool Add(string name, object value, ref IODataObjectBuilder oDataObjectBuilder, bool throwOnException = true)
             {

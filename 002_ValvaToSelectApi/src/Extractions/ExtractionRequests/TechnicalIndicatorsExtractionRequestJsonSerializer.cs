@@ -126,8 +126,7 @@ namespace ValvaTo.Select.Api.Extractions.ExtractionRequests
 						return true;	
 				}
 				// Keys not handled here, such as those of the base class, fall through to the base
-				// builder, which is always asked to throw on failure whatever throwOnException
-				// says.
+				// builder, which is passed the caller's throwOnException.
 				return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
 			}
 			

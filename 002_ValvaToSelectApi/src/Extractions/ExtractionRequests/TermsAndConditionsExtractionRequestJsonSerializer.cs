@@ -122,8 +122,7 @@ namespace ValvaTo.Select.Api.Extractions.ExtractionRequests
 						oDataObjectBuilder = this;
 						return true;	
 				}
-				// Other keys are passed to the base builder with throwing always enabled, whatever
-				// the caller passed.
+				// Other keys are passed to the base builder with the caller's throwOnException.
 				return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
 			}
 			

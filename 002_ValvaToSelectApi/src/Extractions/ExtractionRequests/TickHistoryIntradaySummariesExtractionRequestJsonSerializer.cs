@@ -84,8 +84,8 @@ namespace ValvaTo.Select.Api.Extractions.ExtractionRequests {
                         oDataObjectBuilder = this;
                         return true;
                 }
-                // Unrecognised names are delegated to the base builder with throwOnException
-                // always true.
+                // Unrecognised names are delegated to the base builder with the caller's
+                // throwOnException.
                 return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
             

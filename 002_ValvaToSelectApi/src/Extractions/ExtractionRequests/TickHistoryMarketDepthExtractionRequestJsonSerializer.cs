@@ -85,8 +85,8 @@ namespace ValvaTo.Select.Api.Extractions.ExtractionRequests {
                         oDataObjectBuilder = this;
                         return true;
                 }
-                // Unknown names fall through to the base builder, which is always called with
-                // throwOnException true.
+                // Unknown names fall through to the base builder, which is called with the
+                // caller's throwOnException.
                 return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
             

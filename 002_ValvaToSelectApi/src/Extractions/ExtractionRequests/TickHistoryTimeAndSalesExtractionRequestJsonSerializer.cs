@@ -151,8 +151,8 @@ namespace ValvaTo.Select.Api.Extractions.ExtractionRequests
                             return true;
                         }
                 }
-                // Unknown names go to the base builder, and throwOnException is not passed on, so
-                // the base default applies.
+                // Unknown names go to the base builder, and throwOnException is passed on, so
+                // the caller's choice applies.
                 return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
             

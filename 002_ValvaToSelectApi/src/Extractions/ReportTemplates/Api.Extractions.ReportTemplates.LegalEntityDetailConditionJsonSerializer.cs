@@ -112,8 +112,8 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
                         return true;
                     }
                 }
-                // Unknown names go to the base class. throwOnException is not passed on, so the
-                // base always uses its own default.
+                // Unknown names go to the base class. throwOnException is passed on, so the
+                // base uses the caller's choice.
                 return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
             

@@ -76,7 +76,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
                         return true;
                 }
 
-                // The base builder handles unknown names with its own throwOnException default.
+                // The base builder handles unknown names with the caller's throwOnException.
                 return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
 

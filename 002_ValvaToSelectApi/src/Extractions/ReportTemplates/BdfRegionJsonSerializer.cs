@@ -81,8 +81,8 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
                         return true;
                 }
 
-                // Unknown names are handled by the base. The throwOnException argument is dropped,
-                // so the base default governs failures.
+                // Unknown names are handled by the base. The throwOnException argument is passed
+                // on, so the caller's choice governs failures.
                 return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
 

@@ -360,8 +360,8 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
                     return true;
             }
 
-            // The throwOnException argument is not forwarded, so the base call always runs with
-            // its default value.
+            // The throwOnException argument is forwarded, so the base call runs with
+            // the caller's value.
             return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
         }
 

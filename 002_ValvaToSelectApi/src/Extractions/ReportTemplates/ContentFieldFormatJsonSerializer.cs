@@ -40,7 +40,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
             }
 
             /// <summary>
-            /// throwOnException is not passed on, so the base builder gets its own default.
+            /// throwOnException is passed on, so the base builder gets the caller's choice.
             /// </summary>
             public override bool Add(string name, object value, ref ValvaTo.Select.Core.RestApi.Serializers.IODataObjectBuilder oDataObjectBuilder, bool throwOnException = true)
             {

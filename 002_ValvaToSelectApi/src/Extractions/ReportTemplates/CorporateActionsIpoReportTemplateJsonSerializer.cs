@@ -301,8 +301,8 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
                         oDataObjectBuilder = this;
                         return true;
                 }
-                // Names not listed here fall through to the base builder with throwing forced on,
-                // regardless of the caller's throwOnException.
+                // Names not listed here fall through to the base builder with the caller's
+                // throwOnException.
                 return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
             /// <summary>

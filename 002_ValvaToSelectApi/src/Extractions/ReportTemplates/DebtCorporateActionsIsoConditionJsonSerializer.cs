@@ -1086,8 +1086,8 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
                         return true;
                 }
 
-                // Names not handled above go to the base builder. Note that this call always uses
-                // the default throwOnException argument.
+                // Names not handled above go to the base builder. Note that this call passes on
+                // the caller's throwOnException argument.
                 return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
 

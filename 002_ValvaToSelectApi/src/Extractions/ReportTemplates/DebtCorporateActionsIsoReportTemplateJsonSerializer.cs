@@ -122,7 +122,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
 						return true;
 				}
 
-				// throwOnException is not forwarded, so the base call always uses its own default.
+				// throwOnException is forwarded, so the base call uses the caller's choice.
 				return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
 			}
 

@@ -308,8 +308,8 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
                         oDataObjectBuilder = this;
                         return true;
                     default:
-                        // Unknown names go to the base class without throwOnException, so the base
-                        // class's default applies whatever the caller passed.
+                        // Unknown names go to the base class with throwOnException, so the base
+                        // class follows the caller's choice.
                         return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
                 }
             }

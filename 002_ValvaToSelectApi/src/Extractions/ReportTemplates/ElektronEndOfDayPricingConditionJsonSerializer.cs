@@ -58,7 +58,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
 
             /// <summary>
             /// Returns true and keeps this builder current for known names; any other name goes to
-            /// the base class, without passing throwOnException on.
+            /// the base class, with throwOnException passed on.
             /// </summary>
             public override bool Add(string name, object value, ref IODataObjectBuilder oDataObjectBuilder, bool throwOnException = true)
             {

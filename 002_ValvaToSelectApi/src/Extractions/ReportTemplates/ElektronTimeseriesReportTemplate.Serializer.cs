@@ -278,7 +278,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
                             return true;
                     }
                     // Names that are not handled fall through to the base class. It decides
-                    // whether an unknown member is ignored or rejected; throwOnException is not
+                    // whether an unknown member is ignored or rejected; throwOnException is
                     // passed on.
                     return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
                 }

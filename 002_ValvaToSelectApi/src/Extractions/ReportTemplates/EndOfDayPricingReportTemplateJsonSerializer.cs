@@ -351,8 +351,8 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
                         oDataObjectBuilder = this;
                         return true;
                     default:
-                        // Names not handled here go to the base builder; throwOnException is not
-                        // forwarded, so the base call uses its own default.
+                        // Names not handled here go to the base builder; throwOnException is
+                        // forwarded, so the base call uses the caller's choice.
                         return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
                 }
             }

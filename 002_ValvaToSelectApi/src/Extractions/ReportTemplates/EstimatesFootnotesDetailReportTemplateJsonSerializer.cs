@@ -345,8 +345,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
                         return true;
                 }
                 // An unknown property name falls through to the base builder, which decides
-                // whether to ignore it or fail. The throw flag is always passed as true here,
-                // whatever the caller passed in.
+                // whether to ignore it or fail. The caller's throw flag is passed on here.
                 return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
             /// <summary>

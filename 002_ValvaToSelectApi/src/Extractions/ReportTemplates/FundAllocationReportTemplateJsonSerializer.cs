@@ -155,8 +155,8 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
                     this.Value = new FundAllocationReportTemplate();
                 }
                 // Each recognized name sets its property, points the builder back at itself and
-                // returns true; unknown names go to the base class, which is always called with
-                // throwOnException set to true.
+                // returns true; unknown names go to the base class, which is called with the
+                // caller's throwOnException.
                 switch (name)
                 {
                     case "ReportTemplateId":

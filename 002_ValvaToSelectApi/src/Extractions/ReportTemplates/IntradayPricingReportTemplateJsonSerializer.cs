@@ -297,8 +297,8 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
                         return true;
                 }
 
-                // Names not listed here are handed to the base builder. throwOnException is not
-                // forwarded, so the base call uses its own default.
+                // Names not listed here are handed to the base builder. throwOnException is
+                // forwarded, so the base call uses the caller's choice.
                 return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
 

@@ -56,7 +56,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
                         oDataObjectBuilder = this;
                         return true;
                 }
-                // Unknown names fall to the base builder, without forwarding throwOnException.
+                // Unknown names fall to the base builder, with throwOnException forwarded.
                 return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
             public override IODataBuilderProvider GetObjectValueBuilderProvider(string key)

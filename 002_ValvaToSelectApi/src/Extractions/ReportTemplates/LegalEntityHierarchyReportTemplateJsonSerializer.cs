@@ -311,8 +311,8 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
                         oDataObjectBuilder = this;
                         return true;
                 }
-                // The override's throwOnException argument is not forwarded; the base call uses
-                // its own default.
+                // The override's throwOnException argument is forwarded; the base call uses
+                // the caller's choice.
                 return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
             /// <summary>

@@ -246,7 +246,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
 						oDataObjectBuilder = this;
 						return true;
 				}
-				// throwOnException is not forwarded, so the base call uses its own default.
+				// throwOnException is forwarded, so the base call uses the caller's choice.
 				return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
 			}
 			public override IODataBuilderProvider GetObjectValueBuilderProvider(string key)

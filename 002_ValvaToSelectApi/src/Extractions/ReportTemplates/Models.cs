@@ -483,8 +483,8 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
                     }
                 }
                 // Names not matched above, such as OData annotations or unknown fields, go to the
-                // base class, which decides whether to accept them. throwOnException is not
-                // forwarded, so the base call always uses its own default.
+                // base class, which decides whether to accept them. throwOnException is
+                // passed on, so the base call uses the caller's choice.
                 return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
             /// <summary>

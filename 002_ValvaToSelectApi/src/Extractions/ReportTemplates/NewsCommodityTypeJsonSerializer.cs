@@ -78,8 +78,8 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
                         return true;
                 }
 
-                // Unknown properties are deferred to the base, which uses its own throwOnException
-                // default.
+                // Unknown properties are deferred to the base, which uses the caller's
+                // throwOnException.
                 return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
 

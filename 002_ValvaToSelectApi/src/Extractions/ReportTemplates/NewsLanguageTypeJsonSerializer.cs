@@ -76,7 +76,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
                         return true;
                 }
 
-                // The base builder receives unhandled names without the throwOnException flag.
+                // The base builder receives unhandled names with the throwOnException flag.
                 return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
 

@@ -77,7 +77,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
                         return true;
                 }
 
-                // Unknown properties go to the base builder, which uses its default
+                // Unknown properties go to the base builder, which uses the caller's
                 // throwOnException.
                 return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }

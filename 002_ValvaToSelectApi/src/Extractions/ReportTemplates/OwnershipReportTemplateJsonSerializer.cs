@@ -375,8 +375,8 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
                         (this.Value as OwnershipReportTemplate).Schedules = (DssDataServiceCollection<Schedule>)this.SerializerContext.PrimitiveValueFormatter.ConvertToCollection<Schedule>((this.Value as OwnershipReportTemplate).Schedules, value, null);
                         oDataObjectBuilder = this;
                         return true;
-                    // Unknown names go to the base builder; the throwOnException flag is not
-                    // passed on, so the base uses its own default.
+                    // Unknown names go to the base builder; the throwOnException flag is
+                    // passed on, so the base uses the caller's choice.
                     default:
                         return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
                 }

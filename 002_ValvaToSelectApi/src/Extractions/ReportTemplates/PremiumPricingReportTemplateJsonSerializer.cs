@@ -231,8 +231,8 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
 			
 			/// <summary>
 			/// Returns true and keeps this builder current for each name it knows. Any other name
-			/// goes to the base builder. Note that throwOnException is not passed on; the base call
-			/// uses its own default.
+			/// goes to the base builder. Note that throwOnException is passed on; the base call
+			/// uses the caller's choice.
 			/// </summary>
 			public override bool Add(string name, object value, ref IODataObjectBuilder oDataObjectBuilder, bool throwOnException = true)
 			{

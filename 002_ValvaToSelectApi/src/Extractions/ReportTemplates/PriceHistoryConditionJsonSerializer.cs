@@ -141,7 +141,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
 						oDataObjectBuilder = this;
 						return true;
                     default:
-                        // Unknown names go to the base class without forwarding throwOnException.
+                        // Unknown names go to the base class with throwOnException forwarded.
                         return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
                 }
             }

@@ -303,8 +303,8 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
 						oDataObjectBuilder = this;
 						return true;
                     default:
-                        // throwOnException is not forwarded, so the base call always uses its
-                        // default.
+                        // throwOnException is forwarded, so the base call uses the caller's
+                        // choice.
                         return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
                 }
             }

@@ -77,7 +77,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
                         return true;
                 }
 
-                // Unhandled names are delegated to the base, and throwOnException is not
+                // Unhandled names are delegated to the base, and throwOnException is
                 // forwarded.
                 return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }

@@ -291,8 +291,8 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
 						oDataObjectBuilder = this;
 						return true;
 				}
-				// Names not listed here go to the base builder, which is called without
-				// throwOnException and so always gets its default.
+				// Names not listed here go to the base builder, which is called with
+				// throwOnException and so gets the caller's choice.
 				return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
 			}
 

@@ -290,8 +290,8 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
                         oDataObjectBuilder = this;
                         return true;
                 }
-                // Names not listed here fall back to the base builder without throwOnException, so
-                // the base default applies.
+                // Names not listed here fall back to the base builder with throwOnException, so
+                // the caller's choice applies.
                 return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
 

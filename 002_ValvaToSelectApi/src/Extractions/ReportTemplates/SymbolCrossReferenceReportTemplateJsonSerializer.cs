@@ -240,7 +240,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
                 // passed in to be filled.
                 this.Value = this.Value ?? new SymbolCrossReferenceReportTemplate();
                 // Every recognised name sets its property and points the builder back at this
-                // object; unknown names go to the base class with throwOnException forced to true.
+                // object; unknown names go to the base class with the caller's throwOnException.
                 switch (name)
                 {
                     case "ReportTemplateId":

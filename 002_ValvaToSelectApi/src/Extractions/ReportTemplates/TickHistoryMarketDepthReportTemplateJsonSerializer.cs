@@ -300,8 +300,8 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
                         ((TickHistoryMarketDepthReportTemplate)this.Value).Condition = (ValvaTo.Select.Api.Extractions.ReportTemplates.TickHistoryMarketDepthCondition)value;
                         oDataObjectBuilder = this;
                         return true;
-                    // Names not listed here go to the base builder, which is always told to throw
-                    // on failure.
+                    // Names not listed here go to the base builder, which is told whether to throw
+                    // on failure by the caller's throwOnException.
                     default:
                         return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
                 }

@@ -262,8 +262,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
                         ((TickHistoryTimeAndSalesCondition)this.Value).DisplaySourceRIC = (System.Boolean)this.SerializerContext.PrimitiveValueFormatter.ConvertToBoolean(value, null);
                         oDataObjectBuilder = this;
                         return true;
-                    // Unknown names go to the base builder with throwOnException forced to true,
-                    // whatever the caller passed.
+                    // Unknown names go to the base builder with the caller's throwOnException.
                     default:
                         return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
                 }

@@ -168,7 +168,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
                         oDataObjectBuilder = this;
                         return true;
                     default:
-                        // Unknown names go to the base with throwOnException forced to true.
+                        // Unknown names go to the base with the caller's throwOnException.
                         return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
                 }
             }
@@ -255,7 +255,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
                         oDataObjectBuilder = this;
                         return true;
                     default:
-                        // Other names go to the base with throwOnException forced to true.
+                        // Other names go to the base with the caller's throwOnException.
                         return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
                 }
             }

@@ -296,8 +296,8 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
                         oDataObjectBuilder = this;
                         return true;
                     default:
-                        // Names not listed here go to the base builder with throwOnException
-                        // forced to true, whatever the caller passed.
+                        // Names not listed here go to the base builder with the caller's
+                        // throwOnException.
                         return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
                 }
             }

@@ -59,8 +59,8 @@ namespace ValvaTo.Select.Api.Extractions.Schedules
                         oDataObjectBuilder = this;
                         return true;
                 }
-                // Names not handled here go to the base builder, which always throws on failure
-                // because true is passed.
+                // Names not handled here go to the base builder, which is passed the caller's
+                // throwOnException.
                 return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
             

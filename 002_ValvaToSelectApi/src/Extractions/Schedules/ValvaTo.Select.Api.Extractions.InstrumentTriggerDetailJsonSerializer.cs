@@ -111,8 +111,8 @@ namespace ValvaTo.Select.Api.Extractions.Schedules
                         oDataObjectBuilder = this;
                         break;
                     default:
-                        // Names not listed above are sent to the base builder, with throwing
-                        // forced on.
+                        // Names not listed above are sent to the base builder, with the caller's
+                        // throwOnException.
                         return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
                 }
                 return true;

@@ -42,8 +42,8 @@ namespace ValvaTo.Select.Api.Extractions.Schedules
                         oDataObjectBuilder = this;
                         break;
                     default:
-                        // Any other name is passed to the base builder with throwing forced on,
-                        // not with the caller's setting.
+                        // Any other name is passed to the base builder with the caller's
+                        // throwOnException setting.
                         return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
                 }
                 return true;

@@ -33,8 +33,8 @@ namespace ValvaTo.Select.Api.Extractions.Schedules
                 switch(name)
                 {
                     default:
-                        // Unknown names go to the base builder, which is always told to throw on
-                        // failure whatever the caller passed.
+                        // Unknown names go to the base builder, which is told whether to throw on
+                        // failure by the caller's throwOnException.
                         return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
                 }
             }

@@ -45,7 +45,7 @@ namespace ValvaTo.Select.Api.Extractions.Schedules
                         break;
                     default:
                         // Names not matched above are left to the base builder, and
-                        // throwOnException is forced to true here.
+                        // throwOnException is passed on to it.
                         return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
                 }
                 return true;

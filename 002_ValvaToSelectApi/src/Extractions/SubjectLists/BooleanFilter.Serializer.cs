@@ -60,8 +60,8 @@ namespace ValvaTo.Select.Api.Extractions.SubjectLists
                         oDataObjectBuilder = this;
                         return true;
                     default:
-                        // The base builder handles every other name, and throwing is forced on
-                        // regardless of the parameter.
+                        // The base builder handles every other name, and throwOnException is passed
+                        // on to it.
                         return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
                 }
             }

@@ -90,8 +90,8 @@ namespace ValvaTo.Select.Api.Extractions.SubjectLists
                         oDataObjectBuilder = this;
                         return true;
                     default:
-                        // Unrecognised names go to the base builder with throwing forced on,
-                        // whatever the caller passed as throwOnException.
+                        // Unrecognised names go to the base builder together with the caller's
+                        // throwOnException.
                         return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
                 }
             }

@@ -52,8 +52,8 @@ namespace ValvaTo.Select.Api.Extractions.SubjectLists
                 }
 
                 // Names other than Severity and Message fall through to the base builder, which
-                // decides whether unknown properties are accepted; throwOnException is not passed
-                // on, so the base default applies.
+                // decides whether unknown properties are accepted; throwOnException is passed
+                // on, so the caller's choice applies.
                 return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
 

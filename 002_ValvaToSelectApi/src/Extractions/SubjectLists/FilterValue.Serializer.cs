@@ -49,7 +49,7 @@ namespace ValvaTo.Select.Api.Extractions.SubjectLists
                         return true;
                     default:
                         // Names other than Code and Description fall back to the base builder,
-                        // which is always told to throw.
+                        // with the caller's throwOnException.
                         return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
                 }
             }

@@ -193,8 +193,8 @@ namespace ValvaTo.Select.Api.Extractions.SubjectLists
                 }
 
                 // Names not matched above, such as OData annotations or unknown fields, are left
-                // to the base class; the throwOnException argument is not passed on, so the base
-                // default applies.
+                // to the base class; the throwOnException argument is passed on, so the caller's
+                // choice applies.
                 return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
             }
 

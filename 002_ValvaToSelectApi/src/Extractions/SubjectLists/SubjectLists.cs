@@ -94,7 +94,7 @@ namespace ValvaTo.Select.Api.Extractions.SubjectLists
                             return true;
                     }
                     // Names not listed above go to the base builder. The throwOnException argument
-                    // is not forwarded, so the base receives its own default.
+                    // is passed on, so the base receives the caller's choice.
                     return base.Add(name, value, ref oDataObjectBuilder, throwOnException);
                 }
                 

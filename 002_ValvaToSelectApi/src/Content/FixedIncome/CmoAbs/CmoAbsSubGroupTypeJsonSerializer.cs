@@ -66,7 +66,7 @@ namespace ValvaTo.Select.Api.Content.FixedIncome.CmoAbs
                         oDataObjectBuilder = this;
                         return true;
                     }
-                    // Unknown names are passed to the base builder without the throwOnException
+                    // Unknown names are passed to the base builder with the throwOnException
                     // flag.
                     default:
                     {
