@@ -28,9 +28,6 @@ namespace ValvaTo.Select.Stubs
 
         internal const string UserItemKey = "SelectServer.User";
 
-        /// <summary>What the SDK's own HTTP client sends as User-Agent (its parser reads "@odata.nextlink").</summary>
-        private const string SdkUserAgent = "Valvato OData Client";
-
         internal static readonly JsonSerializerOptions WriteOptions = new JsonSerializerOptions
         {
             Encoder = JavaScriptEncoder.UnsafeRelaxedJsonEscaping,
@@ -522,8 +519,7 @@ namespace ValvaTo.Select.Stubs
         /// <summary>
         /// A collection: applies $filter, $orderby, $skip, $top and $count to the items, then pages
         /// by Prefer: odata.maxpagesize=N (or <paramref name="pageSize"/>) with $skiptoken and a
-        /// next link (written "@odata.nextlink" for the SDK's own client, "@odata.nextLink" for
-        /// others). Fragment e.g. "InstrumentLists".
+        /// next link ("@odata.nextLink"). Fragment e.g. "InstrumentLists".
         /// </summary>
         public static Reply Collection(HttpContext ctx, IEnumerable<JsonNode> items, string contextFragment, int? pageSize = null)
         {
@@ -560,7 +556,7 @@ namespace ValvaTo.Select.Stubs
             body["value"] = new JsonArray(page.Select(n => n == null ? null : n.DeepClone()).ToArray());
             if (nextLink != null)
             {
-                body[NextLinkName(ctx)] = nextLink;
+                body["@odata.nextLink"] = nextLink;
             }
 
             var reply = Json(200, body);
@@ -597,12 +593,6 @@ namespace ValvaTo.Select.Stubs
         public static StreamReply Stream(string content, string contentType = "text/plain; charset=utf-8", string fileName = null)
         {
             return new StreamReply(Encoding.UTF8.GetBytes(content ?? ""), contentType, fileName);
-        }
-
-        private static string NextLinkName(HttpContext ctx)
-        {
-            var agent = ctx.Request.Headers["User-Agent"].ToString();
-            return agent.IndexOf(SdkUserAgent, StringComparison.OrdinalIgnoreCase) >= 0 ? "@odata.nextlink" : "@odata.nextLink";
         }
 
         private static string LinkWithSkipToken(HttpContext ctx, int offset)

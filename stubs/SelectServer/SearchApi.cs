@@ -39,7 +39,7 @@ namespace ValvaTo.Select.Stubs
     /// Historical results: ResultsBy Ric gives one result per RIC of the instrument's history in the range;
     /// ResultsBy Entity one per instrument, named by an identifier other than its RIC.
     /// Identifier and text criteria take '*' wildcards. Results are paged by tables.search.PageSize
-    /// (or Prefer: odata.maxpagesize, if smaller) with "@odata.nextlink"; the SDK POSTs to that link
+    /// (or Prefer: odata.maxpagesize, if smaller) with "@odata.nextLink"; the SDK POSTs to that link
     /// with no body, so the link names the stored request (?search=&lt;id&gt;&amp;$skiptoken=N).
     /// LoanSearch and the historical searches, which the SDK cannot page, give every row at once.
     ///   GET Search/GetCountries, GetCurrencies, GetExchanges, GetFileCodes, … → the rows of tables.content.&lt;Set&gt;
