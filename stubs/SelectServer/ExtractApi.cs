@@ -25,7 +25,7 @@ namespace ValvaTo.Select.Stubs
     ///   GET  Extractions/{Extract,ExtractWithNotes,ExtractRaw}Result(ExtractionId='JobId') → that form's result of the
     ///        extraction of that job (its rows are kept with its result); an unknown id → 404; the Start forms → a job
     /// Rows come from ExtractionRows.Compute (data.json tables.instruments). Every extraction is a
-    /// job of the set Jobs/Jobs: the Start forms (Prefer: respond-async; wait=0) answer through
+    /// job of the set Jobs/Jobs: the Start forms (Prefer: respond-async, wait=0) answer through
     /// AsyncJobs.Run (202 + Location), the others at once with a job that is already completed.
     /// The job's CSV text is kept in the set Extractions/RawExtractionResults under its JobId
     /// (JobsApi serves it as Jobs/Jobs('JobId')/$value too).

@@ -110,7 +110,11 @@ namespace ValvaTo.Select.Stubs
 
         #region Prefer header
 
-        /// <summary>All preferences of the Prefer header(s), e.g. respond-async, wait=0, odata.maxpagesize=10.</summary>
+        /// <summary>
+        /// All preferences of the Prefer header(s), e.g. respond-async, wait=0, odata.maxpagesize=10:
+        /// ',' separates preferences; of each, the part before the first ';' (name or name=value)
+        /// is taken and its parameters are ignored.
+        /// </summary>
         public static Dictionary<string, string> Preferences(HttpContext ctx)
         {
             var result = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
@@ -120,9 +124,10 @@ namespace ValvaTo.Select.Stubs
                 {
                     continue;
                 }
-                foreach (var part in header.Split(new[] { ',', ';' }, StringSplitOptions.RemoveEmptyEntries))
+                foreach (var part in header.Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries))
                 {
-                    var text = part.Trim();
+                    var semicolon = part.IndexOf(';');
+                    var text = (semicolon < 0 ? part : part.Substring(0, semicolon)).Trim();
                     if (text.Length == 0)
                     {
                         continue;
@@ -142,7 +147,7 @@ namespace ValvaTo.Select.Stubs
             return Preferences(ctx).ContainsKey("respond-async");
         }
 
-        /// <summary>The Start forms of the SDK send Prefer: respond-async; wait=0.</summary>
+        /// <summary>The Start forms of the SDK send Prefer: respond-async, wait=0.</summary>
         public static bool PrefersStart(HttpContext ctx)
         {
             string wait;

@@ -33,7 +33,7 @@ namespace ValvaTo.Select.Stubs
     ///          ExtractionDateUtc, ExtractionStartUtc, ExtractionEndUtc, IsTriggered, Files, FullFile, NotesFile}:
     ///          the rows of ExtractionRows.Compute over the list's items and the template's content field names,
     ///          filed as a Full file (the rows in the template's OutputFormat, Delimiter and ShowColumnHeaders:
-    ///          ExtractionRows.ToFile) and a Note file. Under "Prefer: respond-async; wait=0"
+    ///          ExtractionRows.ToFile) and a Note file. Under "Prefer: respond-async, wait=0"
     ///          (ExtractNowStart) it is an async job (AsyncJobs.Run), whose JobId the extraction keeps.
     ///   ReportExtractions, ReportExtractions('id')  → the extractions (with their files)
     ///   GET  ReportExtractionGetCompletedByScheduleId(ScheduleId='id') / ReportExtractionGetByScheduleId(…)
