@@ -198,7 +198,8 @@ namespace ValvaTo.Select.Stubs
         /// <summary>
         /// An OData literal as a CLR value: 'text' → string, 42 → long, 1.5 → double, true/false →
         /// bool, null → null, Ns.Type'Value' / guid'…' / datetime'…' → the quoted text; anything
-        /// else (e.g. a bare date) → its text.
+        /// else (e.g. a bare date) → its text. Inside quotes a quote is written doubled (''); a
+        /// single one ends the literal early, which is a 400.
         /// </summary>
         public static object ParseLiteral(string text)
         {
@@ -222,7 +223,12 @@ namespace ValvaTo.Select.Stubs
             var quote = text.IndexOf('\'');
             if (quote >= 0 && text.EndsWith("'") && text.Length - quote >= 2)
             {
-                return text.Substring(quote + 1, text.Length - quote - 2).Replace("''", "'");
+                var inner = text.Substring(quote + 1, text.Length - quote - 2);
+                if (inner.Replace("''", "").IndexOf('\'') >= 0)
+                {
+                    throw BadRequest("Syntax error: the literal " + text + " ends before its last quote (a quote inside it must be doubled).");
+                }
+                return inner.Replace("''", "'");
             }
             long integer;
             if (long.TryParse(text, NumberStyles.Integer, CultureInfo.InvariantCulture, out integer))
