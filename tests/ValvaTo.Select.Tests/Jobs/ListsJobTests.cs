@@ -78,6 +78,16 @@ namespace ValvaTo.Select.Tests.Jobs
                 Assert.Equal("LSE", items[1].Source);
                 Assert.Equal(2, operations.Get(list.ListId).Count);
                 Assert.Equal(list.ListId, operations.GetByName("J5 test list").ListId);
+                var quoted = new InstrumentList { Name = "Analyst's picks" };
+                operations.Create(quoted);
+                try
+                {
+                    Assert.Equal(quoted.ListId, operations.GetByName("Analyst's picks").ListId);
+                }
+                finally
+                {
+                    operations.Delete(quoted.ListId);
+                }
 
                 list.Name = "J5 test list renamed";
                 operations.Update(list);
