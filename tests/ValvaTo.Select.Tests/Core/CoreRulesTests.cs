@@ -1,6 +1,8 @@
 using System;
 using System.IO;
 using System.Linq;
+using ValvaTo.Select.Api.Extractions.Schedules;
+using ValvaTo.Select.Core.RestApi;
 using ValvaTo.Select.Core.RestApi.IO;
 using ValvaTo.Select.Core.RestApi.Resilliency;
 using ValvaTo.Select.Core.RestApi.Serializers.Json;
@@ -57,6 +59,17 @@ namespace ValvaTo.Select.Tests.Core
             var calls = 0;
             Assert.Throws<IOException>(() => RetryPolicy.Retry(() => { calls++; throw new IOException(); }, new LinearRetry(TimeSpan.Zero, 2)));
             Assert.Equal(3, calls);
+        }
+    }
+
+    public class ResourceLinkTests
+    {
+        [Fact]
+        public void LinkOfAnSdkTypeParsesBackFromItsText()
+        {
+            var link = ResourceLink<Schedule>.Parse(new ResourceLink<Schedule>("Schedules?$skiptoken=2").ToString());
+            Assert.Equal(typeof(Schedule), link.EntityType);
+            Assert.Equal("Schedules?$skiptoken=2", link.Url);
         }
     }
 

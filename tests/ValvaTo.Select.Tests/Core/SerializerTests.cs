@@ -104,6 +104,14 @@ namespace ValvaTo.Select.Tests.Core
         {
             Assert.Throws<FormatSerializerException>(() => Read<FuturesAndOptionsSearchRequest>("{\"ExerciseStyle\":\"Sideways\"}"));
             Assert.Throws<FormatSerializerException>(() => Read<PackageDelivery>("{\"CreateDateTime\":\"2024-13-01T00:00Z\"}"));
+
+            // A lenient lookup of a type without a serializer gives null; a strict one after it still throws.
+            Assert.Null(TypeSerializerFactory.Default.GetSerializer(typeof(NoSerializer), ODataFormat.Json, true));
+            Assert.Throws<SerializerException>(() => TypeSerializerFactory.Default.GetSerializer(typeof(NoSerializer), ODataFormat.Json));
+        }
+
+        private class NoSerializer
+        {
         }
     }
 }
