@@ -88,6 +88,12 @@ namespace ValvaTo.Select.Tests.Core
 
             Assert.Equal("{\"Identifier\":\"new \\\"one\\\"\"}", Write(request, Context.SetPatch(true)));
             Assert.Contains("\"ExchangeCodes\"", Write(request, Context));
+
+            // An unchanged complex property is left out whole, its value with its name.
+            var govCorp = new GovCorpSearchRequest();
+            ((IDssChangeTracking)govCorp).ChangeTrackingEnabled = true;
+            govCorp.Identifier = "US*";
+            Assert.Equal("{\"Identifier\":\"US*\"}", Write(govCorp, Context.SetPatch(true)));
         }
 
         [Fact]
