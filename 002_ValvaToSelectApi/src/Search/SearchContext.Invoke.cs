@@ -11,7 +11,7 @@ namespace ValvaTo.Select.Api.Search
 
     /// <summary>
     /// The request helpers of the link overloads in SearchContext.cs, of the searches in
-    /// SearchContext.2.cs and of the lookups in SearchContext.3.cs and SearchContext.4.cs: a search
+    /// SearchContext.AssetSearchesAsync.cs and of the lookups in SearchContext.ClassificationLookupsAsync.cs and SearchContext.GovCorpSubGroupAndFuturesExchangeLookupsAsync.cs: a search
     /// posts its request as the "SearchRequest" body parameter of the function, a next or delta
     /// link is followed with a POST to the link's address, and a lookup is a GET.
     /// </summary>

@@ -1,5 +1,5 @@
 // Members moved out of SearchContext.cs: repeats kept out of the build. The built copies are
-// the request overloads and LoanSearchAsync in SearchContext.6.cs.
+// the request overloads and LoanSearchAsync in SearchContext.InstrumentSearchesAsync.cs.
 namespace ValvaTo.Select.Api.Search
 {
     using ValvaTo.Select.Core.RestApi;
