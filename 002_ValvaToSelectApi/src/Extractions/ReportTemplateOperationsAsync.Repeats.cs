@@ -1,10 +1,10 @@
 // Members moved out of ReportTemplateOperationsAsync.cs: repeats kept out of the build. They call
 // FunctionAsync, ActionAsync, UriPathSegment, QueryOption and _context.Entities<>(), which exist
-// nowhere. The built copies: GetContentFieldsByReportTemplateIdAsync in ReportTemplateOperationsAsync.4.cs;
-// GetByNameAsync, Update/Remove/AddContentFieldAsync and CopyAsync in ReportTemplateOperationsAsync.5.cs;
+// nowhere. The built copies: GetContentFieldsByReportTemplateIdAsync in ReportTemplateOperationsAsync.ImportAndCompositeTemplates.cs;
+// GetByNameAsync, Update/Remove/AddContentFieldAsync and CopyAsync in ReportTemplateOperationsAsync.ContentFieldsAndCopy.cs;
 // GetContentFieldsAsync, ExportAsync, GetMaxInstrumentsLimitAsync and
-// GetMaxInstrumentsPostExpansionLimitAsync in ReportTemplateOperationsAsync.6.cs;
-// GetMaxEntitiesLimitAsync and GetValidReportTemplateTypesAsync in ReportTemplateOperationsAsync.7.cs.
+// GetMaxInstrumentsPostExpansionLimitAsync in ReportTemplateOperationsAsync.ExportAndInstrumentLimits.cs;
+// GetMaxEntitiesLimitAsync and GetValidReportTemplateTypesAsync in ReportTemplateOperationsAsync.ValidTypesAndEntityLimits.cs.
 using System;
 using System.Collections.Generic;
 using System.IO;
