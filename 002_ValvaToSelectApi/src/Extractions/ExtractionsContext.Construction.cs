@@ -10,7 +10,7 @@ namespace ValvaTo.Select.Api.Extractions
 {
     /// <summary>
     /// Constructors, backing fields and service model of the ExtractionsContext, whose other parts
-    /// stand in ExtractionsContext.cs, ExtractionsContext.2.cs, ExtractionsContext.Services.cs and
+    /// stand in ExtractionsContext.cs, ExtractionsContext.ExtractOperations.cs, ExtractionsContext.Services.cs and
     /// ValvaTo.Select.Api.Extractions.Client.Local.cs.
     /// </summary>
     public sealed partial class ExtractionsContext : DssDataServiceContext, IExtractionsContext
