@@ -1,8 +1,8 @@
-// Members moved out of ReportTemplateOperationsAsync.3.cs: repeats kept out of the build, with the
+// Members moved out of ReportTemplateOperationsAsync.CorporateActionsAndEstimatesTemplates.cs: repeats kept out of the build, with the
 // static cache fields that only they use. They call GetExchangeTypesAsync(_context, ...) and
 // GetRatingsSourceTypesAsync(_context, ...), which exist nowhere. The built copies are
-// GetExchangeTypesAsync in ReportTemplateOperationsAsync.7.cs and GetRatingsSourceTypesAsync in
-// ReportTemplateOperationsAsync.8.cs (same endpoints as ReportTemplateOperations.g.cs).
+// GetExchangeTypesAsync in ReportTemplateOperationsAsync.ValidTypesAndEntityLimits.cs and GetRatingsSourceTypesAsync in
+// ReportTemplateOperationsAsync.RatingSourcesAndLookBackPeriods.cs (same endpoints as ReportTemplateOperations.g.cs).
 
 namespace ValvaTo.Select.Api.Extractions
 {

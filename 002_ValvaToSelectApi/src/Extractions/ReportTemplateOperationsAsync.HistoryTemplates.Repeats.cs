@@ -1,7 +1,7 @@
-// Members moved out of ReportTemplateOperationsAsync.2.cs: repeats kept out of the build. They call
+// Members moved out of ReportTemplateOperationsAsync.HistoryTemplates.cs: repeats kept out of the build. They call
 // _context.GetContentFieldsForReportTemplate and an ExecuteAsync on a query, which exist nowhere.
 // The built copies of GetValidFieldsAsync and GetBondScheduleTypesAsync are in
-// ReportTemplateOperationsAsync.7.cs (same endpoints as ReportTemplateOperations.g.cs).
+// ReportTemplateOperationsAsync.ValidTypesAndEntityLimits.cs (same endpoints as ReportTemplateOperations.g.cs).
 using System;
 using System.Threading;
 using System.Threading.Tasks;

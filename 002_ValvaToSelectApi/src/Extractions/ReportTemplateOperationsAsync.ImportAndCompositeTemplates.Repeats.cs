@@ -1,6 +1,6 @@
-// Member moved out of ReportTemplateOperationsAsync.4.cs: a repeat kept out of the build. It calls
+// Member moved out of ReportTemplateOperationsAsync.ImportAndCompositeTemplates.cs: a repeat kept out of the build. It calls
 // "ReportTemplateGetLookbackPeriods"; the built copy of GetLookBackPeriodsAsync is in
-// ReportTemplateOperationsAsync.8.cs ("TimeSeriesReportTemplateGetLookBackPeriods", as
+// ReportTemplateOperationsAsync.RatingSourcesAndLookBackPeriods.cs ("TimeSeriesReportTemplateGetLookBackPeriods", as
 // ReportTemplateOperations.g.cs).
 using System;
 using System.Linq;

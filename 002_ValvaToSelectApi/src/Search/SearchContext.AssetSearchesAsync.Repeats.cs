@@ -1,7 +1,7 @@
-// Members moved out of SearchContext.2.cs: repeats kept out of the build. The built copies are
+// Members moved out of SearchContext.AssetSearchesAsync.cs: repeats kept out of the build. The built copies are
 // the CmoAbs, MifidSubclass and Otcs request overloads and the Historical searches in
-// SearchContext.8.cs, and HistoricalChainResolutionAsync, ReferenceHistoryAsync and
-// GetHistoricalBondTypesAsync in SearchContext.9.cs.
+// SearchContext.CmoAbsMifidOtcsAndHistoricalSearchesAsync.cs, and HistoricalChainResolutionAsync, ReferenceHistoryAsync and
+// GetHistoricalBondTypesAsync in SearchContext.HistoricalChainAndLookupsAsync.cs.
 namespace ValvaTo.Select.Api.Search
 {
 	using System;

@@ -1,7 +1,7 @@
-// Members moved out of SearchContext.3.cs: repeats kept out of the build. The built copies are
+// Members moved out of SearchContext.ClassificationLookupsAsync.cs: repeats kept out of the build. The built copies are
 // GetHistoricalOptionMonthsAsync and the nine lookups from GetGicsIndustryClassificationsAsync to
-// GetGovCorpContributorsAsync in SearchContext.10.cs, and the other GetHistorical...Async lookups in
-// SearchContext.9.cs.
+// GetGovCorpContributorsAsync in SearchContext.ReferenceLookupsAsync.cs, and the other GetHistorical...Async lookups in
+// SearchContext.HistoricalChainAndLookupsAsync.cs.
 using ValvaTo.Select.Api.Content;
 using ValvaTo.Select.Api.Content.Equity;
 using ValvaTo.Select.Api.Content.FixedIncome.CmoAbs;

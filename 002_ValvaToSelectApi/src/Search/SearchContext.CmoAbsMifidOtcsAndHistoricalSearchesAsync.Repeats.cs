@@ -1,5 +1,5 @@
-// Members moved out of SearchContext.8.cs: repeats kept out of the build. The built copies of the
-// CmoAbs, MifidSubclass and Otcs link overloads are in SearchContext.2.cs.
+// Members moved out of SearchContext.CmoAbsMifidOtcsAndHistoricalSearchesAsync.cs: repeats kept out of the build. The built copies of the
+// CmoAbs, MifidSubclass and Otcs link overloads are in SearchContext.AssetSearchesAsync.cs.
 using System;
 using System.Linq;
 using System.Net;

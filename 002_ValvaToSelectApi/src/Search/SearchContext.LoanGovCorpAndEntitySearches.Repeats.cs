@@ -1,9 +1,9 @@
-// Members moved out of SearchContext.7.cs: repeats kept out of the build. The built copies are
+// Members moved out of SearchContext.LoanGovCorpAndEntitySearches.cs: repeats kept out of the build. The built copies are
 // the sync members in Search.Context.cs (LoanSearch, the GetLoanSearch... lookups, GovCorpSearch and
-// EntitySearch with a request), LoanSearchAsync in SearchContext.6.cs, GetLoanSearchFacilityTypesAsync,
+// EntitySearch with a request), LoanSearchAsync in SearchContext.InstrumentSearchesAsync.cs, GetLoanSearchFacilityTypesAsync,
 // GetLoanSearchBaseRatesAsync and GetLoanSearchCurrenciesAsync in SearchContext.cs, and
 // GetLoanSearchIndustriesAsync, GetLoanSearchDomicilesAsync and the GovCorp and Entity request
-// overloads in SearchContext.2.cs.
+// overloads in SearchContext.AssetSearchesAsync.cs.
 namespace ValvaTo.Select.Api.Search
 {
     using Microsoft.OData.Client;
