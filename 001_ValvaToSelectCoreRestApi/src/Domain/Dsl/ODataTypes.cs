@@ -63,9 +63,9 @@ namespace ValvaTo.Select.Core.Domain.Dsl
             {
                 type = GetElementType(type, true);
             }
-            string a;
+            string lowerType;
             // These three names count as primitive though GetEdmType has no mapping for them.
-            if ((a = type.ToLowerInvariant()) != null && (a == "long" || a == "char" || a == "dayofweek"))
+            if ((lowerType = type.ToLowerInvariant()) != null && (lowerType == "long" || lowerType == "char" || lowerType == "dayofweek"))
             {
                 return true;
             }

@@ -66,8 +66,8 @@ namespace ValvaTo.Select.Core.RestApi.Serializers.Json
         {
             private readonly Func<object, T> _converter;
 
-            public PrimitiveObjectBuilder(ITypeSerializerContext typeSerializerFactory, Func<object, T> converter, object existingObject)
-                : base(typeSerializerFactory, typeof(T), existingObject)
+            public PrimitiveObjectBuilder(ITypeSerializerContext serializerContext, Func<object, T> converter, object existingObject)
+                : base(serializerContext, typeof(T), existingObject)
             {
                 this._converter = converter;
             }

@@ -86,7 +86,7 @@ namespace ValvaTo.Select.Core.RestApi.Serializers.Json
 
             writer.BeginArray();
             ITypeSerializer serializer = null;
-            Type pastType = null;
+            Type previousType = null;
             Type objType;
             // The serializer lookup is reused while consecutive entries share a runtime type. A
             // list of types A, B, A is looked up three times. Null entries count as T.
@@ -97,10 +97,10 @@ namespace ValvaTo.Select.Core.RestApi.Serializers.Json
                 else
                     objType = entry.GetType();
 
-                if (serializer == null || pastType != objType)
+                if (serializer == null || previousType != objType)
                 {
-                    pastType = objType;
-                    serializer = serializerContext.TypeSerializerFactory.GetSerializer(entry == null ? typeof(T) : pastType, "json", false);
+                    previousType = objType;
+                    serializer = serializerContext.TypeSerializerFactory.GetSerializer(entry == null ? typeof(T) : previousType, "json", false);
                 }
 
                 // typeof(T) is passed as the reference type, so entries whose runtime type differs

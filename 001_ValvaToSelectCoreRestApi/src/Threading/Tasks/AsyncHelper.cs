@@ -17,7 +17,7 @@ namespace ValvaTo.Select.Core.RestApi.Threading.Tasks
         /// <summary>
         ///     Private field for hosting task factory in the execution.
         /// </summary>
-        private static readonly TaskFactory _myTaskFactory = new TaskFactory(CancellationToken.None, 
+        private static readonly TaskFactory _taskFactory = new TaskFactory(CancellationToken.None, 
             TaskCreationOptions.None, TaskContinuationOptions.None, 
             TaskScheduler.Default);
 
@@ -43,7 +43,7 @@ namespace ValvaTo.Select.Core.RestApi.Threading.Tasks
             // continuations therefore do not need the blocked thread. Unwrap flattens
             // Task<Task<TResult>>, and GetResult rethrows the original exception rather than an
             // AggregateException.
-            return _myTaskFactory
+            return _taskFactory
                 .StartNew<Task<TResult>>(func)
                 .Unwrap<TResult>()
                 .GetAwaiter()
@@ -59,7 +59,7 @@ namespace ValvaTo.Select.Core.RestApi.Threading.Tasks
         public static void RunSync(Func<Task> func)
         {
             // Same pattern as the generic overload, without a result.
-            _myTaskFactory
+            _taskFactory
                 .StartNew<Task>(func)
                 .Unwrap()
                 .GetAwaiter()

@@ -139,12 +139,12 @@ namespace ValvaTo.Select.Core.RestApi.Serializers.Json.Parser
                     }
                     else if (typeof(T).IsAbstract)
                     {
-                        var base_type = typeof(T).ToString();
-                        if (base_type.Length > 4 && base_type.Substring(base_type.Length - 4, 4).ToLowerInvariant() == "base")
+                        var typeName = typeof(T).ToString();
+                        if (typeName.Length > 4 && typeName.Substring(typeName.Length - 4, 4).ToLowerInvariant() == "base")
                         {
-                            base_type = base_type.Substring(0, base_type.Length - 4);
+                            typeName = typeName.Substring(0, typeName.Length - 4);
                         }
-                        throw new FormatSerializerException(string.Format("'@odata.type' is either missing or misplaced for type {0}", base_type));
+                        throw new FormatSerializerException(string.Format("'@odata.type' is either missing or misplaced for type {0}", typeName));
                     }
                     // Unknown members throw only when both the caller and ValidateProperties allow
                     // it; otherwise false is returned and the caller decides.
