@@ -83,7 +83,7 @@ namespace ValvaTo.Select.Core.RestApi.Serializers {
 
 			// The serializer is looked up by the value's runtime type in json format. If none is
 			// found, construction fails.
-			var serializer = serializerFactory.GetSerializer(value == null ? type : value.GetType(), "json", true);
+			var serializer = serializerFactory.GetSerializer(value == null ? type : value.GetType(), ODataFormat.Json, true);
 			if (serializer == null) throw new SerializerException("Could not find serializer for type.");
 		}
 

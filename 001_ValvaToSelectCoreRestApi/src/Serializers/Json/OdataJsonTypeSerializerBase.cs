@@ -100,7 +100,7 @@ namespace ValvaTo.Select.Core.RestApi.Serializers.Json
                 if (serializer == null || previousType != objType)
                 {
                     previousType = objType;
-                    serializer = serializerContext.TypeSerializerFactory.GetSerializer(entry == null ? typeof(T) : previousType, "json", false);
+                    serializer = serializerContext.TypeSerializerFactory.GetSerializer(entry == null ? typeof(T) : previousType, ODataFormat.Json, false);
                 }
 
                 // typeof(T) is passed as the reference type, so entries whose runtime type differs

@@ -165,7 +165,7 @@ namespace ValvaTo.Select.Core.RestApi.Serializers.Json.Parser
         /// </summary>
         public IODataObjectBuilder UpgradeObjectBuilder(string typeName)
         {
-            var serializer = SerializerContext.TypeSerializerFactory.GetSerializer(typeName, ReferencedType, "json", false);
+            var serializer = SerializerContext.TypeSerializerFactory.GetSerializer(typeName, ReferencedType, ODataFormat.Json, false);
             return (IODataObjectBuilder)serializer.GetBuilderProvider(SerializerContext, null);
         }
 
