@@ -85,7 +85,7 @@ namespace ValvaTo.Select.Core.RestApi.Serializers.Json {
 			{
 				// Any DateTimeParser failure is rethrown as FormatSerializerException, which shows
 				// the expected ISO-style layout.
-				return (DateTimeOffset)new DateTimeParser(val).Parse();
+				return new DateTimeParser(val).Parse();
 			}
 			catch(Exception)
 			{
