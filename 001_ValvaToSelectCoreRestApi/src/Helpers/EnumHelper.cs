@@ -55,7 +55,7 @@ namespace ValvaTo.Select.Core.RestApi.Helpers
 
             Type type = typeof (T);
             // Deferred query: the attribute lookups run every time the result is enumerated.
-            var results = Enum.GetValues(type)
+            return Enum.GetValues(type)
                 .Cast<T>()
                 .Select(e => new EnumMemberInfo<T>
                              {
@@ -65,8 +65,6 @@ namespace ValvaTo.Select.Core.RestApi.Helpers
                                  Description = e.GetDescription(),
                                  EnumMemberValue = e.GetEnumMemberValue()
                              });
-
-            return results;
         }
 
         /// <summary>

@@ -54,10 +54,9 @@ namespace ValvaTo.Select.Core.RestApi.Serializers
         {
             JsonODataParser jsonParser = new JsonODataParser(reader);
             // The parser populates the passed object through the builder provider, and the parsed
-            // result replaces the reference that is returned.
-            @object = jsonParser.Parse(GetBuilderProvider(serializerContext,
+            // result is returned.
+            return jsonParser.Parse(GetBuilderProvider(serializerContext,
                 @object), @object);
-            return @object;
         }
     }
 }
