@@ -148,7 +148,8 @@ namespace ValvaTo.Select.Core.RestApi.Serializers.Json {
 			var type = typeof(T);
 			try
 			{
-				// Nullable types may cause issues - we need to check the underlying type argument and then convert it to a string before passing it in.
+				// Enum.Parse takes no Nullable<T>, so for a nullable enum the text is parsed as the
+				// underlying enum type, without the defined-member check below.
 				if (type.IsGenericType && type.GetGenericTypeDefinition() == typeof(Nullable<>))
 				{
 					var underlyingType = type.GetGenericArguments().First();
