@@ -19,38 +19,38 @@ namespace ValvaTo.Select.Api.StandardExtractions
         {
             // Outside a patch the tracker stays null, so every guarded field below is written; in
             // a patch the value must implement IDssChangeTracking or the cast throws.
-            global::ValvaTo.Select.Core.RestApi.Domain.IDssChangeTracking @_x = serializerContext.IsPatch ? (global::ValvaTo.Select.Core.RestApi.Domain.IDssChangeTracking)value : null;
+            global::ValvaTo.Select.Core.RestApi.Domain.IDssChangeTracking changeTracking = serializerContext.IsPatch ? (global::ValvaTo.Select.Core.RestApi.Domain.IDssChangeTracking)value : null;
 
             // Each field is written only when no tracker exists or that property is marked
             // changed, so a patch body carries just the edited fields.
-            if (@_x == null || @_x.HasPropertyChanged("UserPackageId"))
+            if (changeTracking == null || changeTracking.HasPropertyChanged("UserPackageId"))
             {
                 writer.NamedString("UserPackageId", value.UserPackageId);
              }
 
-            if (@_x == null || @_x.HasPropertyChanged("PackageId"))
+            if (changeTracking == null || changeTracking.HasPropertyChanged("PackageId"))
             {
                 writer.NamedString("PackageId", value.PackageId);
              }
 
-            if (@_x == null || @_x.HasPropertyChanged("PackageName"))
+            if (changeTracking == null || changeTracking.HasPropertyChanged("PackageName"))
             {
                 writer.NamedString("PackageName", value.PackageName);
              }
 
-            if (@_x == null || @_x.HasPropertyChanged("SubscriptionId"))
+            if (changeTracking == null || changeTracking.HasPropertyChanged("SubscriptionId"))
             {
                 writer.NamedString("SubscriptionId", value.SubscriptionId);
              }
 
-            if (@_x == null || @_x.HasPropertyChanged("SubscriptionName"))
+            if (changeTracking == null || changeTracking.HasPropertyChanged("SubscriptionName"))
             {
                 writer.NamedString("SubscriptionName", value.SubscriptionName);
              }
 
             // Only the change check is made for the deliveries collection here; no value is
             // written for it.
-            if (@_x == null || @_x.HasPropertyChanged("UserPackageDeliveries"))
+            if (changeTracking == null || changeTracking.HasPropertyChanged("UserPackageDeliveries"))
             {
                     }
         }
