@@ -475,8 +475,8 @@ namespace ValvaTo.Select.Api
                 throw new InvalidRequestException(odataContentTypeException.Message, context, url, method, odataContentTypeException);
             }
 
-            var odcbr = new RestApiHttpWebResponseMessage(headers, 500, () => responseStream);
-            using (var reader = new Microsoft.OData.ODataMessageReader(odcbr))
+            var responseMessage = new RestApiHttpWebResponseMessage(headers, 500, () => responseStream);
+            using (var reader = new Microsoft.OData.ODataMessageReader(responseMessage))
             {
                 try
                 {

@@ -89,11 +89,11 @@ namespace ValvaTo.Select.Api
             internal set { this.Data[ServerAppVersionName] = value; }
         }
 
-        internal static string DiangosticMessageName = "DiagnosticMessage";
+        internal static string DiagnosticMessageName = "DiagnosticMessage";
         public string DiagnosticMessage
         {
-            get { return this.Data[DiangosticMessageName] as string; }
-            internal set { this.Data[DiangosticMessageName] = value; }
+            get { return this.Data[DiagnosticMessageName] as string; }
+            internal set { this.Data[DiagnosticMessageName] = value; }
         }
 
         public int RetryCount

@@ -107,7 +107,7 @@ namespace ValvaTo.Select.Api.Core
         private readonly string _contentMd5;
         private readonly Dictionary<string, string> _headers;
         private readonly System.IO.Stream _stream;
-        private readonly IDisposable _dispose;
+        private readonly IDisposable _disposable;
 
         public DssStreamResponse(DataServiceStreamResponse streamResponse)
         {
@@ -122,7 +122,7 @@ namespace ValvaTo.Select.Api.Core
             _headers = streamResponse.Headers;
             _stream = streamResponse.Stream;
             // Disposing this object disposes the wrapped response, which owns the stream.
-            _dispose = streamResponse;
+            _disposable = streamResponse;
 
             // Encoding and MD5 stay null when there are no headers or these keys are missing.
             if (_headers != null)
@@ -148,7 +148,7 @@ namespace ValvaTo.Select.Api.Core
             _contentMd5 = stream.ContentMd5;
             _stream = stream;
             // The stream is both the data and the disposable, so Dispose closes it.
-            _dispose = stream;
+            _disposable = stream;
         }
 
         public String ContentType
@@ -183,11 +183,11 @@ namespace ValvaTo.Select.Api.Core
 
         public void Dispose()
         {
-            // Both constructors set _dispose, so this check only guards against future
+            // Both constructors set _disposable, so this check only guards against future
             // constructors that may not.
-            if (_dispose != null)
+            if (_disposable != null)
             {
-                _dispose.Dispose();
+                _disposable.Dispose();
             }
         }
     }

@@ -120,7 +120,7 @@ namespace ValvaTo.Select.Api.Core
             }
             else
             {
-                @this.Data[RequestException.DiangosticMessageName] = diagnosticsMessage;
+                @this.Data[RequestException.DiagnosticMessageName] = diagnosticsMessage;
             }
 
             return @this;
@@ -137,10 +137,10 @@ namespace ValvaTo.Select.Api.Core
             while (ex != null)
             {
                 yield return ex;
-                var aggreagateException = ex as AggregateException;
-                if (aggreagateException != null)
+                var aggregateException = ex as AggregateException;
+                if (aggregateException != null)
                 {
-                    foreach (var innerEx in aggreagateException.InnerExceptions)
+                    foreach (var innerEx in aggregateException.InnerExceptions)
                     {
                         foreach (var exception in innerEx.AllExceptions())
                         {

@@ -266,11 +266,11 @@ namespace ValvaTo.Select.Api.Core.HttpOData
             var response = await _asyncJobClient.GetAsync(uri, false, null, cancellationToken, progress);
             var result = await ParseResponse(typeof(IEnumerable<T>), info, response);
 
-            var eresult = result as IDssEnumerable<T>;
+            var dssEnumerable = result as IDssEnumerable<T>;
             // The parser may already return an IDssEnumerable, for example one that carries paging
             // state. Only a plain enumerable is wrapped. A 404 parses to null, which gets wrapped
             // as well.
-            var entityCollection = eresult ?? new DssEnumerable<T>((IEnumerable<T>) result);
+            var entityCollection = dssEnumerable ?? new DssEnumerable<T>((IEnumerable<T>) result);
             return entityCollection;
         }
 
@@ -637,11 +637,11 @@ namespace ValvaTo.Select.Api.Core.HttpOData
 
         private async Task<HttpResponseMessage> InternalExecuteAsync(IHttpClient httpClient, Type resultEntityType, Uri uri, string httpMethod, OperationParameter[] parameters, string queryOptions = null, int? waitOverride = null, CancellationToken cancellationToken = default(CancellationToken), IProgress<HttpAsyncStatus> progress = null)
         {
-            bool? hasComplexOrEnityTypeAsReturnValue = null;
+            bool? singleResult = null;
             List<BodyOperationParameter> bodyParameters;
             List<UriOperationParameter> uriParameters;
 
-            Helper.ValidateExecuteParameters(resultEntityType, uri, httpMethod, ref hasComplexOrEnityTypeAsReturnValue, out bodyParameters, out uriParameters, parameters);
+            Helper.ValidateExecuteParameters(resultEntityType, uri, httpMethod, ref singleResult, out bodyParameters, out uriParameters, parameters);
             // The last argument is true unless the serializer options say not to use parentheses
             // for operation calls, for example Op() versus Op.
             uri = Helper.GetExecuteUri(_serviceRoot, uri, uriParameters, !_serializerContext.Options.DontUseParenthesisForOperationCalls);
