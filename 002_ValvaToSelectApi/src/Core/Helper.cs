@@ -534,7 +534,7 @@ namespace ValvaTo.Select.Api.Core
             string uri = string.Format("{0}({1})", entitySet, idAsString);
             // "$value" is appended after the keyed segment, which addresses the raw stream of the
             // entity.
-            Uri streamUri = ((Uri)StringExtension.Combine(((Uri)StringExtension.Combine(serviceRoot, uri)), "$value"));
+            Uri streamUri = StringExtension.Combine(StringExtension.Combine(serviceRoot, uri), "$value");
             return streamUri;
         }
 
@@ -574,7 +574,7 @@ namespace ValvaTo.Select.Api.Core
                 return null;
             }
 
-            Uri uri = (Uri)StringExtension.Combine(serviceRoot, entitySet);
+            Uri uri = StringExtension.Combine(serviceRoot, entitySet);
             return uri;
         }
 

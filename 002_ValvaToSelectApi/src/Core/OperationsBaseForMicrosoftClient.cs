@@ -298,7 +298,7 @@ namespace ValvaTo.Select.Api.Core
         {
             ErrorHelper.HandleDataServiceExceptionWithReAuthenticate(context, httpMethod, uri, () =>
             {
-                OperationResponse response = (OperationResponse)context.InnerContext.Execute(uri, httpMethod, parameters);
+                OperationResponse response = context.InnerContext.Execute(uri, httpMethod, parameters);
 
                 // Only 2xx statuses count as success; for example, a 404 or 500 in the response
                 // becomes an exception carrying the URI and HTTP method.

@@ -44,7 +44,7 @@ namespace ValvaTo.Select.Api.Users
             var expand = expandProperties.Select(ep => Helper.GetPropertyInfo<User, object>(ep).Name).ToArray();
             // The context is cast to DssDataServiceContext here only, because this overload of the
             // base helper takes that type.
-            return GetAll<User>((DssDataServiceContext)_context, "$expand=" + string.Join(",", expand));
+            return GetAll<User>(_context, "$expand=" + string.Join(",", expand));
         }
 
         /// <summary>
