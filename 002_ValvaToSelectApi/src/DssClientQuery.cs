@@ -54,8 +54,7 @@ namespace ValvaTo.Select.Api
         /// </summary>
         protected override QueryProviderAdapter CreateProvider(IQueryProvider underlyingProvider)
         {
-            var dssClientQueryProvider = new DssClientQueryProvider(underlyingProvider) {Context = _context};
-            return dssClientQueryProvider;
+            return new DssClientQueryProvider(underlyingProvider) {Context = _context};
         }
 
         public DssClientQuery<TElement> Expand(string path)

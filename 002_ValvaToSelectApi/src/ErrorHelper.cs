@@ -500,13 +500,12 @@ namespace ValvaTo.Select.Api
             {
                 return null;
             }
-            var odataError = new Microsoft.OData.ODataError
+            return new Microsoft.OData.ODataError
             {
                 Code = dsce.StatusCode.ToString(System.Globalization.CultureInfo.InvariantCulture),
                 Message = dsce.Message,
                 InnerError = CreateODataInnerError(dsce.InnerException as Microsoft.OData.Client.DataServiceClientException),
             };
-            return odataError;
         }
 
         private static Microsoft.OData.ODataInnerError CreateODataInnerError(Microsoft.OData.Client.DataServiceClientException dsce)
@@ -515,12 +514,11 @@ namespace ValvaTo.Select.Api
             {
                 return null;
             }
-            var odataInnerError = new Microsoft.OData.ODataInnerError
+            return new Microsoft.OData.ODataInnerError
             {
                 Message = dsce.Message,
                 InnerError = CreateODataInnerError(dsce.InnerException as Microsoft.OData.Client.DataServiceClientException),
             };
-            return odataInnerError;
         }
 
         private static string GetStackTrace(Microsoft.OData.ODataError oDataError)

@@ -101,8 +101,7 @@ namespace ValvaTo.Select.Api
             // Each call builds a new inner query from the expression, so every enumeration runs
             // the request again instead of reusing earlier results.
             var result = Adaptee.CreateQuery<TElement>(expression);
-            var enumerator = result.GetEnumerator();
-            return enumerator;
+            return result.GetEnumerator();
         }
 
         /// <summary>

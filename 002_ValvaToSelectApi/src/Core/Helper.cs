@@ -534,8 +534,7 @@ namespace ValvaTo.Select.Api.Core
             string uri = string.Format("{0}({1})", entitySet, idAsString);
             // "$value" is appended after the keyed segment, which addresses the raw stream of the
             // entity.
-            Uri streamUri = StringExtension.Combine(StringExtension.Combine(serviceRoot, uri), "$value");
-            return streamUri;
+            return StringExtension.Combine(StringExtension.Combine(serviceRoot, uri), "$value");
         }
 
         /// <summary>
@@ -574,8 +573,7 @@ namespace ValvaTo.Select.Api.Core
                 return null;
             }
 
-            Uri uri = StringExtension.Combine(serviceRoot, entitySet);
-            return uri;
+            return StringExtension.Combine(serviceRoot, entitySet);
         }
 
         /// <summary>

@@ -136,8 +136,7 @@ namespace ValvaTo.Select.Api.Core
             }, cancellationToken);
             // The raw stream result is wrapped so callers get a DssStreamResponse, not the
             // client's own type.
-            var response = new DssStreamResponse(stream);
-            return response;
+            return new DssStreamResponse(stream);
         }
 
         protected internal override DssStreamResponse GetStream<T>(DssDataServiceContext context, object id, long? byteOffset = null)
@@ -158,8 +157,7 @@ namespace ValvaTo.Select.Api.Core
             {
                 return await CallOnHttpODataClient(context, async client => await client.GetStreamAsync(entity, byteOffset, cancellationToken, progress), true);
             }, cancellationToken);
-            var response = new DssStreamResponse(stream);
-            return response;
+            return new DssStreamResponse(stream);
         }
 
         protected internal override DssStreamResponse GetStream(DssDataServiceContext context, object entity, long? byteOffset = null)

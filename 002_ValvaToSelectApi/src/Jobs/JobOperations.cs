@@ -53,8 +53,7 @@ namespace ValvaTo.Select.Api.Jobs
 		public IDssEnumerable<Job> GetActive()
 		{
 			var requestUri = new Uri("JobGetActive", UriKind.Relative);
-			var result = (IDssEnumerable<ValvaTo.Select.Api.Jobs.Job>)Execute<ValvaTo.Select.Api.Jobs.Job>(_context, requestUri, "GET", false);
-			return result;
+			return (IDssEnumerable<ValvaTo.Select.Api.Jobs.Job>)Execute<ValvaTo.Select.Api.Jobs.Job>(_context, requestUri, "GET", false);
 		}
 
 		public IDssEnumerable<Job> GetActive(ResourceLink<Job> nextOrDeltaLink)
@@ -62,22 +61,19 @@ namespace ValvaTo.Select.Api.Jobs
 			// A next or delta link holds an absolute URL from the server, so it is used as is
 			// rather than built from a relative path.
 			var requestUri = new Uri(nextOrDeltaLink.Url);
-			var result = (IDssEnumerable<ValvaTo.Select.Api.Jobs.Job>)Execute<ValvaTo.Select.Api.Jobs.Job>(_context, requestUri, "GET", false);
-			return result;
+			return (IDssEnumerable<ValvaTo.Select.Api.Jobs.Job>)Execute<ValvaTo.Select.Api.Jobs.Job>(_context, requestUri, "GET", false);
 		}
 
 		public IDssEnumerable<Job> GetCompleted()
 		{
 			var requestUri = new Uri("JobGetCompleted", UriKind.Relative);
-			var result = (IDssEnumerable<ValvaTo.Select.Api.Jobs.Job>)Execute<ValvaTo.Select.Api.Jobs.Job>(_context, requestUri, "GET", false);
-			return result;
+			return (IDssEnumerable<ValvaTo.Select.Api.Jobs.Job>)Execute<ValvaTo.Select.Api.Jobs.Job>(_context, requestUri, "GET", false);
 		}
 
 		public IDssEnumerable<Job> GetCompleted(ResourceLink<Job> nextOrDeltaLink)
 		{
 			var requestUri = new Uri(nextOrDeltaLink.Url);
-			var result = (IDssEnumerable<ValvaTo.Select.Api.Jobs.Job>)Execute<ValvaTo.Select.Api.Jobs.Job>(_context, requestUri, "GET", false);
-			return result;
+			return (IDssEnumerable<ValvaTo.Select.Api.Jobs.Job>)Execute<ValvaTo.Select.Api.Jobs.Job>(_context, requestUri, "GET", false);
 		}
 
 		public object GetResult(Job job)

@@ -67,8 +67,7 @@ namespace ValvaTo.Select.Api.Quota
         public IDssEnumerable<Quota> GetQuotaInformation()
         {
             Uri uri = new Uri("GetQuotaInformation", UriKind.Relative);
-            var result = (IDssEnumerable<Quota>)Execute<Quota>(uri, "GET", false, null, null);
-            return result;
+            return (IDssEnumerable<Quota>)Execute<Quota>(uri, "GET", false, null, null);
         }
     
         /// <summary>
@@ -80,8 +79,7 @@ namespace ValvaTo.Select.Api.Quota
             OperationParameter[] parameters = new OperationParameter[] {
                 new UriOperationParameter("CategoryCode", categoryCode)};
             Uri uri = new Uri("GetAuthorizedRicList", UriKind.Relative);
-            var result = (IDssEnumerable<QuotaRecord>)Execute<QuotaRecord>(uri, "GET", false, parameters, null);
-            return result;
+            return (IDssEnumerable<QuotaRecord>)Execute<QuotaRecord>(uri, "GET", false, parameters, null);
         }
 
         /// <summary>

@@ -191,16 +191,14 @@ namespace ValvaTo.Select.Api.StandardExtractions
             };
             var requestUrl = new Uri("PackageDeliveryGetPackageDeliveriesByPackageId",
                 UriKind.Relative);
-            IDssEnumerable<PackageDelivery> result = (IDssEnumerable<PackageDelivery>)this.Execute<PackageDelivery>(_context, requestUrl, "GET", false, operationParameters);
-            return result;
+            return (IDssEnumerable<PackageDelivery>)this.Execute<PackageDelivery>(_context, requestUrl, "GET", false, operationParameters);
         }
         
         public IDssEnumerable<PackageDelivery> GetPackageDeliveriesByPackageId(
             ResourceLink<PackageDelivery> nextOrDeltaLink)
         {
             var requestUrl = new Uri(nextOrDeltaLink.Url);
-            IDssEnumerable<PackageDelivery> result = (IDssEnumerable<PackageDelivery>)this.Execute<PackageDelivery>(_context, requestUrl, "GET", false);
-            return result;
+            return (IDssEnumerable<PackageDelivery>)this.Execute<PackageDelivery>(_context, requestUrl, "GET", false);
         }
         #endregion Public methods
     }

@@ -213,8 +213,7 @@ namespace ValvaTo.Select.Api.StandardExtractions
             };
             var requestUrl = new Uri("PackageDeliveryGetPackageDeliveriesByPackageId",
                 UriKind.Relative);
-            IDssEnumerable<PackageDelivery> result = (IDssEnumerable<PackageDelivery>) await this.ExecuteAsync<PackageDelivery>(_context, requestUrl, "GET", false, operationParameters, cancellationToken: cancellationToken, progress: progress);
-            return result;
+            return (IDssEnumerable<PackageDelivery>) await this.ExecuteAsync<PackageDelivery>(_context, requestUrl, "GET", false, operationParameters, cancellationToken: cancellationToken, progress: progress);
         }
         
         public async Task<IDssEnumerable<PackageDelivery>> GetPackageDeliveriesByPackageIdAsync(
@@ -223,8 +222,7 @@ namespace ValvaTo.Select.Api.StandardExtractions
             IProgress<HttpAsyncStatus> progress = null)
         {
             var requestUrl = new Uri(nextOrDeltaLink.Url);
-            IDssEnumerable<PackageDelivery> result = (IDssEnumerable<PackageDelivery>) await this.ExecuteAsync<PackageDelivery>(_context, requestUrl, "GET", false, cancellationToken: cancellationToken, progress: progress);
-            return result;
+            return (IDssEnumerable<PackageDelivery>) await this.ExecuteAsync<PackageDelivery>(_context, requestUrl, "GET", false, cancellationToken: cancellationToken, progress: progress);
         }
         #endregion Public methods
     }

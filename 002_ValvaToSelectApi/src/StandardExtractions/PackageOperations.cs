@@ -103,8 +103,7 @@ namespace ValvaTo.Select.Api.StandardExtractions
             };
             var requestUrl = new Uri("PackageGetPackagesBySubscriptionId",
                 UriKind.Relative);
-            IDssEnumerable<Package> result = (IDssEnumerable<Package>)this.Execute<Package>(_context, requestUrl, "GET", false, operationParameters);
-            return result;
+            return (IDssEnumerable<Package>)this.Execute<Package>(_context, requestUrl, "GET", false, operationParameters);
         }
         #endregion Public methods
     }

@@ -112,16 +112,14 @@ namespace ValvaTo.Select.Api.StandardExtractions
             };
             var requestUrl = new Uri("UserPackageDeliveryGetUserPackageDeliveriesByPackageId",
                 UriKind.Relative);
-            IDssEnumerable<UserPackageDelivery> result = (IDssEnumerable<UserPackageDelivery>)this.Execute<UserPackageDelivery>(_context, requestUrl, "GET", false, operationParameters);
-            return result;
+            return (IDssEnumerable<UserPackageDelivery>)this.Execute<UserPackageDelivery>(_context, requestUrl, "GET", false, operationParameters);
         }
         
         public IDssEnumerable<UserPackageDelivery> GetUserPackageDeliveriesByPackageId(
             ResourceLink<UserPackageDelivery> nextOrDeltaLink)
         {
             var requestUrl = new Uri(nextOrDeltaLink.Url);
-            IDssEnumerable<UserPackageDelivery> result = (IDssEnumerable<UserPackageDelivery>)this.Execute<UserPackageDelivery>(_context, requestUrl, "GET", false);
-            return result;
+            return (IDssEnumerable<UserPackageDelivery>)this.Execute<UserPackageDelivery>(_context, requestUrl, "GET", false);
         }
         public IDssEnumerable<UserPackageDelivery> GetUserPackageDeliveriesByDateRange(
             string subscriptionId,
@@ -138,16 +136,14 @@ namespace ValvaTo.Select.Api.StandardExtractions
             };
             var requestUrl = new Uri("UserPackageDeliveryGetUserPackageDeliveriesByDateRange",
                 UriKind.Relative);
-            IDssEnumerable<UserPackageDelivery> result = (IDssEnumerable<UserPackageDelivery>)this.Execute<UserPackageDelivery>(_context, requestUrl, "GET", false, operationParameters);
-            return result;
+            return (IDssEnumerable<UserPackageDelivery>)this.Execute<UserPackageDelivery>(_context, requestUrl, "GET", false, operationParameters);
         }
         
         public IDssEnumerable<UserPackageDelivery> GetUserPackageDeliveriesByDateRange(
             ResourceLink<UserPackageDelivery> nextOrDeltaLink)
         {
             var requestUrl = new Uri(nextOrDeltaLink.Url);
-            IDssEnumerable<UserPackageDelivery> result = (IDssEnumerable<UserPackageDelivery>)this.Execute<UserPackageDelivery>(_context, requestUrl, "GET", false);
-            return result;
+            return (IDssEnumerable<UserPackageDelivery>)this.Execute<UserPackageDelivery>(_context, requestUrl, "GET", false);
         }
         #endregion Public methods
     }

@@ -98,8 +98,7 @@ namespace ValvaTo.Select.Api.Usage
             BodyOperationParameter[] parameters = new BodyOperationParameter[1];
             parameters[0] = new BodyOperationParameter("ExtractionUsageCriteria", extractionUsageCriteria);
             Uri actionUri = new Uri("GetExtractionUsageInstrumentSummary", UriKind.Relative);
-            var result = Execute<ExtractionUsageInstrumentSummaryResult>(actionUri, "POST", true, parameters, null)?.FirstOrDefault();
-            return result;
+            return Execute<ExtractionUsageInstrumentSummaryResult>(actionUri, "POST", true, parameters, null)?.FirstOrDefault();
         }
            
         /// <summary>
@@ -112,8 +111,7 @@ namespace ValvaTo.Select.Api.Usage
             BodyOperationParameter[] parameters = new BodyOperationParameter[1];
             parameters[0] = new BodyOperationParameter("ExtractionUsageCriteria", extractionUsageCriteria);
             Uri actionUri = new Uri("GetExtractionUsageLegalEntitySummary", UriKind.Relative);
-            var result = Execute<ExtractionUsageLegalEntitySummaryResult>(actionUri, "POST", true, parameters, null)?.FirstOrDefault();
-            return result;
+            return Execute<ExtractionUsageLegalEntitySummaryResult>(actionUri, "POST", true, parameters, null)?.FirstOrDefault();
         }
            
         /// <summary>
@@ -126,8 +124,7 @@ namespace ValvaTo.Select.Api.Usage
             BodyOperationParameter[] parameters = new BodyOperationParameter[1];
             parameters[0] = new BodyOperationParameter("RentalUsageCriteria", rentalUsageCriteria);
             Uri actionUri = new Uri("GetRentalUsageInstrumentAsOfDateSummary", UriKind.Relative);
-            var result = Execute<RentalUsageInstrumentAsOfDateSummaryResult>(actionUri, "POST", true, parameters, null)?.FirstOrDefault();
-            return result;
+            return Execute<RentalUsageInstrumentAsOfDateSummaryResult>(actionUri, "POST", true, parameters, null)?.FirstOrDefault();
         }
            
         /// <summary>
@@ -140,8 +137,7 @@ namespace ValvaTo.Select.Api.Usage
             BodyOperationParameter[] parameters = new BodyOperationParameter[1];
             parameters[0] = new BodyOperationParameter("RentalUsageCriteria", rentalUsageCriteria);
             Uri actionUri = new Uri("GetRentalUsageInstrumentNewDuringPeriodSummary", UriKind.Relative);
-            var result = Execute<RentalUsageInstrumentNewDuringPeriodSummaryResult>(actionUri, "POST", true, parameters, null)?.FirstOrDefault();
-            return result;
+            return Execute<RentalUsageInstrumentNewDuringPeriodSummaryResult>(actionUri, "POST", true, parameters, null)?.FirstOrDefault();
         }
            
         /// <summary>
@@ -154,8 +150,7 @@ namespace ValvaTo.Select.Api.Usage
             BodyOperationParameter[] parameters = new BodyOperationParameter[1];
             parameters[0] = new BodyOperationParameter("RentalUsageCriteria", rentalUsageCriteria);
             Uri actionUri = new Uri("GetRentalUsageLegalEntityAsOfDateSummary", UriKind.Relative);
-            var result = Execute<RentalUsageLegalEntityAsOfDateSummaryResult>(actionUri, "POST", true, parameters, null)?.FirstOrDefault();
-            return result;
+            return Execute<RentalUsageLegalEntityAsOfDateSummaryResult>(actionUri, "POST", true, parameters, null)?.FirstOrDefault();
         }
            
         /// <summary>
@@ -168,8 +163,7 @@ namespace ValvaTo.Select.Api.Usage
             BodyOperationParameter[] parameters = new BodyOperationParameter[1];
             parameters[0] = new BodyOperationParameter("RentalUsageCriteria", rentalUsageCriteria);
             Uri actionUri = new Uri("GetRentalUsageLegalEntityNewDuringPeriodSummary", UriKind.Relative);
-            var result = Execute<RentalUsageLegalEntityNewDuringPeriodSummaryResult>(actionUri, "POST", true, parameters, null)?.FirstOrDefault();
-            return result;
+            return Execute<RentalUsageLegalEntityNewDuringPeriodSummaryResult>(actionUri, "POST", true, parameters, null)?.FirstOrDefault();
         }
                 
         /// <summary>
@@ -184,8 +178,7 @@ namespace ValvaTo.Select.Api.Usage
             BodyOperationParameter[] parameters = new BodyOperationParameter[1];
             parameters[0] = new BodyOperationParameter("ExtractionUsageCriteria", extractionUsageCriteria);
             Uri actionUri = new Uri("GetExtractionUsageInstrumentSummary", UriKind.Relative);
-            var result = (await ExecuteAsync<ExtractionUsageInstrumentSummaryResult>(actionUri, "POST", true, parameters, null, cancellationToken, progress))?.FirstOrDefault();
-            return result;
+            return (await ExecuteAsync<ExtractionUsageInstrumentSummaryResult>(actionUri, "POST", true, parameters, null, cancellationToken, progress))?.FirstOrDefault();
         }
            
         /// <summary>
@@ -200,8 +193,7 @@ namespace ValvaTo.Select.Api.Usage
             BodyOperationParameter[] parameters = new BodyOperationParameter[1];
             parameters[0] = new BodyOperationParameter("ExtractionUsageCriteria", extractionUsageCriteria);
             Uri actionUri = new Uri("GetExtractionUsageLegalEntitySummary", UriKind.Relative);
-            var result = (await ExecuteAsync<ExtractionUsageLegalEntitySummaryResult>(actionUri, "POST", true, parameters, null, cancellationToken, progress))?.FirstOrDefault();
-            return result;
+            return (await ExecuteAsync<ExtractionUsageLegalEntitySummaryResult>(actionUri, "POST", true, parameters, null, cancellationToken, progress))?.FirstOrDefault();
         }
            
         /// <summary>
@@ -216,8 +208,7 @@ namespace ValvaTo.Select.Api.Usage
             BodyOperationParameter[] parameters = new BodyOperationParameter[1];
             parameters[0] = new BodyOperationParameter("RentalUsageCriteria", rentalUsageCriteria);
             Uri actionUri = new Uri("GetRentalUsageInstrumentAsOfDateSummary", UriKind.Relative);
-            var result = (await ExecuteAsync<RentalUsageInstrumentAsOfDateSummaryResult>(actionUri, "POST", true, parameters, null, cancellationToken, progress))?.FirstOrDefault();
-            return result;
+            return (await ExecuteAsync<RentalUsageInstrumentAsOfDateSummaryResult>(actionUri, "POST", true, parameters, null, cancellationToken, progress))?.FirstOrDefault();
         }
            
         /// <summary>
@@ -232,8 +223,7 @@ namespace ValvaTo.Select.Api.Usage
             BodyOperationParameter[] parameters = new BodyOperationParameter[1];
             parameters[0] = new BodyOperationParameter("RentalUsageCriteria", rentalUsageCriteria);
             Uri actionUri = new Uri("GetRentalUsageInstrumentNewDuringPeriodSummary", UriKind.Relative);
-            var result = (await ExecuteAsync<RentalUsageInstrumentNewDuringPeriodSummaryResult>(actionUri, "POST", true, parameters, null, cancellationToken, progress))?.FirstOrDefault();
-            return result;
+            return (await ExecuteAsync<RentalUsageInstrumentNewDuringPeriodSummaryResult>(actionUri, "POST", true, parameters, null, cancellationToken, progress))?.FirstOrDefault();
         }
            
         /// <summary>
@@ -248,8 +238,7 @@ namespace ValvaTo.Select.Api.Usage
             BodyOperationParameter[] parameters = new BodyOperationParameter[1];
             parameters[0] = new BodyOperationParameter("RentalUsageCriteria", rentalUsageCriteria);
             Uri actionUri = new Uri("GetRentalUsageLegalEntityAsOfDateSummary", UriKind.Relative);
-            var result = (await ExecuteAsync<RentalUsageLegalEntityAsOfDateSummaryResult>(actionUri, "POST", true, parameters, null, cancellationToken, progress))?.FirstOrDefault();
-            return result;
+            return (await ExecuteAsync<RentalUsageLegalEntityAsOfDateSummaryResult>(actionUri, "POST", true, parameters, null, cancellationToken, progress))?.FirstOrDefault();
         }
            
         /// <summary>
@@ -264,8 +253,7 @@ namespace ValvaTo.Select.Api.Usage
             BodyOperationParameter[] parameters = new BodyOperationParameter[1];
             parameters[0] = new BodyOperationParameter("RentalUsageCriteria", rentalUsageCriteria);
             Uri actionUri = new Uri("GetRentalUsageLegalEntityNewDuringPeriodSummary", UriKind.Relative);
-            var result = (await ExecuteAsync<RentalUsageLegalEntityNewDuringPeriodSummaryResult>(actionUri, "POST", true, parameters, null, cancellationToken, progress))?.FirstOrDefault();
-            return result;
+            return (await ExecuteAsync<RentalUsageLegalEntityNewDuringPeriodSummaryResult>(actionUri, "POST", true, parameters, null, cancellationToken, progress))?.FirstOrDefault();
         }
                         #endregion
     }

@@ -73,7 +73,7 @@ namespace ValvaTo.Select.Api.Core.HttpOData
             // progress. A non-generic AsyncJob writes an empty first field. Result and Exception
             // are not written, so a parsed job never carries them. Example: a job with no result
             // type, null URI, and progress 0.5 gives "||<status name>|0.5".
-            var jobString = string.Join(
+            return string.Join(
                 "|",
                 this.GetType().GetGenericArguments().FirstOrDefault() == null
                     ? string.Empty
@@ -81,7 +81,6 @@ namespace ValvaTo.Select.Api.Core.HttpOData
                 this.MonitorUri == null ? string.Empty : this.MonitorUri.ToString(),
                 this.Status.ToString(),
                 this.Progress.ToString(CultureInfo.InvariantCulture));
-            return jobString;
         }
 
         /// <summary>
@@ -132,8 +131,7 @@ namespace ValvaTo.Select.Api.Core.HttpOData
                 var progress = string.IsNullOrEmpty(bits[3]) ? 0 : double.Parse(bits[3], CultureInfo.InvariantCulture); 
                 // The four arguments match the (Uri, JobStatus, double, result) constructor.
                 // Passing null as the result leaves Result empty.
-                var x = (AsyncJob)Activator.CreateInstance(t, monitorUri, status, progress, null);
-                return x;
+                return (AsyncJob)Activator.CreateInstance(t, monitorUri, status, progress, null);
             }
             catch (Exception e)
             {

@@ -270,8 +270,7 @@ namespace ValvaTo.Select.Api.Core.HttpOData
             // The parser may already return an IDssEnumerable, for example one that carries paging
             // state. Only a plain enumerable is wrapped. A 404 parses to null, which gets wrapped
             // as well.
-            var entityCollection = dssEnumerable ?? new DssEnumerable<T>((IEnumerable<T>) result);
-            return entityCollection;
+            return dssEnumerable ?? new DssEnumerable<T>((IEnumerable<T>) result);
         }
 
         public Task<object> GetPropertyAsync(object entity, string propertyName, CancellationToken cancellationToken = default(CancellationToken), IProgress<HttpAsyncStatus> progress = null)
@@ -596,16 +595,14 @@ namespace ValvaTo.Select.Api.Core.HttpOData
             // through MonitorJobAsync.
             var response = await InternalExecuteAsync(_directClient, null, uri, httpMethod, parameters, queryOptions, 0, cancellationToken);
             RequestInfo info = CreateRequestInfo(uri.ToString());
-            AsyncJob asyncJob = await ParseResponseAsODataResult(null, info, response, uri, null);
-            return asyncJob;
+            return await ParseResponseAsODataResult(null, info, response, uri, null);
         }
 
         public async Task<AsyncJobCollectionResult<T>> ExecuteStartAsync<T>(Uri uri, string httpMethod, bool isSingle, OperationParameter[] parameters, string queryOptions = null, CancellationToken cancellationToken = default(CancellationToken))
         {
             var response = await InternalExecuteAsync(_directClient, typeof(T), uri, httpMethod, parameters, queryOptions, 0, cancellationToken);
             RequestInfo info = CreateRequestInfo(uri.ToString());
-            AsyncJobCollectionResult<T> asyncJob = await ParseResponseAsODataResultOfEnumerable<T>(info, response, isSingle, null, null);
-            return asyncJob;
+            return await ParseResponseAsODataResultOfEnumerable<T>(info, response, isSingle, null, null);
         }
 
         public async Task ExecuteAsync(Uri uri, string httpMethod, OperationParameter[] parameters, string queryOptions = null, CancellationToken cancellationToken = default(CancellationToken), IProgress<HttpAsyncStatus> progress = null)
@@ -621,8 +618,7 @@ namespace ValvaTo.Select.Api.Core.HttpOData
         {
             var response = await InternalExecuteAsync(_asyncJobClient, typeof(T), uri, httpMethod, parameters, queryOptions, null, cancellationToken, progress);
             RequestInfo info = CreateRequestInfo(uri.ToString());
-            var result = await ParseResponseToEnumerable<T>(info, response, isSingle);
-            return result;
+            return await ParseResponseToEnumerable<T>(info, response, isSingle);
         }
 
         /// <summary>
