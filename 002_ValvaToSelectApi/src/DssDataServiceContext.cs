@@ -363,11 +363,11 @@ namespace ValvaTo.Select.Api
 		{
 			// The messages are copied into a new list, so the response headers they came from are
 			// not kept alive by the stored messages.
-			var l = new List<ValidationMessage>();
+			var messages = new List<ValidationMessage>();
 			if(validationMessages != null)
-				l.AddRange(validationMessages);
+				messages.AddRange(validationMessages);
 
-			((IDssDataServiceContextInternal) this).SetValidationMessages(l);
+			((IDssDataServiceContextInternal) this).SetValidationMessages(messages);
 		}
 
 		#region ODataClient operations (SaveChanges)

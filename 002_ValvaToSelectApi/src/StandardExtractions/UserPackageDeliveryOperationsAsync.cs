@@ -135,20 +135,20 @@ namespace ValvaTo.Select.Api.StandardExtractions
           {
                // The package id is sent as a URI parameter of a GET call. A null id is passed on
                // as given; this method does not check it.
-               OperationParameter[] _parameters = new OperationParameter[] {
+               OperationParameter[] parameters = new OperationParameter[] {
                    new UriOperationParameter("PackageId", packageId)
                     };
                // The relative link names the service function. It is resolved against the
                // context's service root, so it must not start with a slash or carry a host.
-               Uri _actionLink = new Uri("UserPackageDeliveryGetUserPackageDeliveriesByPackageId", UriKind.Relative);
+               Uri actionLink = new Uri("UserPackageDeliveryGetUserPackageDeliveriesByPackageId", UriKind.Relative);
                // The arguments are the "GET" verb, then false, the parameter array and then null.
                // The overload that takes a next or delta link passes null instead of the parameter
                // array, because that link already carries the query.
-               var _result = await this.ExecuteAsync<ValvaTo.Select.Api.StandardExtractions.UserPackageDelivery>(_context, _actionLink, "GET", false, _parameters, null, cancellationToken, progress);
+               var result = await this.ExecuteAsync<ValvaTo.Select.Api.StandardExtractions.UserPackageDelivery>(_context, actionLink, "GET", false, parameters, null, cancellationToken, progress);
                // The cast relies on ExecuteAsync returning an IDssEnumerable for this entity type.
                // If it returns anything else, the cast throws InvalidCastException instead of
                // returning null.
-               return (ValvaTo.Select.Core.RestApi.IDssEnumerable<ValvaTo.Select.Api.StandardExtractions.UserPackageDelivery>)_result;
+               return (ValvaTo.Select.Core.RestApi.IDssEnumerable<ValvaTo.Select.Api.StandardExtractions.UserPackageDelivery>)result;
           }
 
     /// <summary>
@@ -163,15 +163,15 @@ namespace ValvaTo.Select.Api.StandardExtractions
                // The link's Url is treated as an absolute URI. A relative or null Url makes the
                // Uri constructor throw before any request is sent. A null nextOrDeltaLink throws
                // NullReferenceException here.
-               Uri _actionLink = new Uri(nextOrDeltaLink.Url);
+               Uri actionLink = new Uri(nextOrDeltaLink.Url);
                // No parameters are passed, because the server-issued link already encodes the
                // package id and the paging or delta position. Adding the original parameters again
                // could make the query conflict.
-               var _result = await this.ExecuteAsync<ValvaTo.Select.Api.StandardExtractions.UserPackageDelivery>(_context, _actionLink, "GET", false, null, null, cancellationToken, progress);
+               var result = await this.ExecuteAsync<ValvaTo.Select.Api.StandardExtractions.UserPackageDelivery>(_context, actionLink, "GET", false, null, null, cancellationToken, progress);
                // This follows the same cast rule as the first page. A link obtained from a
                // different function still returns UserPackageDelivery items, but the server
                // decides what they contain.
-               return (ValvaTo.Select.Core.RestApi.IDssEnumerable<ValvaTo.Select.Api.StandardExtractions.UserPackageDelivery>)_result;
+               return (ValvaTo.Select.Core.RestApi.IDssEnumerable<ValvaTo.Select.Api.StandardExtractions.UserPackageDelivery>)result;
           }
 
     /// <summary>
@@ -189,18 +189,18 @@ namespace ValvaTo.Select.Api.StandardExtractions
                // passed through as they are, so a null bound is sent as a null parameter rather
                // than being left out. The code does not check that fromDate is earlier than
                // toDate.
-               OperationParameter[] _parameters = new OperationParameter[] {
+               OperationParameter[] parameters = new OperationParameter[] {
                    new UriOperationParameter("SubscriptionId", subscriptionId),
                    new UriOperationParameter("FromDate", fromDate),
                    new UriOperationParameter("ToDate", toDate)
                     };
                // This is relative to the service root, like the by-package function, and it is a
                // different function name with its own parameter set.
-               Uri _actionLink = new Uri("UserPackageDeliveryGetUserPackageDeliveriesByDateRange", UriKind.Relative);
+               Uri actionLink = new Uri("UserPackageDeliveryGetUserPackageDeliveriesByDateRange", UriKind.Relative);
                // A GET with parameters is sent in the same way as the by-package query. Only the
                // function name and the parameters differ.
-               var _result = await this.ExecuteAsync<ValvaTo.Select.Api.StandardExtractions.UserPackageDelivery>(_context, _actionLink, "GET", false, _parameters, null, cancellationToken, progress);
-               return (ValvaTo.Select.Core.RestApi.IDssEnumerable<ValvaTo.Select.Api.StandardExtractions.UserPackageDelivery>)_result;
+               var result = await this.ExecuteAsync<ValvaTo.Select.Api.StandardExtractions.UserPackageDelivery>(_context, actionLink, "GET", false, parameters, null, cancellationToken, progress);
+               return (ValvaTo.Select.Core.RestApi.IDssEnumerable<ValvaTo.Select.Api.StandardExtractions.UserPackageDelivery>)result;
           }
 
     /// <summary>
@@ -214,11 +214,11 @@ namespace ValvaTo.Select.Api.StandardExtractions
           {
                // This has the same requirement as the other continuation method. The Url must be
                // absolute and taken from a previous page returned by this date-range function.
-               Uri _actionLink = new Uri(nextOrDeltaLink.Url);
+               Uri actionLink = new Uri(nextOrDeltaLink.Url);
                // The subscription and the date bounds are not sent again. The continuation link
                // carries them.
-               var _result = await this.ExecuteAsync<ValvaTo.Select.Api.StandardExtractions.UserPackageDelivery>(_context, _actionLink, "GET", false, null, null, cancellationToken, progress);
-               return (ValvaTo.Select.Core.RestApi.IDssEnumerable<ValvaTo.Select.Api.StandardExtractions.UserPackageDelivery>)_result;
+               var result = await this.ExecuteAsync<ValvaTo.Select.Api.StandardExtractions.UserPackageDelivery>(_context, actionLink, "GET", false, null, null, cancellationToken, progress);
+               return (ValvaTo.Select.Core.RestApi.IDssEnumerable<ValvaTo.Select.Api.StandardExtractions.UserPackageDelivery>)result;
           }
 }
 }

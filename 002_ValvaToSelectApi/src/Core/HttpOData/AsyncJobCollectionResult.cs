@@ -72,15 +72,15 @@ namespace ValvaTo.Select.Api.Core.HttpOData
         /// <returns>An AsyncJob instance based on the passed string.</returns>
         public new static AsyncJobCollectionResult<TResult> Parse(string jobString)
         {
-            var j = AsyncJob.Parse(jobString);
+            var job = AsyncJob.Parse(jobString);
             // Requires the exact collection type. A string saved from AsyncJob<T> for the same
             // element type is rejected.
-            if (j.GetType() != typeof(AsyncJobCollectionResult<TResult>))
+            if (job.GetType() != typeof(AsyncJobCollectionResult<TResult>))
             {
-                throw new ArgumentOutOfRangeException("jobString", string.Format("Incorrect AsyncJob type in jobString.  Expected type of '{0}', but provided value is for '{1}'", typeof(AsyncJobCollectionResult<TResult>), j.GetType()));
+                throw new ArgumentOutOfRangeException("jobString", string.Format("Incorrect AsyncJob type in jobString.  Expected type of '{0}', but provided value is for '{1}'", typeof(AsyncJobCollectionResult<TResult>), job.GetType()));
             }
 
-            return (AsyncJobCollectionResult<TResult>)j;
+            return (AsyncJobCollectionResult<TResult>)job;
         }
     }
 }

@@ -50,15 +50,15 @@ namespace ValvaTo.Select.Api.Core.HttpOData
             // Parsing is delegated to the base, which picks the concrete type from the string. The
             // exact type match means a collection job string is rejected here even though
             // AsyncJobCollectionResult derives from this class.
-            var j = AsyncJob.Parse(jobString);
-            if (j.GetType() != typeof(AsyncJob<TResult>))
+            var job = AsyncJob.Parse(jobString);
+            if (job.GetType() != typeof(AsyncJob<TResult>))
             {
                // An unresolvable or empty type field yields a plain AsyncJob, so it also fails
                // here.
-               throw new ArgumentOutOfRangeException("jobString", string.Format("Incorrect AsyncJob type in jobString.  Expected type of '{0}', but provided value is for '{1}'", typeof(AsyncJob<TResult>), j.GetType()));
+               throw new ArgumentOutOfRangeException("jobString", string.Format("Incorrect AsyncJob type in jobString.  Expected type of '{0}', but provided value is for '{1}'", typeof(AsyncJob<TResult>), job.GetType()));
             }
 
-            return (AsyncJob<TResult>)j;
+            return (AsyncJob<TResult>)job;
         }
     }
 }

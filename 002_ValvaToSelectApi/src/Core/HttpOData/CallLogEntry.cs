@@ -54,16 +54,16 @@ namespace ValvaTo.Select.Api.Core.HttpOData
             // The header name is matched with an exact, case-sensitive comparison. Multiple values
             // for the header are joined with ", ". If the header is absent, the property stays
             // null.
-            var ci = headers.Where(h => h.Key == "X-Client-Session-Id").Select(h => h.Value).FirstOrDefault();
-            if (ci != null)
+            var clientSessionIds = headers.Where(h => h.Key == "X-Client-Session-Id").Select(h => h.Value).FirstOrDefault();
+            if (clientSessionIds != null)
             {
-                this.ClientSessionId = string.Join(", ", ci);    
+                this.ClientSessionId = string.Join(", ", clientSessionIds);    
             }
 
-            var re = headers.Where(h => h.Key == "X-Request-Execution-Correlation-Id").Select(h => h.Value).FirstOrDefault();
-            if (re != null)
+            var requestCorrelationIds = headers.Where(h => h.Key == "X-Request-Execution-Correlation-Id").Select(h => h.Value).FirstOrDefault();
+            if (requestCorrelationIds != null)
             {
-                this.RequestCorrelationId = string.Join(", ", re);    
+                this.RequestCorrelationId = string.Join(", ", requestCorrelationIds);    
             }
         }
 
