@@ -266,8 +266,7 @@ namespace ValvaTo.Select.Api.Extractions
             // The fourth argument is false here, unlike the single-entity calls, and the result is
             // cast to IDssEnumerable, so an enumerable that does not implement it throws
             // InvalidCastException.
-            var response = (IDssEnumerable<FilterInfo>)this.Execute<FilterInfo>(this._context, requestUri, "GET", false, parameters);
-            return response;
+            return (IDssEnumerable<FilterInfo>)this.Execute<FilterInfo>(this._context, requestUri, "GET", false, parameters);
         }
 
         /// <summary>
@@ -368,8 +367,7 @@ namespace ValvaTo.Select.Api.Extractions
 
             // Every requested instrument list gets a result entry, so failures for single names
             // come back here instead of as an exception.
-            var response = (IDssEnumerable<AddToInstrumentListResult>)Execute<AddToInstrumentListResult>(this._context, url, "POST", false, parameters);
-            return response;
+            return (IDssEnumerable<AddToInstrumentListResult>)Execute<AddToInstrumentListResult>(this._context, url, "POST", false, parameters);
         }
 
 

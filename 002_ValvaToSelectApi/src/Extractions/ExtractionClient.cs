@@ -224,8 +224,7 @@ namespace ValvaTo.Select.Api.Extractions
             // The cast relies on Execute returning an IDssEnumerable, and it throws
             // InvalidCastException if it does not. Passing false, by its position, presumably
             // marks the result as not a single value.
-            global::ValvaTo.Select.Core.RestApi.IDssEnumerable<global::ValvaTo.Select.Api.Extractions.ReportExtractions.ExtractedFileInformation> returnValue = ((global::ValvaTo.Select.Core.RestApi.IDssEnumerable<global::ValvaTo.Select.Api.Extractions.ReportExtractions.ExtractedFileInformation>)(this.Execute<global::ValvaTo.Select.Api.Extractions.ReportExtractions.ExtractedFileInformation>(this._context, operationUrl, "GET", false, operationParameters)));
-            return returnValue;
+            return ((global::ValvaTo.Select.Core.RestApi.IDssEnumerable<global::ValvaTo.Select.Api.Extractions.ReportExtractions.ExtractedFileInformation>)(this.Execute<global::ValvaTo.Select.Api.Extractions.ReportExtractions.ExtractedFileInformation>(this._context, operationUrl, "GET", false, operationParameters)));
         }
     }
 }

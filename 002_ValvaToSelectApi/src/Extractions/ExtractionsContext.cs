@@ -48,8 +48,7 @@ namespace ValvaTo.Select.Api.Extractions {
             global::System.Uri requestUri = new global::System.Uri("Extract", global::System.UriKind.Relative);
 
             var taskResult =await base.ExecuteAsync<global::ValvaTo.Select.Api.Extractions.ExtractionRequests.ExtractionRow>(requestUri, "POST", false, operationParameters, null, cancellationToken, progress);
-            global::ValvaTo.Select.Core.RestApi.IDssEnumerable<global::ValvaTo.Select.Api.Extractions.ExtractionRequests.ExtractionRow> dsResult = (global::ValvaTo.Select.Core.RestApi.IDssEnumerable<global::ValvaTo.Select.Api.Extractions.ExtractionRequests.ExtractionRow>)taskResult;
-            return dsResult;
+            return (global::ValvaTo.Select.Core.RestApi.IDssEnumerable<global::ValvaTo.Select.Api.Extractions.ExtractionRequests.ExtractionRow>)taskResult;
         }
         
         /// <summary>
@@ -68,8 +67,7 @@ namespace ValvaTo.Select.Api.Extractions {
             global::System.Uri requestUri = new global::System.Uri("Extract", global::System.UriKind.Relative);
 
             var taskResult = await base.ExecuteStartAsync<global::ValvaTo.Select.Api.Extractions.ExtractionRequests.ExtractionRow>(requestUri, "POST", false, operationParameters, null, cancellationToken, progress);
-            global::ValvaTo.Select.Api.Core.ICollectionAsyncJob<global::ValvaTo.Select.Api.Extractions.ExtractionRequests.ExtractionRow> dsResult = taskResult;
-            return dsResult;
+            return taskResult;
         }
         
         /// <summary>
@@ -88,8 +86,7 @@ namespace ValvaTo.Select.Api.Extractions {
             global::System.Uri requestUri = new global::System.Uri("ExtractResult", global::System.UriKind.Relative);
 
             var taskResult = await base.ExecuteAsync<global::ValvaTo.Select.Api.Extractions.ExtractionRequests.ExtractionRow>(requestUri, "GET", false, operationParameters, null, cancellationToken, progress);
-            global::ValvaTo.Select.Core.RestApi.IDssEnumerable<global::ValvaTo.Select.Api.Extractions.ExtractionRequests.ExtractionRow> dsResult = (global::ValvaTo.Select.Core.RestApi.IDssEnumerable<global::ValvaTo.Select.Api.Extractions.ExtractionRequests.ExtractionRow>)taskResult;
-            return dsResult;
+            return (global::ValvaTo.Select.Core.RestApi.IDssEnumerable<global::ValvaTo.Select.Api.Extractions.ExtractionRequests.ExtractionRow>)taskResult;
         }
         
         /// <summary>
@@ -108,8 +105,7 @@ namespace ValvaTo.Select.Api.Extractions {
             global::System.Uri requestUri = new global::System.Uri("ExtractResult", global::System.UriKind.Relative);
 
             var taskResult = await base.ExecuteStartAsync<global::ValvaTo.Select.Api.Extractions.ExtractionRequests.ExtractionRow>(requestUri, "GET", false, operationParameters, null, cancellationToken, progress);
-            global::ValvaTo.Select.Api.Core.ICollectionAsyncJob<global::ValvaTo.Select.Api.Extractions.ExtractionRequests.ExtractionRow> dsResult = taskResult;
-            return dsResult;
+            return taskResult;
         }
         
         /// <summary>
@@ -178,8 +174,7 @@ namespace ValvaTo.Select.Api.Extractions {
             global::System.Uri requestUri = new global::System.Uri("InstrumentSearch", global::System.UriKind.Relative);
 
             var taskResult = await base.ExecuteAsync<global::ValvaTo.Select.Api.Content.ValidatedInstrument>(requestUri, "POST", false, operationParameters, null, cancellationToken, progress);
-            global::ValvaTo.Select.Core.RestApi.IDssEnumerable<global::ValvaTo.Select.Api.Content.ValidatedInstrument> dsResult = (global::ValvaTo.Select.Core.RestApi.IDssEnumerable<global::ValvaTo.Select.Api.Content.ValidatedInstrument>)taskResult;
-            return dsResult;
+            return (global::ValvaTo.Select.Core.RestApi.IDssEnumerable<global::ValvaTo.Select.Api.Content.ValidatedInstrument>)taskResult;
         }
         
         /// <summary>
@@ -198,8 +193,7 @@ namespace ValvaTo.Select.Api.Extractions {
             global::System.Uri requestUri = new global::System.Uri("GetValidContentFieldTypes", global::System.UriKind.Relative);
 
             var taskResult = await base.ExecuteAsync<global::ValvaTo.Select.Api.Extractions.ReportTemplates.ContentFieldType>(requestUri, "GET", false, operationParameters, null, cancellationToken, progress);
-            global::ValvaTo.Select.Core.RestApi.IDssEnumerable<global::ValvaTo.Select.Api.Extractions.ReportTemplates.ContentFieldType> dsResult = (global::ValvaTo.Select.Core.RestApi.IDssEnumerable<global::ValvaTo.Select.Api.Extractions.ReportTemplates.ContentFieldType>)taskResult;
-            return dsResult;
+            return (global::ValvaTo.Select.Core.RestApi.IDssEnumerable<global::ValvaTo.Select.Api.Extractions.ReportTemplates.ContentFieldType>)taskResult;
         }
         
         /// <summary>
@@ -218,8 +212,7 @@ namespace ValvaTo.Select.Api.Extractions {
             global::System.Uri requestUri = new global::System.Uri("GetValidContentFieldTypesForTemplateCode", global::System.UriKind.Relative);
 
             var taskResult = await base.ExecuteAsync<global::ValvaTo.Select.Api.Extractions.ReportTemplates.ContentFieldType>(requestUri, "GET", false, operationParameters, null, cancellationToken, progress);
-            global::ValvaTo.Select.Core.RestApi.IDssEnumerable<global::ValvaTo.Select.Api.Extractions.ReportTemplates.ContentFieldType> dsResult = (global::ValvaTo.Select.Core.RestApi.IDssEnumerable<global::ValvaTo.Select.Api.Extractions.ReportTemplates.ContentFieldType>)taskResult;
-            return dsResult;
+            return (global::ValvaTo.Select.Core.RestApi.IDssEnumerable<global::ValvaTo.Select.Api.Extractions.ReportTemplates.ContentFieldType>)taskResult;
         }
         
         /// <summary>
@@ -238,8 +231,7 @@ namespace ValvaTo.Select.Api.Extractions {
             global::System.Uri requestUri = new global::System.Uri("GetValidContentFieldTypesForClass", global::System.UriKind.Relative);
 
             var taskResult = await base.ExecuteAsync<global::ValvaTo.Select.Api.Extractions.ReportTemplates.ContentFieldType>(requestUri, "GET", false, operationParameters, null, cancellationToken, progress);
-            global::ValvaTo.Select.Core.RestApi.IDssEnumerable<global::ValvaTo.Select.Api.Extractions.ReportTemplates.ContentFieldType> dsResult = (global::ValvaTo.Select.Core.RestApi.IDssEnumerable<global::ValvaTo.Select.Api.Extractions.ReportTemplates.ContentFieldType>)taskResult;
-            return dsResult;
+            return (global::ValvaTo.Select.Core.RestApi.IDssEnumerable<global::ValvaTo.Select.Api.Extractions.ReportTemplates.ContentFieldType>)taskResult;
         }
         
         /// <summary>
@@ -255,8 +247,7 @@ namespace ValvaTo.Select.Api.Extractions {
             global::System.Uri requestUri = new global::System.Uri("GetHistoricalFidDefinitions", global::System.UriKind.Relative);
 
             var taskResult = await base.ExecuteAsync<global::ValvaTo.Select.Api.Search.HistoricalLookupEntry>(requestUri, "GET", false, null, null, cancellationToken, progress);
-            global::ValvaTo.Select.Core.RestApi.IDssEnumerable<global::ValvaTo.Select.Api.Search.HistoricalLookupEntry> dsResult = (global::ValvaTo.Select.Core.RestApi.IDssEnumerable<global::ValvaTo.Select.Api.Search.HistoricalLookupEntry>)taskResult;
-            return dsResult;
+            return (global::ValvaTo.Select.Core.RestApi.IDssEnumerable<global::ValvaTo.Select.Api.Search.HistoricalLookupEntry>)taskResult;
         }
     }
 }

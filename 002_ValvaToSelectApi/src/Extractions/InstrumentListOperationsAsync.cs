@@ -219,8 +219,7 @@ namespace ValvaTo.Select.Api.Extractions
             // The string-id overloads delegate to the entity overload. UsingTemporaryEntityAsync
             // supplies an InstrumentList for listId, so the URI-building code exists only once, in
             // the entity overload. Only ListId is read from that entity.
-            InstrumentList value = await UsingTemporaryEntityAsync<InstrumentList, InstrumentList>(_context, listId, tempEntity => CopyAsync(tempEntity, nameOfCopy, cancellationToken, progress)).ConfigureAwait(false);
-            return value;
+            return await UsingTemporaryEntityAsync<InstrumentList, InstrumentList>(_context, listId, tempEntity => CopyAsync(tempEntity, nameOfCopy, cancellationToken, progress)).ConfigureAwait(false);
         }
 
         public async Task<InstrumentsAppendIdentifiersResult> AppendIdentifiersAsync(InstrumentList instrumentList, IEnumerable<InstrumentIdentifier> identifiers, bool keepDuplicates, CancellationToken cancellationToken = default(CancellationToken), IProgress<HttpAsyncStatus> progress = null)
@@ -241,8 +240,7 @@ namespace ValvaTo.Select.Api.Extractions
 
         public async Task<InstrumentsAppendIdentifiersResult> AppendIdentifiersAsync(string listId, IEnumerable<InstrumentIdentifier> identifiers, bool keepDuplicates, CancellationToken cancellationToken = default(CancellationToken), IProgress<HttpAsyncStatus> progress = null)
         {
-            InstrumentsAppendIdentifiersResult value = await UsingTemporaryEntityAsync<InstrumentList, InstrumentsAppendIdentifiersResult>(_context, listId, tempEntity => AppendIdentifiersAsync(tempEntity, identifiers, keepDuplicates, cancellationToken, progress)).ConfigureAwait(false);
-            return value;
+            return await UsingTemporaryEntityAsync<InstrumentList, InstrumentsAppendIdentifiersResult>(_context, listId, tempEntity => AppendIdentifiersAsync(tempEntity, identifiers, keepDuplicates, cancellationToken, progress)).ConfigureAwait(false);
         }
 
         public async Task<InstrumentsAppendResult> AppendValidatedAsync(InstrumentList instrumentList, IEnumerable<ValidatedInstrument> validatedInstruments, bool keepDuplicates, CancellationToken cancellationToken = default(CancellationToken), IProgress<HttpAsyncStatus> progress = null)
@@ -263,8 +261,7 @@ namespace ValvaTo.Select.Api.Extractions
 
         public async Task<InstrumentsAppendResult> AppendValidatedAsync(string listId, IEnumerable<ValidatedInstrument> validatedInstruments, bool keepDuplicates, CancellationToken cancellationToken = default(CancellationToken), IProgress<HttpAsyncStatus> progress = null)
         {
-            InstrumentsAppendResult value = await UsingTemporaryEntityAsync<InstrumentList, InstrumentsAppendResult>(_context, listId, tempEntity => AppendValidatedAsync(tempEntity, validatedInstruments, keepDuplicates, cancellationToken, progress)).ConfigureAwait(false);
-            return value;
+            return await UsingTemporaryEntityAsync<InstrumentList, InstrumentsAppendResult>(_context, listId, tempEntity => AppendValidatedAsync(tempEntity, validatedInstruments, keepDuplicates, cancellationToken, progress)).ConfigureAwait(false);
         }
 
         public async Task<InstrumentsAppendIdentifiersResult> ReplaceAllWithIdentifiersAsync(InstrumentList instrumentList, IEnumerable<InstrumentIdentifier> identifiers, bool keepDuplicates, CancellationToken cancellationToken = default(CancellationToken), IProgress<HttpAsyncStatus> progress = null)
@@ -285,8 +282,7 @@ namespace ValvaTo.Select.Api.Extractions
 
         public async Task<InstrumentsAppendIdentifiersResult> ReplaceAllWithIdentifiersAsync(string listId, IEnumerable<InstrumentIdentifier> identifiers, bool keepDuplicates, CancellationToken cancellationToken = default(CancellationToken), IProgress<HttpAsyncStatus> progress = null)
         {
-            InstrumentsAppendIdentifiersResult value = await UsingTemporaryEntityAsync<InstrumentList, InstrumentsAppendIdentifiersResult>(_context, listId, tempEntity => ReplaceAllWithIdentifiersAsync(tempEntity, identifiers, keepDuplicates, cancellationToken, progress)).ConfigureAwait(false);
-            return value;
+            return await UsingTemporaryEntityAsync<InstrumentList, InstrumentsAppendIdentifiersResult>(_context, listId, tempEntity => ReplaceAllWithIdentifiersAsync(tempEntity, identifiers, keepDuplicates, cancellationToken, progress)).ConfigureAwait(false);
         }
 
         public async Task<InstrumentsAppendResult> ReplaceAllWithValidatedAsync(InstrumentList instrumentList, IEnumerable<ValidatedInstrument> validatedInstruments, CancellationToken cancellationToken = default(CancellationToken), IProgress<HttpAsyncStatus> progress = null)
@@ -306,8 +302,7 @@ namespace ValvaTo.Select.Api.Extractions
 
         public async Task<InstrumentsAppendResult> ReplaceAllWithValidatedAsync(string listId, IEnumerable<ValidatedInstrument> validatedInstruments, CancellationToken cancellationToken = default(CancellationToken), IProgress<HttpAsyncStatus> progress = null)
         {
-            InstrumentsAppendResult value = await UsingTemporaryEntityAsync<InstrumentList, InstrumentsAppendResult>(_context, listId, tempEntity => ReplaceAllWithValidatedAsync(tempEntity, validatedInstruments, cancellationToken, progress)).ConfigureAwait(false);
-            return value;
+            return await UsingTemporaryEntityAsync<InstrumentList, InstrumentsAppendResult>(_context, listId, tempEntity => ReplaceAllWithValidatedAsync(tempEntity, validatedInstruments, cancellationToken, progress)).ConfigureAwait(false);
         }
 
         public async Task<InstrumentsAppendIdentifiersResult> RevalidateAsync(InstrumentList instrumentList, bool keepDuplicates, CancellationToken cancellationToken = default(CancellationToken), IProgress<HttpAsyncStatus> progress = null)
@@ -329,8 +324,7 @@ namespace ValvaTo.Select.Api.Extractions
 
         public async Task<InstrumentsAppendIdentifiersResult> RevalidateAsync(string listId, bool keepDuplicates, CancellationToken cancellationToken = default(CancellationToken), IProgress<HttpAsyncStatus> progress = null)
         {
-            InstrumentsAppendIdentifiersResult value = await UsingTemporaryEntityAsync<InstrumentList, InstrumentsAppendIdentifiersResult>(_context, listId, tempEntity => RevalidateAsync(tempEntity, keepDuplicates, cancellationToken, progress)).ConfigureAwait(false);
-            return value;
+            return await UsingTemporaryEntityAsync<InstrumentList, InstrumentsAppendIdentifiersResult>(_context, listId, tempEntity => RevalidateAsync(tempEntity, keepDuplicates, cancellationToken, progress)).ConfigureAwait(false);
         }
 
         public async Task DeleteItemsByIdAsync(InstrumentList instrumentList, IEnumerable<string> instrumentListItemKeys, CancellationToken cancellationToken = default(CancellationToken), IProgress<HttpAsyncStatus> progress = null)
@@ -376,8 +370,7 @@ namespace ValvaTo.Select.Api.Extractions
 
         public async Task<int> GetMaxInstrumentsAllowedAsync(string listId, CancellationToken cancellationToken = default(CancellationToken), IProgress<HttpAsyncStatus> progress = null)
         {
-            int value = await UsingTemporaryEntityAsync<InstrumentList, int>(_context, listId, tempEntity => GetMaxInstrumentsAllowedAsync(tempEntity, cancellationToken, progress)).ConfigureAwait(false);
-            return value;
+            return await UsingTemporaryEntityAsync<InstrumentList, int>(_context, listId, tempEntity => GetMaxInstrumentsAllowedAsync(tempEntity, cancellationToken, progress)).ConfigureAwait(false);
         }
 
         public async Task<IDssEnumerable<InstrumentListItem>> GetAllInstrumentsAsync(InstrumentList instrumentList, CancellationToken cancellationToken = default(CancellationToken), IProgress<HttpAsyncStatus> progress = null)
@@ -391,14 +384,12 @@ namespace ValvaTo.Select.Api.Extractions
             IEnumerable<InstrumentListItem> value = await ExecuteAsync<InstrumentListItem>(_context, operationUri, "GET", false, null, null, cancellationToken, progress).ConfigureAwait(false);
             // The cast assumes the helper returns its paged IDssEnumerable type. A null result
             // casts to null. A sequence of any other type throws InvalidCastException.
-            IDssEnumerable<InstrumentListItem> items = (IDssEnumerable<InstrumentListItem>)value;
-            return items;
+            return (IDssEnumerable<InstrumentListItem>)value;
         }
 
         public async Task<IDssEnumerable<InstrumentListItem>> GetAllInstrumentsAsync(string listId, CancellationToken cancellationToken = default(CancellationToken), IProgress<HttpAsyncStatus> progress = null)
         {
-            IDssEnumerable<InstrumentListItem> value = await UsingTemporaryEntityAsync<InstrumentList, IDssEnumerable<InstrumentListItem>>(_context, listId, tempEntity => GetAllInstrumentsAsync(tempEntity, cancellationToken, progress)).ConfigureAwait(false);
-            return value;
+            return await UsingTemporaryEntityAsync<InstrumentList, IDssEnumerable<InstrumentListItem>>(_context, listId, tempEntity => GetAllInstrumentsAsync(tempEntity, cancellationToken, progress)).ConfigureAwait(false);
         }
 
         public async Task<byte[]> ExportAsync(InstrumentList instrumentList, InstrumentListExportFormat format, bool includeSource, CancellationToken cancellationToken = default(CancellationToken), IProgress<HttpAsyncStatus> progress = null)

@@ -32,9 +32,7 @@ namespace ValvaTo.Select.Api.Extractions
 
             // The cast assumes ExecuteAsync returns an object implementing
             // IDssEnumerable<ContentField>; otherwise it throws InvalidCastException.
-            IDssEnumerable<ContentField> x_result = (IDssEnumerable<ContentField>)result_;
-
-            return x_result;
+            return (IDssEnumerable<ContentField>)result_;
         }
 
         public async Task<IDssEnumerable<ContentField>> GetContentFieldsAsync(string reportTemplateId, CancellationToken cancellationToken, IProgress<HttpAsyncStatus> progress = null)

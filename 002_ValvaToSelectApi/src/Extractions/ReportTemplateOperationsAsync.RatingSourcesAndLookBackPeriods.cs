@@ -27,8 +27,7 @@ namespace ValvaTo.Select.Api.Extractions
             // ConfigureAwait(false) keeps the continuation off the caller's synchronization
             // context, so callers that block on the task do not deadlock.
             var executionResult = await this.ExecuteAsync<RatingSourceType>((DssDataServiceContext)this._context, requestUri, "GET", false, null, null, cancellationToken, progress).ConfigureAwait(false);
-            IDssEnumerable<RatingSourceType> _result = (IDssEnumerable<RatingSourceType>)executionResult;
-            return _result;
+            return (IDssEnumerable<RatingSourceType>)executionResult;
         }
 
         /// <summary>
@@ -40,8 +39,7 @@ namespace ValvaTo.Select.Api.Extractions
             
             var requestUri = new Uri("TimeSeriesReportTemplateGetLookBackPeriods", UriKind.Relative);
             var executionResult = await this.ExecuteAsync<ExtractionConditionSelectionItem>((DssDataServiceContext)this._context, requestUri, "GET", false, null, null, cancellationToken, progress).ConfigureAwait(false);
-            IDssEnumerable<ExtractionConditionSelectionItem> _result = (IDssEnumerable<ExtractionConditionSelectionItem>)executionResult;
-            return _result;
+            return (IDssEnumerable<ExtractionConditionSelectionItem>)executionResult;
         }
     }
 }

@@ -57,8 +57,7 @@ namespace ValvaTo.Select.Api.Extractions
             // The action URI is relative, so it resolves against the context's service root; the
             // bound function is addressed by its namespace-qualified name after the entity key,
             // sent as a GET.
-            var returnValue = (IDssEnumerable<ContentFieldType>)Execute<ContentFieldType>(_context, requestUri, "GET", false);
-            return returnValue;
+            return (IDssEnumerable<ContentFieldType>)Execute<ContentFieldType>(_context, requestUri, "GET", false);
         }
 
         public IDssEnumerable<ContentFieldType> GetContentFieldTypes(String code)
