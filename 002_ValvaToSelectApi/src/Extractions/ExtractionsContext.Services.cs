@@ -611,7 +611,7 @@ namespace ValvaTo.Select.Api.Extractions
                     new BodyOperationParameter("ExtractionRequest", extractionRequest)};
             Uri uri = new Uri("Extract", UriKind.Relative);
             var response = ExecuteStart<ValvaTo.Select.Api.Extractions.ExtractionRequests.ExtractionRow>(uri, "POST", false, parameters, null);
-            return (Core.ICollectionAsyncJob<ExtractRequest.ExtractionRow>)response;
+            return response;
         }
         
         /// <summary>
@@ -637,7 +637,7 @@ namespace ValvaTo.Select.Api.Extractions
                     new UriOperationParameter("ExtractionId", extractionId)};
             Uri uri = new Uri("ExtractResult", UriKind.Relative);
             var response = ExecuteStart<ValvaTo.Select.Api.Extractions.ExtractionRequests.ExtractionRow>(uri, "GET", false, parameters, null);
-            return (Core.ICollectionAsyncJob<ExtractRequest.ExtractionRow>)response;
+            return response;
         }
 
         /// <summary>

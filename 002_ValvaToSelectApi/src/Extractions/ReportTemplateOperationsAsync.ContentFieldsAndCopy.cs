@@ -37,7 +37,7 @@ namespace ValvaTo.Select.Api.Extractions
             IEnumerable<ReportTemplate> result = await this.ExecuteAsync<ReportTemplate>(this._context, uri, "GET", true, operationParameters, null, cancellationToken, progress).ConfigureAwait(continueOnCapturedContext: false);
             // A null response or an empty result both give null, so a name with no matching
             // template returns null rather than throwing.
-            return result != null ? (ReportTemplate)result.FirstOrDefault<ReportTemplate>() : null;
+            return result != null ? result.FirstOrDefault<ReportTemplate>() : null;
         }
         /// <param name="reportTemplateId">
         /// The report template instance for which to update the content field.
@@ -205,7 +205,7 @@ namespace ValvaTo.Select.Api.Extractions
             IEnumerable<ReportTemplate> result = await this.ExecuteAsync<ReportTemplate>(this._context, uri, "POST", true, operationParameters, null, cancellationToken, progress).ConfigureAwait(continueOnCapturedContext: false);
             // Only the first entity in the response is taken as the new copy; an empty or null
             // response returns null.
-            return result != null ? (ReportTemplate)result.FirstOrDefault<ReportTemplate>() : null;
+            return result != null ? result.FirstOrDefault<ReportTemplate>() : null;
         }
 
         /// <param name="reportTemplate">
@@ -231,7 +231,7 @@ namespace ValvaTo.Select.Api.Extractions
             // wrapping, so the returned enumerable and later reads of the base value both carry
             // the same total. The cast to int will not hold a total above int.MaxValue.
             base._countResult = (int)this.CountResult;
-            return new DssEnumerable<ContentField>((IEnumerable<ContentField>)result, base._countResult);
+            return new DssEnumerable<ContentField>(result, base._countResult);
         }
     }
 }

@@ -26,7 +26,7 @@ namespace ValvaTo.Select.Api.Extractions
             var requestUri = new Uri("RatingsReportTemplateGetRatingsSourceTypes", UriKind.Relative);
             // ConfigureAwait(false) keeps the continuation off the caller's synchronization
             // context, so callers that block on the task do not deadlock.
-            var executionResult = await this.ExecuteAsync<RatingSourceType>((DssDataServiceContext)this._context, requestUri, "GET", false, null, null, cancellationToken, progress).ConfigureAwait(false);
+            var executionResult = await this.ExecuteAsync<RatingSourceType>(this._context, requestUri, "GET", false, null, null, cancellationToken, progress).ConfigureAwait(false);
             return (IDssEnumerable<RatingSourceType>)executionResult;
         }
 
@@ -38,7 +38,7 @@ namespace ValvaTo.Select.Api.Extractions
         {
             
             var requestUri = new Uri("TimeSeriesReportTemplateGetLookBackPeriods", UriKind.Relative);
-            var executionResult = await this.ExecuteAsync<ExtractionConditionSelectionItem>((DssDataServiceContext)this._context, requestUri, "GET", false, null, null, cancellationToken, progress).ConfigureAwait(false);
+            var executionResult = await this.ExecuteAsync<ExtractionConditionSelectionItem>(this._context, requestUri, "GET", false, null, null, cancellationToken, progress).ConfigureAwait(false);
             return (IDssEnumerable<ExtractionConditionSelectionItem>)executionResult;
         }
     }
