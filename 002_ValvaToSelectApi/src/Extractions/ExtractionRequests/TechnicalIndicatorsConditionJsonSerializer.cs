@@ -111,17 +111,17 @@ namespace ValvaTo.Select.Api.Extractions.ExtractionRequests
 				{
 				
 					case "LimitReportToTodaysData":
-						((TechnicalIndicatorsCondition)Value).LimitReportToTodaysData = (System.Boolean) SerializerContext.PrimitiveValueFormatter.ConvertToBoolean(value);
+						((TechnicalIndicatorsCondition)Value).LimitReportToTodaysData = SerializerContext.PrimitiveValueFormatter.ConvertToBoolean(value);
 						oDataObjectBuilder = this;
 						return true;
 					
 					case "IsErrorCorrected":
-						((TechnicalIndicatorsCondition)Value).IsErrorCorrected = (System.Boolean) SerializerContext.PrimitiveValueFormatter.ConvertToBoolean(value);
+						((TechnicalIndicatorsCondition)Value).IsErrorCorrected = SerializerContext.PrimitiveValueFormatter.ConvertToBoolean(value);
 						oDataObjectBuilder = this;
 						return true;
 					
 					case "IsDelta":
-						((TechnicalIndicatorsCondition)Value).IsDelta = (System.Boolean) SerializerContext.PrimitiveValueFormatter.ConvertToBoolean(value);
+						((TechnicalIndicatorsCondition)Value).IsDelta = SerializerContext.PrimitiveValueFormatter.ConvertToBoolean(value);
 						oDataObjectBuilder = this;
 						return true;
 					
@@ -136,7 +136,7 @@ namespace ValvaTo.Select.Api.Extractions.ExtractionRequests
 						return true;
 					
 					case "UseRelativeAnalytics":
-						((TechnicalIndicatorsCondition)Value).UseRelativeAnalytics = (System.Boolean) SerializerContext.PrimitiveValueFormatter.ConvertToBoolean(value);
+						((TechnicalIndicatorsCondition)Value).UseRelativeAnalytics = SerializerContext.PrimitiveValueFormatter.ConvertToBoolean(value);
 						oDataObjectBuilder = this;
 						return true;
 				}

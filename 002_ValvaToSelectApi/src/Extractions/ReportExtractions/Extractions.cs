@@ -97,7 +97,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportExtractions
                         oDataObjectBuilder = this;
                         return true;
                     case "LastWriteTimeUtc":
-                        ((ExtractedFile)this.Value).LastWriteTimeUtc = (System.DateTimeOffset)this.SerializerContext.PrimitiveValueFormatter.ConvertToDateTimeOffset(value);
+                        ((ExtractedFile)this.Value).LastWriteTimeUtc = this.SerializerContext.PrimitiveValueFormatter.ConvertToDateTimeOffset(value);
                         oDataObjectBuilder = this;
                         return true;
                     case "ContentsExists":
@@ -105,7 +105,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportExtractions
                         oDataObjectBuilder = this;
                         return true;
                     case "Size":
-                        ((ExtractedFile)this.Value).Size = (long)this.SerializerContext.PrimitiveValueFormatter.ConvertToInt64(value);
+                        ((ExtractedFile)this.Value).Size = this.SerializerContext.PrimitiveValueFormatter.ConvertToInt64(value);
                         oDataObjectBuilder = this;
                         return true;
                     case "ReceivedDateUtc":
@@ -430,7 +430,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportExtractions
                         oDataObjectBuilder = this;
                         return true;
                     case "ExtractionDateUtc":
-                        ((ReportExtraction)this.Value).ExtractionDateUtc = (System.DateTimeOffset)this.SerializerContext.PrimitiveValueFormatter.ConvertToDateTimeOffset(value);
+                        ((ReportExtraction)this.Value).ExtractionDateUtc = this.SerializerContext.PrimitiveValueFormatter.ConvertToDateTimeOffset(value);
                         oDataObjectBuilder = this;
                         return true;
                     case "ScheduleName":
@@ -438,7 +438,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportExtractions
                         oDataObjectBuilder = this;
                         return true;
                     case "IsTriggered":
-                        ((ReportExtraction)this.Value).IsTriggered = (bool)this.SerializerContext.PrimitiveValueFormatter.ConvertToBoolean(value);
+                        ((ReportExtraction)this.Value).IsTriggered = this.SerializerContext.PrimitiveValueFormatter.ConvertToBoolean(value);
                         oDataObjectBuilder = this;
                         return true;
                     case "ExtractionStartUtc":
@@ -611,7 +611,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportExtractions
                         oDataObjectBuilder = this;
                         return true;
                     case "CreateDate":
-                        ((ExtractedFileInformation)this.Value).CreateDate = (System.DateTimeOffset)this.SerializerContext.PrimitiveValueFormatter.ConvertToDateTimeOffset(value);
+                        ((ExtractedFileInformation)this.Value).CreateDate = this.SerializerContext.PrimitiveValueFormatter.ConvertToDateTimeOffset(value);
                         oDataObjectBuilder = this;
                         return true;
                 }

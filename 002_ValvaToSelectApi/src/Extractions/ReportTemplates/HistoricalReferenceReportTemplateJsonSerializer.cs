@@ -230,7 +230,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
                     case "ShowColumnHeaders":
                         // A null converter result makes the non-nullable cast throw. The same
                         // holds for ReportFieldCount.
-                        this.GetValue().ShowColumnHeaders = (bool)this.SerializerContext.PrimitiveValueFormatter.ConvertToBoolean(value);
+                        this.GetValue().ShowColumnHeaders = this.SerializerContext.PrimitiveValueFormatter.ConvertToBoolean(value);
                         oDataObjectBuilder = this;
                         return true;
                     case "CompressionType":
@@ -254,7 +254,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
                         oDataObjectBuilder = this;
                         return true;
                     case "ReportFieldCount":
-                        this.GetValue().ReportFieldCount = (int)this.SerializerContext.PrimitiveValueFormatter.ConvertToInt32(value);
+                        this.GetValue().ReportFieldCount = this.SerializerContext.PrimitiveValueFormatter.ConvertToInt32(value);
                         oDataObjectBuilder = this;
                         return true;
                     case "Delimiter":

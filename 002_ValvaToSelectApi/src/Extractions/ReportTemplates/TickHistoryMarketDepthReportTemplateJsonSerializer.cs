@@ -229,11 +229,11 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
                 switch (name)
                 {
                     case "ReportTemplateId":
-                        ((TickHistoryMarketDepthReportTemplate)this.Value).ReportTemplateId = (System.String)this.SerializerContext.PrimitiveValueFormatter.ConvertToString(value, null);
+                        ((TickHistoryMarketDepthReportTemplate)this.Value).ReportTemplateId = this.SerializerContext.PrimitiveValueFormatter.ConvertToString(value, null);
                         oDataObjectBuilder = this;
                         return true;
                     case "ShowColumnHeaders":
-                        ((TickHistoryMarketDepthReportTemplate)this.Value).ShowColumnHeaders = (System.Boolean)this.SerializerContext.PrimitiveValueFormatter.ConvertToBoolean(value, null);
+                        ((TickHistoryMarketDepthReportTemplate)this.Value).ShowColumnHeaders = this.SerializerContext.PrimitiveValueFormatter.ConvertToBoolean(value, null);
                         oDataObjectBuilder = this;
                         return true;
                     case "CompressionType":
@@ -241,15 +241,15 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
                         oDataObjectBuilder = this;
                         return true;
                     case "CreateDate":
-                        ((TickHistoryMarketDepthReportTemplate)this.Value).CreateDate = (System.DateTimeOffset)this.SerializerContext.PrimitiveValueFormatter.ConvertToDateTimeOffset(value, null);
+                        ((TickHistoryMarketDepthReportTemplate)this.Value).CreateDate = this.SerializerContext.PrimitiveValueFormatter.ConvertToDateTimeOffset(value, null);
                         oDataObjectBuilder = this;
                         return true;
                     case "LastChangedDate":
-                        ((TickHistoryMarketDepthReportTemplate)this.Value).LastChangedDate = (System.DateTimeOffset)this.SerializerContext.PrimitiveValueFormatter.ConvertToDateTimeOffset(value, null);
+                        ((TickHistoryMarketDepthReportTemplate)this.Value).LastChangedDate = this.SerializerContext.PrimitiveValueFormatter.ConvertToDateTimeOffset(value, null);
                         oDataObjectBuilder = this;
                         return true;
                     case "Name":
-                        ((TickHistoryMarketDepthReportTemplate)this.Value).Name = (System.String)this.SerializerContext.PrimitiveValueFormatter.ConvertToString(value, null);
+                        ((TickHistoryMarketDepthReportTemplate)this.Value).Name = this.SerializerContext.PrimitiveValueFormatter.ConvertToString(value, null);
                         oDataObjectBuilder = this;
                         return true;
                     case "OutputFormat":
@@ -257,7 +257,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
                         oDataObjectBuilder = this;
                         return true;
                     case "ReportFieldCount":
-                        ((TickHistoryMarketDepthReportTemplate)this.Value).ReportFieldCount = (System.Int32)this.SerializerContext.PrimitiveValueFormatter.ConvertToInt32(value, null);
+                        ((TickHistoryMarketDepthReportTemplate)this.Value).ReportFieldCount = this.SerializerContext.PrimitiveValueFormatter.ConvertToInt32(value, null);
                         oDataObjectBuilder = this;
                         return true;
                     case "Delimiter":
@@ -269,11 +269,11 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
                         oDataObjectBuilder = this;
                         return true;
                     case "Destination":
-                        ((TickHistoryMarketDepthReportTemplate)this.Value).Destination = (System.String)this.SerializerContext.PrimitiveValueFormatter.ConvertToString(value, null);
+                        ((TickHistoryMarketDepthReportTemplate)this.Value).Destination = this.SerializerContext.PrimitiveValueFormatter.ConvertToString(value, null);
                         oDataObjectBuilder = this;
                         return true;
                     case "TemplateTypeCode":
-                        ((TickHistoryMarketDepthReportTemplate)this.Value).TemplateTypeCode = (System.String)this.SerializerContext.PrimitiveValueFormatter.ConvertToString(value, null);
+                        ((TickHistoryMarketDepthReportTemplate)this.Value).TemplateTypeCode = this.SerializerContext.PrimitiveValueFormatter.ConvertToString(value, null);
                         oDataObjectBuilder = this;
                         return true;
                     case "Headers":

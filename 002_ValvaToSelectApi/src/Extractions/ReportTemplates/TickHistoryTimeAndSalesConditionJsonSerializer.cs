@@ -211,7 +211,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
                         oDataObjectBuilder = this;
                         return true;
                     case "ApplyCorrectionsAndCancellations":
-                        ((TickHistoryTimeAndSalesCondition)this.Value).ApplyCorrectionsAndCancellations = (System.Boolean)this.SerializerContext.PrimitiveValueFormatter.ConvertToBoolean(value, null);
+                        ((TickHistoryTimeAndSalesCondition)this.Value).ApplyCorrectionsAndCancellations = this.SerializerContext.PrimitiveValueFormatter.ConvertToBoolean(value, null);
                         oDataObjectBuilder = this;
                         return true;
                     case "ReportDateRangeType":
@@ -239,15 +239,15 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
                         oDataObjectBuilder = this;
                         return true;
                     case "RelativeStartTime":
-                        ((TickHistoryTimeAndSalesCondition)this.Value).RelativeStartTime = (System.String)this.SerializerContext.PrimitiveValueFormatter.ConvertToString(value, null);
+                        ((TickHistoryTimeAndSalesCondition)this.Value).RelativeStartTime = this.SerializerContext.PrimitiveValueFormatter.ConvertToString(value, null);
                         oDataObjectBuilder = this;
                         return true;
                     case "RelativeEndTime":
-                        ((TickHistoryTimeAndSalesCondition)this.Value).RelativeEndTime = (System.String)this.SerializerContext.PrimitiveValueFormatter.ConvertToString(value, null);
+                        ((TickHistoryTimeAndSalesCondition)this.Value).RelativeEndTime = this.SerializerContext.PrimitiveValueFormatter.ConvertToString(value, null);
                         oDataObjectBuilder = this;
                         return true;
                     case "DateRangeTimeZone":
-                        ((TickHistoryTimeAndSalesCondition)this.Value).DateRangeTimeZone = (System.String)this.SerializerContext.PrimitiveValueFormatter.ConvertToString(value, null);
+                        ((TickHistoryTimeAndSalesCondition)this.Value).DateRangeTimeZone = this.SerializerContext.PrimitiveValueFormatter.ConvertToString(value, null);
                         oDataObjectBuilder = this;
                         return true;
                     case "Preview":
@@ -259,7 +259,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
                         oDataObjectBuilder = this;
                         return true;
                     case "DisplaySourceRIC":
-                        ((TickHistoryTimeAndSalesCondition)this.Value).DisplaySourceRIC = (System.Boolean)this.SerializerContext.PrimitiveValueFormatter.ConvertToBoolean(value, null);
+                        ((TickHistoryTimeAndSalesCondition)this.Value).DisplaySourceRIC = this.SerializerContext.PrimitiveValueFormatter.ConvertToBoolean(value, null);
                         oDataObjectBuilder = this;
                         return true;
                     // Unknown names go to the base builder with the caller's throwOnException.
