@@ -78,11 +78,11 @@ namespace ValvaTo.Select.Api.Extractions
                 new BodyOperationParameter("PreferredIdentifierType", preferredIdentifierType),
             };
 
-            var requestDelegate = new Uri("CriteriaListCreate", UriKind.Relative);
+            var requestUri = new Uri("CriteriaListCreate", UriKind.Relative);
 
             // The true flag asks for a single-entity response, and the created list is the first
             // element. A null result set yields null instead of throwing.
-            var results = await ExecuteAsync<CriteriaList>(_context, requestDelegate, "POST", true, parameters, null, cancellationToken, progress);
+            var results = await ExecuteAsync<CriteriaList>(_context, requestUri, "POST", true, parameters, null, cancellationToken, progress);
             return results != null ? results.FirstOrDefault() : null;
         }
 
@@ -99,10 +99,10 @@ namespace ValvaTo.Select.Api.Extractions
                 new BodyOperationParameter("ListIds", listIds != null ? listIds.ToArray() : listIds),
             };
 
-            var requestDelegate = new Uri("CriteriaListDeleteMultiple", UriKind.Relative);
+            var requestUri = new Uri("CriteriaListDeleteMultiple", UriKind.Relative);
 
             // This is one request for all the ids, not one request per list.
-            await ExecuteAsync(_context, requestDelegate, "POST", parameters, null, cancellationToken, progress);
+            await ExecuteAsync(_context, requestUri, "POST", parameters, null, cancellationToken, progress);
         }
 
         /// <summary>
@@ -112,11 +112,11 @@ namespace ValvaTo.Select.Api.Extractions
         /// <param name="progress">Provides a way of getting progress notifications.</param>
         public async Task DeleteAllForUserAsync(CancellationToken cancellationToken = new CancellationToken(), IProgress<HttpAsyncStatus> progress = null)
         {
-            var requestDelegate = new Uri("CriteriaListDeleteAllForUser", UriKind.Relative);
+            var requestUri = new Uri("CriteriaListDeleteAllForUser", UriKind.Relative);
 
             // There are no parameters. The action applies to the whole current user, so every list
             // owned by that user is removed.
-            await ExecuteAsync(_context, requestDelegate, "POST", null, null, cancellationToken, progress);
+            await ExecuteAsync(_context, requestUri, "POST", null, null, cancellationToken, progress);
         }
 
         /// <summary>
@@ -136,9 +136,9 @@ namespace ValvaTo.Select.Api.Extractions
                 new BodyOperationParameter("PreferredIdentifierType", preferredIdentifierType),
             };
 
-            var requestDelegate = new Uri("CriteriaListUpdateFilters", UriKind.Relative);
+            var requestUri = new Uri("CriteriaListUpdateFilters", UriKind.Relative);
 
-            await ExecuteAsync(_context, requestDelegate, "POST", parameters, null, cancellationToken, progress);
+            await ExecuteAsync(_context, requestUri, "POST", parameters, null, cancellationToken, progress);
         }
 
         /// <summary>
@@ -154,11 +154,11 @@ namespace ValvaTo.Select.Api.Extractions
                 new UriOperationParameter("ListName", listName),
             };
 
-            var requestDelegate = new Uri("CriteriaListGetByName", UriKind.Relative);
+            var requestUri = new Uri("CriteriaListGetByName", UriKind.Relative);
 
             // The list name is sent as a URI parameter on a GET. A missing result set or an empty
             // one returns null.
-            var results = await ExecuteAsync<CriteriaList>(_context, requestDelegate, "GET", true, parameters, null, cancellationToken, progress);
+            var results = await ExecuteAsync<CriteriaList>(_context, requestUri, "GET", true, parameters, null, cancellationToken, progress);
             return results != null ? results.FirstOrDefault() : null;
         }
 
@@ -175,9 +175,9 @@ namespace ValvaTo.Select.Api.Extractions
                 new UriOperationParameter("ListId", listId),
             };
 
-            var requestDelegate = new Uri("CriteriaListExists", UriKind.Relative);
+            var requestUri = new Uri("CriteriaListExists", UriKind.Relative);
 
-            var results = await ExecuteAsync<bool>(_context, requestDelegate, "GET", true, parameters, null, cancellationToken, progress);
+            var results = await ExecuteAsync<bool>(_context, requestUri, "GET", true, parameters, null, cancellationToken, progress);
             // A null result set means the server sent nothing back at all, which is reported as an
             // error rather than as false. A result set that is present but empty still yields
             // false through FirstOrDefault.
@@ -200,11 +200,11 @@ namespace ValvaTo.Select.Api.Extractions
                 new UriOperationParameter("CriteriaListType", criteriaListType),
             };
 
-            var requestDelegate = new Uri("CriteriaListGetAvailableFilters", UriKind.Relative);
+            var requestUri = new Uri("CriteriaListGetAvailableFilters", UriKind.Relative);
 
             // Passing false returns every filter rather than only the first. The cast assumes the
             // helper hands back an IDssEnumerable for a collection request.
-            var results = await ExecuteAsync<FilterInfo>(_context, requestDelegate, "GET", false, parameters, null, cancellationToken, progress);
+            var results = await ExecuteAsync<FilterInfo>(_context, requestUri, "GET", false, parameters, null, cancellationToken, progress);
             return (IDssEnumerable<FilterInfo>)results;
         }
 
@@ -228,15 +228,15 @@ namespace ValvaTo.Select.Api.Extractions
             // CriteriaLists('0x1')/ValvaTo.Select.Api.Extractions.CriteriaListRename. ListId is
             // inserted as it stands, and criteriaList must be non-null or a NullReferenceException
             // is thrown here.
-            var requestDelegateStringBuilder = new System.Text.StringBuilder("CriteriaLists");
-            requestDelegateStringBuilder.Append("('");
-            requestDelegateStringBuilder.Append(criteriaList.ListId);
-            requestDelegateStringBuilder.Append("')");
-            requestDelegateStringBuilder.Append("/ValvaTo.Select.Api.Extractions.CriteriaListRename");
+            var requestUriBuilder = new System.Text.StringBuilder("CriteriaLists");
+            requestUriBuilder.Append("('");
+            requestUriBuilder.Append(criteriaList.ListId);
+            requestUriBuilder.Append("')");
+            requestUriBuilder.Append("/ValvaTo.Select.Api.Extractions.CriteriaListRename");
 
-            var requestDelegate = new Uri(requestDelegateStringBuilder.ToString(), UriKind.Relative);
+            var requestUri = new Uri(requestUriBuilder.ToString(), UriKind.Relative);
 
-            await ExecuteAsync(_context, requestDelegate, "POST", parameters, null, cancellationToken, progress);
+            await ExecuteAsync(_context, requestUri, "POST", parameters, null, cancellationToken, progress);
         }
 
         /// <summary>
@@ -270,17 +270,17 @@ namespace ValvaTo.Select.Api.Extractions
 
             // The URL is built the same way as in RenameAsync, with the CriteriaListCopy action
             // bound to the source list's id. The copy's name goes in the body, not the URL.
-            var requestDelegateStringBuilder = new System.Text.StringBuilder("CriteriaLists");
-            requestDelegateStringBuilder.Append("('");
-            requestDelegateStringBuilder.Append(criteriaList.ListId);
-            requestDelegateStringBuilder.Append("')");
-            requestDelegateStringBuilder.Append("/ValvaTo.Select.Api.Extractions.CriteriaListCopy");
+            var requestUriBuilder = new System.Text.StringBuilder("CriteriaLists");
+            requestUriBuilder.Append("('");
+            requestUriBuilder.Append(criteriaList.ListId);
+            requestUriBuilder.Append("')");
+            requestUriBuilder.Append("/ValvaTo.Select.Api.Extractions.CriteriaListCopy");
 
-            var requestDelegate = new Uri(requestDelegateStringBuilder.ToString(), UriKind.Relative);
+            var requestUri = new Uri(requestUriBuilder.ToString(), UriKind.Relative);
 
             // The copy is returned as the first element of a single-entity response, or null when
             // nothing comes back.
-            var results = await ExecuteAsync<CriteriaList>(_context, requestDelegate, "POST", true, parameters, null, cancellationToken, progress);
+            var results = await ExecuteAsync<CriteriaList>(_context, requestUri, "POST", true, parameters, null, cancellationToken, progress);
             return results != null ? results.FirstOrDefault() : null;
         }
 
@@ -316,17 +316,17 @@ namespace ValvaTo.Select.Api.Extractions
 
             // This binds CriteriaListAddToInstrumentList to the source criteria list by its
             // ListId. The destination names travel in the body.
-            var requestDelegateStringBuilder = new System.Text.StringBuilder("CriteriaLists");
-            requestDelegateStringBuilder.Append("('");
-            requestDelegateStringBuilder.Append(criteriaList.ListId);
-            requestDelegateStringBuilder.Append("')");
-            requestDelegateStringBuilder.Append("/ValvaTo.Select.Api.Extractions.CriteriaListAddToInstrumentList");
+            var requestUriBuilder = new System.Text.StringBuilder("CriteriaLists");
+            requestUriBuilder.Append("('");
+            requestUriBuilder.Append(criteriaList.ListId);
+            requestUriBuilder.Append("')");
+            requestUriBuilder.Append("/ValvaTo.Select.Api.Extractions.CriteriaListAddToInstrumentList");
 
-            var requestDelegate = new Uri(requestDelegateStringBuilder.ToString(), UriKind.Relative);
+            var requestUri = new Uri(requestUriBuilder.ToString(), UriKind.Relative);
 
             // The false flag, unlike the single-entity calls, keeps the whole result set. It is
             // then cast to IDssEnumerable, one result per requested instrument list.
-            var results = await ExecuteAsync<AddToInstrumentListResult>(_context, requestDelegate, "POST", false, parameters, null, cancellationToken, progress);
+            var results = await ExecuteAsync<AddToInstrumentListResult>(_context, requestUri, "POST", false, parameters, null, cancellationToken, progress);
             return (IDssEnumerable<AddToInstrumentListResult>)results;
         }
 

@@ -19,20 +19,20 @@ namespace ValvaTo.Select.Api.Extractions
         /// </summary>
         public async Task<IDssEnumerable<ContentField>> GetContentFieldsAsync(ReportTemplate reportTemplate, CancellationToken cancellationToken, IProgress<HttpAsyncStatus> progress = null)
         {
-            var urlBuilder_ = new System.Text.StringBuilder("ReportTemplates('");
+            var requestUrl = new System.Text.StringBuilder("ReportTemplates('");
             // The id is appended without escaping, so a quote inside it would break the OData key
             // literal.
-            urlBuilder_.Append(reportTemplate.ReportTemplateId);
-            urlBuilder_.Append("')/ValvaTo.Select.Api.Extractions.ReportTemplateGetContentFields");
-            var customUri_ = new Uri(urlBuilder_.ToString(), UriKind.Relative);
+            requestUrl.Append(reportTemplate.ReportTemplateId);
+            requestUrl.Append("')/ValvaTo.Select.Api.Extractions.ReportTemplateGetContentFields");
+            var requestUri = new Uri(requestUrl.ToString(), UriKind.Relative);
 
             // The fourth argument is false here but true for the single-value calls below, because
             // this call returns a collection of fields.
-            var result_ = await ExecuteAsync<ContentField>(_context, customUri_, "GET", false, null, null, cancellationToken, progress);
+            var result = await ExecuteAsync<ContentField>(_context, requestUri, "GET", false, null, null, cancellationToken, progress);
 
             // The cast assumes ExecuteAsync returns an object implementing
             // IDssEnumerable<ContentField>; otherwise it throws InvalidCastException.
-            return (IDssEnumerable<ContentField>)result_;
+            return (IDssEnumerable<ContentField>)result;
         }
 
         public async Task<IDssEnumerable<ContentField>> GetContentFieldsAsync(string reportTemplateId, CancellationToken cancellationToken, IProgress<HttpAsyncStatus> progress = null)
@@ -52,16 +52,16 @@ namespace ValvaTo.Select.Api.Extractions
                 new UriOperationParameter("IncludeHeader", includeHeader)
             };
 
-            var urlBuilder_ = new System.Text.StringBuilder("ReportTemplates('");
-            urlBuilder_.Append(reportTemplate.ReportTemplateId);
-            urlBuilder_.Append("')/ValvaTo.Select.Api.Extractions.ReportTemplateExport");
-            var customUri_ = new Uri(urlBuilder_.ToString(), UriKind.Relative);
+            var requestUrl = new System.Text.StringBuilder("ReportTemplates('");
+            requestUrl.Append(reportTemplate.ReportTemplateId);
+            requestUrl.Append("')/ValvaTo.Select.Api.Extractions.ReportTemplateExport");
+            var requestUri = new Uri(requestUrl.ToString(), UriKind.Relative);
 
-            var result_ = await ExecuteAsync<byte[]>(_context, customUri_, "GET", true, parameters, null, cancellationToken, progress);
+            var result = await ExecuteAsync<byte[]>(_context, requestUri, "GET", true, parameters, null, cancellationToken, progress);
 
             // An empty result set yields null here, not a zero-length array; a null result also
             // yields null.
-            return result_ != null ? result_.FirstOrDefault() : null;
+            return result != null ? result.FirstOrDefault() : null;
         }
 
         public async Task<byte[]> ExportAsync(string reportTemplateId, bool includeHeader, CancellationToken cancellationToken, IProgress<HttpAsyncStatus> progress = null)
@@ -72,16 +72,16 @@ namespace ValvaTo.Select.Api.Extractions
 
         public async Task<int?> GetMaxInstrumentsLimitAsync(ReportTemplate reportTemplate, CancellationToken cancellationToken, IProgress<HttpAsyncStatus> progress = null)
         {
-            var urlBuilder_ = new System.Text.StringBuilder("ReportTemplates('");
-            urlBuilder_.Append(reportTemplate.ReportTemplateId);
-            urlBuilder_.Append("')/ValvaTo.Select.Api.Extractions.ReportTemplateGetMaxInstrumentsLimit");
-            var customUri_ = new Uri(urlBuilder_.ToString(), UriKind.Relative);
+            var requestUrl = new System.Text.StringBuilder("ReportTemplates('");
+            requestUrl.Append(reportTemplate.ReportTemplateId);
+            requestUrl.Append("')/ValvaTo.Select.Api.Extractions.ReportTemplateGetMaxInstrumentsLimit");
+            var requestUri = new Uri(requestUrl.ToString(), UriKind.Relative);
 
-            var result_ = await ExecuteAsync<int?>(this._context, customUri_, "GET", true, null, null, cancellationToken, progress);
+            var result = await ExecuteAsync<int?>(this._context, requestUri, "GET", true, null, null, cancellationToken, progress);
 
             // An empty result set gives null, the default of int?, so callers cannot tell "no
             // limit returned" from "no response".
-            return result_ != null ? result_.FirstOrDefault() : null;
+            return result != null ? result.FirstOrDefault() : null;
         }
 
         public async Task<int?> GetMaxInstrumentsLimitAsync(string reportTemplateId, CancellationToken cancellationToken, IProgress<HttpAsyncStatus> progress = null)
@@ -96,14 +96,14 @@ namespace ValvaTo.Select.Api.Extractions
         /// </summary>
         public async Task<int?> GetMaxInstrumentsPostExpansionLimitAsync(ReportTemplate reportTemplate, CancellationToken cancellationToken, IProgress<HttpAsyncStatus> progress = null)
         {
-            var urlBuilder_ = new System.Text.StringBuilder("ReportTemplates('");
-            urlBuilder_.Append(reportTemplate.ReportTemplateId);
-            urlBuilder_.Append("')/ValvaTo.Select.Api.Extractions.ReportTemplateGetMaxInstrumentsPostExpansionLimit");
-            var customUri_ = new Uri(urlBuilder_.ToString(), UriKind.Relative);
+            var requestUrl = new System.Text.StringBuilder("ReportTemplates('");
+            requestUrl.Append(reportTemplate.ReportTemplateId);
+            requestUrl.Append("')/ValvaTo.Select.Api.Extractions.ReportTemplateGetMaxInstrumentsPostExpansionLimit");
+            var requestUri = new Uri(requestUrl.ToString(), UriKind.Relative);
 
-            var result_ = await ExecuteAsync<int?>(this._context, customUri_, "GET", true, null, null, cancellationToken, progress);
+            var result = await ExecuteAsync<int?>(this._context, requestUri, "GET", true, null, null, cancellationToken, progress);
 
-            return result_ != null ? result_.FirstOrDefault() : null;
+            return result != null ? result.FirstOrDefault() : null;
         }
 
         public async Task<int?> GetMaxInstrumentsPostExpansionLimitAsync(string reportTemplateId, CancellationToken cancellationToken, IProgress<HttpAsyncStatus> progress = null)
