@@ -18,7 +18,7 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
 			// so an update carries just the edited fields. Outside a patch, changed stays null and
 			// every property passes that check.
 			var changed = serializerContext.IsPatch ? (IDssChangeTracking)value : null;
-			/* Serialize #1 */if (serializerContext.Options.SerializeReadOnlyProperties)
+			if (serializerContext.Options.SerializeReadOnlyProperties)
 			{
 				// Read-only fields such as the id, dates and field count are written only when the
 				// options ask for read-only properties. The change check still applies inside that
@@ -28,43 +28,38 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
 					writer.NamedString("ReportTemplateId", (value).ReportTemplateId);
 				}
 			}
-			/* Serialize #2 */
 			if ((changed == null || changed.HasPropertyChanged("ShowColumnHeaders")))
 			{
 				writer.NamedBoolean("ShowColumnHeaders", (value).ShowColumnHeaders);
 			}
-			/* Serialize #3 */
 			if ((changed == null || changed.HasPropertyChanged("CompressionType")) && ((value).CompressionType != default(ReportCompressionType) || serializerContext.Options.SerializeDefaultEnums))
 			{
 				// The enum is written by name, not by number, and the builder's ConvertToEnum
 				// reads it back from that name.
 				writer.NamedString("CompressionType", (value).CompressionType.ToString());
 			}
-			/* Serialize #4 */if (serializerContext.Options.SerializeReadOnlyProperties)
+			if (serializerContext.Options.SerializeReadOnlyProperties)
 			{
 				if ((changed == null || changed.HasPropertyChanged("CreateDate")))
 				{
 					writer.NamedDateTimeOffset("CreateDate", (value).CreateDate);
 				}
 			}
-			/* Serialize #5 */if (serializerContext.Options.SerializeReadOnlyProperties)
+			if (serializerContext.Options.SerializeReadOnlyProperties)
 			{
 				if ((changed == null || changed.HasPropertyChanged("LastChangedDate")))
 				{
 					writer.NamedDateTimeOffset("LastChangedDate", (value).LastChangedDate);
 				}
 			}
-			/* Serialize #6 */
 			if ((changed == null || changed.HasPropertyChanged("Name")))
 			{
 				writer.NamedString("Name", (value).Name);
 			}
-			/* Serialize #7 */
 			if ((changed == null || changed.HasPropertyChanged("OutputFormat")) && ((value).OutputFormat != default(ReportOutputFormat) || serializerContext.Options.SerializeDefaultEnums))
 			{
 				writer.NamedString("OutputFormat", (value).OutputFormat.ToString());
 			}
-			/* Serialize #8 */
 			if (serializerContext.Options.SerializeReadOnlyProperties)
 			{
 				if ((changed == null || changed.HasPropertyChanged("ReportFieldCount")))
@@ -72,27 +67,22 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
 					writer.NamedInt32("ReportFieldCount", (value).ReportFieldCount);
 				}
 			}
-			/* Serialize #9 */
 			if ((changed == null || changed.HasPropertyChanged("Delimiter")) && ((value).Delimiter != default(ReportDelimiter) || serializerContext.Options.SerializeDefaultEnums))
 			{
 				writer.NamedString("Delimiter", (value).Delimiter.ToString());
 			}
-			/* Serialize #10 */
 			if ((changed == null || changed.HasPropertyChanged("DeliveryType")) && ((value).DeliveryType != default(ReportDeliveryType) || serializerContext.Options.SerializeDefaultEnums))
 			{
 				writer.NamedString("DeliveryType", (value).DeliveryType.ToString());
 			}
-			/* Serialize #11 */
 			if ((changed == null || changed.HasPropertyChanged("Destination")))
 			{
 				writer.NamedString("Destination", (value).Destination);
 			}
-			/* Serialize #12 */
 			if ((changed == null || changed.HasPropertyChanged("TemplateTypeCode")))
 			{
 				writer.NamedString("TemplateTypeCode", (value).TemplateTypeCode);
 			}
-			/* Serialize #13 */
 			if ((changed == null || changed.HasPropertyChanged("Headers")))
 			{
 				// The property name has to be written before the null or the array, because the
@@ -117,7 +107,6 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
 					writer.EndArray();
 				}
 			}
-			/* Serialize #14 */
 			if ((changed == null || changed.HasPropertyChanged("Trailers")))
 			{
 				writer.NamedProperty("Trailers");
@@ -135,7 +124,6 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
 					writer.EndArray();
 				}
 			}
-			/* Serialize #15 */
 			if ((changed == null || changed.HasPropertyChanged("ContentFields")))
 			{
 				writer.NamedProperty("ContentFields");
@@ -153,7 +141,6 @@ namespace ValvaTo.Select.Api.Extractions.ReportTemplates
 					writer.EndArray();
 				}
 			}
-			/* Serialize #16 */
 			if (changed != null)
 			{
 				changed.HasPropertyChanged("Schedules");
