@@ -204,8 +204,7 @@ namespace ValvaTo.Select.Api.Extractions
 
             // Passing false returns every filter rather than only the first. The cast assumes the
             // helper hands back an IDssEnumerable for a collection request.
-            var results = await ExecuteAsync<FilterInfo>(_context, requestUri, "GET", false, parameters, null, cancellationToken, progress);
-            return (IDssEnumerable<FilterInfo>)results;
+            return (IDssEnumerable<FilterInfo>)await ExecuteAsync<FilterInfo>(_context, requestUri, "GET", false, parameters, null, cancellationToken, progress);
         }
 
         /// <summary>
@@ -326,8 +325,7 @@ namespace ValvaTo.Select.Api.Extractions
 
             // The false flag, unlike the single-entity calls, keeps the whole result set. It is
             // then cast to IDssEnumerable, one result per requested instrument list.
-            var results = await ExecuteAsync<AddToInstrumentListResult>(_context, requestUri, "POST", false, parameters, null, cancellationToken, progress);
-            return (IDssEnumerable<AddToInstrumentListResult>)results;
+            return (IDssEnumerable<AddToInstrumentListResult>)await ExecuteAsync<AddToInstrumentListResult>(_context, requestUri, "POST", false, parameters, null, cancellationToken, progress);
         }
 
         /// <summary>

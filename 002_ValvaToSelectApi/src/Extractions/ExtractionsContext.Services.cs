@@ -584,8 +584,7 @@ namespace ValvaTo.Select.Api.Extractions
                     new BodyOperationParameter("PreferredIdentifierType", preferredIdentifierType),
                     new BodyOperationParameter("MaxSearchResult", maxSearchResult)};
             Uri uri = new Uri("InstrumentSearch", UriKind.Relative);
-            var response = Execute<ValvaTo.Select.Api.Content.ValidatedInstrument>(uri, "POST", false, parameters, null);
-            return (IDssEnumerable<ValvaTo.Select.Api.Content.ValidatedInstrument>)response;
+            return (IDssEnumerable<ValvaTo.Select.Api.Content.ValidatedInstrument>)Execute<ValvaTo.Select.Api.Content.ValidatedInstrument>(uri, "POST", false, parameters, null);
         }
         
         /// <summary>
@@ -597,8 +596,7 @@ namespace ValvaTo.Select.Api.Extractions
             OperationParameter[] parameters = new OperationParameter[] {
                     new BodyOperationParameter("ExtractionRequest", extractionRequest)};
             Uri uri = new Uri("Extract", UriKind.Relative);
-            var response = Execute<ValvaTo.Select.Api.Extractions.ExtractionRequests.ExtractionRow>(uri, "POST", false, parameters, null);
-            return (IDssEnumerable<ValvaTo.Select.Api.Extractions.ExtractionRequests.ExtractionRow>)response;
+            return (IDssEnumerable<ValvaTo.Select.Api.Extractions.ExtractionRequests.ExtractionRow>)Execute<ValvaTo.Select.Api.Extractions.ExtractionRequests.ExtractionRow>(uri, "POST", false, parameters, null);
         }
         
         /// <summary>
@@ -623,8 +621,7 @@ namespace ValvaTo.Select.Api.Extractions
             OperationParameter[] parameters = new OperationParameter[] {
                     new UriOperationParameter("ExtractionId", extractionId)};
             Uri uri = new Uri("ExtractResult", UriKind.Relative);
-            var response = Execute<ValvaTo.Select.Api.Extractions.ExtractionRequests.ExtractionRow>(uri, "GET", false, parameters, null);
-            return (IDssEnumerable<ValvaTo.Select.Api.Extractions.ExtractionRequests.ExtractionRow>)response;
+            return (IDssEnumerable<ValvaTo.Select.Api.Extractions.ExtractionRequests.ExtractionRow>)Execute<ValvaTo.Select.Api.Extractions.ExtractionRequests.ExtractionRow>(uri, "GET", false, parameters, null);
         }
         
         /// <summary>
@@ -753,8 +750,7 @@ namespace ValvaTo.Select.Api.Extractions
             OperationParameter[] parameters = new OperationParameter[] {
                     new UriOperationParameter("ReportTemplateType", reportTemplateType)};
             Uri uri = new Uri("GetValidExtractionFieldNames", UriKind.Relative);
-            var response = Execute<string>(uri, "GET", false, parameters, null);
-            return (IDssEnumerable<string>)response;
+            return (IDssEnumerable<string>)Execute<string>(uri, "GET", false, parameters, null);
         }
         
         /// <summary>
@@ -766,8 +762,7 @@ namespace ValvaTo.Select.Api.Extractions
             OperationParameter[] parameters = new OperationParameter[] {
                     new UriOperationParameter("ReportTemplateCode", reportTemplateCode)};
             Uri uri = new Uri("GetValidExtractionFieldNamesForTemplateCode", UriKind.Relative);
-            var response = Execute<string>(uri, "GET", false, parameters, null);
-            return (IDssEnumerable<string>)response;
+            return (IDssEnumerable<string>)Execute<string>(uri, "GET", false, parameters, null);
         }
         
         /// <summary>
@@ -779,8 +774,7 @@ namespace ValvaTo.Select.Api.Extractions
             OperationParameter[] parameters = new OperationParameter[] {
                     new UriOperationParameter("ReportTemplateType", reportTemplateType)};
             Uri uri = new Uri("GetValidContentFieldTypes", UriKind.Relative);
-            var response = Execute<ValvaTo.Select.Api.Extractions.ReportTemplates.ContentFieldType>(uri, "GET", false, parameters, null);
-            return (IDssEnumerable<ValvaTo.Select.Api.Extractions.ReportTemplates.ContentFieldType>)response;
+            return (IDssEnumerable<ValvaTo.Select.Api.Extractions.ReportTemplates.ContentFieldType>)Execute<ValvaTo.Select.Api.Extractions.ReportTemplates.ContentFieldType>(uri, "GET", false, parameters, null);
         }
         
         /// <summary>
@@ -792,8 +786,7 @@ namespace ValvaTo.Select.Api.Extractions
             OperationParameter[] parameters = new OperationParameter[] {
                     new UriOperationParameter("ReportTemplateCode", reportTemplateCode)};
             Uri uri = new Uri("GetValidContentFieldTypesForTemplateCode", UriKind.Relative);
-            var response = Execute<ValvaTo.Select.Api.Extractions.ReportTemplates.ContentFieldType>(uri, "GET", false, parameters, null);
-            return (IDssEnumerable<ValvaTo.Select.Api.Extractions.ReportTemplates.ContentFieldType>)response;
+            return (IDssEnumerable<ValvaTo.Select.Api.Extractions.ReportTemplates.ContentFieldType>)Execute<ValvaTo.Select.Api.Extractions.ReportTemplates.ContentFieldType>(uri, "GET", false, parameters, null);
         }
         
         /// <summary>
@@ -805,8 +798,7 @@ namespace ValvaTo.Select.Api.Extractions
             OperationParameter[] parameters = new OperationParameter[] {
                     new UriOperationParameter("ReportTemplateOrExtractRequestClassName", reportTemplateOrExtractRequestClassName)};
             Uri uri = new Uri("GetValidContentFieldTypesForClass", UriKind.Relative);
-            var response = Execute<ValvaTo.Select.Api.Extractions.ReportTemplates.ContentFieldType>(uri, "GET", false, parameters, null);
-            return (IDssEnumerable<ValvaTo.Select.Api.Extractions.ReportTemplates.ContentFieldType>)response;
+            return (IDssEnumerable<ValvaTo.Select.Api.Extractions.ReportTemplates.ContentFieldType>)Execute<ValvaTo.Select.Api.Extractions.ReportTemplates.ContentFieldType>(uri, "GET", false, parameters, null);
         }
         
         /// <summary>
@@ -815,8 +807,7 @@ namespace ValvaTo.Select.Api.Extractions
         public IDssEnumerable<ValvaTo.Select.Api.Search.HistoricalLookupEntry> GetHistoricalFidDefinitions()
         {
             Uri uri = new Uri("GetHistoricalFidDefinitions", UriKind.Relative);
-            var response = Execute<ValvaTo.Select.Api.Search.HistoricalLookupEntry>(uri, "GET", false, null, null);
-            return (IDssEnumerable<ValvaTo.Select.Api.Search.HistoricalLookupEntry>)response;
+            return (IDssEnumerable<ValvaTo.Select.Api.Search.HistoricalLookupEntry>)Execute<ValvaTo.Select.Api.Search.HistoricalLookupEntry>(uri, "GET", false, null, null);
         }
     }
 }

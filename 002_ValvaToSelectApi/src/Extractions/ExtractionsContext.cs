@@ -47,8 +47,7 @@ namespace ValvaTo.Select.Api.Extractions {
                     new global::Microsoft.OData.Client.BodyOperationParameter("ExtractionRequest", extractionRequest)};
             global::System.Uri requestUri = new global::System.Uri("Extract", global::System.UriKind.Relative);
 
-            var taskResult =await base.ExecuteAsync<global::ValvaTo.Select.Api.Extractions.ExtractionRequests.ExtractionRow>(requestUri, "POST", false, operationParameters, null, cancellationToken, progress);
-            return (global::ValvaTo.Select.Core.RestApi.IDssEnumerable<global::ValvaTo.Select.Api.Extractions.ExtractionRequests.ExtractionRow>)taskResult;
+            return (global::ValvaTo.Select.Core.RestApi.IDssEnumerable<global::ValvaTo.Select.Api.Extractions.ExtractionRequests.ExtractionRow>)await base.ExecuteAsync<global::ValvaTo.Select.Api.Extractions.ExtractionRequests.ExtractionRow>(requestUri, "POST", false, operationParameters, null, cancellationToken, progress);
         }
         
         /// <summary>
@@ -85,8 +84,7 @@ namespace ValvaTo.Select.Api.Extractions {
                     new global::Microsoft.OData.Client.UriOperationParameter("ExtractionId", extractionId)};
             global::System.Uri requestUri = new global::System.Uri("ExtractResult", global::System.UriKind.Relative);
 
-            var taskResult = await base.ExecuteAsync<global::ValvaTo.Select.Api.Extractions.ExtractionRequests.ExtractionRow>(requestUri, "GET", false, operationParameters, null, cancellationToken, progress);
-            return (global::ValvaTo.Select.Core.RestApi.IDssEnumerable<global::ValvaTo.Select.Api.Extractions.ExtractionRequests.ExtractionRow>)taskResult;
+            return (global::ValvaTo.Select.Core.RestApi.IDssEnumerable<global::ValvaTo.Select.Api.Extractions.ExtractionRequests.ExtractionRow>)await base.ExecuteAsync<global::ValvaTo.Select.Api.Extractions.ExtractionRequests.ExtractionRow>(requestUri, "GET", false, operationParameters, null, cancellationToken, progress);
         }
         
         /// <summary>
@@ -173,8 +171,7 @@ namespace ValvaTo.Select.Api.Extractions {
                     new global::Microsoft.OData.Client.BodyOperationParameter("MaxSearchResult", maxSearchResult)};
             global::System.Uri requestUri = new global::System.Uri("InstrumentSearch", global::System.UriKind.Relative);
 
-            var taskResult = await base.ExecuteAsync<global::ValvaTo.Select.Api.Content.ValidatedInstrument>(requestUri, "POST", false, operationParameters, null, cancellationToken, progress);
-            return (global::ValvaTo.Select.Core.RestApi.IDssEnumerable<global::ValvaTo.Select.Api.Content.ValidatedInstrument>)taskResult;
+            return (global::ValvaTo.Select.Core.RestApi.IDssEnumerable<global::ValvaTo.Select.Api.Content.ValidatedInstrument>)await base.ExecuteAsync<global::ValvaTo.Select.Api.Content.ValidatedInstrument>(requestUri, "POST", false, operationParameters, null, cancellationToken, progress);
         }
         
         /// <summary>
@@ -192,8 +189,7 @@ namespace ValvaTo.Select.Api.Extractions {
                     new global::Microsoft.OData.Client.UriOperationParameter("ReportTemplateType", reportTemplateType)};
             global::System.Uri requestUri = new global::System.Uri("GetValidContentFieldTypes", global::System.UriKind.Relative);
 
-            var taskResult = await base.ExecuteAsync<global::ValvaTo.Select.Api.Extractions.ReportTemplates.ContentFieldType>(requestUri, "GET", false, operationParameters, null, cancellationToken, progress);
-            return (global::ValvaTo.Select.Core.RestApi.IDssEnumerable<global::ValvaTo.Select.Api.Extractions.ReportTemplates.ContentFieldType>)taskResult;
+            return (global::ValvaTo.Select.Core.RestApi.IDssEnumerable<global::ValvaTo.Select.Api.Extractions.ReportTemplates.ContentFieldType>)await base.ExecuteAsync<global::ValvaTo.Select.Api.Extractions.ReportTemplates.ContentFieldType>(requestUri, "GET", false, operationParameters, null, cancellationToken, progress);
         }
         
         /// <summary>
@@ -211,8 +207,7 @@ namespace ValvaTo.Select.Api.Extractions {
                     new global::Microsoft.OData.Client.UriOperationParameter("ReportTemplateCode", reportTemplateCode)};
             global::System.Uri requestUri = new global::System.Uri("GetValidContentFieldTypesForTemplateCode", global::System.UriKind.Relative);
 
-            var taskResult = await base.ExecuteAsync<global::ValvaTo.Select.Api.Extractions.ReportTemplates.ContentFieldType>(requestUri, "GET", false, operationParameters, null, cancellationToken, progress);
-            return (global::ValvaTo.Select.Core.RestApi.IDssEnumerable<global::ValvaTo.Select.Api.Extractions.ReportTemplates.ContentFieldType>)taskResult;
+            return (global::ValvaTo.Select.Core.RestApi.IDssEnumerable<global::ValvaTo.Select.Api.Extractions.ReportTemplates.ContentFieldType>)await base.ExecuteAsync<global::ValvaTo.Select.Api.Extractions.ReportTemplates.ContentFieldType>(requestUri, "GET", false, operationParameters, null, cancellationToken, progress);
         }
         
         /// <summary>
@@ -230,8 +225,7 @@ namespace ValvaTo.Select.Api.Extractions {
                     new global::Microsoft.OData.Client.UriOperationParameter("ReportTemplateOrExtractRequestClassName", reportTemplateOrExtractRequestClassName)};
             global::System.Uri requestUri = new global::System.Uri("GetValidContentFieldTypesForClass", global::System.UriKind.Relative);
 
-            var taskResult = await base.ExecuteAsync<global::ValvaTo.Select.Api.Extractions.ReportTemplates.ContentFieldType>(requestUri, "GET", false, operationParameters, null, cancellationToken, progress);
-            return (global::ValvaTo.Select.Core.RestApi.IDssEnumerable<global::ValvaTo.Select.Api.Extractions.ReportTemplates.ContentFieldType>)taskResult;
+            return (global::ValvaTo.Select.Core.RestApi.IDssEnumerable<global::ValvaTo.Select.Api.Extractions.ReportTemplates.ContentFieldType>)await base.ExecuteAsync<global::ValvaTo.Select.Api.Extractions.ReportTemplates.ContentFieldType>(requestUri, "GET", false, operationParameters, null, cancellationToken, progress);
         }
         
         /// <summary>
@@ -246,8 +240,7 @@ namespace ValvaTo.Select.Api.Extractions {
         {
             global::System.Uri requestUri = new global::System.Uri("GetHistoricalFidDefinitions", global::System.UriKind.Relative);
 
-            var taskResult = await base.ExecuteAsync<global::ValvaTo.Select.Api.Search.HistoricalLookupEntry>(requestUri, "GET", false, null, null, cancellationToken, progress);
-            return (global::ValvaTo.Select.Core.RestApi.IDssEnumerable<global::ValvaTo.Select.Api.Search.HistoricalLookupEntry>)taskResult;
+            return (global::ValvaTo.Select.Core.RestApi.IDssEnumerable<global::ValvaTo.Select.Api.Search.HistoricalLookupEntry>)await base.ExecuteAsync<global::ValvaTo.Select.Api.Search.HistoricalLookupEntry>(requestUri, "GET", false, null, null, cancellationToken, progress);
         }
     }
 }

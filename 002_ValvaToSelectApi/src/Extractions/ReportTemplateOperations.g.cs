@@ -163,8 +163,7 @@ namespace ValvaTo.Select.Api.Extractions
             parameters[0] = new UriOperationParameter("ReportTemplateId", reportTemplateId);
 
             var operationUri = new Uri(@"ReportTemplateGetContentFieldsByReportTemplateId", UriKind.Relative);
-            var result = this.Execute<ValvaTo.Select.Api.Extractions.ReportTemplates.ContentField>(this._context, operationUri, "GET", false, parameters);
-            return (IDssEnumerable<Extractions.ReportTemplates.ContentField>)result;
+            return (IDssEnumerable<Extractions.ReportTemplates.ContentField>)this.Execute<ValvaTo.Select.Api.Extractions.ReportTemplates.ContentField>(this._context, operationUri, "GET", false, parameters);
         }
 
         /// <summary>
@@ -304,8 +303,7 @@ namespace ValvaTo.Select.Api.Extractions
             operationUriBuilder.Append(@"')");
             operationUriBuilder.Append(@"/ValvaTo.Select.Api.Extractions.ReportTemplateGetContentFields");
             var operationUri = new Uri(operationUriBuilder.ToString(), UriKind.Relative);
-            var result = this.Execute<ValvaTo.Select.Api.Extractions.ReportTemplates.ContentField>(this._context, operationUri, "GET", false);
-            return (IDssEnumerable<Extractions.ReportTemplates.ContentField>)result;
+            return (IDssEnumerable<Extractions.ReportTemplates.ContentField>)this.Execute<ValvaTo.Select.Api.Extractions.ReportTemplates.ContentField>(this._context, operationUri, "GET", false);
         }
 
         /// <summary>
@@ -446,8 +444,7 @@ namespace ValvaTo.Select.Api.Extractions
             operationUriBuilder.Append(@"')");
             operationUriBuilder.Append(@"/ValvaTo.Select.Api.Extractions.ReportTemplateGetValidReportTemplateTypes");
             var operationUri = new Uri(operationUriBuilder.ToString(), UriKind.Relative);
-            var result = this.Execute<ValvaTo.Select.Api.Extractions.ReportTemplates.ReportTemplateType>(this._context, operationUri, "GET", false);
-            return (IDssEnumerable<Extractions.ReportTemplates.ReportTemplateType>)result;
+            return (IDssEnumerable<Extractions.ReportTemplates.ReportTemplateType>)this.Execute<ValvaTo.Select.Api.Extractions.ReportTemplates.ReportTemplateType>(this._context, operationUri, "GET", false);
         }
 
         /// <summary>
@@ -469,8 +466,7 @@ namespace ValvaTo.Select.Api.Extractions
             operationUriBuilder.Append(@"')");
             operationUriBuilder.Append(@"/ValvaTo.Select.Api.Extractions.ReportTemplateGetValidFields");
             var operationUri = new Uri(operationUriBuilder.ToString(), UriKind.Relative);
-            var result = this.Execute<ValvaTo.Select.Api.Extractions.ReportTemplates.ContentFieldType>(this._context, operationUri, "GET", false);
-            return (IDssEnumerable<Extractions.ReportTemplates.ContentFieldType>)result;
+            return (IDssEnumerable<Extractions.ReportTemplates.ContentFieldType>)this.Execute<ValvaTo.Select.Api.Extractions.ReportTemplates.ContentFieldType>(this._context, operationUri, "GET", false);
         }
 
         /// <summary>
@@ -1020,8 +1016,7 @@ namespace ValvaTo.Select.Api.Extractions
         public IDssEnumerable<Extractions.ReportTemplates.BondScheduleType> GetBondScheduleTypes()
         {
             var operationUri = new Uri(@"BondScheduleReportTemplateGetBondScheduleTypes", UriKind.Relative);
-            var result = this.Execute<ValvaTo.Select.Api.Extractions.ReportTemplates.BondScheduleType>(this._context, operationUri, "GET", false);
-            return (IDssEnumerable<Extractions.ReportTemplates.BondScheduleType>)result;
+            return (IDssEnumerable<Extractions.ReportTemplates.BondScheduleType>)this.Execute<ValvaTo.Select.Api.Extractions.ReportTemplates.BondScheduleType>(this._context, operationUri, "GET", false);
         }
 
         /// <summary>
@@ -1071,8 +1066,7 @@ namespace ValvaTo.Select.Api.Extractions
         public IDssEnumerable<Extractions.ReportTemplates.ExchangeType> GetExchangeTypes()
         {
             var operationUri = new Uri(@"CorporateActionsIpoReportTemplateGetExchangeTypes", UriKind.Relative);
-            var result = this.Execute<ValvaTo.Select.Api.Extractions.ReportTemplates.ExchangeType>(this._context, operationUri, "GET", false);
-            return (IDssEnumerable<Extractions.ReportTemplates.ExchangeType>)result;
+            return (IDssEnumerable<Extractions.ReportTemplates.ExchangeType>)this.Execute<ValvaTo.Select.Api.Extractions.ReportTemplates.ExchangeType>(this._context, operationUri, "GET", false);
         }
 
         /// <summary>
@@ -1614,8 +1608,7 @@ namespace ValvaTo.Select.Api.Extractions
         public IDssEnumerable<Extractions.ReportTemplates.RatingSourceType> GetRatingsSourceTypes()
         {
             var operationUri = new Uri(@"RatingsReportTemplateGetRatingsSourceTypes", UriKind.Relative);
-            var result = this.Execute<ValvaTo.Select.Api.Extractions.ReportTemplates.RatingSourceType>(this._context, operationUri, "GET", false);
-            return (IDssEnumerable<Extractions.ReportTemplates.RatingSourceType>)result;
+            return (IDssEnumerable<Extractions.ReportTemplates.RatingSourceType>)this.Execute<ValvaTo.Select.Api.Extractions.ReportTemplates.RatingSourceType>(this._context, operationUri, "GET", false);
         }
 
         /// <summary>
@@ -2198,8 +2191,7 @@ namespace ValvaTo.Select.Api.Extractions
         public IDssEnumerable<ValvaTo.Select.Api.Extractions.ExtractionConditions.ExtractionConditionSelectionItem> GetLookBackPeriods()
         {
             var operationUri = new Uri(@"TimeSeriesReportTemplateGetLookBackPeriods", UriKind.Relative);
-            var result = this.Execute<ValvaTo.Select.Api.Extractions.ExtractionConditions.ExtractionConditionSelectionItem>(this._context, operationUri, "GET", false);
-            return (IDssEnumerable<ValvaTo.Select.Api.Extractions.ExtractionConditions.ExtractionConditionSelectionItem>)result;
+            return (IDssEnumerable<ValvaTo.Select.Api.Extractions.ExtractionConditions.ExtractionConditionSelectionItem>)this.Execute<ValvaTo.Select.Api.Extractions.ExtractionConditions.ExtractionConditionSelectionItem>(this._context, operationUri, "GET", false);
         }
     }
 }

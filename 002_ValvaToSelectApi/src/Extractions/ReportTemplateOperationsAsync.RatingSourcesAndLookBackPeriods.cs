@@ -26,8 +26,7 @@ namespace ValvaTo.Select.Api.Extractions
             var requestUri = new Uri("RatingsReportTemplateGetRatingsSourceTypes", UriKind.Relative);
             // ConfigureAwait(false) keeps the continuation off the caller's synchronization
             // context, so callers that block on the task do not deadlock.
-            var executionResult = await this.ExecuteAsync<RatingSourceType>(this._context, requestUri, "GET", false, null, null, cancellationToken, progress).ConfigureAwait(false);
-            return (IDssEnumerable<RatingSourceType>)executionResult;
+            return (IDssEnumerable<RatingSourceType>)await this.ExecuteAsync<RatingSourceType>(this._context, requestUri, "GET", false, null, null, cancellationToken, progress).ConfigureAwait(false);
         }
 
         /// <summary>
@@ -38,8 +37,7 @@ namespace ValvaTo.Select.Api.Extractions
         {
             
             var requestUri = new Uri("TimeSeriesReportTemplateGetLookBackPeriods", UriKind.Relative);
-            var executionResult = await this.ExecuteAsync<ExtractionConditionSelectionItem>(this._context, requestUri, "GET", false, null, null, cancellationToken, progress).ConfigureAwait(false);
-            return (IDssEnumerable<ExtractionConditionSelectionItem>)executionResult;
+            return (IDssEnumerable<ExtractionConditionSelectionItem>)await this.ExecuteAsync<ExtractionConditionSelectionItem>(this._context, requestUri, "GET", false, null, null, cancellationToken, progress).ConfigureAwait(false);
         }
     }
 }

@@ -59,8 +59,7 @@ namespace ValvaTo.Select.Api.Extractions
             // The cast on the return line assumes ExecuteAsync yields an IDssEnumerable. Any other
             // sequence type makes that cast throw InvalidCastException, and a null result passes
             // through as null.
-            IEnumerable<ReportTemplateType> retValue = await ExecuteAsync<ReportTemplateType>(_context, remoteUri, "GET", false, null, null, cancellationToken, progress).ConfigureAwait(continueOnCapturedContext: false);
-            return (IDssEnumerable<ReportTemplateType>)retValue;
+            return (IDssEnumerable<ReportTemplateType>)await ExecuteAsync<ReportTemplateType>(_context, remoteUri, "GET", false, null, null, cancellationToken, progress).ConfigureAwait(continueOnCapturedContext: false);
         }
 
         public async Task<IDssEnumerable<ReportTemplateType>> GetValidReportTemplateTypesAsync(string reportTemplateId, CancellationToken cancellationToken = default(CancellationToken), IProgress<HttpAsyncStatus> progress = default(IProgress<HttpAsyncStatus>))
@@ -74,8 +73,7 @@ namespace ValvaTo.Select.Api.Extractions
             sbUri.Append(reportTemplate.ReportTemplateId);
             sbUri.Append("')/ValvaTo.Select.Api.Extractions.ReportTemplateGetValidFields");
             Uri remoteUri = new Uri(sbUri.ToString(), UriKind.Relative);
-            IEnumerable<ContentFieldType> retValue = await ExecuteAsync<ContentFieldType>(_context, remoteUri, "GET", false, null, null, cancellationToken, progress).ConfigureAwait(continueOnCapturedContext: false);
-            return (IDssEnumerable<ContentFieldType>)retValue;
+            return (IDssEnumerable<ContentFieldType>)await ExecuteAsync<ContentFieldType>(_context, remoteUri, "GET", false, null, null, cancellationToken, progress).ConfigureAwait(continueOnCapturedContext: false);
         }
 
         public async Task<IDssEnumerable<ContentFieldType>> GetValidFieldsAsync(string reportTemplateId, CancellationToken cancellationToken = default(CancellationToken), IProgress<HttpAsyncStatus> progress = default(IProgress<HttpAsyncStatus>))
@@ -90,15 +88,13 @@ namespace ValvaTo.Select.Api.Extractions
 						Uri remoteUri = new Uri("BondScheduleReportTemplateGetBondScheduleTypes", UriKind.Relative);
 						// ConfigureAwait(false) means the continuation does not resume on the
 						// caller's context, so nothing after the await may depend on that context.
-						IEnumerable<BondScheduleType> retValue = await ExecuteAsync<BondScheduleType>(_context, remoteUri, "GET", false, null, null, cancellationToken, progress).ConfigureAwait(continueOnCapturedContext: false);
-						return (IDssEnumerable<BondScheduleType>)retValue;
+						return (IDssEnumerable<BondScheduleType>)await ExecuteAsync<BondScheduleType>(_context, remoteUri, "GET", false, null, null, cancellationToken, progress).ConfigureAwait(continueOnCapturedContext: false);
 				}
 
 				public async Task<IDssEnumerable<ExchangeType>> GetExchangeTypesAsync(CancellationToken cancellationToken = default(CancellationToken), IProgress<HttpAsyncStatus> progress = default(IProgress<HttpAsyncStatus>))
 				{
 						Uri remoteUri = new Uri("CorporateActionsIpoReportTemplateGetExchangeTypes", UriKind.Relative);
-						IEnumerable<ExchangeType> retValue = await ExecuteAsync<ExchangeType>(_context, remoteUri, "GET", false, null, null, cancellationToken, progress).ConfigureAwait(continueOnCapturedContext: false);
-						return (IDssEnumerable<ExchangeType>)retValue;
+						return (IDssEnumerable<ExchangeType>)await ExecuteAsync<ExchangeType>(_context, remoteUri, "GET", false, null, null, cancellationToken, progress).ConfigureAwait(continueOnCapturedContext: false);
 				}
     }
 }

@@ -220,8 +220,7 @@ namespace ValvaTo.Select.Api.Extractions
             // Unlike the single-value actions, this call passes false for the final flag and casts
             // the whole result, so the caller gets the paged enumerable rather than its first
             // item; the cast throws if Execute returns a sequence that is not an IDssEnumerable.
-            var result = Execute<InstrumentTriggerDetail>(_context, requestUri, SendRequestAction.Get, false, parameters);
-            return (IDssEnumerable<InstrumentTriggerDetail>)result;
+            return (IDssEnumerable<InstrumentTriggerDetail>)Execute<InstrumentTriggerDetail>(_context, requestUri, SendRequestAction.Get, false, parameters);
         }
 
         /// <summary>
