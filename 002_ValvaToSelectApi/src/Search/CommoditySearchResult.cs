@@ -11,10 +11,10 @@ using ValvaTo.Select.Core.RestApi.Serializers.Json;
 using ValvaTo.Select.Core.RestApi.Serializers.Json.Parser;
 using ValvaTo.Select.Core.RestApi.Serializers.Json.Writer;
 using OData = ValvaTo.Select.Core.RestApi;
-using OData_Serializers_C__ = ValvaTo.Select.Core.RestApi.Serializers;
-using OData_Serializers_C__Json_C__ = ValvaTo.Select.Core.RestApi.Serializers.Json;
-using OData_Serializers_C__Json_C__Parser_ = ValvaTo.Select.Core.RestApi.Serializers.Json.Parser;
-using OData_Serializers_C__Json_C__Writer_ = ValvaTo.Select.Core.RestApi.Serializers.Json.Writer;
+using Serializers = ValvaTo.Select.Core.RestApi.Serializers;
+using Json = ValvaTo.Select.Core.RestApi.Serializers.Json;
+using Parser = ValvaTo.Select.Core.RestApi.Serializers.Json.Parser;
+using Writer = ValvaTo.Select.Core.RestApi.Serializers.Json.Writer;
 
 namespace ValvaTo.Select.Api.Search
 {
