@@ -21,10 +21,10 @@ namespace ValvaTo.Select.Api.Search
         /// The reads of the link overloads in SearchContext.cs, one for each result type: a POST to
         /// the link's address, as the ...SearchNextAsync methods send it.
         /// </summary>
-        private static readonly Func<SearchContext, Uri, IEnumerable<ValvaTo.Select.Api.Content.ValidatedInstrument>> Get = (context, uri) => context.Execute<ValvaTo.Select.Api.Content.ValidatedInstrument>(uri, "POST", false);
-        private static readonly Func<SearchContext, Uri, IEnumerable<EquitySearchResult>> Get1 = (context, uri) => context.Execute<EquitySearchResult>(uri, "POST", false);
-        private static readonly Func<SearchContext, Uri, IEnumerable<FuturesAndOptionsSearchResult>> Get2 = (context, uri) => context.Execute<FuturesAndOptionsSearchResult>(uri, "POST", false);
-        private static readonly Func<SearchContext, Uri, IEnumerable<BenchmarkSearchResult>> Get3 = (context, uri) => context.Execute<BenchmarkSearchResult>(uri, "POST", false);
+        private static readonly Func<SearchContext, Uri, IEnumerable<ValvaTo.Select.Api.Content.ValidatedInstrument>> GetInstruments = (context, uri) => context.Execute<ValvaTo.Select.Api.Content.ValidatedInstrument>(uri, "POST", false);
+        private static readonly Func<SearchContext, Uri, IEnumerable<EquitySearchResult>> GetEquityResults = (context, uri) => context.Execute<EquitySearchResult>(uri, "POST", false);
+        private static readonly Func<SearchContext, Uri, IEnumerable<FuturesAndOptionsSearchResult>> GetFuturesAndOptionsResults = (context, uri) => context.Execute<FuturesAndOptionsSearchResult>(uri, "POST", false);
+        private static readonly Func<SearchContext, Uri, IEnumerable<BenchmarkSearchResult>> GetBenchmarkResults = (context, uri) => context.Execute<BenchmarkSearchResult>(uri, "POST", false);
 
         /// <summary>
         /// The service root of this context, reported as the path of each call.

@@ -218,35 +218,36 @@ namespace ValvaTo.Select.Api.Search
         /// </summary>
         public async Task<global::ValvaTo.Select.Core.RestApi.IDssEnumerable<global::ValvaTo.Select.Api.Content.ValidatedInstrument>> InstrumentSearchAsync(ResourceLink<global::ValvaTo.Select.Api.Content.ValidatedInstrument> nextOrDeltaLink = null, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken), IProgress<HttpAsyncStatus> progress = null)
         {
-            // SearchContext.Get is passed along with the link to Execute. Each result type below
-            // passes its own member (Get1, Get2, Get3), so keep each overload paired with the
-            // member it uses today.
-            return await Task<IDssEnumerable<global::ValvaTo.Select.Api.Content.ValidatedInstrument>>.Factory.StartNew(() => this.Execute(nextOrDeltaLink, SearchContext.Get));
+            // SearchContext.GetInstruments is passed along with the link to Execute. Each result type
+            // below passes its own member (GetEquityResults, GetFuturesAndOptionsResults,
+            // GetBenchmarkResults), so keep each overload paired with the member it uses today.
+            return await Task<IDssEnumerable<global::ValvaTo.Select.Api.Content.ValidatedInstrument>>.Factory.StartNew(() => this.Execute(nextOrDeltaLink, SearchContext.GetInstruments));
         }
         
         /// <summary>
-        /// Continuation overload for equity searches. It uses SearchContext.Get1, not Get, so it
-        /// must not be merged with the instrument overload even though the bodies look alike.
+        /// Continuation overload for equity searches. It uses SearchContext.GetEquityResults, not
+        /// GetInstruments, so it must not be merged with the instrument overload even though the
+        /// bodies look alike.
         /// </summary>
         public async Task<global::ValvaTo.Select.Core.RestApi.IDssEnumerable<global::ValvaTo.Select.Api.Search.EquitySearchResult>> EquitySearchAsync(ResourceLink<EquitySearchResult> nextOrDeltaLink = null, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken), IProgress<HttpAsyncStatus> progress = null)
         {
-            return await Task<IDssEnumerable<EquitySearchResult>>.Factory.StartNew(() => this.Execute(nextOrDeltaLink, SearchContext.Get1));
+            return await Task<IDssEnumerable<EquitySearchResult>>.Factory.StartNew(() => this.Execute(nextOrDeltaLink, SearchContext.GetEquityResults));
         }
         
         /// <summary>
-        /// Continuation overload for futures and options results, paired with SearchContext.Get2.
+        /// Continuation overload for futures and options results, paired with SearchContext.GetFuturesAndOptionsResults.
         /// </summary>
         public async Task<global::ValvaTo.Select.Core.RestApi.IDssEnumerable<global::ValvaTo.Select.Api.Search.FuturesAndOptionsSearchResult>> FuturesAndOptionsSearchAsync(ResourceLink<FuturesAndOptionsSearchResult> nextOrDeltaLink = null, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken), IProgress<HttpAsyncStatus> progress = null)
         {
-            return await Task<IDssEnumerable<FuturesAndOptionsSearchResult>>.Factory.StartNew(() => this.Execute(nextOrDeltaLink, SearchContext.Get2));
+            return await Task<IDssEnumerable<FuturesAndOptionsSearchResult>>.Factory.StartNew(() => this.Execute(nextOrDeltaLink, SearchContext.GetFuturesAndOptionsResults));
         }
         
         /// <summary>
-        /// Continuation overload for benchmark results, paired with SearchContext.Get3.
+        /// Continuation overload for benchmark results, paired with SearchContext.GetBenchmarkResults.
         /// </summary>
         public async Task<global::ValvaTo.Select.Core.RestApi.IDssEnumerable<global::ValvaTo.Select.Api.Search.BenchmarkSearchResult>> BenchmarkSearchAsync(ResourceLink<BenchmarkSearchResult> nextOrDeltaLink = null, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken), IProgress<HttpAsyncStatus> progress = null)
         {
-            return await Task<IDssEnumerable<BenchmarkSearchResult>>.Factory.StartNew(() => this.Execute(nextOrDeltaLink, SearchContext.Get3));
+            return await Task<IDssEnumerable<BenchmarkSearchResult>>.Factory.StartNew(() => this.Execute(nextOrDeltaLink, SearchContext.GetBenchmarkResults));
         }
         /// <summary>
         /// Loan search selection list fetched with GET and no body. Like the other async members,
