@@ -87,9 +87,9 @@ namespace ValvaTo.Select.Api.Search
                     // Items are written in enumeration order as plain strings; an empty collection
                     // gives an empty array, which is distinct from the null written above.
                     writer.BeginArray();
-                    foreach (string item_3Loc in value.AssetCategoryCodes)
+                    foreach (string item in value.AssetCategoryCodes)
                     {
-                        writer.String(item_3Loc);
+                        writer.String(item);
                     }
                     writer.EndArray();
                 }
@@ -121,9 +121,9 @@ namespace ValvaTo.Select.Api.Search
                 else
                 {
                     writer.BeginArray();
-                    foreach (string item_6Loc in value.CurrencyCodes)
+                    foreach (string item in value.CurrencyCodes)
                     {
-                        writer.String(item_6Loc);
+                        writer.String(item);
                     }
                     writer.EndArray();
                 }
@@ -154,9 +154,9 @@ namespace ValvaTo.Select.Api.Search
                 else
                 {
                     writer.BeginArray();
-                    foreach (string item_9Loc in value.ExchangeCodes)
+                    foreach (string item in value.ExchangeCodes)
                     {
-                        writer.String(item_9Loc);
+                        writer.String(item);
                     }
                     writer.EndArray();
                 }
@@ -186,9 +186,9 @@ namespace ValvaTo.Select.Api.Search
                 else
                 {
                     writer.BeginArray();
-                    foreach (string item_12Loc in value.FileCodes)
+                    foreach (string item in value.FileCodes)
                     {
-                        writer.String(item_12Loc);
+                        writer.String(item);
                     }
                     writer.EndArray();
                 }
@@ -218,9 +218,9 @@ namespace ValvaTo.Select.Api.Search
                 else
                 {
                     writer.BeginArray();
-                    foreach (string item_15Loc in value.FrequenciesOfUpdate)
+                    foreach (string item in value.FrequenciesOfUpdate)
                     {
-                        writer.String(item_15Loc);
+                        writer.String(item);
                     }
                     writer.EndArray();
                 }
@@ -250,9 +250,9 @@ namespace ValvaTo.Select.Api.Search
                 else
                 {
                     writer.BeginArray();
-                    foreach (string item_18Loc in value.LotUnits)
+                    foreach (string item in value.LotUnits)
                     {
-                        writer.String(item_18Loc);
+                        writer.String(item);
                     }
                     writer.EndArray();
                 }
@@ -282,9 +282,9 @@ namespace ValvaTo.Select.Api.Search
                 else
                 {
                     writer.BeginArray();
-                    foreach (string item_21Loc in value.RcsUnderlyingProducts)
+                    foreach (string item in value.RcsUnderlyingProducts)
                     {
-                        writer.String(item_21Loc);
+                        writer.String(item);
                     }
                     writer.EndArray();
                 }
@@ -314,9 +314,9 @@ namespace ValvaTo.Select.Api.Search
                 else
                 {
                     writer.BeginArray();
-                    foreach (string item_24Loc in value.SourceNames)
+                    foreach (string item in value.SourceNames)
                     {
-                        writer.String(item_24Loc);
+                        writer.String(item);
                     }
                     writer.EndArray();
                 }
@@ -346,9 +346,9 @@ namespace ValvaTo.Select.Api.Search
                 else
                 {
                     writer.BeginArray();
-                    foreach (string item_27Loc in value.SourceTypes)
+                    foreach (string item in value.SourceTypes)
                     {
-                        writer.String(item_27Loc);
+                        writer.String(item);
                     }
                     writer.EndArray();
                 }
@@ -378,9 +378,9 @@ namespace ValvaTo.Select.Api.Search
                 else
                 {
                     writer.BeginArray();
-                    foreach (string item_30Loc in value.TrClassificationSchemes)
+                    foreach (string item in value.TrClassificationSchemes)
                     {
-                        writer.String(item_30Loc);
+                        writer.String(item);
                     }
                     writer.EndArray();
                 }
@@ -410,9 +410,9 @@ namespace ValvaTo.Select.Api.Search
                 else
                 {
                     writer.BeginArray();
-                    foreach (string item_33Loc in value.CommoditiesUnderlyingAssets)
+                    foreach (string item in value.CommoditiesUnderlyingAssets)
                     {
-                        writer.String(item_33Loc);
+                        writer.String(item);
                     }
                     writer.EndArray();
                 }
@@ -442,9 +442,9 @@ namespace ValvaTo.Select.Api.Search
                 else
                 {
                     writer.BeginArray();
-                    foreach (string item_36Loc in value.PdpCodes)
+                    foreach (string item in value.PdpCodes)
                     {
-                        writer.String(item_36Loc);
+                        writer.String(item);
                     }
                     writer.EndArray();
                 }
@@ -474,9 +474,9 @@ namespace ValvaTo.Select.Api.Search
                 else
                 {
                     writer.BeginArray();
-                    foreach (string item_39Loc in value.Tags)
+                    foreach (string item in value.Tags)
                     {
-                        writer.String(item_39Loc);
+                        writer.String(item);
                     }
                     writer.EndArray();
                 }
