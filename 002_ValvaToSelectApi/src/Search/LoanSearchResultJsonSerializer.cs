@@ -204,10 +204,9 @@ namespace ValvaTo.Select.Api.Search
                 {
                     base.Value = new LoanSearchResult();
                 }
-                string text1 = name;
                 // The case labels must match the names used by SerializeProperties, or the value
                 // will not round-trip.
-                switch (text1)
+                switch (name)
                 {
                     case "Key":
                     {

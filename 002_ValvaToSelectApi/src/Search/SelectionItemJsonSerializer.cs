@@ -93,8 +93,7 @@ namespace ValvaTo.Select.Api.Search
                 {
                     base.Value = new SelectionItem();
                 }
-                string text1 = name;
-                switch (text1)
+                switch (name)
                 {
                     case "Code":
                     {
