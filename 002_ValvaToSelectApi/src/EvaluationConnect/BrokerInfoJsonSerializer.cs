@@ -78,7 +78,7 @@ namespace ValvaTo.Select.Api.EvaluationConnect
                             System.String __value;
                             // Every contact field goes through ConvertToString, so any primitive
                             // JSON value is accepted and stored as text.
-                            __value = (System.String)(SerializerContext.PrimitiveValueFormatter.ConvertToString(value, null));
+                            __value = SerializerContext.PrimitiveValueFormatter.ConvertToString(value, null);
                             ((Api.EvaluationConnect.BrokerInfo)(Value)).Name = __value;
                             oDataObjectBuilder = this;
                             return true;
@@ -86,7 +86,7 @@ namespace ValvaTo.Select.Api.EvaluationConnect
                     case "Firm":
                     {
                             System.String __value0;
-                            __value0 = (System.String)(SerializerContext.PrimitiveValueFormatter.ConvertToString(value, null));
+                            __value0 = SerializerContext.PrimitiveValueFormatter.ConvertToString(value, null);
                             ((Api.EvaluationConnect.BrokerInfo)(Value)).Firm = __value0;
                             oDataObjectBuilder = this;
                             return true;
@@ -94,7 +94,7 @@ namespace ValvaTo.Select.Api.EvaluationConnect
                     case "EmailAddress":
                     {
                             System.String __value1;
-                            __value1 = (System.String)(SerializerContext.PrimitiveValueFormatter.ConvertToString(value, null));
+                            __value1 = SerializerContext.PrimitiveValueFormatter.ConvertToString(value, null);
                             ((Api.EvaluationConnect.BrokerInfo)(Value)).EmailAddress = __value1;
                             oDataObjectBuilder = this;
                             return true;
@@ -102,7 +102,7 @@ namespace ValvaTo.Select.Api.EvaluationConnect
                     case "PhoneNumber":
                     {
                             System.String __value2;
-                            __value2 = (System.String)(SerializerContext.PrimitiveValueFormatter.ConvertToString(value, null));
+                            __value2 = SerializerContext.PrimitiveValueFormatter.ConvertToString(value, null);
                             ((Api.EvaluationConnect.BrokerInfo)(Value)).PhoneNumber = __value2;
                             oDataObjectBuilder = this;
                             return true;
@@ -110,7 +110,7 @@ namespace ValvaTo.Select.Api.EvaluationConnect
                     case "Note":
                     {
                             System.String __value3;
-                            __value3 = (System.String)(SerializerContext.PrimitiveValueFormatter.ConvertToString(value, null));
+                            __value3 = SerializerContext.PrimitiveValueFormatter.ConvertToString(value, null);
                             ((Api.EvaluationConnect.BrokerInfo)(Value)).Note = __value3;
                             oDataObjectBuilder = this;
                             return true;

@@ -117,7 +117,7 @@ namespace ValvaTo.Select.Api.EvaluationConnect
                             PriceType __value1;
                             // The enum text is turned into PriceType by the shared formatter
                             // rather than by Enum.Parse here.
-                            __value1 = (PriceType)(SerializerContext.PrimitiveValueFormatter.ConvertToEnum<Api.EvaluationConnect.PriceType>(value, null));
+                            __value1 = SerializerContext.PrimitiveValueFormatter.ConvertToEnum<Api.EvaluationConnect.PriceType>(value, null);
                             ((Api.EvaluationConnect.TradeChallengeDetails)(Value)).PriceType = __value1;
                             oDataObjectBuilder = this;
                             return true;
@@ -125,7 +125,7 @@ namespace ValvaTo.Select.Api.EvaluationConnect
                     case "Volume":
                     {
                             int __value2;
-                            __value2 = (int)(SerializerContext.PrimitiveValueFormatter.ConvertToInt32(value, null));
+                            __value2 = SerializerContext.PrimitiveValueFormatter.ConvertToInt32(value, null);
                             ((Api.EvaluationConnect.TradeChallengeDetails)(Value)).Volume = __value2;
                             oDataObjectBuilder = this;
                             return true;

@@ -157,19 +157,19 @@ namespace ValvaTo.Select.Api.EvaluationConnect
 					}
 					case "ChallengedPriceDate":
 					{
-					((EvaluationConnect.TradeChallengeRequest)this.Value).ChallengedPriceDate = (System.DateTimeOffset)this.SerializerContext.PrimitiveValueFormatter.ConvertToDateTimeOffset(value);
+					((EvaluationConnect.TradeChallengeRequest)this.Value).ChallengedPriceDate = this.SerializerContext.PrimitiveValueFormatter.ConvertToDateTimeOffset(value);
 					oDataObjectBuilder = this;
 					return true;
 					}
 					case "ChallengedPriceRun":
 					{
-					((EvaluationConnect.TradeChallengeRequest)this.Value).ChallengedPriceRun = (PricingRun)this.SerializerContext.PrimitiveValueFormatter.ConvertToEnum<PricingRun>(value);
+					((EvaluationConnect.TradeChallengeRequest)this.Value).ChallengedPriceRun = this.SerializerContext.PrimitiveValueFormatter.ConvertToEnum<PricingRun>(value);
 					oDataObjectBuilder = this;
 					return true;
 					}
 					case "OpeningComment":
 					{
-					((EvaluationConnect.TradeChallengeRequest)this.Value).OpeningComment = (System.String)this.SerializerContext.PrimitiveValueFormatter.ConvertToString(value);
+					((EvaluationConnect.TradeChallengeRequest)this.Value).OpeningComment = this.SerializerContext.PrimitiveValueFormatter.ConvertToString(value);
 					oDataObjectBuilder = this;
 					return true;
 					}
@@ -181,7 +181,7 @@ namespace ValvaTo.Select.Api.EvaluationConnect
 					}
 					case "ExcludeFromStatisticReport":
 					{
-					((EvaluationConnect.TradeChallengeRequest)this.Value).ExcludeFromStatisticReport = (System.Boolean)this.SerializerContext.PrimitiveValueFormatter.ConvertToBoolean(value);
+					((EvaluationConnect.TradeChallengeRequest)this.Value).ExcludeFromStatisticReport = this.SerializerContext.PrimitiveValueFormatter.ConvertToBoolean(value);
 					oDataObjectBuilder = this;
 					return true;
 					}
@@ -193,7 +193,7 @@ namespace ValvaTo.Select.Api.EvaluationConnect
 					}
 					case "ChallengedPriceType":
 					{
-					((EvaluationConnect.TradeChallengeRequest)this.Value).ChallengedPriceType = (System.Nullable<PriceType>)this.SerializerContext.PrimitiveValueFormatter.ConvertToEnum<Nullable<PriceType>>(value);
+					((EvaluationConnect.TradeChallengeRequest)this.Value).ChallengedPriceType = this.SerializerContext.PrimitiveValueFormatter.ConvertToEnum<Nullable<PriceType>>(value);
 					oDataObjectBuilder = this;
 					return true;
 					}
@@ -211,7 +211,7 @@ namespace ValvaTo.Select.Api.EvaluationConnect
 					}
 					case "PriceType":
 					{
-					((EvaluationConnect.TradeChallengeRequest)this.Value).PriceType = (PriceType)this.SerializerContext.PrimitiveValueFormatter.ConvertToEnum<PriceType>(value);
+					((EvaluationConnect.TradeChallengeRequest)this.Value).PriceType = this.SerializerContext.PrimitiveValueFormatter.ConvertToEnum<PriceType>(value);
 					oDataObjectBuilder = this;
 					return true;
 					}

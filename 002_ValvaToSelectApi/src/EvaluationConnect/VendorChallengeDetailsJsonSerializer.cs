@@ -145,7 +145,7 @@ namespace ValvaTo.Select.Api.EvaluationConnect
                     case "VendorName":
                     {
                             System.String __value;
-                            __value = (System.String)(SerializerContext.PrimitiveValueFormatter.ConvertToString(value, null));
+                            __value = SerializerContext.PrimitiveValueFormatter.ConvertToString(value, null);
                             ((Api.EvaluationConnect.VendorChallengeDetails)(Value)).VendorName = __value;
                             oDataObjectBuilder = this;
                             return true;
@@ -165,7 +165,7 @@ namespace ValvaTo.Select.Api.EvaluationConnect
                             PriceType __value1;
                             // The first PriceType is converted to the plain enum, while the second
                             // and third are converted to nullable enums so they can stay unset.
-                            __value1 = (PriceType)(SerializerContext.PrimitiveValueFormatter.ConvertToEnum<Api.EvaluationConnect.PriceType>(value, null));
+                            __value1 = SerializerContext.PrimitiveValueFormatter.ConvertToEnum<Api.EvaluationConnect.PriceType>(value, null);
                             ((Api.EvaluationConnect.VendorChallengeDetails)(Value)).PriceType = __value1;
                             oDataObjectBuilder = this;
                             return true;
@@ -173,7 +173,7 @@ namespace ValvaTo.Select.Api.EvaluationConnect
                     case "VendorName2":
                     {
                             System.String __value2;
-                            __value2 = (System.String)(SerializerContext.PrimitiveValueFormatter.ConvertToString(value, null));
+                            __value2 = SerializerContext.PrimitiveValueFormatter.ConvertToString(value, null);
                             ((Api.EvaluationConnect.VendorChallengeDetails)(Value)).VendorName2 = __value2;
                             oDataObjectBuilder = this;
                             return true;
@@ -191,7 +191,7 @@ namespace ValvaTo.Select.Api.EvaluationConnect
                             Nullable<PriceType> __value4;
                             // Using the nullable target type lets a JSON null leave PriceType2
                             // empty instead of forcing a default value.
-                            __value4 = (Nullable<PriceType>)(SerializerContext.PrimitiveValueFormatter.ConvertToEnum<Nullable<Api.EvaluationConnect.PriceType>>(value, null));
+                            __value4 = SerializerContext.PrimitiveValueFormatter.ConvertToEnum<Nullable<Api.EvaluationConnect.PriceType>>(value, null);
                             ((Api.EvaluationConnect.VendorChallengeDetails)(Value)).PriceType2 = __value4;
                             oDataObjectBuilder = this;
                             return true;
@@ -199,7 +199,7 @@ namespace ValvaTo.Select.Api.EvaluationConnect
                     case "VendorName3":
                     {
                             System.String __value5;
-                            __value5 = (System.String)(SerializerContext.PrimitiveValueFormatter.ConvertToString(value, null));
+                            __value5 = SerializerContext.PrimitiveValueFormatter.ConvertToString(value, null);
                             ((Api.EvaluationConnect.VendorChallengeDetails)(Value)).VendorName3 = __value5;
                             oDataObjectBuilder = this;
                             return true;
@@ -215,7 +215,7 @@ namespace ValvaTo.Select.Api.EvaluationConnect
                     case "PriceType3":
                     {
                             Nullable<PriceType> __value7;
-                            __value7 = (Nullable<PriceType>)(SerializerContext.PrimitiveValueFormatter.ConvertToEnum<Nullable<Api.EvaluationConnect.PriceType>>(value, null));
+                            __value7 = SerializerContext.PrimitiveValueFormatter.ConvertToEnum<Nullable<Api.EvaluationConnect.PriceType>>(value, null);
                             ((Api.EvaluationConnect.VendorChallengeDetails)(Value)).PriceType3 = __value7;
                             oDataObjectBuilder = this;
                             return true;
