@@ -710,10 +710,10 @@ namespace ValvaTo.Select.Stubs
                 var already = existing.FirstOrDefault(i => OData.Text(i, kind.TargetKey) == OData.Text(v, "Key"));
                 if (already != null && !keepDuplicates)
                 {
-                    var of = (JsonObject)v.DeepClone();
-                    of["Identifier"] = OData.Text(already, "Identifier");
-                    of["IdentifierType"] = OData.Text(already, "IdentifierType");
-                    duplicates.Add(new JsonObject { ["Duplicate"] = v.DeepClone(), ["DuplicateOf"] = of });
+                    var duplicateOf = (JsonObject)v.DeepClone();
+                    duplicateOf["Identifier"] = OData.Text(already, "Identifier");
+                    duplicateOf["IdentifierType"] = OData.Text(already, "IdentifierType");
+                    duplicates.Add(new JsonObject { ["Duplicate"] = v.DeepClone(), ["DuplicateOf"] = duplicateOf });
                     continue;
                 }
                 var item = new JsonObject
