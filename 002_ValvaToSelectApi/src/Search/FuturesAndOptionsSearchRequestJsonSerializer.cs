@@ -30,12 +30,12 @@ namespace ValvaTo.Select.Api.Search
         //     $select option
         protected override void SerializeProperties(FuturesAndOptionsSearchRequest value, IODataWriter writer, ITypeSerializerContext serializerContext, ValvaTo.Select.Core.RestApi.SelectExpand.ISelectExpandAdapter selection)
         {
-            // For a full write check stays null and every property is written. For a patch only
-            // the properties reported by HasPropertyChanged are written, so unchanged fields are
-            // left out of the body.
-            var check = serializerContext.IsPatch ? value : null;
+            // For a full write changeTracking stays null and every property is written. For a
+            // patch only the properties reported by HasPropertyChanged are written, so unchanged
+            // fields are left out of the body.
+            var changeTracking = serializerContext.IsPatch ? value : null;
 
-            if (check == null || check.HasPropertyChanged("FuturesAndOptionsType"))
+            if (changeTracking == null || changeTracking.HasPropertyChanged("FuturesAndOptionsType"))
             {
                 // A null nullable enum is written only when SerializeDefaultEnums is set. ToString
                 // on a null Nullable gives an empty string, so the property then goes out as an
@@ -53,7 +53,7 @@ namespace ValvaTo.Select.Api.Search
                 }
             }
 
-            if (check == null || check.HasPropertyChanged("PutCall"))
+            if (changeTracking == null || changeTracking.HasPropertyChanged("PutCall"))
             {
                 if (value.PutCall == null)
                 {
@@ -68,7 +68,7 @@ namespace ValvaTo.Select.Api.Search
                 }
             }
 
-            if (check == null || check.HasPropertyChanged("FileCodes"))
+            if (changeTracking == null || changeTracking.HasPropertyChanged("FileCodes"))
             {
                 // Unlike the enums, collections always emit the property name. A null collection
                 // becomes JSON null rather than being omitted, while an empty one becomes an empty
@@ -90,7 +90,7 @@ namespace ValvaTo.Select.Api.Search
                 }
             }
 
-            if (check == null || check.HasPropertyChanged("Tags"))
+            if (changeTracking == null || changeTracking.HasPropertyChanged("Tags"))
             {
                 writer.NamedProperty("Tags");
                 if (value.Tags == null)
@@ -109,14 +109,14 @@ namespace ValvaTo.Select.Api.Search
                 }
             }
 
-            if (check == null || check.HasPropertyChanged("UnderlyingRic"))
+            if (changeTracking == null || changeTracking.HasPropertyChanged("UnderlyingRic"))
             {
                 // Strings are passed straight to NamedString with no null check here. Whatever
                 // NamedString does with null decides the output.
                 writer.NamedString("UnderlyingRic", value.UnderlyingRic);
             }
 
-            if (check == null || check.HasPropertyChanged("ExerciseStyle"))
+            if (changeTracking == null || changeTracking.HasPropertyChanged("ExerciseStyle"))
             {
                 if (value.ExerciseStyle == null)
                 {
@@ -131,7 +131,7 @@ namespace ValvaTo.Select.Api.Search
                 }
             }
 
-            if (check == null || check.HasPropertyChanged("CurrencyCodes"))
+            if (changeTracking == null || changeTracking.HasPropertyChanged("CurrencyCodes"))
             {
                 writer.NamedProperty("CurrencyCodes");
                 if (value.CurrencyCodes == null)
@@ -150,12 +150,12 @@ namespace ValvaTo.Select.Api.Search
                 }
             }
 
-            if (check == null || check.HasPropertyChanged("Description"))
+            if (changeTracking == null || changeTracking.HasPropertyChanged("Description"))
             {
                 writer.NamedString("Description", value.Description);
             }
 
-            if (check == null || check.HasPropertyChanged("ExchangeCodes"))
+            if (changeTracking == null || changeTracking.HasPropertyChanged("ExchangeCodes"))
             {
                 writer.NamedProperty("ExchangeCodes");
                 if (value.ExchangeCodes == null)
@@ -174,7 +174,7 @@ namespace ValvaTo.Select.Api.Search
                 }
             }
 
-            if (check == null || check.HasPropertyChanged("StrikePrice"))
+            if (changeTracking == null || changeTracking.HasPropertyChanged("StrikePrice"))
             {
                 // The serializer is chosen by the runtime type when a value is present, so a
                 // subclass of NumericComparison gets its own serializer. When StrikePrice is null
@@ -183,14 +183,14 @@ namespace ValvaTo.Select.Api.Search
                 serializerContext.TypeSerializerFactory.GetSerializer(value.StrikePrice != null ? value.StrikePrice.GetType() : typeof(NumericComparison), "json", false).Serialize(serializerContext, value.StrikePrice, writer, typeof(NumericComparison), null);
             }
 
-            if (check == null || check.HasPropertyChanged("ExpirationDate"))
+            if (changeTracking == null || changeTracking.HasPropertyChanged("ExpirationDate"))
             {
                 writer.NamedProperty("ExpirationDate");
                 // Same rule as StrikePrice: runtime type when set, DateComparison when null.
                 serializerContext.TypeSerializerFactory.GetSerializer(value.ExpirationDate != null ? value.ExpirationDate.GetType() : typeof(DateComparison), "json", false).Serialize(serializerContext, value.ExpirationDate, writer, typeof(DateComparison), null);
             }
 
-            if (check == null || check.HasPropertyChanged("AssetStatus"))
+            if (changeTracking == null || changeTracking.HasPropertyChanged("AssetStatus"))
             {
                 if (value.AssetStatus == null)
                 {
@@ -205,7 +205,7 @@ namespace ValvaTo.Select.Api.Search
                 }
             }
 
-            if (check == null || check.HasPropertyChanged("IdentifierType"))
+            if (changeTracking == null || changeTracking.HasPropertyChanged("IdentifierType"))
             {
                 // IdentifierType is a non-nullable enum, so its "unset" case is the zero value
                 // rather than null. Zero is written only under SerializeDefaultEnums, and every
@@ -223,12 +223,12 @@ namespace ValvaTo.Select.Api.Search
                 }
             }
 
-            if (check == null || check.HasPropertyChanged("Identifier"))
+            if (changeTracking == null || changeTracking.HasPropertyChanged("Identifier"))
             {
                 writer.NamedString("Identifier", value.Identifier);
             }
 
-            if (check == null || check.HasPropertyChanged("PreferredIdentifierType"))
+            if (changeTracking == null || changeTracking.HasPropertyChanged("PreferredIdentifierType"))
             {
                 // Same zero-means-default rule as IdentifierType.
                 if (value.PreferredIdentifierType == 0)

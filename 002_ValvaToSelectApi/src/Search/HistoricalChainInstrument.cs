@@ -58,17 +58,17 @@ namespace ValvaTo.Select.Api.Search
     {
         protected override void SerializeProperties(HistoricalChainInstrument value, IODataWriter writer, ITypeSerializerContext serializerContext, ISelectExpandAdapter selection)
         {
-            IDssChangeTracking oDataBase = (serializerContext.IsPatch) ? value : null;
+            IDssChangeTracking changeTracking = (serializerContext.IsPatch) ? value : null;
 
-            if (oDataBase == null || oDataBase.HasPropertyChanged("Key"))
+            if (changeTracking == null || changeTracking.HasPropertyChanged("Key"))
             {
                 writer.NamedString("Key", value.Key);
             }
-            if (oDataBase == null || oDataBase.HasPropertyChanged("Description"))
+            if (changeTracking == null || changeTracking.HasPropertyChanged("Description"))
             {
                 writer.NamedString("Description", value.Description);
             }
-            if (oDataBase == null || oDataBase.HasPropertyChanged("InstrumentType"))
+            if (changeTracking == null || changeTracking.HasPropertyChanged("InstrumentType"))
             {
                 if (value.InstrumentType == default(ValvaTo.Select.Api.Content.InstrumentType))
                 {
@@ -79,7 +79,7 @@ namespace ValvaTo.Select.Api.Search
                     writer.NamedString("InstrumentType", value.InstrumentType.ToString());
                 }
             }
-            if (oDataBase == null || oDataBase.HasPropertyChanged("Status"))
+            if (changeTracking == null || changeTracking.HasPropertyChanged("Status"))
             {
                 if (value.Status == default(ValvaTo.Select.Api.Content.ValidityStatus))
                 {
@@ -90,15 +90,15 @@ namespace ValvaTo.Select.Api.Search
                     writer.NamedString("Status", value.Status.ToString());
                 }
             }
-            if (oDataBase == null || oDataBase.HasPropertyChanged("Source"))
+            if (changeTracking == null || changeTracking.HasPropertyChanged("Source"))
             {
                 writer.NamedString("Source", value.Source);
             }
-            if (oDataBase == null || oDataBase.HasPropertyChanged("Identifier"))
+            if (changeTracking == null || changeTracking.HasPropertyChanged("Identifier"))
             {
                 writer.NamedString("Identifier", value.Identifier);
             }
-            if (oDataBase == null || oDataBase.HasPropertyChanged("IdentifierType"))
+            if (changeTracking == null || changeTracking.HasPropertyChanged("IdentifierType"))
             {
                 if (value.IdentifierType == default(ValvaTo.Select.Api.Content.IdentifierType))
                 {
@@ -109,32 +109,32 @@ namespace ValvaTo.Select.Api.Search
                     writer.NamedString("IdentifierType", value.IdentifierType.ToString());
                 }
             }
-            if (oDataBase == null || oDataBase.HasPropertyChanged("UserDefinedIdentifier"))
+            if (changeTracking == null || changeTracking.HasPropertyChanged("UserDefinedIdentifier"))
             {
                 writer.NamedString("UserDefinedIdentifier", value.UserDefinedIdentifier);
             }
-            if (oDataBase == null || oDataBase.HasPropertyChanged("UserDefinedIdentifier2"))
+            if (changeTracking == null || changeTracking.HasPropertyChanged("UserDefinedIdentifier2"))
             {
                 writer.NamedString("UserDefinedIdentifier2", value.UserDefinedIdentifier2);
             }
-            if (oDataBase == null || oDataBase.HasPropertyChanged("UserDefinedIdentifier3"))
+            if (changeTracking == null || changeTracking.HasPropertyChanged("UserDefinedIdentifier3"))
             {
                 writer.NamedString("UserDefinedIdentifier3", value.UserDefinedIdentifier3);
             }
-            if (oDataBase == null || oDataBase.HasPropertyChanged("UserDefinedIdentifier4"))
+            if (changeTracking == null || changeTracking.HasPropertyChanged("UserDefinedIdentifier4"))
             {
                 writer.NamedString("UserDefinedIdentifier4", value.UserDefinedIdentifier4);
             }
-            if (oDataBase == null || oDataBase.HasPropertyChanged("UserDefinedIdentifier5"))
+            if (changeTracking == null || changeTracking.HasPropertyChanged("UserDefinedIdentifier5"))
             {
                 writer.NamedString("UserDefinedIdentifier5", value.UserDefinedIdentifier5);
             }
-            if (oDataBase == null || oDataBase.HasPropertyChanged("UserDefinedIdentifier6"))
+            if (changeTracking == null || changeTracking.HasPropertyChanged("UserDefinedIdentifier6"))
             {
                 writer.NamedString("UserDefinedIdentifier6", value.UserDefinedIdentifier6);
             }
 
-            if (oDataBase == null || oDataBase.HasPropertyChanged("Constituents"))
+            if (changeTracking == null || changeTracking.HasPropertyChanged("Constituents"))
             {
                 writer.NamedProperty("Constituents");
 

@@ -62,9 +62,9 @@ namespace ValvaTo.Select.Api.Search
     {
         protected override void SerializeProperties(HistoricalChainResolutionRequest value, IODataWriter writer, ITypeSerializerContext serializerContext, ISelectExpandAdapter selection)
         {
-            IDssChangeTracking oDataBase = (serializerContext.IsPatch) ? value : null;
+            IDssChangeTracking changeTracking = (serializerContext.IsPatch) ? value : null;
 
-            if (oDataBase == null || oDataBase.HasPropertyChanged("ChainRics"))
+            if (changeTracking == null || changeTracking.HasPropertyChanged("ChainRics"))
             {
                 writer.NamedProperty("ChainRics");
 
@@ -83,7 +83,7 @@ namespace ValvaTo.Select.Api.Search
                 }
             }
 
-            if (oDataBase == null || oDataBase.HasPropertyChanged("Range"))
+            if (changeTracking == null || changeTracking.HasPropertyChanged("Range"))
             {
                 writer.NamedProperty("Range");
                 serializerContext.TypeSerializerFactory

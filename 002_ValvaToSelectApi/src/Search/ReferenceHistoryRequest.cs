@@ -80,9 +80,9 @@ namespace ValvaTo.Select.Api.Search
     {
         protected override void SerializeProperties(ReferenceHistoryRequest value, IODataWriter writer, ITypeSerializerContext serializerContext, ISelectExpandAdapter selection)
         {
-            IDssChangeTracking oDataBase = (serializerContext.IsPatch) ? value : null;
+            IDssChangeTracking changeTracking = (serializerContext.IsPatch) ? value : null;
 
-            if (oDataBase == null || oDataBase.HasPropertyChanged("Rics"))
+            if (changeTracking == null || changeTracking.HasPropertyChanged("Rics"))
             {
                 writer.NamedProperty("Rics");
 
@@ -101,14 +101,14 @@ namespace ValvaTo.Select.Api.Search
                 }
             }
 
-            if (oDataBase == null || oDataBase.HasPropertyChanged("Range"))
+            if (changeTracking == null || changeTracking.HasPropertyChanged("Range"))
             {
                 writer.NamedProperty("Range");
                 serializerContext.TypeSerializerFactory
                     .GetSerializer((value.Range == null) ? typeof(DateTimeRange) : value.Range.GetType(), "json", false)
                     .Serialize(serializerContext, value.Range, writer, typeof(DateTimeRange), null, false);
             }
-            if (oDataBase == null || oDataBase.HasPropertyChanged("ResultsBy"))
+            if (changeTracking == null || changeTracking.HasPropertyChanged("ResultsBy"))
             {
                 if (value.ResultsBy == default(ValvaTo.Select.Api.Search.HistoricalResultsBy))
                 {

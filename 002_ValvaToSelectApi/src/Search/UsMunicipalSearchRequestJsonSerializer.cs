@@ -29,8 +29,8 @@ namespace ValvaTo.Select.Api.Search
             // In a patch only properties the instance reports as changed are written; when the
             // context is not a patch, or the value does not implement IDssChangeTracking, every
             // property is written.
-            var changedProperties = (serializerContext.IsPatch) ? value as IDssChangeTracking : null;
-            if (changedProperties == null || changedProperties.HasPropertyChanged("AssetStatuses"))
+            var changeTracking = (serializerContext.IsPatch) ? value as IDssChangeTracking : null;
+            if (changeTracking == null || changeTracking.HasPropertyChanged("AssetStatuses"))
             {
                 // The property name is written before the null check, so a null collection goes
                 // out as an explicit JSON null rather than being omitted.
@@ -53,7 +53,7 @@ namespace ValvaTo.Select.Api.Search
                 }
             }
             
-            if (changedProperties == null || changedProperties.HasPropertyChanged("CouponRate"))
+            if (changeTracking == null || changeTracking.HasPropertyChanged("CouponRate"))
             {
                 writer.NamedProperty("CouponRate");
 
@@ -65,29 +65,29 @@ namespace ValvaTo.Select.Api.Search
                     .Serialize(serializerContext, value.CouponRate, writer, typeof (NumericComparison), null, false);
             }
 
-            if (changedProperties == null || changedProperties.HasPropertyChanged("Callable"))
+            if (changeTracking == null || changeTracking.HasPropertyChanged("Callable"))
             {
                 // Booleans are always written when selected, including false, since there is no
                 // default-skipping rule for them.
                 writer.NamedBoolean("Callable", value.Callable);
             }
 
-            if (changedProperties == null || changedProperties.HasPropertyChanged("Putable"))
+            if (changeTracking == null || changeTracking.HasPropertyChanged("Putable"))
             {
                 writer.NamedBoolean("Putable", value.Putable);
             }
 
-            if (changedProperties == null || changedProperties.HasPropertyChanged("Sinkable"))
+            if (changeTracking == null || changeTracking.HasPropertyChanged("Sinkable"))
             {
                 writer.NamedBoolean("Sinkable", value.Sinkable);
             }
 
-            if (changedProperties == null || changedProperties.HasPropertyChanged("IssuerDescription"))
+            if (changeTracking == null || changeTracking.HasPropertyChanged("IssuerDescription"))
             {
                 writer.NamedString("IssuerDescription", value.IssuerDescription);
             }
             
-            if (changedProperties == null || changedProperties.HasPropertyChanged("MaturityDate"))
+            if (changeTracking == null || changeTracking.HasPropertyChanged("MaturityDate"))
             {
                 writer.NamedProperty("MaturityDate");
 
@@ -98,7 +98,7 @@ namespace ValvaTo.Select.Api.Search
                     .Serialize(serializerContext, value.MaturityDate, writer, typeof (DateComparison), null, false);
             }
             
-            if (changedProperties == null || changedProperties.HasPropertyChanged("MoodyRatingsCodes"))
+            if (changeTracking == null || changeTracking.HasPropertyChanged("MoodyRatingsCodes"))
             {
                 // A null list is written as JSON null and an empty list as an empty array, so the
                 // two stay distinct on the server.
@@ -119,7 +119,7 @@ namespace ValvaTo.Select.Api.Search
                 }
             }
 
-            if (changedProperties == null || changedProperties.HasPropertyChanged("StandardPoorsRatingsCodes"))
+            if (changeTracking == null || changeTracking.HasPropertyChanged("StandardPoorsRatingsCodes"))
             {
                 writer.NamedProperty("StandardPoorsRatingsCodes");
 
@@ -138,12 +138,12 @@ namespace ValvaTo.Select.Api.Search
                 }
             }
 
-            if (changedProperties == null || changedProperties.HasPropertyChanged("StateCode"))
+            if (changeTracking == null || changeTracking.HasPropertyChanged("StateCode"))
             {
                 writer.NamedString("StateCode", value.StateCode);
             }
 
-            if (changedProperties == null || changedProperties.HasPropertyChanged("IdentifierType"))
+            if (changeTracking == null || changeTracking.HasPropertyChanged("IdentifierType"))
             {
                 // The default IdentifierType value is left out entirely unless the options ask for
                 // default enums, so the server sees no property rather than an explicit default;
@@ -158,12 +158,12 @@ namespace ValvaTo.Select.Api.Search
                 }
             }
 
-            if (changedProperties == null || changedProperties.HasPropertyChanged("Identifier"))
+            if (changeTracking == null || changeTracking.HasPropertyChanged("Identifier"))
             {
                 writer.NamedString("Identifier", value.Identifier);
             }
 
-            if (changedProperties == null || changedProperties.HasPropertyChanged("PreferredIdentifierType"))
+            if (changeTracking == null || changeTracking.HasPropertyChanged("PreferredIdentifierType"))
             {
                 // Same rule as IdentifierType: a changed PreferredIdentifierType equal to the
                 // default is omitted unless SerializeDefaultEnums is set.

@@ -20,10 +20,10 @@ namespace ValvaTo.Select.Api.Search
             // Change tracking applies only when the context is a patch and the value implements
             // IDssChangeTracking. Otherwise this stays null and every property is written, so a
             // plain POST always carries the whole request.
-            var changedValueSet = serializerContext.IsPatch ? value as global::ValvaTo.Select.Core.RestApi.Domain.IDssChangeTracking : null;
+            var changeTracking = serializerContext.IsPatch ? value as global::ValvaTo.Select.Core.RestApi.Domain.IDssChangeTracking : null;
             // In a patch only properties reported as changed are sent. A property left out is
             // therefore left unchanged on the service side, not cleared.
-            if (changedValueSet is null || changedValueSet.HasPropertyChanged("SubTypeCodes"))
+            if (changeTracking is null || changeTracking.HasPropertyChanged("SubTypeCodes"))
             {
                 writer.NamedProperty("SubTypeCodes");
                 // A null list is sent as an explicit null and not skipped, so in a patch a
@@ -45,7 +45,7 @@ namespace ValvaTo.Select.Api.Search
                     writer.EndArray();
                 }
             }
-            if (changedValueSet is null || changedValueSet.HasPropertyChanged("AssetCategoryCodes"))
+            if (changeTracking is null || changeTracking.HasPropertyChanged("AssetCategoryCodes"))
             {
                 writer.NamedProperty("AssetCategoryCodes");
                 if (value.AssetCategoryCodes is null)
@@ -62,13 +62,13 @@ namespace ValvaTo.Select.Api.Search
                     writer.EndArray();
                 }
             }
-            if (changedValueSet is null || changedValueSet.HasPropertyChanged("CompanyName"))
+            if (changeTracking is null || changeTracking.HasPropertyChanged("CompanyName"))
             {
                 // Strings are passed straight to NamedString, so how a null is written is decided
                 // by the writer.
                 writer.NamedString("CompanyName", value.CompanyName);
             }
-            if (changedValueSet is null || changedValueSet.HasPropertyChanged("CurrencyCodes"))
+            if (changeTracking is null || changeTracking.HasPropertyChanged("CurrencyCodes"))
             {
                 writer.NamedProperty("CurrencyCodes");
                 if (value.CurrencyCodes is null)
@@ -85,11 +85,11 @@ namespace ValvaTo.Select.Api.Search
                     writer.EndArray();
                 }
             }
-            if (changedValueSet is null || changedValueSet.HasPropertyChanged("Description"))
+            if (changeTracking is null || changeTracking.HasPropertyChanged("Description"))
             {
                 writer.NamedString("Description", value.Description);
             }
-            if (changedValueSet is null || changedValueSet.HasPropertyChanged("DomicileCodes"))
+            if (changeTracking is null || changeTracking.HasPropertyChanged("DomicileCodes"))
             {
                 writer.NamedProperty("DomicileCodes");
                 if (value.DomicileCodes is null)
@@ -106,7 +106,7 @@ namespace ValvaTo.Select.Api.Search
                     writer.EndArray();
                 }
             }
-            if (changedValueSet is null || changedValueSet.HasPropertyChanged("FairValueIndicator"))
+            if (changeTracking is null || changeTracking.HasPropertyChanged("FairValueIndicator"))
             {
                 // A null nullable enum is left out entirely unless SerializeDefaultEnums is set.
                 // In that case it is written using ToString of an empty Nullable, so a
@@ -125,7 +125,7 @@ namespace ValvaTo.Select.Api.Search
                     writer.NamedString("FairValueIndicator", value.FairValueIndicator.ToString());
                 }
             }
-            if (changedValueSet is null || changedValueSet.HasPropertyChanged("ExchangeCodes"))
+            if (changeTracking is null || changeTracking.HasPropertyChanged("ExchangeCodes"))
             {
                 writer.NamedProperty("ExchangeCodes");
                 if (value.ExchangeCodes is null)
@@ -142,7 +142,7 @@ namespace ValvaTo.Select.Api.Search
                     writer.EndArray();
                 }
             }
-            if (changedValueSet is null || changedValueSet.HasPropertyChanged("GicsCodes"))
+            if (changeTracking is null || changeTracking.HasPropertyChanged("GicsCodes"))
             {
                 writer.NamedProperty("GicsCodes");
                 if (value.GicsCodes is null)
@@ -159,7 +159,7 @@ namespace ValvaTo.Select.Api.Search
                     writer.EndArray();
                 }
             }
-            if (changedValueSet is null || changedValueSet.HasPropertyChanged("FileCodes"))
+            if (changeTracking is null || changeTracking.HasPropertyChanged("FileCodes"))
             {
                 writer.NamedProperty("FileCodes");
                 if (value.FileCodes is null)
@@ -176,7 +176,7 @@ namespace ValvaTo.Select.Api.Search
                     writer.EndArray();
                 }
             }
-            if (changedValueSet is null || changedValueSet.HasPropertyChanged("Tags"))
+            if (changeTracking is null || changeTracking.HasPropertyChanged("Tags"))
             {
                 writer.NamedProperty("Tags");
                 if (value.Tags is null)
@@ -193,11 +193,11 @@ namespace ValvaTo.Select.Api.Search
                     writer.EndArray();
                 }
             }
-            if (changedValueSet is null || changedValueSet.HasPropertyChanged("OrgId"))
+            if (changeTracking is null || changeTracking.HasPropertyChanged("OrgId"))
             {
                 writer.NamedString("OrgId", value.OrgId);
             }
-            if (changedValueSet is null || changedValueSet.HasPropertyChanged("AssetStatus"))
+            if (changeTracking is null || changeTracking.HasPropertyChanged("AssetStatus"))
             {
                 // Follows the same rule as FairValueIndicator: a null status is written only when
                 // SerializeDefaultEnums is set.
@@ -213,11 +213,11 @@ namespace ValvaTo.Select.Api.Search
                     writer.NamedString("AssetStatus", value.AssetStatus.ToString());
                 }
             }
-            if (changedValueSet is null || changedValueSet.HasPropertyChanged("Ticker"))
+            if (changeTracking is null || changeTracking.HasPropertyChanged("Ticker"))
             {
                 writer.NamedString("Ticker", value.Ticker);
             }
-            if (changedValueSet is null || changedValueSet.HasPropertyChanged("IdentifierType"))
+            if (changeTracking is null || changeTracking.HasPropertyChanged("IdentifierType"))
             {
                 // IdentifierType is not nullable, so the member NONE acts as "not set". It
                 // is left out unless SerializeDefaultEnums is set, which keeps an unset type from
@@ -234,11 +234,11 @@ namespace ValvaTo.Select.Api.Search
                     writer.NamedString("IdentifierType", value.IdentifierType.ToString());
                 }
             }
-            if (changedValueSet is null || changedValueSet.HasPropertyChanged("Identifier"))
+            if (changeTracking is null || changeTracking.HasPropertyChanged("Identifier"))
             {
                 writer.NamedString("Identifier", value.Identifier);
             }
-            if (changedValueSet is null || changedValueSet.HasPropertyChanged("PreferredIdentifierType"))
+            if (changeTracking is null || changeTracking.HasPropertyChanged("PreferredIdentifierType"))
             {
                 // Uses the same NONE-means-unset rule as IdentifierType.
                 if (value.PreferredIdentifierType == global::ValvaTo.Select.Api.Content.IdentifierType.NONE)

@@ -8,20 +8,20 @@ namespace ValvaTo.Select.Api.Search
     {
         protected override void SerializeProperties(EntitySearchRequest value, ValvaTo.Select.Core.RestApi.Serializers.Json.Writer.IODataWriter writer, ValvaTo.Select.Core.RestApi.Serializers.ITypeSerializerContext serializerContext, ValvaTo.Select.Core.RestApi.SelectExpand.ISelectExpandAdapter selection)
         {
-            // A non-null VisitedChanges means this is a patch, and then only properties the change
+            // A non-null changeTracking means this is a patch, and then only properties the change
             // tracker reports as changed are written. For a full write every property is emitted.
-            // If the value is not a patch, VisitedChanges stays null and the per-property checks
+            // If the value is not a patch, changeTracking stays null and the per-property checks
             // below all pass.
-            ValvaTo.Select.Core.RestApi.Domain.IDssChangeTracking VisitedChanges = serializerContext.IsPatch ? value : null;
-            if (VisitedChanges == null || VisitedChanges.HasPropertyChanged("Name"))
+            ValvaTo.Select.Core.RestApi.Domain.IDssChangeTracking changeTracking = serializerContext.IsPatch ? value : null;
+            if (changeTracking == null || changeTracking.HasPropertyChanged("Name"))
             {
                 writer.NamedString("Name", value.Name);
             }
-            if (VisitedChanges == null || VisitedChanges.HasPropertyChanged("OfficialNameOnly"))
+            if (changeTracking == null || changeTracking.HasPropertyChanged("OfficialNameOnly"))
             {
                 writer.NamedBoolean("OfficialNameOnly", value.OfficialNameOnly);
             }
-            if (VisitedChanges == null || VisitedChanges.HasPropertyChanged("DomicileCodes"))
+            if (changeTracking == null || changeTracking.HasPropertyChanged("DomicileCodes"))
             {
                 writer.NamedProperty("DomicileCodes");
                 // A null collection is written as an explicit JSON null instead of being omitted,
@@ -43,7 +43,7 @@ namespace ValvaTo.Select.Api.Search
                 }
             }
 
-            if (VisitedChanges == null || VisitedChanges.HasPropertyChanged("CountryOfIncorporationCodes"))
+            if (changeTracking == null || changeTracking.HasPropertyChanged("CountryOfIncorporationCodes"))
             {
                 writer.NamedProperty("CountryOfIncorporationCodes");
                 // A null collection becomes JSON null and an empty one becomes []; the same rule
@@ -64,7 +64,7 @@ namespace ValvaTo.Select.Api.Search
                 }
             }
 
-            if (VisitedChanges == null || VisitedChanges.HasPropertyChanged("TrBusinessClassificationCodes"))
+            if (changeTracking == null || changeTracking.HasPropertyChanged("TrBusinessClassificationCodes"))
             {
                 writer.NamedProperty("TrBusinessClassificationCodes");
                 // Null and empty are kept distinct here as well: null is written as JSON null, an
@@ -85,27 +85,27 @@ namespace ValvaTo.Select.Api.Search
                 }
             }
 
-            if (VisitedChanges == null || VisitedChanges.HasPropertyChanged("VerifiedOnly"))
+            if (changeTracking == null || changeTracking.HasPropertyChanged("VerifiedOnly"))
             {
                 writer.NamedBoolean("VerifiedOnly", value.VerifiedOnly);
             }
-            if (VisitedChanges == null || VisitedChanges.HasPropertyChanged("RegulatedOnly"))
+            if (changeTracking == null || changeTracking.HasPropertyChanged("RegulatedOnly"))
             {
                 writer.NamedBoolean("RegulatedOnly", value.RegulatedOnly);
             }
-            if (VisitedChanges == null || VisitedChanges.HasPropertyChanged("IssuersOnly"))
+            if (changeTracking == null || changeTracking.HasPropertyChanged("IssuersOnly"))
             {
                 writer.NamedBoolean("IssuersOnly", value.IssuersOnly);
             }
-            if (VisitedChanges == null || VisitedChanges.HasPropertyChanged("ActiveOnly"))
+            if (changeTracking == null || changeTracking.HasPropertyChanged("ActiveOnly"))
             {
                 writer.NamedBoolean("ActiveOnly", value.ActiveOnly);
             }
-            if (VisitedChanges == null || VisitedChanges.HasPropertyChanged("IncludeUnManagedOrUnVerified"))
+            if (changeTracking == null || changeTracking.HasPropertyChanged("IncludeUnManagedOrUnVerified"))
             {
                 writer.NamedBoolean("IncludeUnManagedOrUnVerified", value.IncludeUnManagedOrUnVerified);
             }
-            if (VisitedChanges == null || VisitedChanges.HasPropertyChanged("IdentifierType"))
+            if (changeTracking == null || changeTracking.HasPropertyChanged("IdentifierType"))
             {
                 // NONE is treated as the default value of IdentifierType: it is
                 // written only when SerializeDefaultEnums is set, while any other value is always
@@ -124,11 +124,11 @@ namespace ValvaTo.Select.Api.Search
                     writer.NamedString("IdentifierType", value.IdentifierType.ToString());
                 }
             }
-            if (VisitedChanges == null || VisitedChanges.HasPropertyChanged("Identifier"))
+            if (changeTracking == null || changeTracking.HasPropertyChanged("Identifier"))
             {
                 writer.NamedString("Identifier", value.Identifier);
             }
-            if (VisitedChanges == null || VisitedChanges.HasPropertyChanged("PreferredIdentifierType"))
+            if (changeTracking == null || changeTracking.HasPropertyChanged("PreferredIdentifierType"))
             {
                 // The same default-omission rule as IdentifierType applies here: NONE
                 // is skipped unless SerializeDefaultEnums is on, and every other value is written
