@@ -26,8 +26,7 @@ namespace ValvaTo.Select.Api.Search
 			// The explicit cast throws InvalidCastException if ExecuteAsync returns a sequence
 			// that does not implement IDssEnumerable; keep the element type here identical to the
 			// ExecuteAsync type argument above so the cast matches.
-			var result = (IDssEnumerable<HistoricalLookupEntry>)response;
-			return result;
+			return (IDssEnumerable<HistoricalLookupEntry>)response;
 		}
 		
 		/// <summary>
@@ -42,8 +41,7 @@ namespace ValvaTo.Select.Api.Search
 		
 			// execute the uri
 			var response = await this.ExecuteAsync<ValvaTo.Select.Api.Content.GicsIndustryClassification>(uri, "GET", false, null, null, cancellationToken, progress);
-			var result = (IDssEnumerable<ValvaTo.Select.Api.Content.GicsIndustryClassification>)response;
-			return result;
+			return (IDssEnumerable<ValvaTo.Select.Api.Content.GicsIndustryClassification>)response;
 		}
 		
 		/// <summary>
@@ -58,8 +56,7 @@ namespace ValvaTo.Select.Api.Search
 		
 			// execute the uri
 			var response = await this.ExecuteAsync<ValvaTo.Select.Api.Content.Exchange>(uri, "GET", false, null, null, cancellationToken, progress);
-			var result = (IDssEnumerable<ValvaTo.Select.Api.Content.Exchange>)response;
-			return result;
+			return (IDssEnumerable<ValvaTo.Select.Api.Content.Exchange>)response;
 		}
 		
 		/// <summary>
@@ -73,8 +70,7 @@ namespace ValvaTo.Select.Api.Search
 		
 			// execute the uri
 			var response = await this.ExecuteAsync<ValvaTo.Select.Api.Content.Country>(uri, "GET", false, null, null, cancellationToken, progress);
-			var result = (IDssEnumerable<ValvaTo.Select.Api.Content.Country>)response;
-			return result;
+			return (IDssEnumerable<ValvaTo.Select.Api.Content.Country>)response;
 		}
 		
 		/// <summary>
@@ -87,8 +83,7 @@ namespace ValvaTo.Select.Api.Search
 		
 			// execute the uri
 			var response = await this.ExecuteAsync<ValvaTo.Select.Api.Content.State>(uri, "GET", false, null, null, cancellationToken, progress);
-			var result = (IDssEnumerable<ValvaTo.Select.Api.Content.State>)response;
-			return result;
+			return (IDssEnumerable<ValvaTo.Select.Api.Content.State>)response;
 		}
 		
 		/// <summary>
@@ -102,8 +97,7 @@ namespace ValvaTo.Select.Api.Search
 		
 			// execute the uri
 			var response = await this.ExecuteAsync<ValvaTo.Select.Api.Content.Currency>(uri, "GET", false, null, null, cancellationToken, progress);
-			var result = (IDssEnumerable<ValvaTo.Select.Api.Content.Currency>)response;
-			return result;
+			return (IDssEnumerable<ValvaTo.Select.Api.Content.Currency>)response;
 		}
 		
 		/// <summary>
@@ -117,8 +111,7 @@ namespace ValvaTo.Select.Api.Search
 		
 			// Execute the operation and return the results
 			var response = await this.ExecuteAsync<ValvaTo.Select.Api.Content.FileCode>(uri, "GET", false, null, null, cancellationToken, progress);
-			var result = (IDssEnumerable<ValvaTo.Select.Api.Content.FileCode>)response;
-			return result;
+			return (IDssEnumerable<ValvaTo.Select.Api.Content.FileCode>)response;
 		}
 		
 		/// <summary>
@@ -132,8 +125,7 @@ namespace ValvaTo.Select.Api.Search
 		
 			// execute the uri
 			var response = await this.ExecuteAsync<ValvaTo.Select.Api.Content.TAG>(uri, "GET", false, null, null, cancellationToken, progress);
-			var result = (IDssEnumerable<ValvaTo.Select.Api.Content.TAG>)response;
-			return result;
+			return (IDssEnumerable<ValvaTo.Select.Api.Content.TAG>)response;
 		}
 		
 		/// <summary>
@@ -146,8 +138,7 @@ namespace ValvaTo.Select.Api.Search
 		
 			// execute the uri
 			var response = await this.ExecuteAsync<ValvaTo.Select.Api.Content.TrBusinessClassification>(uri, "GET", false, null, null, cancellationToken, progress);
-			var result = (IDssEnumerable<ValvaTo.Select.Api.Content.TrBusinessClassification>)response;
-			return result;
+			return (IDssEnumerable<ValvaTo.Select.Api.Content.TrBusinessClassification>)response;
 		}
 		
 		/// <summary>
@@ -161,8 +152,7 @@ namespace ValvaTo.Select.Api.Search
 		
 			// execute the uri
 			var response = await this.ExecuteAsync<ValvaTo.Select.Api.Content.FixedIncome.GovCorp.GovCorpContributor>(uri, "GET", false, null, null, cancellationToken, progress);
-			var result = (IDssEnumerable<ValvaTo.Select.Api.Content.FixedIncome.GovCorp.GovCorpContributor>)response;
-			return result;
+			return (IDssEnumerable<ValvaTo.Select.Api.Content.FixedIncome.GovCorp.GovCorpContributor>)response;
 		}
 	}
 }

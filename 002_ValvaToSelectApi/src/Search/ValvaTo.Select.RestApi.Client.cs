@@ -17,29 +17,25 @@ namespace ValvaTo.Select.Api.Search {
         public async Task<ValvaTo.Select.Core.RestApi.IDssEnumerable<Api.Content.FixedIncome.GovCorp.GovCorpAssetStatus>> GetGovCorpAssetStatuses(System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken), System.IProgress<ValvaTo.Select.Api.Core.HttpAsyncStatus> progress = default(System.IProgress<ValvaTo.Select.Api.Core.HttpAsyncStatus>)) {
             System.Uri getGovCorpAssetStatusesActionUri = new System.Uri("GetGovCorpAssetStatuses", System.UriKind.Relative);
             var result = (await this.ExecuteAsync<Api.Content.FixedIncome.GovCorp.GovCorpAssetStatus>(getGovCorpAssetStatusesActionUri, "GET", false, null, cancellationToken: cancellationToken, progress: progress));
-            var resultSet = ((ValvaTo.Select.Core.RestApi.IDssEnumerable<Api.Content.FixedIncome.GovCorp.GovCorpAssetStatus>)result);
-            return resultSet;
+            return (ValvaTo.Select.Core.RestApi.IDssEnumerable<Api.Content.FixedIncome.GovCorp.GovCorpAssetStatus>)result;
         }
         
         public async Task<ValvaTo.Select.Core.RestApi.IDssEnumerable<Api.Content.FuturesAndOptionsExchange>> GetFuturesAndOptionsExchangeTypes(System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken), System.IProgress<ValvaTo.Select.Api.Core.HttpAsyncStatus> progress = default(System.IProgress<ValvaTo.Select.Api.Core.HttpAsyncStatus>)) {
             System.Uri getFuturesAndOptionsExchangeTypesActionUri = new System.Uri("GetFuturesAndOptionsExchangeTypes", System.UriKind.Relative);
             var result = (await this.ExecuteAsync<Api.Content.FuturesAndOptionsExchange>(getFuturesAndOptionsExchangeTypesActionUri, "GET", false, null, cancellationToken: cancellationToken, progress: progress));
-            var resultSet = ((ValvaTo.Select.Core.RestApi.IDssEnumerable<Api.Content.FuturesAndOptionsExchange>)result);
-            return resultSet;
+            return (ValvaTo.Select.Core.RestApi.IDssEnumerable<Api.Content.FuturesAndOptionsExchange>)result;
         }
         
         public async Task<ValvaTo.Select.Core.RestApi.IDssEnumerable<Api.Content.FixedIncome.GovCorp.GovCorpSubGroup>> GetGovCorpSubGroups(System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken), System.IProgress<ValvaTo.Select.Api.Core.HttpAsyncStatus> progress = default(System.IProgress<ValvaTo.Select.Api.Core.HttpAsyncStatus>)) {
             System.Uri getGovCorpSubGroupsActionUri = new System.Uri("GetGovCorpSubGroups", System.UriKind.Relative);
             var result = (await this.ExecuteAsync<Api.Content.FixedIncome.GovCorp.GovCorpSubGroup>(getGovCorpSubGroupsActionUri, "GET", false, null, cancellationToken: cancellationToken, progress: progress));
-            var resultSet = ((ValvaTo.Select.Core.RestApi.IDssEnumerable<Api.Content.FixedIncome.GovCorp.GovCorpSubGroup>)result);
-            return resultSet;
+            return (ValvaTo.Select.Core.RestApi.IDssEnumerable<Api.Content.FixedIncome.GovCorp.GovCorpSubGroup>)result;
         }
         
         public async Task<ValvaTo.Select.Core.RestApi.IDssEnumerable<ValvaTo.Select.Api.Content.InstrumentSubType>> GetInstrumentSubTypes(System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken), System.IProgress<ValvaTo.Select.Api.Core.HttpAsyncStatus> progress = default(System.IProgress<ValvaTo.Select.Api.Core.HttpAsyncStatus>)) {
             System.Uri getInstrumentSubTypesActionUri = new System.Uri("GetInstrumentSubTypes", System.UriKind.Relative);
             var result = (await this.ExecuteAsync<ValvaTo.Select.Api.Content.InstrumentSubType>(getInstrumentSubTypesActionUri, "GET", false, null, cancellationToken: cancellationToken, progress: progress));
-            var resultSet = ((ValvaTo.Select.Core.RestApi.IDssEnumerable<ValvaTo.Select.Api.Content.InstrumentSubType>)result);
-            return resultSet;
+            return (ValvaTo.Select.Core.RestApi.IDssEnumerable<ValvaTo.Select.Api.Content.InstrumentSubType>)result;
         }
     }
     /// <summary>
