@@ -10,7 +10,7 @@ using ValvaTo.Select.Core.RestApi.Serializers;
 using ValvaTo.Select.Core.RestApi.Serializers.Json;
 using ValvaTo.Select.Core.RestApi.Serializers.Json.Parser;
 using ValvaTo.Select.Core.RestApi.Serializers.Json.Writer;
-using OData = ValvaTo.Select.Core.RestApi;
+using RestApi = ValvaTo.Select.Core.RestApi;
 using Serializers = ValvaTo.Select.Core.RestApi.Serializers;
 using Json = ValvaTo.Select.Core.RestApi.Serializers.Json;
 using Parser = ValvaTo.Select.Core.RestApi.Serializers.Json.Parser;
