@@ -36,9 +36,8 @@ namespace ValvaTo.Select.Core.RestApi.IocProvider
 
         public static void RegisterProvider(IRestApiIocResolver resolver)
         {
-            // Passing null restores an empty default resolver; registrations in _defaults are
-            // kept.
-            _resolver = resolver ?? new DefaultRestApiIocResolver();
+            // Passing null restores the registered defaults.
+            _resolver = resolver ?? _defaults;
         }
 
         public static void RegisterSingleton<T>(object instance)
