@@ -111,8 +111,6 @@ namespace ValvaTo.Select.Core.Domain.Dsl
                     {
                         return "Edm.String";
                     }
-                // "int" maps to Edm.Int64 while "int32" maps to Edm.Int32.
-                case "int":
                 case "int64":
                     {
                         return "Edm.Int64";
@@ -121,6 +119,7 @@ namespace ValvaTo.Select.Core.Domain.Dsl
                     {
                         return "Edm.Int16";
                     }
+                case "int":
                 case "int32":
                     {
                         return "Edm.Int32";
