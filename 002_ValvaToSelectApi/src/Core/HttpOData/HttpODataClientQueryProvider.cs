@@ -99,11 +99,18 @@ namespace ValvaTo.Select.Api.Core.HttpOData
                 throw new NotSupportedException("Only collections are supported.  TResult must implement IEnumerable.");
             }
 
+            // Only the root query is sent: LINQ operators applied to it are not translated into
+            // query options, so they are refused rather than silently ignored.
+            if (!(expression is ConstantExpression))
+            {
+                throw new NotSupportedException("Query operators are not supported.  Enumerate the query as created.");
+            }
+
             // GetAllAsync is generic in the element type, so it is closed over resultType at
             // runtime. For example, TResult = IDssEnumerable<Foo> gives GetAllAsync<Foo>.
             var getAsync = _clientGetAsyncMethod.Value.MakeGenericMethod(resultType);
 
-            // The arguments are an empty path, no cancellation and no progress reporter. The
+            // The arguments are empty query options, no cancellation and no progress reporter. The
             // returned Task is cast to Task<TResult>, so GetAllAsync<E> must return exactly that
             // type.
             var task = (System.Threading.Tasks.Task<TResult>)getAsync.Invoke(this._client, new object[] { "", System.Threading.CancellationToken.None, null });
