@@ -2,9 +2,12 @@ using System;
 using System.IO;
 using System.Linq;
 using ValvaTo.Select.Api.Extractions.Schedules;
+using ValvaTo.Select.Core.Domain.Dsl;
 using ValvaTo.Select.Core.RestApi;
 using ValvaTo.Select.Core.RestApi.IO;
+using ValvaTo.Select.Core.RestApi.IocProvider;
 using ValvaTo.Select.Core.RestApi.Resilliency;
+using ValvaTo.Select.Core.RestApi.Serializers;
 using ValvaTo.Select.Core.RestApi.Serializers.Json;
 using Xunit;
 
@@ -70,6 +73,25 @@ namespace ValvaTo.Select.Tests.Core
             var link = ResourceLink<Schedule>.Parse(new ResourceLink<Schedule>("Schedules?$skiptoken=2").ToString());
             Assert.Equal(typeof(Schedule), link.EntityType);
             Assert.Equal("Schedules?$skiptoken=2", link.Url);
+        }
+    }
+
+    public class ODataTypesTests
+    {
+        [Fact]
+        public void TheIntKeywordIsEdmInt32()
+        {
+            Assert.Equal("Edm.Int32", ODataTypes.GetEdmType("int"));
+        }
+    }
+
+    public class IocResolverTests
+    {
+        [Fact]
+        public void ClearingTheProviderKeepsTheRegisteredDefaults()
+        {
+            RestApiIocResolver.RegisterProvider(null);
+            Assert.NotNull(RestApiIocResolver.Resolve<IQueryMetadataProvider>());
         }
     }
 
