@@ -88,10 +88,11 @@ namespace ValvaTo.Select.Core.RestApi.IO
                 }
 
                 // Still empty after the wait: end the stream only once the source is exhausted,
-                // otherwise wait again.
+                // otherwise wait again. The count is read again after the end flag, because the
+                // worker may queue its last buffer and then set the flag between the two checks.
                 if (_shadowBuffersReady == 0)
                 {
-                    if (_endOfSourceStreamOrCancelled)
+                    if (_endOfSourceStreamOrCancelled && _shadowBuffersReady == 0)
                         _endOfStream = true;
                     continue; // loop around to outer while
                 }

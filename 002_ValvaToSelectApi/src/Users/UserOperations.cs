@@ -74,7 +74,7 @@ namespace ValvaTo.Select.Api.Users
         /// <param name="cancellationToken">A cancellation token that can be sent to abort the operation</param>
         /// <param name="expandProperties">A list of related entities to expand.</param>
         /// <returns>
-        /// A Task containing a matching user
+        /// A matching user
         /// </returns>
         public User GetAsync(int userId, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken), params System.Linq.Expressions.Expression<Func<User, object>>[] expandProperties)
         {
@@ -84,8 +84,10 @@ namespace ValvaTo.Select.Api.Users
             var queryOptionExpand = expand.Any() ? "$expand=" + string.Join(",", expand) : null;
 
             // Despite the name, this blocks the caller until the request finishes and returns the
-            // User itself, not a Task; no progress reporter is passed.
-            return GetAsync<User>(_context, userId, queryOptionExpand, cancellationToken, null).GetAwaiter().GetResult();
+            // User itself, not a Task, as IUserOperations declares; no progress reporter is passed.
+            // Like Get, it waits through Helper.InvokeSynchronously, so a caller's synchronization
+            // context cannot deadlock it.
+            return Helper.InvokeSynchronously(() => GetAsync<User>(_context, userId, queryOptionExpand, cancellationToken, null));
         }
         
         /// <summary>

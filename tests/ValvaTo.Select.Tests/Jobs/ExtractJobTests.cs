@@ -1,8 +1,11 @@
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Text;
 using ValvaTo.Select.Api;
 using ValvaTo.Select.Api.Content;
+using ValvaTo.Select.Api.Core;
+using ValvaTo.Select.Api.Core.HttpOData;
 using ValvaTo.Select.Api.Extractions;
 using ValvaTo.Select.Api.Extractions.ExtractionRequests;
 using ValvaTo.Select.Api.Jobs;
@@ -57,6 +60,15 @@ namespace ValvaTo.Select.Tests.Jobs
             Assert.Equal(JobStatus.Completed, job.Status);
             Assert.Equal("INTERNATIONAL BUSINESS MACHINES ORD", job.Result.Contents.Single().DynamicProperties["Security Description"]);
             Assert.Equal(JobStatus.Cancelled, context.CancelJob(context.ExtractWithNotesStart(Pricing("IBM.N"))).Status);
+
+            // A started job kept as text is parsed back as the same kind of job and monitored to its end.
+            ICollectionAsyncJob<ExtractionRow> rowsJob = AsyncJobCollectionResult<ExtractionRow>.Parse(context.ExtractStart(Pricing("IBM.N")).ToString());
+            for (var polls = 0; polls < 5 && rowsJob.Status != JobStatus.Completed; polls++)
+            {
+                rowsJob = context.MonitorJob(rowsJob);
+            }
+            Assert.Equal("IBM.N", rowsJob.Result.Single().Identifier);
+            Assert.NotNull(AsyncJob<List<string>>.Parse(new AsyncJob<List<string>>(null, JobStatus.Completed, 1, null).ToString()));
 
             var unknown = context.ExtractWithNotes(Pricing("NOSUCH.X"));
             Assert.Empty(unknown.Contents);

@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Threading;
 using ValvaTo.Select.Api;
 using ValvaTo.Select.Api.Quota;
 using ValvaTo.Select.Api.Usage;
@@ -36,6 +37,13 @@ namespace ValvaTo.Select.Tests.Jobs
             Assert.Equal(3, user.Claims.Count);
             Assert.Contains(context.UserClaimOperations.GetAll(), c => c.UserClaimId == "9000001-2" && c.Type == "UserInformation" && c.Subject == "Is Internal" && c.Value == "false");
 
+            // The blocking GetAsync, called on a thread whose synchronization context never runs posted work, as a busy UI thread does.
+            User blocked = null;
+            var caller = new Thread(() => { SynchronizationContext.SetSynchronizationContext(new HeldContext()); blocked = context.UserOperations.GetAsync(UserId); }) { IsBackground = true };
+            caller.Start();
+            Assert.True(caller.Join(TimeSpan.FromSeconds(20)), "GetAsync deadlocked on the caller's synchronization context");
+            Assert.Equal("ada.tester@example.com", blocked.Email);
+
             var preference = context.UserPreferenceOperations.Get(UserId);
             Assert.Equal("GMT Standard Time", preference.UiSettings.TimeZone);
             Assert.Equal("Ric", preference.ContentSettings.PreferredIdentifier);
@@ -52,6 +60,13 @@ namespace ValvaTo.Select.Tests.Jobs
             {
                 preference.UiSettings.TimeZone = "GMT Standard Time";
                 context.UserPreferenceOperations.Update(preference);
+            }
+        }
+
+        private sealed class HeldContext : SynchronizationContext
+        {
+            public override void Post(SendOrPostCallback d, object state)
+            {
             }
         }
 

@@ -72,12 +72,15 @@ namespace ValvaTo.Select.Api.Core.HttpOData
             // Output has four pipe-separated fields: result type name, monitor URI, status name,
             // progress. A non-generic AsyncJob writes an empty first field. Result and Exception
             // are not written, so a parsed job never carries them. Example: a job with no result
-            // type, null URI, and progress 0.5 gives "||<status name>|0.5".
+            // type, null URI, and progress 0.5 gives "||<status name>|0.5". A collection job
+            // writes the type of its AsyncJob base, IEnumerable of its element type.
+            var jobType = this.GetType();
+            if (jobType.IsGenericType && jobType.GetGenericTypeDefinition() == typeof(AsyncJobCollectionResult<>)) jobType = jobType.BaseType;
             return string.Join(
                 "|",
-                this.GetType().GetGenericArguments().FirstOrDefault() == null
+                jobType.GetGenericArguments().FirstOrDefault() == null
                     ? string.Empty
-                    : this.GetType().GetGenericArguments().FirstOrDefault().AssemblyQualifiedName,
+                    : jobType.GetGenericArguments().FirstOrDefault().AssemblyQualifiedName,
                 this.MonitorUri == null ? string.Empty : this.MonitorUri.ToString(),
                 this.Status.ToString(),
                 this.Progress.ToString(CultureInfo.InvariantCulture));
@@ -116,10 +119,9 @@ namespace ValvaTo.Select.Api.Core.HttpOData
                 }
                 else if (IsCollection(resultType))
                 {
-                    // For an enumerable result type, the type itself becomes TResult of the
-                    // collection job, so the restored job's Result is IEnumerable of that
-                    // enumerable type.
-                    t = typeof(AsyncJobCollectionResult<>).MakeGenericType(resultType);
+                    // IEnumerable of an element type, as a collection job writes it, restores a
+                    // collection job of that element type.
+                    t = typeof(AsyncJobCollectionResult<>).MakeGenericType(resultType.GetGenericArguments()[0]);
                 }
                 else
                 {
@@ -155,7 +157,9 @@ namespace ValvaTo.Select.Api.Core.HttpOData
                 return false;
             }
 
-            if (typeof(IEnumerable).IsAssignableFrom(t))
+            // Only IEnumerable<T> itself marks a collection job; a job whose result is a list or
+            // array stays a single-value job of that type.
+            if (typeof(IEnumerable).IsAssignableFrom(t) && t.IsGenericType && t.GetGenericTypeDefinition() == typeof(System.Collections.Generic.IEnumerable<>))
             {
                 return true;
             }
